@@ -1,0 +1,613 @@
+using System;
+using Melnoro;
+using Melnoro.Script;
+
+namespace Melnoro.Script.Generated
+{
+	public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : global::Melnoro.Script.Context
+	{
+		public global::Melnoro.Script.Generated.GlobalVariableContext _GlobalVariables_;
+		public global::Sequence sceneVar_LakeHouse_Basement_TalkErica_GeorgeTrap_Look;
+		public global::Sequence sceneVar_LakeHouse_Basement_TalkCordelia_OtherTraps_Look;
+		public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicFigurines;
+		public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicMap;
+		public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicHaveFigurines;
+		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicHaveAllFigurines;
+		public bool localVar_TableIsMap;
+		public bool localVar_Lakehouse_BasemenT_SarcophagusSolved;
+		public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicSarcophagus;
+		public string localVar_TempString1;
+		public int localVar_SarcophagusHandle4Pos;
+		public global::Sequence sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusHandle_Hand;
+		public global::Sequence mg;
+		public global::Sequence ny;
+		public bool localVar_CordeliaComment1;
+		public bool localVar_Circle;
+		public bool localVar_Square;
+		public bool localVar_L;
+		public int localVar_FigurineCorrect;
+		public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved;
+		public global::Sequence sv;
+		public bool localVar_Button7Pressed;
+		public bool localVar_Button1Pressed;
+		public bool localVar_Button3Pressed;
+		public bool localVar_Button8Pressed;
+		public global::Sequence sceneVar_LakeHouse_Basement_SolvedMap_Disable;
+		public global::Sequence sceneVar_LakeHouse_Basement_Teleport_QuadCogs;
+		public global::Sequence tp;
+		public global::Sequence tq;
+		public bool localVar_Button2Pressed;
+		public bool localVar_Button4Pressed;
+		public bool localVar_CanPushButtons;
+		public bool localVar_Button5Pressed;
+		public bool localVar_Button9Pressed;
+		public bool localVar_Button6Pressed;
+		public bool localVar_Button10Pressed;
+		public global::Sequence tt;
+		public global::Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap;
+		public global::Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants;
+		public global::Sequence uv;
+		public global::Sequence va;
+		public global::UnityEngine.GameObject vd;
+		public global::PosScriptAw_Build flow_7379f427_bea0_4b7d_8886_ab9b362bf8e5_;
+		public global::PosScriptMeta_QuantumProxyLeft flow_f6e77637_ca4f_4e45_b61a_710877a59ea8_;
+		public global::PosScriptSeq_Wait flow_1e621241_84fa_44bf_b177_d6b19245697b_;
+		public global::PosScriptMeta_DisableGameObject flow_d17264b5_b183_46f0_b3ac_d56544881653_;
+		public global::PosScriptAw_Build flow_26105073_04f3_4e75_9acf_9b09ae2915d9_;
+		public global::PosScriptAw_Propose flow_fae7f2c9_9246_446f_ae41_67a56aa2adbc_;
+		public global::PosScriptSubroutine_Call flow_5247ce33_7df9_4896_a885_0d4091f91434_;
+		public global::PosScriptAct_AddInts flow_deea0b6b_a606_4d77_b1c2_2c720c8a6731_;
+		public void point_b8e91159_8fd1_4dfa_b076_e0db7accf1f5_In([global::System.Runtime.InteropServices.In] System.Object sender, [global::System.Runtime.InteropServices.In] System.EventArgs args)
+		{
+			// Dialogue is chosen by progress. Before the lid is solved, the sarcophagus topic
+			// plays. After that, the map topic plays while the table is a map, and the figurine
+			// topics play once the map is gone.
+			if (localVar_Lakehouse_BasemenT_SarcophagusSolved)
+			{
+				if (localVar_TableIsMap)
+				{
+					if (sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicMap != null)
+						((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicMap).Play(null);
+					else
+						global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+				}
+				else
+				{
+					// The figurine topics depend on whether the player has learned about the extra
+					// figurine. Until then, only the general figurine topic plays.
+					if (_GlobalVariables_.LakeHouse_Basement_KnowAboutMaxFigurine)
+					{
+						var compareValue = _GlobalVariables_.EricaFigurine.Status;
+						// Collectible and Has both count as having the figurine. Any status other
+						// than these two and NotCollected plays nothing at all.
+						if (compareValue == global::Melnoro.Gameplay.InventoryItemStatus.Collectible || compareValue == global::Melnoro.Gameplay.InventoryItemStatus.Has)
+						{
+							if (sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicHaveAllFigurines != null)
+								((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicHaveAllFigurines).Play(null);
+							else
+								global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+						}
+						// This is a separate if and not an else, but the statuses do not overlap,
+						// so at most one of the two topics plays.
+						if (compareValue == global::Melnoro.Gameplay.InventoryItemStatus.NotCollected)
+						{
+							if (sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicHaveFigurines != null)
+								((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicHaveFigurines).Play(null);
+							else
+								global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+						}
+					}
+					else
+					{
+						if (sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicFigurines != null)
+							((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicFigurines).Play(null);
+						else
+							global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+					}
+				}
+			}
+			else
+			{
+				if (sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicSarcophagus != null)
+					((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicSarcophagus).Play(null);
+				else
+					global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+			}
+		}
+		public void point_6f6f29e2_6f81_4797_8737_54b13ffaca4b_In([global::System.Runtime.InteropServices.In] System.Object sender, [global::System.Runtime.InteropServices.In] System.EventArgs args)
+		{
+			var _this = this;
+			// Only the non-Cordelia character can trigger the build step. A press by Cordelia is
+			// ignored here.
+			if (!_GlobalVariables_.Global_PlayerIsCordelia)
+			{
+				_this.point_7379f427_bea0_4b7d_8886_ab9b362bf8e5_In(sender,null);
+			}
+		}
+		public void point_7379f427_bea0_4b7d_8886_ab9b362bf8e5_In([global::System.Runtime.InteropServices.In] System.Object sender, [global::System.Runtime.InteropServices.In] System.EventArgs args)
+		{
+			var _this = this;
+			// The flow is armed with true before either follow-up point runs, so both of them see
+			// it already set.
+			flow_7379f427_bea0_4b7d_8886_ab9b362bf8e5_.In(true);
+			_this.point_672196a6_7b3c_4d64_973a_16ee8f6110f1_In(flow_7379f427_bea0_4b7d_8886_ab9b362bf8e5_,null);
+			_this.point_b3d0ecf4_16e4_4d74_bc9a_9e2b4e5a6b13_In(flow_7379f427_bea0_4b7d_8886_ab9b362bf8e5_,null);
+		}
+		public void point_f6e77637_ca4f_4e45_b61a_710877a59ea8_In([global::System.Runtime.InteropServices.In] System.Object sender, [global::System.Runtime.InteropServices.In] System.EventArgs args)
+		{
+			flow_f6e77637_ca4f_4e45_b61a_710877a59ea8_.In("FigurinePlacements");
+		}
+		/// <summary>
+		/// Placing this figurine is ignored while the player is Cordelia.
+		/// </summary>
+		public void point_143cc79c_409f_4e4c_a8a7_61979b3a068f_In([global::System.Runtime.InteropServices.In] System.Object sender, [global::System.Runtime.InteropServices.In] System.EventArgs args)
+		{
+			var _this = this;
+			if (!_GlobalVariables_.Global_PlayerIsCordelia)
+			{
+				// The slot number, the marker name and exactly one shape flag are written before
+				// the two follow-up points run, because those points read these fields rather than
+				// taking arguments. Here the square flag is the one set.
+				localVar_FigurineCorrect = 5;
+				_GlobalVariables_.EventArg2 = "ItemMarker_SpikesStripe_Figurine";
+				localVar_Circle = false;
+				localVar_Square = true;
+				localVar_L = false;
+				// The two follow-up calls run in this order, and both run with the same field
+				// values.
+				_this.point_d93c92de_5c02_454a_b77c_8e1b48ee0a39_In(sender,null);
+				_this.point_12c6df42_4748_47e1_9926_548e1925c9f9_In(sender,null);
+			}
+		}
+		public void point_1e621241_84fa_44bf_b177_d6b19245697b_Wait([global::System.Runtime.InteropServices.In] System.Object sender, [global::System.Runtime.InteropServices.In] System.EventArgs args)
+		{
+			flow_1e621241_84fa_44bf_b177_d6b19245697b_.Wait(0,2,0);
+		}
+		public void point_96bfffdd_b0d2_42a6_a28a_437438ea1aeb_In([global::System.Runtime.InteropServices.In] System.Object sender, [global::System.Runtime.InteropServices.In] System.EventArgs args)
+		{
+			var _this = this;
+			// vd is disabled only once the bars and moon figurine is Collectible or Has. Any other
+			// status leaves it active.
+			var compareValue = _GlobalVariables_.BarsAndMoonFigurine.Status;
+			if (compareValue == global::Melnoro.Gameplay.InventoryItemStatus.Collectible || compareValue == global::Melnoro.Gameplay.InventoryItemStatus.Has)
+			{
+				_this.point_d17264b5_b183_46f0_b3ac_d56544881653_In(sender,null);
+			}
+		}
+		public void point_d17264b5_b183_46f0_b3ac_d56544881653_In([global::System.Runtime.InteropServices.In] System.Object sender, [global::System.Runtime.InteropServices.In] System.EventArgs args)
+		{
+			flow_d17264b5_b183_46f0_b3ac_d56544881653_.In(vd);
+		}
+		public void point_1d295c15_2843_48db_8c25_50ddddfb0df1_In([global::System.Runtime.InteropServices.In] System.Object sender, [global::System.Runtime.InteropServices.In] System.EventArgs args)
+		{
+			// The look line depends on who is playing. Cordelia gets the other traps line, and
+			// anyone else gets the trap look line.
+			if (_GlobalVariables_.Global_PlayerIsCordelia)
+			{
+				if (sceneVar_LakeHouse_Basement_TalkCordelia_OtherTraps_Look != null)
+					((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_OtherTraps_Look).Play(null);
+				else
+					global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+			}
+			else
+			{
+				if (sceneVar_LakeHouse_Basement_TalkErica_GeorgeTrap_Look != null)
+					((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkErica_GeorgeTrap_Look).Play(null);
+				else
+					global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+			}
+		}
+		public void point_26105073_04f3_4e75_9acf_9b09ae2915d9_In([global::System.Runtime.InteropServices.In] System.Object sender, [global::System.Runtime.InteropServices.In] System.EventArgs args)
+		{
+			var _this = this;
+			// This flow is armed with false, unlike the build at the top, before the proposal
+			// point runs.
+			flow_26105073_04f3_4e75_9acf_9b09ae2915d9_.In(false);
+			_this.point_fae7f2c9_9246_446f_ae41_67a56aa2adbc_In(flow_26105073_04f3_4e75_9acf_9b09ae2915d9_,null);
+		}
+		public void point_fae7f2c9_9246_446f_ae41_67a56aa2adbc_In([global::System.Runtime.InteropServices.In] System.Object sender, [global::System.Runtime.InteropServices.In] System.EventArgs args)
+		{
+			flow_fae7f2c9_9246_446f_ae41_67a56aa2adbc_.In("Look");
+		}
+		public void point_ede3a124_99dc_4d84_99ec_80a1f9371010_In([global::System.Runtime.InteropServices.In] System.Object sender, [global::System.Runtime.InteropServices.In] System.EventArgs args)
+		{
+			var _this = this;
+			if (!_GlobalVariables_.Global_PlayerIsCordelia)
+			{
+				// This is the same pattern as the other figurine, with slot 6, the L flag set and
+				// its own marker name. Exactly one of Circle, Square and L should be true before
+				// the calls.
+				localVar_FigurineCorrect = 6;
+				_GlobalVariables_.EventArg2 = "ItemMarker_YouBleedHeBreathes_Figurine";
+				localVar_Circle = false;
+				localVar_Square = false;
+				localVar_L = true;
+				_this.point_d93c92de_5c02_454a_b77c_8e1b48ee0a39_In(sender,null);
+				_this.point_12c6df42_4748_47e1_9926_548e1925c9f9_In(sender,null);
+			}
+		}
+		public void point_0c350922_dee8_48d1_aad3_c49d233ce0b6_In([global::System.Runtime.InteropServices.In] System.Object sender, [global::System.Runtime.InteropServices.In] System.EventArgs args)
+		{
+			var _this = this;
+			if (_GlobalVariables_.Global_PlayerIsCordelia)
+			{
+				// Cordelia alternates between two lines on each use. The flag flips before
+				// playing, so the two sequences take turns: ny, then the hand line, then ny.
+				if (localVar_CordeliaComment1)
+				{
+					localVar_CordeliaComment1 = false;
+					if (ny != null)
+						((global::Melnoro.Sequence.ISequence)ny).Play(null);
+					else
+						global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+				}
+				else
+				{
+					localVar_CordeliaComment1 = true;
+					if (sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusHandle_Hand != null)
+						((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusHandle_Hand).Play(null);
+					else
+						global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+				}
+			}
+			else
+			{
+				if (mg != null)
+				{
+					((global::Melnoro.Sequence.ISequence)mg).Play(null);
+					// The handle advances whether or not mg exists, so a missing sequence never
+					// stalls the position cycle.
+					_this.point_deea0b6b_a606_4d77_b1c2_2c720c8a6731_Add(sender,null);
+				}
+				else
+				{
+					global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+					_this.point_deea0b6b_a606_4d77_b1c2_2c720c8a6731_Add(sender,null);
+				}
+			}
+		}
+		public void point_deea0b6b_a606_4d77_b1c2_2c720c8a6731_Add([global::System.Runtime.InteropServices.In] System.Object sender, [global::System.Runtime.InteropServices.In] System.EventArgs args)
+		{
+			var _this = this;
+			// The handle steps one position per press and wraps after four, so it cycles 1, 2, 3,
+			// 4, 1. For example, 3 becomes 4 and stays, while 4 becomes 5 and is reset to 1. A
+			// starting value of 0 gives 1 on the first press.
+			flow_deea0b6b_a606_4d77_b1c2_2c720c8a6731_.Add(localVar_SarcophagusHandle4Pos,1,out localVar_SarcophagusHandle4Pos);
+			{
+				// compareValue holds the value before the wrap. A 5 that is reset to 1 is
+				// therefore caught only by the first branch, and the second test cannot also fire
+				// on the same press. Each press calls the setter exactly once.
+				int compareValue = localVar_SarcophagusHandle4Pos;
+				if (compareValue > 4)
+				{
+					localVar_SarcophagusHandle4Pos = 1;
+					// EventArg1 and TempString1 must be filled before the setter is called,
+					// because the setter is handed no arguments and can only see the target mesh
+					// and position through these fields.
+					_GlobalVariables_.EventArg1 = "Switch4_mesh01";
+					localVar_TempString1 = localVar_SarcophagusHandle4Pos.ToString();
+					_this.point_571db59a_458a_4483_bf2b_65245505ef84_Set(sender,null);
+				}
+				if (compareValue <= 4)
+				{
+					_GlobalVariables_.EventArg1 = "Switch4_mesh01";
+					localVar_TempString1 = localVar_SarcophagusHandle4Pos.ToString();
+					_this.point_571db59a_458a_4483_bf2b_65245505ef84_Set(sender,null);
+				}
+			}
+		}
+		public void point_5247ce33_7df9_4896_a885_0d4091f91434_In([global::System.Runtime.InteropServices.In] System.Object sender, [global::System.Runtime.InteropServices.In] System.EventArgs args)
+		{
+			flow_5247ce33_7df9_4896_a885_0d4091f91434_.In("RandomSliderAudio");
+		}
+		/// <summary>
+		/// Handles a press on the table buttons. Cordelia only gets dialogue here, and only the
+		/// other character can operate the buttons.
+		/// </summary>
+		public void point_1e8779e6_e5d8_4cd6_93f8_5b494622ffb6_In([global::System.Runtime.InteropServices.In] System.Object sender, [global::System.Runtime.InteropServices.In] System.EventArgs args)
+		{
+			var _this = this;
+			if (_GlobalVariables_.Global_PlayerIsCordelia)
+			{
+				// The follow-up va plays inline only when uv is missing. Otherwise uv's end
+				// callback continues the chain.
+				if (uv != null)
+					((global::Melnoro.Sequence.ISequence)uv).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_a43c1e28_9ac8_4243_98fc_697b31cb8040_After));
+				else
+				{
+					global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+					if (va != null)
+						((global::Melnoro.Sequence.ISequence)va).Play(null);
+					else
+						global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+				}
+			}
+			else
+			{
+				// Buttons take input only after the intro sequence sv has enabled them. Once
+				// enabled, a press skips sv and toggles button 4 at once.
+				if (localVar_CanPushButtons)
+				{
+					localVar_CanPushButtons = true;
+					// Button 4 acts as a toggle. Releasing it runs the combination check, and
+					// pressing it down only plays tq. A correct setup can therefore be confirmed
+					// only on a release of button 4.
+					if (localVar_Button4Pressed)
+					{
+						localVar_Button4Pressed = false;
+						_GlobalVariables_.EventArg8 = "digital_button04_mesh";
+						// When tp exists, its end callback takes over and nothing below runs in
+						// this call. The combination is checked inline only when tp is null.
+						if (tp != null)
+							((global::Melnoro.Sequence.ISequence)tp).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
+						else
+						{
+							global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+							_this.point_4aa16a75_8945_4f5c_83cd_bab347a943a0_In(sender,null);
+							if (localVar_Button7Pressed)
+							{
+								if (localVar_Button1Pressed)
+								{
+									if (localVar_Button3Pressed)
+									{
+										if (localVar_Button8Pressed)
+										{
+											// The solution is buttons 7, 1, 3 and 8 down with
+											// every other button up. Button 4 was cleared just
+											// above, so its test here always passes on this path.
+											if (!localVar_Button10Pressed && !localVar_Button2Pressed && !localVar_Button6Pressed && !localVar_Button9Pressed && !localVar_Button5Pressed && !localVar_Button4Pressed)
+											{
+												// When tt exists, only the map swap and the memory
+												// lock run here. The teleport, the solved dialogue
+												// and the hint book pages are left to tt's end
+												// callback. When tt is null, they all run below in
+												// this same call.
+												if (tt != null)
+												{
+													((global::Melnoro.Sequence.ISequence)tt).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+													// TableIsMap is cleared before the follow-up calls
+													// so that any dialogue chosen afterwards already
+													// sees the solved state.
+													localVar_TableIsMap = false;
+													_this.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender,null);
+													if (sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
+														((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+													else
+													{
+														global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+														_GlobalVariables_.Unlocked_Memories = false;
+														_GlobalVariables_.Memory_LakeHouse_Available = false;
+														_this.point_38f11362_d4fb_4115_95d3_a2908ea8c1ae_In(sender,null);
+													}
+												}
+												else
+												{
+													global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+													localVar_TableIsMap = false;
+													_this.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender,null);
+													if (sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
+														((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+													else
+													{
+														global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+														_GlobalVariables_.Unlocked_Memories = false;
+														_GlobalVariables_.Memory_LakeHouse_Available = false;
+														_this.point_38f11362_d4fb_4115_95d3_a2908ea8c1ae_In(sender,null);
+													}
+													// The teleport scene takes priority. The solved
+													// dialogue and the hint page swap run here only when
+													// it is missing, and otherwise they are left to its
+													// end callback.
+													if (sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null)
+														((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
+													else
+													{
+														global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+														// Removing the SolveMap page and adding the
+														// UseCogOnQuadrants page happen in every branch
+														// below, whichever sequences are missing. Only the
+														// solved dialogue's end callback differs.
+														if (sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null)
+														{
+															((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
+															if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
+															{
+																((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+																if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
+																	((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+																else
+																	global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+															}
+															else
+															{
+																global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+																if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
+																	((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+																else
+																	global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+															}
+														}
+														else
+														{
+															global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+															if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
+															{
+																((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+																if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
+																	((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+																else
+																	global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+															}
+															else
+															{
+																global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+																if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
+																	((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+																else
+																	global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+															}
+															// This point is reached only when the solved
+															// dialogue sequence is null. When the sequence
+															// exists, its end callback is passed in its place.
+															_this.point_165781a9_e0d8_48f0_b786_69aaae58d6a6_In(sender,null);
+														}
+													}
+												}
+											}
+										}
+									}
+								}
+							}
+						}
+					}
+					else
+					{
+						// Pressing button 4 down only records it, so the table cannot be solved on
+						// this press.
+						localVar_Button4Pressed = true;
+						_GlobalVariables_.EventArg8 = "digital_button04_mesh";
+						if (tq != null)
+							((global::Melnoro.Sequence.ISequence)tq).Play(null);
+						else
+							global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+					}
+				}
+				else
+				{
+					// When sv is missing, the buttons are enabled immediately, and the same press
+					// is then handled exactly like a press on an enabled table. The block below
+					// mirrors the enabled branch step for step, so any change to one must be made
+					// to both.
+					if (sv != null)
+						((global::Melnoro.Sequence.ISequence)sv).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_0cee7b1e_43eb_4a25_aacc_a35ffd1c65fb_After));
+					else
+					{
+						global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+						// CanPushButtons is set before the toggle so that later presses skip sv.
+						localVar_CanPushButtons = true;
+						if (localVar_Button4Pressed)
+						{
+							localVar_Button4Pressed = false;
+							_GlobalVariables_.EventArg8 = "digital_button04_mesh";
+							if (tp != null)
+								((global::Melnoro.Sequence.ISequence)tp).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
+							else
+							{
+								global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+								_this.point_4aa16a75_8945_4f5c_83cd_bab347a943a0_In(sender,null);
+								if (localVar_Button7Pressed)
+								{
+									if (localVar_Button1Pressed)
+									{
+										if (localVar_Button3Pressed)
+										{
+											if (localVar_Button8Pressed)
+											{
+												// The same solution rule applies as in the enabled
+												// branch: 7, 1, 3 and 8 down, all others up.
+												if (!localVar_Button10Pressed && !localVar_Button2Pressed && !localVar_Button6Pressed && !localVar_Button9Pressed && !localVar_Button5Pressed && !localVar_Button4Pressed)
+												{
+													if (tt != null)
+													{
+														((global::Melnoro.Sequence.ISequence)tt).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+														localVar_TableIsMap = false;
+														_this.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender,null);
+														if (sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
+															((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+														else
+														{
+															global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+															_GlobalVariables_.Unlocked_Memories = false;
+															_GlobalVariables_.Memory_LakeHouse_Available = false;
+															_this.point_38f11362_d4fb_4115_95d3_a2908ea8c1ae_In(sender,null);
+														}
+													}
+													else
+													{
+														global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+														localVar_TableIsMap = false;
+														_this.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender,null);
+														if (sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
+															((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+														else
+														{
+															global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+															_GlobalVariables_.Unlocked_Memories = false;
+															_GlobalVariables_.Memory_LakeHouse_Available = false;
+															_this.point_38f11362_d4fb_4115_95d3_a2908ea8c1ae_In(sender,null);
+														}
+														// As above, the teleport end callback takes over the
+														// dialogue and hint steps when the teleport sequence
+														// exists.
+														if (sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null)
+															((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
+														else
+														{
+															global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+															if (sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null)
+															{
+																((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
+																if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
+																{
+																	((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
+																		((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+																	else
+																		global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+																}
+																else
+																{
+																	global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
+																		((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+																	else
+																		global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+																}
+															}
+															else
+															{
+																global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+																if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
+																{
+																	((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
+																		((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+																	else
+																		global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+																}
+																else
+																{
+																	global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
+																		((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+																	else
+																		global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+																}
+																// This runs only when the solved dialogue is null,
+																// as in the enabled branch.
+																_this.point_165781a9_e0d8_48f0_b786_69aaae58d6a6_In(sender,null);
+															}
+														}
+													}
+												}
+											}
+										}
+									}
+								}
+							}
+						}
+						else
+						{
+							localVar_Button4Pressed = true;
+							_GlobalVariables_.EventArg8 = "digital_button04_mesh";
+							if (tq != null)
+								((global::Melnoro.Sequence.ISequence)tq).Play(null);
+							else
+								global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
+						}
+					}
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,791 @@
+namespace Melnoro.Script.Generated
+{
+    public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : Context
+    {
+        public GlobalVariableContext _GlobalVariables_;
+        public bool localVar_TableIsMap;
+        public UnityEngine.GameObject sceneVar_Table_Zoom_Precog_Interaction;
+        public UnityEngine.GameObject md; 
+        public bool localVar_TableZoomAlive;
+        public global::Sequence sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink;
+        public global::Sequence ob;
+        public global::Sequence oc;
+
+        /// <summary>
+        /// Plays the animation of the first pressed button in order 6, 7, 8, 9, 10. Each button
+        /// sequence's completion callback continues the chain from the next button, so pressed
+        /// buttons animate one after another rather than at once. Example: with 6, 8 and 10
+        /// pressed, uk plays, then um, then uo.
+        /// </summary>
+        public void point_aedcf6d6_41f0_4a2e_8d4f_4b0a13164c0d_After(
+            [System.Runtime.InteropServices.In] object sender, 
+            [System.Runtime.InteropServices.In] System.EventArgs args)
+        {
+            // EventArg8 is set to the button's mesh name just before its sequence plays, so each
+            // sequence can read which mesh it belongs to; the value is overwritten as the chain
+            // moves on.
+            if (localVar_Button6Pressed) {
+                _GlobalVariables_.EventArg8 = "digital_button06_mesh";
+                if (uk != null) {
+                    uk.Play(point_2962748f_bcb1_4ab9_9795_7cf0a6b07afd_After);
+                    }
+                else {
+                    // A null sequence has no completion callback to advance the chain, so each
+                    // else branch checks the later buttons inline; removing these would stop the
+                    // chain at the first missing sequence.
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    if (localVar_Button7Pressed) {
+                        _GlobalVariables_.EventArg8 = "digital_button07_mesh";
+                        if (ul != null) {
+                            ul.Play(point_3ad0c6db_f4da_428c_84e4_edfd4d860ca0_After);
+                            }
+                        else {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            if (localVar_Button8Pressed) {
+                                _GlobalVariables_.EventArg8 = "digital_button08_mesh";
+                                if (um != null) {
+                                    um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                                    }
+                                else {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                    if (localVar_Button9Pressed) {
+                                        _GlobalVariables_.EventArg8 = "digital_button09_mesh";
+                                        if (un != null) {
+                                            un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                            }
+                                        else {
+                                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                            if (localVar_Button10Pressed) {
+                                                _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                                                if (uo != null) {
+                                                    // Button 10 is the last in the order, so its
+                                                    // sequence is played with no callback.
+                                                    uo.Play();
+                                                    }
+                                                else {
+                                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                                    }
+                                                }
+                                        }
+                                    } else if (localVar_Button10Pressed) {
+                                        _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                                        if (uo != null) {
+                                            uo.Play();
+                                            }
+                                        else {
+                                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                            }
+                                        }
+                                }
+                        } else if (localVar_Button9Pressed) {
+                            _GlobalVariables_.EventArg8 = "digital_button09_mesh";
+                            if (un != null) {
+                                un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                }
+                            else {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                if (localVar_Button10Pressed) {
+                                    _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                                    if (uo != null) {
+                                        uo.Play();
+                                        }
+                                    else {
+                                        UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                        }
+                                    }
+                                }
+                        } else if (localVar_Button10Pressed) {
+                            _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                            if (uo != null) {
+                                uo.Play();
+                                }
+                            else {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                        }
+                } else if (localVar_Button8Pressed) {
+                    _GlobalVariables_.EventArg8 = "digital_button08_mesh";
+                    if (um != null) {
+                        um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                        }
+                    else {
+                        UnityEngine.Debug.Log("Play Sequence: null sequence");
+                        if (localVar_Button9Pressed) {
+                            _GlobalVariables_.EventArg8 = "digital_button09_mesh";
+                            if (un != null) {
+                                un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                }
+                            else {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                if (localVar_Button10Pressed) {
+                                    _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                                    if (uo != null) {
+                                        uo.Play();
+                                        }
+                                    else {
+                                        UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                        }
+                                    }
+                                }
+                        } else if (localVar_Button10Pressed) {
+                            _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                            if (uo != null) {
+                                uo.Play();
+                                }
+                            else {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                        }
+                } else if (localVar_Button9Pressed) {
+                    _GlobalVariables_.EventArg8 = "digital_button09_mesh";
+                    if (un != null) {
+                        un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                        }
+                    else {
+                        UnityEngine.Debug.Log("Play Sequence: null sequence");
+                        if (localVar_Button10Pressed) {
+                            _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                            if (uo != null) {
+                                uo.Play();
+                                }
+                            else {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                        }
+                } else if (localVar_Button10Pressed) {
+                    _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                    if (uo != null) {
+                        uo.Play();
+                        }
+                    else {
+                        UnityEngine.Debug.Log("Play Sequence: null sequence");
+                        }
+                    }
+                }
+                }
+            else if (localVar_Button7Pressed) {
+                _GlobalVariables_.EventArg8 = "digital_button07_mesh";
+                if (ul != null) {
+                    ul.Play(point_3ad0c6db_f4da_428c_84e4_edfd4d860ca0_After);
+                    }
+                else {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    if (localVar_Button8Pressed) {
+                        _GlobalVariables_.EventArg8 = "digital_button08_mesh";
+                        if (um != null) {
+                            um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                            }
+                        else {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            if (localVar_Button9Pressed) {
+                                _GlobalVariables_.EventArg8 = "digital_button09_mesh";
+                                if (un != null) {
+                                    un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                    }
+                                else {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                    if (localVar_Button10Pressed) {
+                                        _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                                        if (uo != null) {
+                                            uo.Play();
+                                            }
+                                        else {
+                                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                            }
+                                        }
+                                }
+                        } else if (localVar_Button10Pressed) {
+                            _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                            if (uo != null) {
+                                uo.Play();
+                                }
+                            else {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                        }
+                } else if (localVar_Button9Pressed) {
+                    _GlobalVariables_.EventArg8 = "digital_button09_mesh";
+                    if (un != null) {
+                        un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                        }
+                    else {
+                        UnityEngine.Debug.Log("Play Sequence: null sequence");
+                        if (localVar_Button10Pressed) {
+                            _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                            if (uo != null) {
+                                uo.Play();
+                                }
+                            else {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                        }
+                } else if (localVar_Button10Pressed) {
+                    _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                    if (uo != null) {
+                        uo.Play();
+                        }
+                    else {
+                        UnityEngine.Debug.Log("Play Sequence: null sequence");
+                        }
+                    }
+                }
+                }
+            else if (localVar_Button8Pressed) {
+                _GlobalVariables_.EventArg8 = "digital_button08_mesh";
+                if (um != null) {
+                    um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                    }
+                else {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    if (localVar_Button9Pressed) {
+                        _GlobalVariables_.EventArg8 = "digital_button09_mesh";
+                        if (un != null) {
+                            un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                            }
+                        else {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            if (localVar_Button10Pressed) {
+                                _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                                if (uo != null) {
+                                    uo.Play();
+                                    }
+                                else {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                    }
+                                }
+                            }
+                    } else if (localVar_Button10Pressed) {
+                        _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                        if (uo != null) {
+                            uo.Play();
+                            }
+                        else {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                    }
+                }
+            else if (localVar_Button9Pressed) {
+                _GlobalVariables_.EventArg8 = "digital_button09_mesh";
+                if (un != null) {
+                    un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                    }
+                else {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    if (localVar_Button10Pressed) {
+                        _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                        if (uo != null) {
+                            uo.Play();
+                            }
+                        else {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                    }
+                }
+            else if (localVar_Button10Pressed) {
+                _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                if (uo != null) {
+                    uo.Play();
+                    }
+                else {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    }
+                }
+        }
+
+        /// <summary>
+        /// Completion callback of button 6's sequence; continues the chain from button 7 with the
+        /// same fall-through rules as the entry method.
+        /// </summary>
+        public void point_2962748f_bcb1_4ab9_9795_7cf0a6b07afd_After(
+            [System.Runtime.InteropServices.In] object sender, 
+            [System.Runtime.InteropServices.In] System.EventArgs args)
+        {
+            if (localVar_Button7Pressed) {
+                _GlobalVariables_.EventArg8 = "digital_button07_mesh";
+                if (ul != null) {
+                    ul.Play(point_3ad0c6db_f4da_428c_84e4_edfd4d860ca0_After);
+                    }
+                else {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    if (localVar_Button8Pressed) {
+                        _GlobalVariables_.EventArg8 = "digital_button08_mesh";
+                        if (um != null) {
+                            um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                            }
+                        else {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            if (localVar_Button9Pressed) {
+                                _GlobalVariables_.EventArg8 = "digital_button09_mesh";
+                                if (un != null) {
+                                    un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                    }
+                                else {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                    if (localVar_Button10Pressed) {
+                                        _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                                        if (uo != null) {
+                                            uo.Play();
+                                            }
+                                        else {
+                                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                            }
+                                        }
+                                }
+                        } else if (localVar_Button10Pressed) {
+                            _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                            if (uo != null) {
+                                uo.Play();
+                                }
+                            else {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                        }
+                } else if (localVar_Button9Pressed) {
+                    _GlobalVariables_.EventArg8 = "digital_button09_mesh";
+                    if (un != null) {
+                        un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                        }
+                    else {
+                        UnityEngine.Debug.Log("Play Sequence: null sequence");
+                        if (localVar_Button10Pressed) {
+                            _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                            if (uo != null) {
+                                uo.Play();
+                                }
+                            else {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                        }
+                } else if (localVar_Button10Pressed) {
+                    _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                    if (uo != null) {
+                        uo.Play();
+                        }
+                    else {
+                        UnityEngine.Debug.Log("Play Sequence: null sequence");
+                        }
+                    }
+                }
+                }
+            else if (localVar_Button8Pressed) {
+                _GlobalVariables_.EventArg8 = "digital_button08_mesh";
+                if (um != null) {
+                    um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                    }
+                else {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    if (localVar_Button9Pressed) {
+                        _GlobalVariables_.EventArg8 = "digital_button09_mesh";
+                        if (un != null) {
+                            un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                            }
+                        else {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            if (localVar_Button10Pressed) {
+                                _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                                if (uo != null) {
+                                    uo.Play();
+                                    }
+                                else {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                    }
+                                }
+                            }
+                    } else if (localVar_Button10Pressed) {
+                        _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                        if (uo != null) {
+                            uo.Play();
+                            }
+                        else {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                    }
+                }
+            else if (localVar_Button9Pressed) {
+                _GlobalVariables_.EventArg8 = "digital_button09_mesh";
+                if (un != null) {
+                    un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                    }
+                else {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    if (localVar_Button10Pressed) {
+                        _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                        if (uo != null) {
+                            uo.Play();
+                            }
+                        else {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                    }
+                }
+            else if (localVar_Button10Pressed) {
+                _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                if (uo != null) {
+                    uo.Play();
+                    }
+                else {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    }
+                }
+        }
+
+        /// <summary>
+        /// Completion callback of button 7's sequence; continues the chain from button 8.
+        /// </summary>
+        public void point_3ad0c6db_f4da_428c_84e4_edfd4d860ca0_After(
+            [System.Runtime.InteropServices.In] object sender, 
+            [System.Runtime.InteropServices.In] System.EventArgs args)
+        {
+            if (localVar_Button8Pressed) {
+                _GlobalVariables_.EventArg8 = "digital_button08_mesh";
+                if (um != null) {
+                    um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                    }
+                else {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    if (localVar_Button9Pressed) {
+                        _GlobalVariables_.EventArg8 = "digital_button09_mesh";
+                        if (un != null) {
+                            un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                            }
+                        else {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            if (localVar_Button10Pressed) {
+                                _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                                if (uo != null) {
+                                    uo.Play();
+                                    }
+                                else {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                    }
+                                }
+                            }
+                    } else if (localVar_Button10Pressed) {
+                        _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                        if (uo != null) {
+                            uo.Play();
+                            }
+                        else {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                    }
+                }
+            else if (localVar_Button9Pressed) {
+                _GlobalVariables_.EventArg8 = "digital_button09_mesh";
+                if (un != null) {
+                    un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                    }
+                else {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    if (localVar_Button10Pressed) {
+                        _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                        if (uo != null) {
+                            uo.Play();
+                            }
+                        else {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                    }
+                }
+            else if (localVar_Button10Pressed) {
+                _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                if (uo != null) {
+                    uo.Play();
+                    }
+                else {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    }
+                }
+        }
+
+        /// <summary>
+        /// Completion callback of button 8's sequence; continues the chain from button 9.
+        /// </summary>
+        public void point_b5f42546_bef7_4488_83c7_fb9acfca4561_After(
+            [System.Runtime.InteropServices.In] object sender, 
+            [System.Runtime.InteropServices.In] System.EventArgs args)
+        {
+            if (localVar_Button9Pressed) {
+                _GlobalVariables_.EventArg8 = "digital_button09_mesh";
+                if (un != null) {
+                    un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                    }
+                else {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    if (localVar_Button10Pressed) {
+                        _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                        if (uo != null) {
+                            uo.Play();
+                            }
+                        else {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                    }
+                }
+            else if (localVar_Button10Pressed) {
+                _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                if (uo != null) {
+                    uo.Play();
+                    }
+                else {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    }
+                }
+        }
+
+        /// <summary>
+        /// Completion callback of button 9's sequence; ends the chain with button 10 if it is
+        /// pressed, otherwise does nothing.
+        /// </summary>
+        public void point_f7882fce_5df9_4b47_b921_bc03aea540bd_After(
+            [System.Runtime.InteropServices.In] object sender, 
+            [System.Runtime.InteropServices.In] System.EventArgs args)
+        {
+            if (localVar_Button10Pressed) {
+                _GlobalVariables_.EventArg8 = "digital_button10_mesh";
+                if (uo != null) {
+                    uo.Play();
+                    }
+                else {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    }
+                }
+        }
+
+        /// <summary>
+        /// When the player is Cordelia only sd plays and the figurine is not taken; any other
+        /// player takes it through the 54732813 step.
+        /// </summary>
+        public void point_5073dd2e_3bff_4fbf_be96_9ce1aeaa4a6b_In(
+            [System.Runtime.InteropServices.In] object sender, 
+            [System.Runtime.InteropServices.In] System.EventArgs args)
+        {
+            Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 __thiS = this;
+            // The same player check guards point_24237cdd_..._In, which shares sd for the Cordelia
+            // case.
+            if (_GlobalVariables_.Global_PlayerIsCordelia) {
+                if (sd != null) {
+                    sd.Play();
+                    }
+                else {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    }
+                }
+            else {
+                __thiS.point_54732813_a0ff_4a1f_938f_e27afe6e5195_In(sender, null);                
+                }
+        }
+
+        public PosScriptInv_AddItem flow_54732813_a0ff_4a1f_938f_e27afe6e5195_;
+        /// <summary>
+        /// Takes the figurine: adds it to the inventory, plays the take animation, fires the sound
+        /// proxy and plays the take sound.
+        /// </summary>
+        public void point_54732813_a0ff_4a1f_938f_e27afe6e5195_In(
+            [System.Runtime.InteropServices.In] object sender, 
+            [System.Runtime.InteropServices.In] System.EventArgs args)
+        {
+            Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 __thiS = this;
+            // The figurine is added to the inventory before any sequence plays, so it is granted
+            // even when every sequence reference is null.
+            flow_54732813_a0ff_4a1f_938f_e27afe6e5195_.In(_GlobalVariables_.OnlyReedBloodFigurine);
+            if (sceneVar_LakeHouse_Basement_Take_OnlyReedBlood_Figurine != null) {
+                sceneVar_LakeHouse_Basement_Take_OnlyReedBlood_Figurine.Play(point_c3652b9f_98df_4146_9b28_97ce641e3233_After);
+                // The proxy and take sound start right away, while the take sequence is still
+                // playing; only the flag reset and Erica's line wait for the sequence to end.
+                point_1d91d415_6fc5_4713_807e_2419a53ca7d0_In(sender, null);
+                if (sceneVar_LakeHouse_Basement_FigurineTakeSFX != null) {
+                    sceneVar_LakeHouse_Basement_FigurineTakeSFX.Play();
+                    }
+                else {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    }
+                }
+            else {
+                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                point_1d91d415_6fc5_4713_807e_2419a53ca7d0_In(sender, null);
+                if (sceneVar_LakeHouse_Basement_FigurineTakeSFX != null) {
+                    sceneVar_LakeHouse_Basement_FigurineTakeSFX.Play();
+                    }
+                else {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    }
+                // This branch repeats the figurine-taken handler inline because, with no take
+                // sequence, there is no completion callback to reach it; keep it in step with
+                // point_c3652b9f_..._After.
+                localVar_OnlyReedBloodCorrect = false;
+                // Fig9Down is cleared before the dialogue check so this reaction path runs once
+                // per time it is set.
+                if (localVar_Fig9Down) {
+                    localVar_Fig9Down = false;
+                    // FigurineTaken is set whether or not the dialogue sequence exists, so Erica's
+                    // reaction is attempted at most once.
+                    if (!localVar_FigurineTaken) {
+                        if (sceneVar_LakeHouse_Basement_TalkErica_TablePins_FigurineTake != null) {
+                            sceneVar_LakeHouse_Basement_TalkErica_TablePins_FigurineTake.Play();
+                            localVar_FigurineTaken = true;
+                            }
+                        else {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            localVar_FigurineTaken = true;
+                            }
+                        }
+                    }
+                }
+        }
+
+        public global::Sequence sceneVar_LakeHouse_Basement_Take_OnlyReedBlood_Figurine;
+        public bool localVar_OnlyReedBloodCorrect;
+        public global::Sequence sceneVar_LakeHouse_Basement_TalkErica_TablePins_FigurineTake;
+        public bool localVar_Fig9Down;
+        public bool localVar_FigurineTaken;
+        public global::Sequence sd;
+        public global::Sequence sceneVar_LakeHouse_Basement_FigurineTakeSFX;
+        public bool localVar_Button7Pressed;
+        public bool localVar_Button8Pressed;
+        public bool localVar_Button9Pressed;
+        public bool localVar_Button6Pressed;
+        public bool localVar_Button10Pressed;
+        public global::Sequence uk;
+        public global::Sequence ul;
+        public global::Sequence um;
+        public global::Sequence un;
+        public global::Sequence uo;
+        /// <summary>
+        /// Runs after the take animation finishes: clears the correct-figurine flag and, when
+        /// Fig9Down was set, plays Erica's reaction the first time only.
+        /// </summary>
+        public void point_c3652b9f_98df_4146_9b28_97ce641e3233_After(
+            [System.Runtime.InteropServices.In] object sender, 
+            [System.Runtime.InteropServices.In] System.EventArgs args)
+        {
+            // Cleared regardless of Fig9Down, so taking the figurine always resets this flag.
+            localVar_OnlyReedBloodCorrect = false;
+            if (localVar_Fig9Down) {
+                localVar_Fig9Down = false;
+                if (!localVar_FigurineTaken) {
+                    if (sceneVar_LakeHouse_Basement_TalkErica_TablePins_FigurineTake != null) {
+                        sceneVar_LakeHouse_Basement_TalkErica_TablePins_FigurineTake.Play();
+                        localVar_FigurineTaken = true;
+                        }
+                    else {
+                        UnityEngine.Debug.Log("Play Sequence: null sequence");
+                        localVar_FigurineTaken = true;
+                        }
+                    }
+                }
+        }
+
+        /// <summary>
+        /// Shows the road path only while the table zoom is active and the table is in map state;
+        /// if either flag is false nothing happens and nothing is logged.
+        /// </summary>
+        public void point_d6b2c0dc_58ba_477f_b6cb_4962c97cdee5_In(
+            [System.Runtime.InteropServices.In] object sender, 
+            [System.Runtime.InteropServices.In] System.EventArgs args)
+        {
+            if (localVar_TableZoomAlive) {
+                if (localVar_TableIsMap) {
+                    if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink != null) {
+                        sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink.Play();
+                        }
+                    else {
+                        UnityEngine.Debug.Log("Play Sequence: null sequence");
+                        }
+                    }
+                }
+        }
+
+        public PosScriptMeta_QuantumProxyLeft flow_1d91d415_6fc5_4713_807e_2419a53ca7d0_;
+        /// <summary>
+        /// Passes the fixed key "TakeFigurineSFX" to the quantum proxy; the key must match the name
+        /// the proxy expects.
+        /// </summary>
+        public void point_1d91d415_6fc5_4713_807e_2419a53ca7d0_In(
+            [System.Runtime.InteropServices.In] object sender, 
+            [System.Runtime.InteropServices.In] System.EventArgs args)
+        {
+            flow_1d91d415_6fc5_4713_807e_2419a53ca7d0_.In("TakeFigurineSFX");
+        }
+
+        public PosScriptMeta_DisableGameObject flow_656ff079_22c2_4cef_aeed_88e70444c02f_;
+        /// <summary>
+        /// Disables the zoom interaction object given by sceneVar_Table_Zoom_Precog_Interaction.
+        /// </summary>
+        public void point_656ff079_22c2_4cef_aeed_88e70444c02f_In(
+            [System.Runtime.InteropServices.In] object sender, 
+            [System.Runtime.InteropServices.In] System.EventArgs args)
+        {
+            flow_656ff079_22c2_4cef_aeed_88e70444c02f_.In(sceneVar_Table_Zoom_Precog_Interaction);
+        }
+
+        public PosScriptMeta_DisableGameObject flow_ee44ba70_cb07_4c7d_bbb3_0edfc054a13d_;
+        /// <summary>
+        /// Disables md first, then plays ob, or oc when ob is null, before continuing to the
+        /// 90bf8fcf step.
+        /// </summary>
+        public void point_ee44ba70_cb07_4c7d_bbb3_0edfc054a13d_In(
+            [System.Runtime.InteropServices.In] object sender, 
+            [System.Runtime.InteropServices.In] System.EventArgs args)
+        {
+            Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 __thiS = this;
+            flow_ee44ba70_cb07_4c7d_bbb3_0edfc054a13d_.In(md);
+            if (ob != null) {
+                // Only ob's completion callback is wired; oc is tried only when ob is null, so ob
+                // and oc never both play from one call.
+                ob.Play(point_7ac87407_a93b_44e9_99f0_7f4ae4a53f23_After);
+                }
+            else {
+                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                if (oc != null) {
+                    oc.Play(point_b3be4a57_dc0a_4374_9a35_b72796aefe5f_After);
+                    }
+                else {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    // When both ob and oc are missing, the 90bf8fcf step runs here and again just
+                    // below, so it fires twice; when ob or oc plays, it runs only once,
+                    // immediately, without waiting for either sequence to finish.
+                    __thiS.point_90bf8fcf_d38d_4c3b_a35c_f42876b5d58e_In(sender, null);
+                    }
+                }
+                __thiS.point_90bf8fcf_d38d_4c3b_a35c_f42876b5d58e_In(sender, null);
+        }
+
+        /// <summary>
+        /// Same player branch as point_5073dd2e_..._In but continues to the 31fee722 step for
+        /// players other than Cordelia.
+        /// </summary>
+        public void point_24237cdd_3372_4625_9d1b_4e5836758360_In(
+            [System.Runtime.InteropServices.In] object sender, 
+            [System.Runtime.InteropServices.In] System.EventArgs args)
+        {
+            Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 __thiS = this;
+            if (_GlobalVariables_.Global_PlayerIsCordelia) {
+                if (sd != null) {
+                    sd.Play();
+                    }
+                else {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    }
+                }
+            else {
+                __thiS.point_31fee722_93b6_4ca2_8a3a_92298945be4b_In(sender, null);                
+                }
+        }
+
+    }
+}

@@ -1,0 +1,55 @@
+using UnityEngine;
+using PosScript;
+using Melnoro.Sequence;
+
+public class ExitToGateNight : MonoBehaviour 
+{
+	private bool skippingIntro;
+
+	// Use this for initialization
+	void Start () 
+	{
+		// Without a skip, the scene changes automatically after 67 seconds.
+		Invoke("LeaveIntro", 67.0f);
+		Invoke ("SpeechAudioPlayer", 0.1f);
+	}
+	
+	// Update is called once per frame
+	void Update () 
+	{
+		if(PosGuiLayers.IsLeftMouseHeldDown(false))
+		{
+			// The flag stops LoadLevel from being called again on each frame the button stays
+			// held.
+			if(!skippingIntro)
+			{
+				skippingIntro = true;
+				Application.LoadLevel("Cemetery_GateNight");
+			}
+		}
+	}
+	
+	void SpeechAudioPlayer()
+	{
+		GameObject introSpeechSequence2 = GameObject.Find("IntroSpeechSequence");
+		if(!introSpeechSequence2)
+		{
+			introSpeechSequence2 = SequenceProxy.CreateSequenceProxy("IntroSpeechSequence");
+		}
+		ISequence sequence2 = introSpeechSequence2.GetComponent<Sequence>();
+		if(sequence2 != null)
+		{
+			sequence2 = introSpeechSequence2.GetComponent<SequenceProxy>();
+		}
+		// Looks the object up by name again and plays its Sequence component.
+		GameObject.Find("IntroSpeechSequence").GetComponent<Sequence>().Play();
+	}
+	
+	void LeaveIntro()
+	{
+		if(!skippingIntro)
+		{
+			Application.LoadLevel("Cemetery_GateNight");
+		}
+	}
+}

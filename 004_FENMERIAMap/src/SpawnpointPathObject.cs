@@ -1,0 +1,50 @@
+using FENMERIA.Common.MathX;
+using FENMERIA.Common.Serialize;
+
+namespace FENMERIA.Map
+{
+	internal sealed class SpawnpointPathObject : BuildOnlyPathObject
+	{
+		//private:
+		Vec3f	mPosition;
+
+		internal SpawnpointPathObject(string myName)
+			: base(PathObjectType.PO_SPAWNPOINT, myName)
+		{
+			mPosition = Vec3f.ZERO;
+		}
+
+		//public:
+		
+		internal Vec3f Position
+		{
+			get
+			{
+				return mPosition;
+			}
+		}
+
+		internal void setPosition(Vec3f target)
+		{
+			mPosition = target;
+		}
+
+		/// <summary>
+		/// The clone keeps only the name; the position resets to zero.
+		/// </summary>
+		internal override PathObject clone()
+		{
+			return new SpawnpointPathObject(this.getName());
+		}
+
+		/// <summary>
+		/// Only the position is read here; any base-class data is handled by the base.
+		/// </summary>
+		protected override bool initFromStream(SerializeStorage serializer)
+		{
+			string temp = null;
+			serializer.readValue(ref temp, ref mPosition);
+			return true;
+		}
+	}
+}
