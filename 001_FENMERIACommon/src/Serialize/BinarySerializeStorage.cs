@@ -1200,6 +1200,17 @@ namespace FENMERIA.Common.Serialize
             }
         }
 
+        /// <summary>
+        /// Peeks at the stream ID of the next item: it is read and the stream is set back, so the
+        /// item's own read still finds it.
+        /// </summary>
+        internal override StreamID readNextStreamID()
+        {
+            int streamID = mStream.ReadByte();
+            mStream.Seek(-1, SeekOrigin.Current);
+            return (StreamID)streamID;
+        }
+
         internal void writeStreamID(StreamID streamID)
         {
             // This must match readStreamID. If the two sides disagree about the flags, every later
