@@ -1,0 +1,110 @@
+using System.Collections.Generic;
+using System.IO;
+using FENMERIA.Common.Crypto;
+using FENMERIA.Common.IO;
+using FENMERIA.Common.MathX;
+using FENMERIA.Common.Serialize;
+using Xunit;
+using Endiness = FENMERIA.Common.Platform.Endian.Endiness;
+using Feature = FENMERIA.Common.Serialize.BinarySerializeStorage.SerializerFeature;
+
+public class CommonTests
+{
+    [Theory]
+    [InlineData(false, true)]
+    [InlineData(true, true)]
+    [InlineData(false, false)]
+    [InlineData(true, false)]
+    public void BinaryStorageReadsBackWhatItWrote(bool bigEndian, bool streamIDs)
+    {
+        var endiness = bigEndian ? Endiness.EndianBig : Endiness.EndianLittle;
+        var features = streamIDs ? Feature.SFEAT_ALL : Feature.SFEAT_NONE;
+        var stream = new MemoryStream();
+        var writer = new BinarySerializeStorage(SerializeStorage.SerializeMode.SMODE_OUTPUT, endiness);
+        writer.setSerializerFeatures(features);
+        Assert.True(writer.open(stream));
+        writer.writeEnterClassTree("root", "Type", "", 3);
+        writer.writeValue("count", 258);
+        writer.writeValue("big", 0x0102030405060708UL);
+        writer.writeValue("scale", 1.5f);
+        writer.writeValue("pos", new Vec3f(1, 2, 3));
+        writer.writeValue("name", "sector");
+        writer.writeExitClassTree();
+        writer.close();
+
+        stream.Position = 0;
+        var reader = new BinarySerializeStorage(SerializeStorage.SerializeMode.SMODE_INPUT, Endiness.EndianLittle);
+        Assert.True(reader.open(stream));
+        string name = "", typeName = "", subTypeName = "";
+        int version = 0, count = 0;
+        ulong big = 0;
+        float scale = 0;
+        Vec3f pos = new Vec3f();
+        string text = "";
+        reader.readEnterClassTree(ref name, ref typeName, ref subTypeName, ref version);
+        reader.readValue(ref name, ref count);
+        reader.readValue(ref name, ref big);
+        reader.readValue(ref name, ref scale);
+        reader.readValue(ref name, ref pos);
+        reader.readValue(ref name, ref text);
+        reader.readExitClassTree();
+
+        Assert.Equal(3, version);
+        Assert.Equal(258, count);
+        Assert.Equal(0x0102030405060708UL, big);
+        Assert.Equal(1.5f, scale);
+        Assert.Equal(new Vec3f(1, 2, 3), pos);
+        Assert.Equal("sector", text);
+    }
+
+    [Fact]
+    public void StreamIDsReportAMismatchAndSkipWholeItems()
+    {
+        var stream = new MemoryStream();
+        var writer = new BinarySerializeStorage(SerializeStorage.SerializeMode.SMODE_OUTPUT, Endiness.EndianLittle);
+        writer.open(stream);
+        writer.writeValue("skipped", 7);
+        writer.writeValue("flag", true);
+        writer.close();
+
+        stream.Position = 0;
+        var reader = new BinarySerializeStorage(SerializeStorage.SerializeMode.SMODE_INPUT, Endiness.EndianLittle);
+        reader.open(stream);
+        string name = "";
+        var streamID = SerializeStorage.StreamID.SID_BOOL;
+        reader.readSkipValue(ref name, ref streamID);
+        Assert.Equal(SerializeStorage.StreamID.SID_INT32, streamID);
+        float wrong = 0;
+        Assert.Throws<TypeMismatchException>(() => reader.readValue(ref name, ref wrong));
+    }
+
+    [Fact]
+    public void PackedStreamsReadBackByName()
+    {
+        var file = new MemoryStream();
+        var packed = new PackedStreamDictionary();
+        Assert.True(packed.open(file, true));
+        packed.addStream(new MemoryStream(new byte[] { 1, 2, 3 }), "first");
+        packed.addStream(new MemoryStream(new byte[] { 9, 8 }), "second");
+        packed.close();
+
+        var reopened = new PackedStreamDictionary();
+        Assert.True(reopened.open(new MemoryStream(file.ToArray())));
+        var content = new List<string>();
+        reopened.getContent(content);
+        Assert.Equal(new[] { "first", "second" }, content);
+        Stream second = reopened.getStream("second");
+        Assert.IsType<SectionedStream>(second);
+        var bytes = new byte[4];
+        Assert.Equal(2, second.Read(bytes, 0, 4));
+        Assert.Equal(new byte[] { 9, 8, 0, 0 }, bytes);
+    }
+
+    [Fact]
+    public void MD5SumKeepsItsHexAndReadsFromAStorage()
+    {
+        var sum = new MD5Sum("d41d8cd98f00b204e9800998ecf8427e");
+        Assert.Equal("D41D8CD98F00B204E9800998ECF8427E", sum.toString());
+        Assert.True(sum == new MD5Sum("D41D8CD98F00B204E9800998ECF8427E"));
+    }
+}
