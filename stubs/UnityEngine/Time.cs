@@ -1,0 +1,60 @@
+// A stand-in for the Unity engine: the game clock (advanced by the player loop), random numbers and the
+// application's place and level.
+using System;
+using System.Collections.Generic;
+using System.IO;
+
+namespace UnityEngine
+{
+    public static partial class Time
+    {
+        public static float time { get; internal set; }
+        public static float deltaTime { get; internal set; }
+        public static int frameCount { get; internal set; }
+        public static float maximumDeltaTime { get; set; } = 0.3333333f;
+    }
+
+    public static partial class Random
+    {
+        static readonly System.Random generator = new System.Random();
+
+        // The int form leaves out max.
+        public static int Range(int min, int max) { return max <= min ? min : generator.Next(min, max); }
+
+        public static float Range(float min, float max) { return min + (float)generator.NextDouble() * (max - min); }
+
+        public static float value { get { return (float)generator.NextDouble(); } }
+    }
+
+    public static partial class Application
+    {
+        static readonly List<string> levels = new List<string>();
+
+        public static string dataPath { get { return Path.Combine(AppContext.BaseDirectory, "Assets"); } }
+
+        public static bool isPlaying { get { return true; } }
+        public static bool isEditor { get { return false; } }
+        // In no real engine; the code means a built player.
+        public static bool isPlayer { get { return !isEditor; } }
+
+        public static string loadedLevelName { get; private set; } = "";
+        public static int loadedLevel { get; private set; }
+
+        // Destroys every object not kept by DontDestroyOnLoad, names the new level (the host builds its
+        // objects) and tells the survivors it was loaded.
+        public static void LoadLevel(string name)
+        {
+            foreach (GameObject go in GameObject.scene.ToArray())
+                if (!go.destroyed && !go.transform.root.owner.keepOnLoad) go.DestroyNow();
+            if (!levels.Contains(name)) levels.Add(name);
+            loadedLevelName = name;
+            loadedLevel = levels.IndexOf(name);
+            foreach (GameObject go in GameObject.scene.ToArray())
+                if (!go.destroyed) Messages.SendToObject(go, "OnLevelWasLoaded", loadedLevel);
+        }
+
+        // A console host has no browser or window: each prints one line.
+        public static void OpenURL(string url) { Console.WriteLine("Application.OpenURL: " + url); }
+        public static void Quit() { Console.WriteLine("Application.Quit"); }
+    }
+}
