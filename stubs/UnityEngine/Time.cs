@@ -38,6 +38,7 @@ namespace UnityEngine
         public static bool isPlayer { get { return !isEditor; } }
 
         public static string loadedLevelName { get; private set; } = "";
+        // There is no build list: a level's number is its place among the levels loaded so far.
         public static int loadedLevel { get; private set; }
 
         // Destroys every object not kept by DontDestroyOnLoad, names the new level (the host builds its

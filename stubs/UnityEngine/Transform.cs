@@ -55,10 +55,6 @@ namespace UnityEngine
 
         public Transform root { get { return parentTransform == null ? this : parentTransform.root; } }
 
-        public int childCount { get { return children.Count; } }
-
-        public Transform GetChild(int index) { return children[index]; }
-
         // A child by name, or by a path "a/b" below this transform.
         public Transform Find(string name)
         {
