@@ -40,7 +40,7 @@ namespace UnityEngine
 
         internal static void SendMouseMessages()
         {
-            GameObject current = over ? over : null;
+            GameObject current = over && over.activeInHierarchy ? over : null;
             GameObject last = overLastFrame ? overLastFrame : null;
             if (!ReferenceEquals(current, last))
             {

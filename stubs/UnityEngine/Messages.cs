@@ -56,8 +56,10 @@ namespace UnityEngine
             return true;
         }
 
+        // Messages go to the scripts of an active object only.
         internal static bool SendToObject(GameObject go, string name, object arg)
         {
+            if (go.destroyed || !go.activeInHierarchy) return false;
             bool received = false;
             foreach (Component c in go.components.ToArray())
                 received |= Send(c, name, arg);

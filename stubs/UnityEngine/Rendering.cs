@@ -4,6 +4,7 @@ using System;
 
 namespace UnityEngine
 {
+    [Flags]
     public enum HideFlags
     {
         None = 0,

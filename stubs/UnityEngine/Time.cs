@@ -41,12 +41,16 @@ namespace UnityEngine
         // There is no build list: a level's number is its place among the levels loaded so far.
         public static int loadedLevel { get; private set; }
 
-        // Destroys every object not kept by DontDestroyOnLoad, names the new level (the host builds its
-        // objects) and tells the survivors it was loaded.
+        // Destroys every object not kept by DontDestroyOnLoad or HideFlags.DontSave, names the new level
+        // (the host builds its objects) and tells the survivors it was loaded.
         public static void LoadLevel(string name)
         {
             foreach (GameObject go in GameObject.scene.ToArray())
-                if (!go.destroyed && !go.transform.root.owner.keepOnLoad) go.DestroyNow();
+            {
+                if (go.destroyed) continue;
+                GameObject root = go.transform.root.owner;
+                if (!root.keepOnLoad && (root.hideFlags & HideFlags.DontSave) == 0) go.DestroyNow();
+            }
             if (!levels.Contains(name)) levels.Add(name);
             loadedLevelName = name;
             loadedLevel = levels.IndexOf(name);
