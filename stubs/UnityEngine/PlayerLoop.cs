@@ -25,7 +25,7 @@ namespace UnityEngine
             Call("FixedUpdate");
             foreach (GameObject go in GameObject.scene.ToArray())
                 foreach (Component c in go.components.ToArray())
-                    if (c is Rigidbody body && !body.destroyed) body.Simulate(deltaTime);
+                    if (c is Rigidbody body && !body.destroyed && go.activeInHierarchy) body.Simulate(deltaTime);
             Call("Update");
             Input.SendMouseMessages();
             Call("LateUpdate");
