@@ -141,12 +141,12 @@ namespace UnityEngine
         {
             if (destroying) return;
             destroying = true;
+            // Every component's OnDisable comes before any OnDestroy.
             foreach (Component c in components.ToArray()) c.Refresh(false);
             foreach (Component c in components.ToArray()) c.DestroyNow();
             foreach (Transform child in transform.children.ToArray()) child.owner.DestroyNow();
             Transform parent = transform.parentTransform;
             if (parent != null) parent.children.Remove(transform);
-            foreach (Component c in components) c.destroyed = true;
             destroyed = true;
             scene.Remove(this);
         }
