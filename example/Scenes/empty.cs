@@ -1,4 +1,5 @@
 using System;
+using UnityEngine;
 
 namespace Scenes
 {
@@ -9,7 +10,8 @@ namespace Scenes
         {
             for (int frame = 0; frame < 3; frame++)
             {
-                Console.WriteLine("frame " + frame);
+                PlayerLoop.Step(0.02f);
+                Console.WriteLine("frame " + Time.frameCount + " at " + Time.time + " s");
             }
         }
     }
