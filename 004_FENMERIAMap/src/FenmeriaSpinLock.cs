@@ -1,4 +1,3 @@
-using FENMERIA.Common.Debug;
 
 namespace FENMERIA.Map
 {

@@ -55,11 +55,11 @@ namespace FENMERIA.Map
         }
         
         /* ############################################################## */
-        internal List<NavMeshSectorLayout.SectorNeighbour>
+        internal List<SectorNeighbour>
         getBuildSectorNeighbours(uint sectorID)
         {
             // There are at most 2 neighbours (right and top)
-            List<NavMeshSectorLayout.SectorNeighbour> neighbours = new List<NavMeshSectorLayout.SectorNeighbour>();
+            List<SectorNeighbour> neighbours = new List<SectorNeighbour>();
             
             uint x, y;
             getSectorPos(out x, out y, sectorID);
@@ -119,10 +119,10 @@ namespace FENMERIA.Map
         }
         
         /* ############################################################## */
-        internal override System.Collections.Generic.List<NavMeshSectorLayout.SectorNeighbour>
+        internal override System.Collections.Generic.List<SectorNeighbour>
         getSectorNeighbours (uint currentID)
         {
-            System.Collections.Generic.List<NavMeshSectorLayout.SectorNeighbour> neighbours = new System.Collections.Generic.List<NavMeshSectorLayout.SectorNeighbour>();
+            System.Collections.Generic.List<SectorNeighbour> neighbours = new System.Collections.Generic.List<SectorNeighbour>();
             
             uint x, y;
             getSectorPos (out x, out y, currentID);

@@ -7,7 +7,7 @@ using FENMERIA.Common.Geom;
 using FENMERIA.Common.Crypto;
 using FENMERIA.Common.IO;
 using FENMERIA.Common.Serialize;
-using FENMERIA.Common.Platform.Endian;
+using Endiness = FENMERIA.Common.Platform.Endian.Endiness;
 
 namespace FENMERIA.Map
 {
@@ -172,8 +172,8 @@ namespace FENMERIA.Map
         /// </summary>
         internal void writeToStream(Stream strm, Endiness endiness)
         {
-            BinarySerializeStorage serializer = new BinarySerializeStorage(SerializeStorage.SerializeMode.SM_WRITE, endiness);
-            serializer.setSerializerFeatures(BinarySerializeStorage.SerializerFeature.NONE);
+            BinarySerializeStorage serializer = new BinarySerializeStorage(SerializeStorage.SerializeMode.SMODE_OUTPUT, endiness);
+            serializer.setSerializerFeatures(BinarySerializeStorage.SerializerFeature.SFEAT_NONE);
             if (!serializer.open(strm)) return;
             writeToStream(serializer);
             serializer.close();
@@ -485,7 +485,7 @@ namespace FENMERIA.Map
 
         private bool initFromStream(Stream strm)
         {
-            BinarySerializeStorage serializer = new BinarySerializeStorage(SerializeStorage.SerializeMode.SM_READ, Endiness.ET_BIG);
+            BinarySerializeStorage serializer = new BinarySerializeStorage(SerializeStorage.SerializeMode.SMODE_INPUT, Endiness.EndianBig);
             if (!serializer.open(strm)) return false;
             bool ret = initFromStream(serializer);
             return ret;
@@ -917,7 +917,7 @@ namespace FENMERIA.Map
         /// With reset set, every node's link into the high-level graph is cleared before the graph
         /// is rebuilt.
         /// </summary>
-        private void initHightLevelGraph(bool reset)
+        internal void initHightLevelGraph(bool reset)
         {
             if (reset)
             {

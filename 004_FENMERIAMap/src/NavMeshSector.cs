@@ -289,7 +289,8 @@ namespace FENMERIA.Map
 			Vec3f dir0 = v1 - v0;
 			Vec3f dir1 = v2 - v0;
 			Vec3f normal = dir0.CrossProduct(ref dir1);
-			if (!Intersect.LinePlane(ref rayStart, ref rayDir,ref point, ref v0, ref normal)) return false;
+			Vec3f rayEnd = rayStart + rayDir;
+			if (!Intersect.LinePlane(ref point, ref rayStart, ref rayEnd, ref v0, ref normal)) return false;
 			#endregion
 
 			// calculate the 2d position of the vertices relative to the sector
@@ -462,7 +463,7 @@ namespace FENMERIA.Map
 		//! inits a sector from a stream.
 		internal bool initFromStream(Stream input)
 		{
-			BinarySerializeStorage storage = new BinarySerializeStorage(SerializeStorage.SerializeMode.Read, Endian.getSystemEncoding());
+			BinarySerializeStorage storage = new BinarySerializeStorage(SerializeStorage.SerializeMode.SMODE_INPUT, Endian.getSystemEncoding());
 
 			if (!storage.open(input)) return false;
 
@@ -584,8 +585,8 @@ namespace FENMERIA.Map
 		//! write a sector to a stream
 		internal void writeToStream(Stream output, Endian.Endiness endian)
 		{
-			BinarySerializeStorage storage = new BinarySerializeStorage(SerializeStorage.SerializeMode.Write, endian);
-			storage.setSerializerFeatures(BinarySerializeStorage.SerializerFeature.NO_OBJECT_HEADERS);
+			BinarySerializeStorage storage = new BinarySerializeStorage(SerializeStorage.SerializeMode.SMODE_OUTPUT, endian);
+			storage.setSerializerFeatures(BinarySerializeStorage.SerializerFeature.SFEAT_NONE);
 
 			storage.open(output);
 			writeToStorage(storage);

@@ -1,8 +1,6 @@
 using System;
-using FENMERIA.Common.Debug;
 using FENMERIA.Common.MathX;
 using FENMERIA.Common.Serialize;
-using FENMERIA.Common.Logging;
 
 namespace FENMERIA.Map
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FENMERIA.Common.Serialize;
-using FENMERIA.Common.Debug;
 using FENMERIA.Common.Geom;
 
 namespace FENMERIA.Map

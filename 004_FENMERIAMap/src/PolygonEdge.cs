@@ -1,5 +1,4 @@
 using FENMERIA.Common.Serialize;
-using FENMERIA.Common.Debug;
 using FENMERIA.Common.MathX;
 using FENMERIA.Common.Geom;
 

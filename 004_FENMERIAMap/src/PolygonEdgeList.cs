@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FENMERIA.Common.Serialize;
-using FENMERIA.Common.Debug;
 
 namespace FENMERIA.Map
 {

@@ -1,6 +1,4 @@
 using FENMERIA.Common.Serialize;
-using FENMERIA.Common.Logging;
-using FENMERIA.Common.Debug;
 
 #pragma warning disable 0219
 namespace FENMERIA.Map

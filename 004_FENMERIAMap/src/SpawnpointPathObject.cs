@@ -46,5 +46,15 @@ namespace FENMERIA.Map
 			serializer.readValue(ref temp, ref mPosition);
 			return true;
 		}
+
+		internal override uint getMemoryUsage()
+		{
+			return 4 * sizeof(float);
+		}
+
+		protected override void writeToStream(SerializeStorage serializer)
+		{
+			serializer.writeValue("position", mPosition);
+		}
 	}
 }

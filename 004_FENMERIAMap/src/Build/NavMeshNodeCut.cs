@@ -1,6 +1,5 @@
 using System;
 using FENMERIA.Common;
-using FENMERIA.Common.AI;
 using FENMERIA.Common.Geom;
 using FENMERIA.Common.MathX;
 
@@ -391,8 +390,8 @@ namespace FENMERIA.Map.Build
         /// </summary>
         internal void SplitOnEdgePosition_1_1_replaceNeighbor()
         {
-            GlobalNodeID idx0 = null; NavMeshNode poly0 = null;
-            GlobalNodeID idx1 = null; NavMeshNode poly1 = null;
+            GlobalNodeID idx0 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly0 = null;
+            GlobalNodeID idx1 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly1 = null;
             mContainer.CreateNewNode(out idx0, out poly0, mNodeID, mNode);
             mContainer.CreateNewNode(out idx1, out poly1, mNodeID, mNode);
 
@@ -443,8 +442,8 @@ namespace FENMERIA.Map.Build
         {
             // The cut point on edge e splits the triangle in two. For edge 0, poly0 becomes (v0,
             // cut, v2) and poly1 becomes (cut, v1, v2).
-            GlobalNodeID idx0 = null; NavMeshNode poly0 = null;
-            GlobalNodeID idx1 = null; NavMeshNode poly1 = null;
+            GlobalNodeID idx0 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly0 = null;
+            GlobalNodeID idx1 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly1 = null;
             mContainer.CreateNewNode(out idx0, out poly0, mNodeID, mNode);
             mContainer.CreateNewNode(out idx1, out poly1, mNodeID, mNode);
 
@@ -483,9 +482,9 @@ namespace FENMERIA.Map.Build
         /// </summary>
         private void SplitOnEdgePosition_2_1()
         {
-            GlobalNodeID idx0 = null; NavMeshNode poly0 = null;
-            GlobalNodeID idx1 = null; NavMeshNode poly1 = null;
-            GlobalNodeID idx2 = null; NavMeshNode poly2 = null;
+            GlobalNodeID idx0 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly0 = null;
+            GlobalNodeID idx1 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly1 = null;
+            GlobalNodeID idx2 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly2 = null;
             mContainer.CreateNewNode(out idx0, out poly0, mNodeID, mNode);
             mContainer.CreateNewNode(out idx1, out poly1, mNodeID, mNode);
             mContainer.CreateNewNode(out idx2, out poly2, mNodeID, mNode);
@@ -532,9 +531,9 @@ namespace FENMERIA.Map.Build
             // adaptive neighbor calculation
             bool haveNeighbor1 = mNode.mPolygon[edgeIndex1].NeighbourIDInternal.IsValid();
             bool haveNeighbor2 = mNode.mPolygon[edgeIndex0].NeighbourIDInternal.IsValid();
-            GlobalNodeID idx0 = null; NavMeshNode poly0 = null;
-            GlobalNodeID idx1 = null; NavMeshNode poly1 = null;
-            GlobalNodeID idx2 = null; NavMeshNode poly2 = null;
+            GlobalNodeID idx0 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly0 = null;
+            GlobalNodeID idx1 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly1 = null;
+            GlobalNodeID idx2 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly2 = null;
             mContainer.CreateNewNode(out idx0, out poly0, mNodeID, mNode);
             mContainer.CreateNewNode(out idx1, out poly1, mNodeID, mNode);
             mContainer.CreateNewNode(out idx2, out poly2, mNodeID, mNode);
@@ -654,9 +653,9 @@ namespace FENMERIA.Map.Build
             bool haveNeighbor2 = mNode.mPolygon[edgeIndex].NeighbourIDInternal.IsValid();
 
             // create three new nodes
-            GlobalNodeID idx0 = null; NavMeshNode poly0 = null;
-            GlobalNodeID idx1 = null; NavMeshNode poly1 = null;
-            GlobalNodeID idx2 = null; NavMeshNode poly2 = null;
+            GlobalNodeID idx0 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly0 = null;
+            GlobalNodeID idx1 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly1 = null;
+            GlobalNodeID idx2 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly2 = null;
             mContainer.CreateNewNode(out idx0, out poly0, mNodeID, mNode);
             mContainer.CreateNewNode(out idx1, out poly1, mNodeID, mNode);
             mContainer.CreateNewNode(out idx2, out poly2, mNodeID, mNode);
@@ -801,9 +800,9 @@ namespace FENMERIA.Map.Build
             bool haveNeighbor2 = mNode.mPolygon[specialpropertyx].NeighbourIDInternal.IsValid();
 
             // create three new nodes
-            GlobalNodeID idx0 = null; NavMeshNode poly0 = null;
-            GlobalNodeID idx1 = null; NavMeshNode poly1 = null;
-            GlobalNodeID idx2 = null; NavMeshNode poly2 = null;
+            GlobalNodeID idx0 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly0 = null;
+            GlobalNodeID idx1 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly1 = null;
+            GlobalNodeID idx2 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly2 = null;
             mContainer.CreateNewNode(out idx0, out poly0, mNodeID, mNode);
             mContainer.CreateNewNode(out idx1, out poly1, mNodeID, mNode);
             mContainer.CreateNewNode(out idx2, out poly2, mNodeID, mNode);
@@ -847,9 +846,9 @@ namespace FENMERIA.Map.Build
             // adaptive neighbor calculation
             bool haveNeighbor1 = mNode.mPolygon[edgeIndex1].NeighbourIDInternal.IsValid();
             bool haveNeighbor2 = mNode.mPolygon[edgeIndex0].NeighbourIDInternal.IsValid();
-            GlobalNodeID idx0 = null; NavMeshNode poly0 = null;
-            GlobalNodeID idx1 = null; NavMeshNode poly1 = null;
-            GlobalNodeID idx2 = null; NavMeshNode poly2 = null;
+            GlobalNodeID idx0 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly0 = null;
+            GlobalNodeID idx1 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly1 = null;
+            GlobalNodeID idx2 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly2 = null;
             mContainer.CreateNewNode(out idx0, out poly0, mNodeID, mNode);
             mContainer.CreateNewNode(out idx1, out poly1, mNodeID, mNode);
             mContainer.CreateNewNode(out idx2, out poly2, mNodeID, mNode);
@@ -970,9 +969,9 @@ namespace FENMERIA.Map.Build
             bool haveNeighbor2 = mNode.mPolygon[n1].NeighbourIDInternal.IsValid();
 
             // create three new nodes
-            GlobalNodeID idx0 = null; NavMeshNode poly0 = null;
-            GlobalNodeID idx1 = null; NavMeshNode poly1 = null;
-            GlobalNodeID idx2 = null; NavMeshNode poly2 = null;
+            GlobalNodeID idx0 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly0 = null;
+            GlobalNodeID idx1 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly1 = null;
+            GlobalNodeID idx2 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly2 = null;
             mContainer.CreateNewNode(out idx0, out poly0, mNodeID, mNode);
             mContainer.CreateNewNode(out idx1, out poly1, mNodeID, mNode);
             mContainer.CreateNewNode(out idx2, out poly2, mNodeID, mNode);
@@ -1053,9 +1052,9 @@ namespace FENMERIA.Map.Build
             bool haveNeighbor2 = mNode.mPolygon[n1].NeighbourIDInternal.IsValid();
 
             // create three new nodes
-            GlobalNodeID idx0 = null; NavMeshNode poly0 = null;
-            GlobalNodeID idx1 = null; NavMeshNode poly1 = null;
-            GlobalNodeID idx2 = null; NavMeshNode poly2 = null;
+            GlobalNodeID idx0 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly0 = null;
+            GlobalNodeID idx1 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly1 = null;
+            GlobalNodeID idx2 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly2 = null;
             mContainer.CreateNewNode(out idx0, out poly0, mNodeID, mNode);
             mContainer.CreateNewNode(out idx1, out poly1, mNodeID, mNode);
             mContainer.CreateNewNode(out idx2, out poly2, mNodeID, mNode);
@@ -1117,9 +1116,9 @@ namespace FENMERIA.Map.Build
             bool haveNeighbor2 = mNode.mPolygon[n1].NeighbourIDInternal.IsValid();
 
             // create three new nodes
-            GlobalNodeID idx0 = null; NavMeshNode poly0 = null;
-            GlobalNodeID idx1 = null; NavMeshNode poly1 = null;
-            GlobalNodeID idx2 = null; NavMeshNode poly2 = null;
+            GlobalNodeID idx0 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly0 = null;
+            GlobalNodeID idx1 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly1 = null;
+            GlobalNodeID idx2 = GlobalNodeID.INVALID_NODEID; NavMeshNode poly2 = null;
             mContainer.CreateNewNode(out idx0, out poly0, mNodeID, mNode);
             mContainer.CreateNewNode(out idx1, out poly1, mNodeID, mNode);
             mContainer.CreateNewNode(out idx2, out poly2, mNodeID, mNode);

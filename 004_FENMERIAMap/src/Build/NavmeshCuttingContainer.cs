@@ -156,12 +156,9 @@ namespace FENMERIA.Map.Build
                 PathObject lPathObj = lPathObject[lPathObjectIndex];
                 switch( (PathObject.PathObjectType)lPathObj.getTypeID())
                 {
-                    case PathObject.PathObjectType.POINT_TYPE:
+                    case PathObject.PathObjectType.PO_SPAWNPOINT:
                         break;
-                    case PathObject.PathObjectType.BEZIER_TYPE:
-                        System.Diagnostics.Debug.Assert( false); // we dont have bezier yet
-                        break;
-                    case PathObject.PathObjectType.BLOCKING_BOX_TYPE:  
+                    case PathObject.PathObjectType.PO_BLOCKINGBOX:  
                         {
                             BlockingBoxPathObject lBlockinBoxPathObject = (BlockingBoxPathObject)lPathObj;
                             // lets iterate
@@ -187,7 +184,7 @@ namespace FENMERIA.Map.Build
                             }
                         }
                         break;
-                    case PathObject.PathObjectType.BLOCKING_PLANE_TYPE:
+                    case PathObject.PathObjectType.PO_BLOCKINGPLANE:
                         {
                             BlockingPlanePathObject lBlPlaneObject = (BlockingPlanePathObject)lPathObj;
                             // lets iterate
@@ -210,9 +207,6 @@ namespace FENMERIA.Map.Build
                                 lBlPlaneObject.ApplyChangedNodes(this, lSector, lSectorID, lNodePairList, lNewNodesList);
                             }
                         }
-                        break;
-                    case PathObject.PathObjectType.BEZIER_PLANE_TYPE:
-                        System.Diagnostics.Debug.Assert( false); // we dont have bezier yet
                         break;
                     default:
                         System.Diagnostics.Debug.Assert( false);
@@ -304,12 +298,9 @@ namespace FENMERIA.Map.Build
                 PathObject lPathObj = lPathObject[lPathObjectIndex];
                 switch( (PathObject.PathObjectType)lPathObj.getTypeID())
                 {
-                    case PathObject.PathObjectType.POINT_TYPE:
+                    case PathObject.PathObjectType.PO_SPAWNPOINT:
                         break;
-                    case PathObject.PathObjectType.BEZIER_TYPE:
-                        System.Diagnostics.Debug.Assert( false); // we dont have bezier yet
-                        break;
-                    case PathObject.PathObjectType.BLOCKING_BOX_TYPE:  
+                    case PathObject.PathObjectType.PO_BLOCKINGBOX:  
                         {
                             BlockingBoxPathObject lBlockinBoxPathObject = (BlockingBoxPathObject)lPathObj;
                             // lets iterate
@@ -333,7 +324,7 @@ namespace FENMERIA.Map.Build
                             }
                         }
                         break;
-                    case PathObject.PathObjectType.BLOCKING_PLANE_TYPE:
+                    case PathObject.PathObjectType.PO_BLOCKINGPLANE:
                         {
                             BlockingPlanePathObject lBlPlaneObject = (BlockingPlanePathObject)lPathObj;
                             // lets iterate
@@ -356,9 +347,6 @@ namespace FENMERIA.Map.Build
                                 }
                             }
                         }
-                        break;
-                    case PathObject.PathObjectType.BEZIER_PLANE_TYPE:
-                        System.Diagnostics.Debug.Assert( false); // we dont have bezier yet
                         break;
                     default:
                         System.Diagnostics.Debug.Assert( false);

@@ -1,8 +1,8 @@
-using FENMERIA.Common.Exceptions;
+using System;
 
 namespace FENMERIA.Map.Exceptions {
     /// <summary>
-    /// Base is the shared FENMERIA Exception; only this assembly constructs it.
+    /// Base is System.Exception; only this assembly constructs it.
     /// </summary>
     public class PathResultCombineException : Exception {
         internal PathResultCombineException(string message) : base(message) {

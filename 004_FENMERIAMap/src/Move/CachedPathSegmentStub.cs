@@ -26,8 +26,8 @@ namespace FENMERIA.Map.move
         /// </summary>
         internal Common.MathX.Vec3f GetEdgeMiddlePoint(NavMeshContainer pNavMesh)
         {
-            Common.MathX.Vec3f p0 = pNavMesh.getSector(mStartNodeID.getSectorID()).getVertex(ref pNavMesh.GetNode(ref mStartNodeID).mPolygon[mPolygonEdgeID].mVertexID);
-            Common.MathX.Vec3f p1 = pNavMesh.getSector(mStartNodeID.getSectorID()).getVertex(ref pNavMesh.GetNode(ref mStartNodeID).mPolygon[(mPolygonEdgeID+1)%3].mVertexID);
+            Common.MathX.Vec3f p0 = pNavMesh.getSector(mStartNodeID.getSectorID()).getVertex(ref pNavMesh.GetNode(ref mStartNodeID).getPolygonEdge(mPolygonEdgeID).mVertexID);
+            Common.MathX.Vec3f p1 = pNavMesh.getSector(mStartNodeID.getSectorID()).getVertex(ref pNavMesh.GetNode(ref mStartNodeID).getPolygonEdge((mPolygonEdgeID+1)%3).mVertexID);
 
             return (p0 + p1)/2.0f;
         }

@@ -16,6 +16,8 @@ namespace FENMERIA.Map.move
             PATH_INVALID_NODE,
             PATH_INVALID_POLYEDGE,
             PATH_INVALID_INPUTS,
+            DIRTY,
+            HARD_DIRTY,
             PATHSTATUS_MAX
         };
 

@@ -37,10 +37,10 @@ namespace FENMERIA.Map.Move
 
         internal enum UpdateState
         {
-          UPDATE_OK,
-          UPDATE_NO_TARGET,
-          UPDATE_TELEPORT,
-          UPDATE_UNKNOWN,
+          IDLE,
+          IN_PROGRESS,
+          NO_UPDATE,
+          UPDATED,
         };
 
         /// <summary>

@@ -543,7 +543,7 @@ namespace FENMERIA.Map.Move
 				return error;
 			}
 			// Smoothing is set only after the early-failure check.
-			mSearchRequest.setPathSmoothing(SearchRequest.PathSmoothing.LIMITED_STEINER_POINTS);
+			mSearchRequest.setPathSmoothing(SearchRequest.PathSmoothing.PATH_SMOOTHED);
 			if (mSearchRequest.Error == SearchRequest.ErrorCode.ERROR_NO_ERROR)
 			{
 				mSearchReason = reason;
@@ -735,6 +735,11 @@ namespace FENMERIA.Map.Move
 			 * Path search caused by a new goal.
 			 */
 			FindingInitialPath = 1,
+
+			/**
+			 * Path search for the path that follows the current one (the next waypoint).
+			 */
+			FindingNextPath = 2,
 
 			/**
 			 * Path search caused by a recomputation of an existing path.

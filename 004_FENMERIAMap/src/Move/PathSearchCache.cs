@@ -361,7 +361,7 @@ namespace FENMERIA.Map.Move
                     RemoveOldestDynamicPath();
                 }
                 //cache is not using that amount of memory, add it
-                mCurrentMemoryUsage += newPath.bx();
+                mCurrentMemoryUsage += newPath.GetSizeInBytes();
                 mCurrentMemoryUsage += (UInt32)(startNodes.Count * sizeof(Int32));
                 mCurrentMemoryUsage += (UInt32)(endNodes.Count * sizeof(Int32));
                 mDynamicCache.Add(newPath);
@@ -440,7 +440,7 @@ namespace FENMERIA.Map.Move
                 }
                 List<GlobalNodeID> startNodes = GetStartCatchmentNodeIDs(ref cachePath.mSegments[0].mStartNodeID, config);
                 List<GlobalNodeID> endNodes = GetEndCatchmentNodeIDs(ref cachePath.mSegments[cachePath.mSegments.Count - 1].mStartNodeID, config);
-                mCurrentMemoryUsage -= cachePath.bx();
+                mCurrentMemoryUsage -= cachePath.GetSizeInBytes();
                 mCurrentMemoryUsage -= (UInt32)(startNodes.Count * sizeof(Int32));
                 mCurrentMemoryUsage -= (UInt32)(endNodes.Count * sizeof(Int32));
 
@@ -490,11 +490,11 @@ namespace FENMERIA.Map.Move
 
                 Vec3f middlePoint = mCurrentCacheRequest.mCompiledConfig.getNavMesh().getNodeMiddlePoint(ref mCurrentCachedPath.mSegments[0].mStartNodeID);
                 mCurrentStartPathRequest = new SearchRequest(mCurrentCacheRequest.StartPosition, middlePoint, mCurrentCacheRequest.mSearchConfig);
-                mCurrentStartPathRequest.setPathSmoothing(SearchRequest.PathSmoothing.NO_SMOOTHING);
+                mCurrentStartPathRequest.setPathSmoothing(SearchRequest.PathSmoothing.PATH_UNMODIFIED);
 
                 middlePoint = mCurrentCacheRequest.mCompiledConfig.getNavMesh().getNodeMiddlePoint(ref mCurrentCachedPath.mSegments[mCurrentCachedPath.mSegments.Count - 1].mStartNodeID);
                 mCurrentEndPathRequest = new SearchRequest(middlePoint, mCurrentCacheRequest.EndPosition, mCurrentCacheRequest.mSearchConfig);
-                mCurrentEndPathRequest.setPathSmoothing(SearchRequest.PathSmoothing.NO_SMOOTHING);
+                mCurrentEndPathRequest.setPathSmoothing(SearchRequest.PathSmoothing.PATH_UNMODIFIED);
 
                 mSearchRequests.Insert(0, mCurrentEndPathRequest);
                 mSearchRequests.Insert(0, mCurrentStartPathRequest);

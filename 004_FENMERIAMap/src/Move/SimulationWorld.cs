@@ -279,10 +279,9 @@ namespace FENMERIA.Map.Move {
                     if (pair.mIsUpdated) {
                         continue;
                     }
-                    // Update returning NOT_YET_UPDATED is treated as finished here. Entities that
-                    // return anything else are run again in later passes until the time budget
-                    // ends.
-                    bool finished = (pair.mEntity.Update(frametime, isFirstPass, extraSearchTime) == MoveEntityBase.UpdateState.NOT_YET_UPDATED);
+                    // An entity whose path search is still in progress is run again in later
+                    // passes, with search time, until the time budget ends.
+                    bool finished = (pair.mEntity.Update(frametime, isFirstPass, extraSearchTime) != MoveEntityBase.UpdateState.IN_PROGRESS);
                     allFinished = allFinished && finished;
                     pair.mIsUpdated = finished;
                 }
@@ -446,7 +445,7 @@ namespace FENMERIA.Map.Move {
             // state or the shared search cache.
             SearchRequest sr = new SearchRequest(start, target, csc);
 
-            sr.setPathSmoothing(SearchRequest.PathSmoothing.PATH_SMOOTHING_FUNNEL);
+            sr.setPathSmoothing(SearchRequest.PathSmoothing.PATH_SMOOTHED);
             
             MidpointPathSearch sI = new MidpointPathSearch(mNavmesh);
             PathSearchInstance psi = sI.createInstance();

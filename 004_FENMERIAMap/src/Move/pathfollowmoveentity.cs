@@ -980,7 +980,7 @@ namespace FENMERIA.Map.Move
 			}
 
 			mFirstMove = true;
-			return this.mPathManager.StartPathSearch(startPos, targetPos, PathManager.SearchTarget.PREPENDING, PathManager.SearchReason.NEW_TARGET);
+			return this.mPathManager.StartPathSearch(startPos, targetPos, PathManager.SearchTarget.CurrentPathTarget, PathManager.SearchReason.FindingInitialPath);
 		}
 
 		/// <summary>
@@ -1100,15 +1100,15 @@ namespace FENMERIA.Map.Move
 			if( currentPath )
 			{
 				PathManager.SearchReason r = this.mPathManager.HasPath() ?
-					PathManager.SearchReason.RECOMPUTE : PathManager.SearchReason.NEW_TARGET;
+					PathManager.SearchReason.RecomputeCurrentPath : PathManager.SearchReason.FindingInitialPath;
 				return mPathManager.StartPathSearch( this.GetMovePosition(), end,
-					PathManager.SearchTarget.PREPENDING, r);
+					PathManager.SearchTarget.CurrentPathTarget, r);
 			} else {
 				PathManager.SearchReason r = this.mPathManager.HasPath() ?
-											PathManager.SearchReason.RECOMPUTE :
-											PathManager.SearchReason.NEW_APPENDING_TARGET;
+											PathManager.SearchReason.RecomputeCurrentPath :
+											PathManager.SearchReason.FindingNextPath;
 				return mPathManager.StartPathSearch(mPathManager.GetCurrentPath().EndPos,
-					end, PathManager.SearchTarget.APPENDING, r);
+					end, PathManager.SearchTarget.NextPathTarget, r);
 			}
 		}
 
@@ -1176,7 +1176,7 @@ namespace FENMERIA.Map.Move
 			this.mWaypoints.RemoveAt(0);
 			this.RemoveNextPath();
 			SearchRequest.ErrorCode ret = this.StartPathSearch(waypoint, true);
-			if( ret != SearchRequest.ErrorCode.NONE && !this.mPathManager.IsSearchingPath() &&
+			if( ret != SearchRequest.ErrorCode.ERROR_NO_ERROR && !this.mPathManager.IsSearchingPath() &&
 				this.mPathManager.GetCurrentPath() == endPath) {
 				this.StartIdle(true);
 			}
@@ -1241,10 +1241,10 @@ namespace FENMERIA.Map.Move
 							realNodeStartPoint = this.mBeginPos;
 					}
 					this.mWaypoints.RemoveAt(0);
-					ret = this.mPathManager.StartPathSearch(realNodeStartPoint, waypoint, PathManager.SearchTarget.PREPENDING, PathManager.SearchReason.NEW_TARGET);
+					ret = this.mPathManager.StartPathSearch(realNodeStartPoint, waypoint, PathManager.SearchTarget.CurrentPathTarget, PathManager.SearchReason.FindingInitialPath);
 					this.mFirstMove = true;
 				} else {
-					ret = this.mPathManager.StartPathSearch(this.mPathManager.GetCurrentPath().EndPos, waypoint, PathManager.SearchTarget.APPENDING, PathManager.SearchReason.NEW_APPENDING_TARGET);
+					ret = this.mPathManager.StartPathSearch(this.mPathManager.GetCurrentPath().EndPos, waypoint, PathManager.SearchTarget.NextPathTarget, PathManager.SearchReason.FindingNextPath);
 				}
 			}
 

@@ -5,7 +5,6 @@ using System.IO;
 using FENMERIA.Common;
 using FENMERIA.Common.Serialize;
 using FENMERIA.Common.MathX;
-using FENMERIA.Common.Utils;
 
 /// <summary>
 /// Per-character multipliers for walking on each named surface; unknown surfaces use the default

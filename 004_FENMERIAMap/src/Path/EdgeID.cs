@@ -1,7 +1,6 @@
 namespace FENMERIA.Map.Path
 {
 using FENMERIA.Common.MathX;
-using FENMERIA.Common.Utils;
 using FENMERIA.Common;
 
 /// <summary>

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using FENMERIA.Common;
 using FENMERIA.Common.MathX;
-using FENMERIA.Common.Utils;
 
 /// <summary>
 /// Map view for midpoint search: nodes are polygons, edges are polygon sides with a neighbour.

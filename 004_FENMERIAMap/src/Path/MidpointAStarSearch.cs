@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using FENMERIA.Common;
 using FENMERIA.Common.MathX;
-using FENMERIA.Common.Utils;
 using FENMERIA.Map.Path.AStar;
 
 /// <summary>

@@ -2,7 +2,6 @@ namespace FENMERIA.Map.Path
 {
 
 using System;
-using FENMERIA.Common.Utils;
 
 /// <summary>
 /// Path search type that routes through polygon edge midpoints.

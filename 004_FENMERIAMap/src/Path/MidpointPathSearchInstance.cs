@@ -1,6 +1,5 @@
 namespace FENMERIA.Map.Path
 {
-using FENMERIA.Common.Utils;
 
 internal sealed class MidpointPathSearchInstance : PathSearchInstance
 {

@@ -3,7 +3,6 @@ namespace FENMERIA.Map.Path
 using System.IO;
 using FENMERIA.Common;
 using FENMERIA.Common.MathX;
-using FENMERIA.Common.Utils;
 using FENMERIA.Common.Serialize;
 
 /// <summary>

@@ -83,7 +83,7 @@ namespace FENMERIA.Map.Path
             // failure release it.
             AStar.AStarSearchState retVal = (AStarSearchState)runTypedSearch(steps);
 
-            if (retVal == AStarSearchState.SUCCEEDED)
+            if (retVal == AStarSearchState.PATH_FOUND)
             {
                 finishSearch();
 
@@ -92,7 +92,7 @@ namespace FENMERIA.Map.Path
                 // Returns false on success too: true only means "call run again".
                 return false;
             }
-            else if (retVal == AStarSearchState.SEARCHING)
+            else if (retVal == AStarSearchState.STEPSDONE)
             {
                 setSearchRequestState(SearchRequest.SearchState.SEARCH_RUNNING);
                 return true;

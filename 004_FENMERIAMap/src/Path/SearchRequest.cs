@@ -1,6 +1,5 @@
 using FENMERIA.Common.MathX;
 using FENMERIA.Common.Serialize;
-using FENMERIA.Common.Debug;
 using FENMERIA.Map.Path.AStar;
 using FENMERIA.Common.Geom;
 

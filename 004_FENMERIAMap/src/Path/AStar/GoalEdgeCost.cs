@@ -2,7 +2,6 @@ namespace FENMERIA.Map.Path.AStar
 {
 using FENMERIA.Common;
 using FENMERIA.Common.MathX;
-using FENMERIA.Common.Utils;
 using FENMERIA.Map.Path;
 
 /// <summary>

@@ -1,6 +1,5 @@
 namespace FENMERIA.Map.Path.AStar
 {
-using FENMERIA.Common.Utils;
 
 /// <summary>
 /// A node the search begins from, with the cost already paid to reach it.
