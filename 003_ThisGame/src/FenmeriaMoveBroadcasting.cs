@@ -1,8 +1,6 @@
 using UnityEngine;
 using FENMERIA.Common.MathX;
-using FENMERIA.Map.Navigation;
 using FENMERIA.Map.Path;
-using FENMERIA.Map.Sequence;
 
 [AddComponentMenu("FenmeriaMap/Behaviors/MoveBroadcasting")]
 public class FenmeriaMoveBroadcasting : MonoBehaviour

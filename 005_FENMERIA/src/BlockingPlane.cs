@@ -8,7 +8,7 @@ public class BlockingPlane : BlockingObject
 	#region Variables
 
 	[SerializeField]
-	private FENMERIA.Map.BlockingPlanePathObject.OnStates mBlockingState=FENMERIA.Map.BlockingPlanePathObject.OnStates.BlockA;
+	private FENMERIA.Map.BlockingPlanePathObject.OnStates mBlockingState=FENMERIA.Map.BlockingPlanePathObject.OnStates.ON_A;
 
 	private Material unlitWhiteMat=null;
 	private Material unlitGreenMat=null;
@@ -106,19 +106,19 @@ public class BlockingPlane : BlockingObject
 			colorB=_ColorB;
 			colorR=_ColorB;
 		}
-		else if(mBlockingState==FENMERIA.Map.BlockingPlanePathObject.OnStates.BlockA)
+		else if(mBlockingState==FENMERIA.Map.BlockingPlanePathObject.OnStates.ON_A)
 		{
 			Color _ColorR = new Color(1,0,0,alphaValue);
 			colorR=_ColorR;
 			colorB=_ColorR;
 		}
-		else if(mBlockingState==FENMERIA.Map.BlockingPlanePathObject.OnStates.BlockBoth)
+		else if(mBlockingState==FENMERIA.Map.BlockingPlanePathObject.OnStates.ON_BOTH)
 		{
 			Color _ColorB = new Color(0,1,0,alphaValue);
 			colorB=_ColorB;
 			colorR=_ColorB;
 		}
-		else if(mBlockingState==FENMERIA.Map.BlockingPlanePathObject.OnStates.ToggleBlocking)
+		else if(mBlockingState==FENMERIA.Map.BlockingPlanePathObject.OnStates.ON_B)
 		{
 			Color _ColorG = new Color(0,1,0,alphaValue);
 			Color _ColorR = new Color(1,0,0,alphaValue);

@@ -1,10 +1,10 @@
 using System;
-using FENMERIA.Common.DataTypes;
 using FENMERIA.Common.MathX;
 using FENMERIA.Map.Move;
 using FENMERIA.Map.Path;
 using Math = System.Math;
 using UnityEngine;
+using Quaternion = UnityEngine.Quaternion;
 
 [AddComponentMenu("FenmeriaMap/Components/Move")]
 public class FenmeriaMoveComponent : FenmeriaSpawnComponent
@@ -1161,7 +1161,7 @@ public class FenmeriaMoveComponent : FenmeriaSpawnComponent
     public SearchRequest.ErrorCode setNewTarget(Vector3 target)
     {
         if (null == entity)
-            return SearchRequest.ErrorCode.INVALID;
+            return SearchRequest.ErrorCode.ERROR_INVALID_START_POINT;
 
         // The state becomes Calculating before the request is made. Later entity callbacks move it
         // to Moving or back to Idle.

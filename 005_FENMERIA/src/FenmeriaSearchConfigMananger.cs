@@ -3,7 +3,7 @@ using UnityEngine;
 using FENMERIA.Common.MathX;
 using FENMERIA.Map;
 using FENMERIA.Map.Move;
-using FENMERIA.Common.Platform.Endian;
+using Endiness = FENMERIA.Common.Platform.Endian.Endiness;
 using FENMERIA.Map.Path;
 using System;
 using A = FenmeriaWorld;

@@ -4,7 +4,7 @@ using FENMERIA.Common.MathX;
 using FENMERIA.Map;
 using FENMERIA.Map.Move;
 using System.IO;
-using FENMERIA.Common.Platform.Endian;
+using Endiness = FENMERIA.Common.Platform.Endian.Endiness;
 using FENMERIA.Map.Path;
 using System;
 using A = FenmeriaWorld;
@@ -94,7 +94,7 @@ public class FenmeriaWorld : MonoBehaviour
     void writeNavmeshToByteList()
     {
         Stream stream = new MemoryStream();
-        mNavmesh.writeToContainer(stream, Endiness.DEFAULT_VALUE);
+        mNavmesh.writeToContainer(stream, Endiness.EndianBig);
         // Rewind after writing, otherwise Read starts at the end and returns nothing.
         stream.Position = 0;
         mNavmeshStream = new byte[stream.Length];
@@ -146,7 +146,7 @@ public class FenmeriaWorld : MonoBehaviour
         // The quadtree collision interface is sized by the navmesh unit radius, or 0.3 when no
         // navmesh is loaded; the "1" argument is passed as is. EnsureInitialized must come first
         // so the real radius is used.
-        mSimworld = new SimulationWorld(new QuadtreeCollisionInterface(GetCharacterRadius(), 1));
+        mSimworld = new SimulationWorld(new QuadtreeCollisionInterface(GetCharacterRadius(), 1), mNavmesh);
 		mMoveEntities = new Dictionary<int, MoveBasicEntity>();
 	}
 
@@ -240,7 +240,7 @@ public class FenmeriaWorld : MonoBehaviour
 	{
 		entityID = -1;
 		MoveBasicEntity moveHost = new MoveBasicEntity();
-		moveHost.Init(radius, maxSpeed, mNavmesh);
+		moveHost.Init(radius, 0f, maxSpeed, mNavmesh);
 		
 		// set starting position
 		bool ret = false;
@@ -563,7 +563,7 @@ public class FenmeriaWorld : MonoBehaviour
 		Vec3f p2 = new Vec3f(target.x, target.y, target.z);
 		
 		SearchRequest request = new SearchRequest(p1, p2, csc);
-		request.setPathSmoothing(SearchRequest.PathSmoothing.MEDIUM);
+		request.setPathSmoothing(SearchRequest.PathSmoothing.PATH_SMOOTHED);
 		
 		MidpointPathSearch midpointSearch = new MidpointPathSearch(mNavmesh);
 		PathSearchInstance searchInstance = midpointSearch.createInstance();
@@ -574,7 +574,7 @@ public class FenmeriaWorld : MonoBehaviour
 			
 		searchInstance.run();
 		
-		if (request.Error != SearchRequest.ErrorCode.None)
+		if (request.Error != SearchRequest.ErrorCode.ERROR_NO_ERROR)
 			return false;
 		
 		PathResult res = request.Path;
