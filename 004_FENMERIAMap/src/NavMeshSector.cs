@@ -634,8 +634,8 @@ namespace FENMERIA.Map
 					storage.writeValue("vert_id", n[polyID].mVertexID);
 					// Neighbours in other sectors are stored as INVALID_NODEID; cross-sector links
 					// are persisted through the interconnects instead.
-					if (n[polyID].NeighbourID.getSectorID() == thisID)
-						storage.writeValue("neighbour_id", n[polyID].NeighbourID.getGlobalID());
+					if (n[polyID].NeighbourIDInternal.getSectorID() == thisID)
+						storage.writeValue("neighbour_id", n[polyID].NeighbourIDInternal.getGlobalID());
 					else
 						storage.writeValue("neighbour_id", GlobalNodeID.INVALID_NODEID.getGlobalID());
 

@@ -489,11 +489,11 @@ namespace FENMERIA.Map.Move
                 mCachedPathCreatingQueue.RemoveAt(0);
 
                 Vec3f middlePoint = mCurrentCacheRequest.mCompiledConfig.getNavMesh().getNodeMiddlePoint(ref mCurrentCachedPath.mSegments[0].mStartNodeID);
-                mCurrentStartPathRequest = new SearchRequest(mCurrentCacheRequest.StartPosition, middlePoint, mCurrentCacheRequest.mSearchConfig);
+                mCurrentStartPathRequest = new SearchRequest(mCurrentCacheRequest.StartPosition, middlePoint, mCurrentCacheRequest.mCompiledConfig);
                 mCurrentStartPathRequest.setPathSmoothing(SearchRequest.PathSmoothing.PATH_UNMODIFIED);
 
                 middlePoint = mCurrentCacheRequest.mCompiledConfig.getNavMesh().getNodeMiddlePoint(ref mCurrentCachedPath.mSegments[mCurrentCachedPath.mSegments.Count - 1].mStartNodeID);
-                mCurrentEndPathRequest = new SearchRequest(middlePoint, mCurrentCacheRequest.EndPosition, mCurrentCacheRequest.mSearchConfig);
+                mCurrentEndPathRequest = new SearchRequest(middlePoint, mCurrentCacheRequest.EndPosition, mCurrentCacheRequest.mCompiledConfig);
                 mCurrentEndPathRequest.setPathSmoothing(SearchRequest.PathSmoothing.PATH_UNMODIFIED);
 
                 mSearchRequests.Insert(0, mCurrentEndPathRequest);

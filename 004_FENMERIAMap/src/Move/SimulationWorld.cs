@@ -160,7 +160,7 @@ namespace FENMERIA.Map.Move {
                 if (mEntities.Count == 0)
                     mLastUpdatedEntity = 0;
                 else {
-                    MoveEntityUpdateStatePair first = mEntities[0];
+                    MoveEntityUpdateStatePair first = mEntities.Values[0];
                     int firstID;
 					mEntities.GetID(out firstID, ref first);
                     mLastUpdatedEntity = firstID;

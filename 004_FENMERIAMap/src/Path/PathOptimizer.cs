@@ -168,36 +168,16 @@ namespace FENMERIA.Map.Path
 					Orientation orient;
 					PathSegment ps;
 					// The right delimiter crossing to the left of the left delimiter means no
-					// straight line passes further; the right corner becomes a path point.
+					// straight line passes further; the left corner becomes a path point.
 					if(setRightDelim && rightOrientation != Orientation.RIGHT)
 					{
-						orient = getOrientationOf(currentStartPos, delims[1].mPoint, delims[0].mPoint);
+						orient = getOrientationOf(currentStartPos, delims[0].mPoint, delims[1].mPoint);
 						if(orient == Orientation.LEFT)
 						{
 							// The original segments between the last inserted corner and this one
 							// get points on their edges along the straight line to the corner.
-							buildLinearPath(lastCommonDelimiterIndex + 1, delims[1].mIndex, currentStartPos, delims[1].mPoint);
-
-							ps = mOriginalPath.getSegment((int)delims[1].mIndex);
-							addNavPoint(delims[1].mPoint, ps.mStartNodeID, ps.mPolygonEdgeID);
-							currentStartPos = delims[1].mPoint;
-							lastCommonDelimiterIndex = delims[1].mIndex;
-
-							setupDelims = true;
-							// !!! there is a hole -> special treatment of first new segement!!!
-							i = delims[1].mIndex;
-						}
-					}
-						
-					// Mirror of the right-side case: the left delimiter crossing to the right of
-					// the right delimiter inserts the left corner.
-					if(setLeftDelim && leftOrientation != Orientation.LEFT)
-					{
-						orient = getOrientationOf(currentStartPos, delims[0].mPoint, delims[1].mPoint);
-						if(orient == Orientation.RIGHT)
-						{
 							buildLinearPath(lastCommonDelimiterIndex + 1, delims[0].mIndex, currentStartPos, delims[0].mPoint);
-							
+
 							ps = mOriginalPath.getSegment((int)delims[0].mIndex);
 							addNavPoint(delims[0].mPoint, ps.mStartNodeID, ps.mPolygonEdgeID);
 							currentStartPos = delims[0].mPoint;
@@ -206,6 +186,26 @@ namespace FENMERIA.Map.Path
 							setupDelims = true;
 							// !!! there is a hole -> special treatment of first new segement!!!
 							i = delims[0].mIndex;
+						}
+					}
+						
+					// Mirror of the right-side case: the left delimiter crossing to the right of
+					// the right delimiter inserts the right corner.
+					if(setLeftDelim && leftOrientation != Orientation.LEFT)
+					{
+						orient = getOrientationOf(currentStartPos, delims[1].mPoint, delims[0].mPoint);
+						if(orient == Orientation.RIGHT)
+						{
+							buildLinearPath(lastCommonDelimiterIndex + 1, delims[1].mIndex, currentStartPos, delims[1].mPoint);
+							
+							ps = mOriginalPath.getSegment((int)delims[1].mIndex);
+							addNavPoint(delims[1].mPoint, ps.mStartNodeID, ps.mPolygonEdgeID);
+							currentStartPos = delims[1].mPoint;
+							lastCommonDelimiterIndex = delims[1].mIndex;
+
+							setupDelims = true;
+							// !!! there is a hole -> special treatment of first new segement!!!
+							i = delims[1].mIndex;
 						}
 
 					}

@@ -197,14 +197,13 @@ namespace FENMERIA.Map.Path
 			}
 
 			/// <summary>
-			/// Returns the request to its not-started state; setPath(null) also clears the stored
-			/// path.
+			/// Returns the request to its not-started state and clears the stored path.
 			/// </summary>
 			internal void reset()
 			{
 				mState = SearchState.SEARCH_NOT_STARTED;
 				mCurrentErrorCode = ErrorCode.ERROR_NO_ERROR;
-				setPath(null);
+				mPath = null;
 			}
 
 			internal static SearchRequest GetCopy(SearchRequest orig)
