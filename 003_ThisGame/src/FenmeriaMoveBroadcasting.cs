@@ -183,9 +183,8 @@ public class FenmeriaMoveBroadcasting : MonoBehaviour
 		entity.FunctionOnTargetReached			-= onTargetReachedSendFunc;
 
 		entity = null;
-		// Clearing fenmeriaMove means later deinit calls return immediately, and the handlers that use
-		// fenmeriaMove must not fire after this point.
-		fenmeriaMove = null;
+		// fenmeriaMove is kept: its next init event connects this component again, and a later
+		// deinit call returns early because the move component has cleared its entity by then.
 
 		gameObject.BroadcastMessage("onFenmeriaMoveDeinit", null, SendMessageOptions.DontRequireReceiver);
 	}

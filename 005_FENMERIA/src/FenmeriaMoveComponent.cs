@@ -317,7 +317,7 @@ public class FenmeriaMoveComponent : FenmeriaSpawnComponent
 
     public delegate void OnFenmeriaMoveDeinitDelegate();
     /// <summary>
-    /// Raised after the entity has been deleted and cleared.
+    /// Raised after the entity has been deleted, before it is cleared.
     /// </summary>
     public OnFenmeriaMoveDeinitDelegate FunctionOnFenmeriaMoveDeinit;
 
@@ -963,19 +963,19 @@ public class FenmeriaMoveComponent : FenmeriaSpawnComponent
         entity.FunctionOnTargetReached -= new MoveBasicEntity.OnTargetReachedDelegate(onTargetReachedSendFunc);
         entity.FunctionOnPathFollowFailed -= new MoveBasicEntity.OnPathFollowFailedDelegate(onPathFollowFailedSendFunc);
         FenmeriaWorld Fenmeria = FenmeriaWorld.Instance;
-        // Without a world, the method returns false before the entity is cleared, and the state
-        // stays Deinitialising.
-        if (null == Fenmeria)
+        // Without a world, the method returns false, but the entity is still cleared so that a
+        // later init can connect again.
+        bool result = false;
+        if (null != Fenmeria)
         {
-            return false;
+            Fenmeria.OnBlockingPathObjectStateChanged -= new FenmeriaWorld.BlockingObjectStateChanged(onDynamicPathObjectChangedSendFunc);
+            result = Fenmeria.DeleteMoveEntity(entityIndex);
         }
-        Fenmeria.OnBlockingPathObjectStateChanged -= new FenmeriaWorld.BlockingObjectStateChanged(onDynamicPathObjectChangedSendFunc);
-        bool result = Fenmeria.DeleteMoveEntity(entityIndex);
 
-        // The entity is cleared before the deinit event is raised, so handlers already see
-        // IsFenmeriaConnected as false.
-        entity = null;
+        // The deinit event is raised before the entity is cleared, so handlers can still
+        // unsubscribe from it.
         OnFenmeriaDeinit();
+        entity = null;
         SetMoveState(MoveState.NotConnected);
         return result;
     }
