@@ -110,4 +110,51 @@ public class FenmeriaTests
         Assert.True(mover.IsFenmeriaConnected);
         Assert.Equal(FenmeriaMoveComponent.MoveState.Idle, mover.State);
     }
+
+    [Fact]
+    public void FollowerKeepsUpWithAMovingTarget()
+    {
+        World();
+        GameObject leader = Character("leader", 3, 3);
+        GameObject follower = Character("follower", 1, 1, g =>
+        {
+            FenmeriaFollowEntityBehavior follow = g.AddComponent<FenmeriaFollowEntityBehavior>();
+            follow.targetObject = leader.transform;
+            follow.followDistance = 1f;
+        });
+        Frames(2);
+        leader.GetComponent<FenmeriaMoveComponent>().setNewTarget(new Vector3(3, 0, 15));
+        Frames(300);
+        Assert.True(Flat(leader.transform.position, new Vector3(3, 0, 15)) < 0.6f);
+        Assert.True(Flat(follower.transform.position, leader.transform.position) < 2f, "follower at " + follower.transform.position);
+    }
+
+    [Fact]
+    public void PatrolWalksTheGroupsPointsInOrderAndStartsAgain()
+    {
+        World();
+        GameObject route = new GameObject("route");
+        WayPointGroup group = route.AddComponent<WayPointGroup>();
+        Vector3[] points = { new Vector3(3, 0, 3), new Vector3(7, 0, 3), new Vector3(7, 0, 7) };
+        foreach (Vector3 p in points)
+        {
+            GameObject point = WayPoint.CreateWayPoint();
+            point.transform.parent = route.transform;
+            point.transform.position = p;
+            group.waypoints.Add(point.GetComponent<WayPoint>());
+        }
+        GameObject guard = Character("guard", 3, 7, g =>
+        {
+            g.AddComponent<FenmeriaMoveBroadcasting>();
+            g.AddComponent<FenmeriaWaypointPatrolBehavior>().wayPointGroup = group;
+        });
+        List<int> visits = new List<int>();
+        Frames(600, () =>
+        {
+            for (int i = 0; i < points.Length; i++)
+                if (Flat(guard.transform.position, points[i]) < 0.8f && (visits.Count == 0 || visits[visits.Count - 1] != i)) visits.Add(i);
+        });
+        Assert.True(visits.Count >= 6, "visited " + string.Join(",", visits));
+        for (int i = 0; i < visits.Count; i++) Assert.True(i % 3 == visits[i], "visited " + string.Join(",", visits));
+    }
 }
