@@ -141,7 +141,7 @@ namespace FENMERIA.Map.Move
 		 */
 		internal void CutPath(float dist)
 		{
-			PathIterator mCurIt = mCurrentPathIterator;
+			PathIterator mCurIt = new PathIterator(mCurrentPathIterator);
 			Vec3f mEndPos = mCurIt.EndPos;
 			// mDistance is the length left after the current segment's end. It can be negative,
 			// which means the cut falls inside the current segment.
