@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Reflection;
+using FENMERIA.Map;
 using UnityEngine;
 using Xunit;
 
@@ -20,7 +22,16 @@ public class FenmeriaTests
     static FenmeriaWorld World()
     {
         Application.LoadLevel("fenmeria-test");
-        return FenmeriaWorld.CreateFenmeriaWorld("demo");
+        FenmeriaWorld world = FenmeriaWorld.CreateFenmeriaWorld("demo");
+        // The navmesh builder names a blocker's path object after the scene blocker's UniqueID, and
+        // the search configs' character is the unnamed one; the shipped demo.navmesh says "box",
+        // "plane" and "default" instead, so the names are set here as the builder would.
+        NavMeshContainer nav = (NavMeshContainer)typeof(FenmeriaWorld).GetField("mNavmesh", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(world);
+        FieldInfo name = typeof(PathObject).GetField("mName", BindingFlags.NonPublic | BindingFlags.Instance);
+        if (nav.findPathObject("box") != null) name.SetValue(nav.findPathObject("box"), "1");
+        if (nav.findPathObject("plane") != null) name.SetValue(nav.findPathObject("plane"), "2");
+        if (nav.findCharacter("default") != null) nav.findCharacter("default").mName = "";
+        return world;
     }
 
     // A character whose centre stands at x, 1, z (feet on the flat navmesh at y 0), built inactive so the
@@ -156,5 +167,133 @@ public class FenmeriaTests
         });
         Assert.True(visits.Count >= 6, "visited " + string.Join(",", visits));
         for (int i = 0; i < visits.Count; i++) Assert.True(i % 3 == visits[i], "visited " + string.Join(",", visits));
+    }
+
+    [Fact]
+    public void WalkerSteersAroundAMovingObstacle()
+    {
+        World();
+        GameObject obstacle = new GameObject("obstacle");
+        obstacle.transform.position = new Vector3(7, 1, 3);
+        obstacle.AddComponent<FenmeriaCollisionComponent>();
+        GameObject go = Character("walker", 1, 3);
+        Frames(2);
+        go.GetComponent<FenmeriaMoveComponent>().setNewTarget(new Vector3(7.5f, 0, 3));
+        float nearest = float.MaxValue;
+        Frames(120, () =>
+        {
+            obstacle.transform.position += new Vector3(-0.05f, 0, 0);
+            nearest = System.Math.Min(nearest, Flat(go.transform.position, obstacle.transform.position));
+        });
+        Assert.True(nearest > 0.95f, "came within " + nearest);
+        Assert.True(go.transform.position.x > 6.5f, "stopped at " + go.transform.position);
+    }
+
+    [Fact]
+    public void SearchConfigsCostSurfacesForTheMoversSearches()
+    {
+        World();
+        FenmeriaSearchConfigMananger configs = FenmeriaSearchConfigMananger.CreateFenmeriaSearchConfigMananger();
+        configs.Add(new FenmeriaSearchConfigMananger.SearchConfigData("no-default"));
+        configs.SetSurfaceFactor("no-default", "default", float.MaxValue);
+        Assert.Equal(new[] { "default", "no-default" }, configs.GetSearchConfigNames());
+        Assert.Equal(float.MaxValue, configs.GetSurfaceFactor("no-default", "default"));
+        Assert.Equal(1f, configs.GetSurfaceFactor("unknown", "default"));
+
+        GameObject go = Character("walker", 3, 3, g =>
+        {
+            FenmeriaMoveComponent m = g.GetComponent<FenmeriaMoveComponent>();
+            m.SearchConfig = "no-default";
+            m.ShowPath = true;
+        });
+        FenmeriaMoveComponent mover = go.GetComponent<FenmeriaMoveComponent>();
+        Frames(2);
+        Assert.True(mover.PathVisualizing);
+        mover.setNewTarget(new Vector3(7, 0, 3));
+        Frames(20);
+        Assert.Equal(FenmeriaMoveComponent.MoveState.Idle, mover.State);
+        Assert.Equal(new Vector3(3, 1, 3), go.transform.position);
+
+        mover.SearchConfig = "default";
+        mover.setNewTarget(new Vector3(7, 0, 3));
+        Frames(5);
+        Assert.Equal(FenmeriaMoveComponent.MoveState.Moving, mover.State);
+        // The shown path runs along the walk, a strip over the navmesh.
+        Vector3[] shown = mover.mPathVisualizer.GetComponent<MeshFilter>().sharedMesh.vertices;
+        Assert.NotEmpty(shown);
+        foreach (Vector3 v in shown)
+            Assert.True(v.x > 2.5f && v.x < 7.5f && System.Math.Abs(v.z - 3) < 0.5f && System.Math.Abs(v.y - 0.1f) < 0.01f, "shown at " + v);
+    }
+
+    static List<Vector3> Path(FenmeriaWorld world, Vector3 from, Vector3 to)
+    {
+        Vector3[] points = null;
+        Assert.True(world.GetPath(ref points, from, to));
+        return new List<Vector3>(points);
+    }
+
+    [Fact]
+    public void BlockersSwitchedOnAndOffChangeWhereCharactersPass()
+    {
+        FenmeriaWorld world = World();
+        List<bool> told = new List<bool>();
+        world.OnBlockingPathObjectStateChanged += enabled => told.Add(enabled);
+        GameObject scene = new GameObject("blockers");
+        scene.SetActive(false);
+        BlockingBox box = new GameObject("box").AddComponent<BlockingBox>();
+        box.transform.parent = scene.transform;
+        box.UniqueID = 1;
+        BlockingPlane plane = new GameObject("plane").AddComponent<BlockingPlane>();
+        plane.transform.parent = scene.transform;
+        plane.UniqueID = 2;
+        scene.SetActive(true);
+
+        // The box: a path past it goes round its cell while it is on, straight through when off.
+        Vector3 west = new Vector3(12, 0, 11), east = new Vector3(18, 0, 11);
+        Assert.DoesNotContain(Path(world, west, east), p => p.x > 14.1f && p.x < 15.9f && System.Math.Abs(p.z - 11) < 0.9f);
+        box.InitialState = BlockingObject.EnableState.Disabled;
+        Assert.All(Path(world, west, east), p => Assert.Equal(11f, p.z, 3));
+
+        // The plane closes the lower gap of the wall (side A is x > 9): both ways, not at all when off,
+        // then one way.
+        Vector3 b = new Vector3(6, 0, 2), a = new Vector3(12, 0, 2);
+        Assert.Contains(Path(world, b, a), p => p.z > 15);
+        plane.InitialState = BlockingObject.EnableState.Disabled;
+        GameObject go = Character("walker", 6, 2);
+        Frames(2);
+        go.GetComponent<FenmeriaMoveComponent>().setNewTarget(a);
+        float farthest = 0;
+        Frames(80, () => farthest = System.Math.Max(farthest, go.transform.position.z));
+        Assert.True(Flat(go.transform.position, a) < 0.6f && farthest < 3, "walked to " + go.transform.position + " by z " + farthest);
+        plane.InitialState = BlockingObject.EnableState.Enabled;
+        plane.BlockingState = BlockingPlanePathObject.OnStates.ON_B;
+        Assert.Contains(Path(world, b, a), p => p.z > 15);
+        Assert.All(Path(world, a, b), p => Assert.Equal(2f, p.z, 3));
+
+        Assert.Equal(new[] { false, false, true, false }, told);
+    }
+
+    [Fact]
+    public void SpawnMarkSurfaceTagsAndVersionCheckWork()
+    {
+        Application.LoadLevel("fenmeria-test");
+        GameObject ground = new GameObject("ground");
+        ground.SetActive(false);
+        Terrain terrain = ground.AddComponent<Terrain>();
+        terrain.terrainData = new TerrainData();
+        terrain.terrainData.splatPrototypes = new[] { new SplatPrototype(), new SplatPrototype(), new SplatPrototype() };
+        NavMeshSurface surface = ground.AddComponent<NavMeshSurface>();
+        ground.AddComponent<FenmeriaSpawnComponent>();
+        ground.SetActive(true);
+        ground.SendMessage("Reset");
+        ground.SendMessage("OnDrawGizmos");
+        Assert.Equal(3, surface.SurfaceCount);
+        Assert.Equal(3, surface.WalkableCount);
+        surface.SetSurfaceType(1, "mud");
+        surface.OnSurfaceTypeDeleted("mud");
+        Assert.Equal("default", surface.GetSurfaceType(1));
+
+        Assert.Equal(LorsaVik.RuntimeInfo.CommonRevision, FENMERIA.Common.CommonInfo.Version);
+        LorsaVik.RuntimeInfo.VersionCheck();
     }
 }
