@@ -30,11 +30,7 @@ namespace FENMERIA.Map
 		/// </summary>
 		internal override AABB3Df GetBoundingBox()
 		{
-			AABB3Df box = new AABB3Df();
-			box.init(mTransform.transformPoint(new Vec3f(-1, -1, -1)));
-			for (int i = 1; i < 8; ++i)
-				box.extend(mTransform.transformPoint(new Vec3f((i & 1) != 0 ? 1 : -1, (i & 2) != 0 ? 1 : -1, (i & 4) != 0 ? 1 : -1)));
-			return box;
+			return Build.DynamicObstacleBoxShape.getUnitCubeBounds(mTransform);
 		}
 
 		internal override void appendSectorData(PathObjectSectorData data)
@@ -53,10 +49,7 @@ namespace FENMERIA.Map
 		/// </summary>
 		internal override void refreshSectorData(PathObjectSectorData data)
 		{
-			BlockingSectorData blockingData = (BlockingSectorData)data;
-			NavMeshSector sector = getOwner().getSector(data.getSectorID());
-			blockingData.collectClosedSteps(sector, this, null);
-			blockingData.mEdges.applyOnSector(sector, !mEnable);
+			((BlockingSectorData)data).refresh(getOwner().getSector(data.getSectorID()), this, null);
 		}
 
 		protected override void onEnableChanged()
@@ -80,8 +73,7 @@ namespace FENMERIA.Map
 				if (sector == null)
 					continue;
 				data.mEdges.applyOnSector(sector, true);
-				data.collectClosedSteps(sector, this, null);
-				data.mEdges.applyOnSector(sector, !mEnable);
+				data.refresh(sector, this, null);
 			}
 			owner.initHightLevelGraph(true);
 		}
@@ -96,8 +88,7 @@ namespace FENMERIA.Map
 			{
 				if (data.getSectorID() != sectorID)
 					continue;
-				data.collectClosedSteps(sector, this, deleted);
-				data.mEdges.applyOnSector(sector, !mEnable);
+				data.refresh(sector, this, deleted);
 			}
 		}
 

@@ -38,16 +38,11 @@ namespace FENMERIA.Map
 			AddTargetSectorID(getSectorID());
 		}
 
-		internal override void getEdgeConnectDatas(ref List<EdgeConnectDataSet> sets)
-		{
-			sets.Add(mEdges);
-		}
-
 		/// <summary>
-		/// Collects the links from the sector's nodes (except those in skip) to existing
-		/// neighbours that the parent closes.
+		/// Finds the links from the sector's nodes (except those in skip) to existing neighbours
+		/// that the parent closes, and closes them while the parent is enabled.
 		/// </summary>
-		internal void collectClosedSteps(NavMeshSector sector, BlockingPathObject parent, List<GlobalNodeIDNavMeshNodePair> skip)
+		internal void refresh(NavMeshSector sector, BlockingPathObject parent, List<GlobalNodeIDNavMeshNodePair> skip)
 		{
 			NavMeshContainer navmesh = sector.mParent;
 			Matrix4f toLocal = parent.Transform.Invert();
@@ -69,6 +64,7 @@ namespace FENMERIA.Map
 				}
 			}
 			mEdges = new EdgeConnectDataSet(closed, new List<EdgeConnectData>());
+			mEdges.applyOnSector(sector, !parent.Enable);
 		}
 	}
 }

@@ -24,10 +24,7 @@ namespace FENMERIA.Map.Build
         internal void calculateCut(NavmeshCuttingContainer container, bool splitOnPosition, bool cutEdges, bool removeNodesWithin, int replaceLimit)
         {
             Matrix4f inverse = mMatrix.Invert();
-            AABB3Df bounds = new AABB3Df();
-            bounds.init(mMatrix.transformPoint(new Vec3f(-1, -1, -1)));
-            for (int i = 1; i < 8; ++i)
-                bounds.extend(mMatrix.transformPoint(new Vec3f((i & 1) != 0 ? 1 : -1, (i & 2) != 0 ? 1 : -1, (i & 4) != 0 ? 1 : -1)));
+            AABB3Df bounds = getUnitCubeBounds(mMatrix);
 
             if (splitOnPosition)
                 container.SplitOnPosition(mMatrix.GetPos());
@@ -36,6 +33,18 @@ namespace FENMERIA.Map.Build
                 container.SplitOnEdges(2f, mMatrix, inverse, bounds, replaceLimit);
             if (removeNodesWithin)
                 container.RemoveNodesWithinBox(new Vec3f(1f, 1f, 1f), inverse, bounds);
+        }
+
+        /// <summary>
+        /// The world box around the corners of the cube -1 to 1 placed by toWorld.
+        /// </summary>
+        internal static AABB3Df getUnitCubeBounds(Matrix4f toWorld)
+        {
+            AABB3Df bounds = new AABB3Df();
+            bounds.init(toWorld.transformPoint(new Vec3f(-1, -1, -1)));
+            for (int i = 1; i < 8; ++i)
+                bounds.extend(toWorld.transformPoint(new Vec3f((i & 1) != 0 ? 1 : -1, (i & 2) != 0 ? 1 : -1, (i & 4) != 0 ? 1 : -1)));
+            return bounds;
         }
     }
 }
