@@ -57,16 +57,20 @@ namespace Tests.Map
             SimulationWorld world = SimulationWorld.createWithQuadtreeCollisionInterface(nav);
             Walker walker = new Walker(nav, new Vec3f(3, 0, 3));
             world.RegisterMoveEntity(walker);
-            Vec3f first = new Vec3f(3, 0, 17), second = new Vec3f(7, 0, 17);
+            Vec3f first = new Vec3f(3, 0, 17), second = new Vec3f(7, 0, 17), third = new Vec3f(7, 0, 19);
             walker.SetNewTarget(first);
             walker.AddWaypoint(second);
+            walker.AddWaypoint(third);
 
-            bool passedFirst = false;
-            Run(world, () => walker.TargetsReached > 0 && walker.EntityState == State.IDLE,
-                () => passedFirst |= walker.Pos.GetDistance(ref first) < 0.6f);
+            bool passedFirst = false, passedSecond = false;
+            Run(world, () => walker.TargetsReached > 0 && walker.EntityState == State.IDLE, () =>
+            {
+                passedFirst |= walker.Pos.GetDistance(ref first) < 0.6f;
+                passedSecond |= passedFirst && walker.Pos.GetDistance(ref second) < 0.6f;
+            });
 
-            Assert.True(passedFirst);
-            Assert.True(walker.Pos.GetDistance(ref second) < 0.5f, "stopped at " + walker.Pos);
+            Assert.True(passedFirst && passedSecond);
+            Assert.True(walker.Pos.GetDistance(ref third) < 0.5f, "stopped at " + walker.Pos);
         }
 
         [Fact]
