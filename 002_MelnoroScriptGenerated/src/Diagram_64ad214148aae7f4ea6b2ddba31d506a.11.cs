@@ -1,27 +1,12 @@
 using System;
 using System.Runtime.InteropServices;
-using Melnoro.Flow;
-using Melnoro.GUI.Cutscenes;
-using Melnoro.GUI.WorldGUIs;
-using Melnoro.Inventory;
-using Melnoro.Knowledge;
-using Melnoro.Movies;
-using Melnoro.Playdata;
-using Melnoro.Playdata.BookLog;
-using Melnoro.Playdata.PadLog;
-using Melnoro.Playdata.Regions;
-using Melnoro.Playdata.Variables;
 using Melnoro.Script;
-using Melnoro.Script.Variables;
 using Melnoro.Sequence;
-using Melnoro.Timer;
-using Melnoro.Playdata.Folders;
-using Melnoro.Playdata.Notebook;
 
  
 namespace Melnoro.Script.Generated 
 {
-	public class Diagram_64ad214148aae7f4ea6b2ddba31d506a : Context
+	public partial class Diagram_64ad214148aae7f4ea6b2ddba31d506a : Context
 	{
 		// DIAGRAM 64ad214148aae7f4ea6b2ddba31d506a INPROGRESS
 

@@ -1,13 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using Melnoro.Common;
 using Melnoro.Sequence;
-using Melnoro.Flowchart;
-using Melnoro.GUI;
-using Melnoro.Interactions;
-using Melnoro.Interactions.Contextual;
-using Melnoro.Town.Character;
-using Melnoro.Town.Portal;
 using UnityEngine;
 
 namespace Melnoro.Script.Generated {

@@ -3,18 +3,8 @@ using System.Runtime.InteropServices;
 
 using UnityEngine;
 using Melnoro;
-using Melnoro.Serialization;
-using Melnoro.Flow;
-using Melnoro.FlowCharts;
-using Melnoro.Actors;
-using Melnoro.Tweening;
-using Melnoro.Reflection;
 using Melnoro.Sequence;
-using Melnoro.SceneManagement;
-using Melnoro.Testing;
-using Melnoro.StateMachines;
 using Melnoro.Script.Generated;
-using FlowCharts;
 
 namespace Melnoro.Script.Generated
 {
@@ -71,9 +61,9 @@ namespace Melnoro.Script.Generated
 				// Set GameOverScreen_DeathMesssageString = WarehouseJettaRun
 				_GlobalVariables_.GameOverScreen_DeathMesssageString = @"WarehouseJettaRun";
 				// Sequence Play game over screen
-				if (sceneVar_GameOverScreen_JettaRun != null)
+				if (bm != null)
 				{
-					sceneVar_GameOverScreen_JettaRun.Play();
+					bm.Play();
 				}
 				else
 				{
@@ -92,9 +82,9 @@ namespace Melnoro.Script.Generated
 			// Set GameOverScreen_DeathMesssageString = WarehouseJettaRun
 			_GlobalVariables_.GameOverScreen_DeathMesssageString = @"WarehouseJettaRun";
 			// Sequence Play game over screen
-			if (sceneVar_GameOverScreen_JettaRun != null)
+			if (bm != null)
 			{
-				sceneVar_GameOverScreen_JettaRun.Play();
+				bm.Play();
 			}
 			else
 			{
@@ -119,7 +109,7 @@ namespace Melnoro.Script.Generated
 			[In]EventArgs args)
 		{
 			// Flow ca932234-81cb-4522-b17b-f34aa67bd268
-			flow_ca932234_81cb_4522_b17b_f34aa67bd268_.In(nonSceneVar_Warehouse_int_response05a);
+			flow_ca932234_81cb_4522_b17b_f34aa67bd268_.In(bl);
 		}
 		// end point ...
 		
@@ -595,9 +585,9 @@ namespace Melnoro.Script.Generated
 				// Set GameOverScreen_DeathMesssageString = WarehouseShipment
 				_GlobalVariables_.GameOverScreen_DeathMesssageString = @"WarehouseShipment";
 				// Sequence Play game over screen
-				if (sceneVar_GameOverScreen_Shipment != null)
+				if (aw != null)
 				{
-					sceneVar_GameOverScreen_Shipment.Play();
+					aw.Play();
 				}
 				else
 				{
@@ -616,9 +606,9 @@ namespace Melnoro.Script.Generated
 			// Set GameOverScreen_DeathMesssageString = WarehouseShipment
 			_GlobalVariables_.GameOverScreen_DeathMesssageString = @"WarehouseShipment";
 			// Sequence Play game over screen
-			if (sceneVar_GameOverScreen_Shipment != null)
+			if (aw != null)
 			{
-				sceneVar_GameOverScreen_Shipment.Play();
+				aw.Play();
 			}
 			else
 			{

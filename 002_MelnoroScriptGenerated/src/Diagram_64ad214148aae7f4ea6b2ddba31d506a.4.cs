@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using Melnoro;
 using Melnoro.Script;
 using UnityEngine;
-using Melnoro.Script.Extensions;
+using Object = System.Object;
 namespace Melnoro.Script.Generated
 {
     public partial class Diagram_64ad214148aae7f4ea6b2ddba31d506a : Context

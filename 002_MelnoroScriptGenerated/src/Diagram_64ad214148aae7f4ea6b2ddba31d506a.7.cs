@@ -3,8 +3,6 @@ namespace Melnoro.Script.Generated {
     using System.Runtime.InteropServices;
     using UnityEngine;
     using Melnoro;
-    using Melnoro.Serialization;
-    using Melnoro.CVar;
     using Melnoro.Script;
     public partial class Diagram_64ad214148aae7f4ea6b2ddba31d506a : Context {
         

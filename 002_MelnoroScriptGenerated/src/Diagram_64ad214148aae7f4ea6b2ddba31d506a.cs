@@ -1,6 +1,7 @@
 namespace Melnoro.Script.Generated
 {
     using UnityEngine;
+    using Sequence = global::Sequence;
     
     public partial class Diagram_64ad214148aae7f4ea6b2ddba31d506a : Context
     {

@@ -125,18 +125,18 @@ namespace Melnoro.Script.Generated
 			sceneVar_OldSouthMeetingHall_Interior_Cover_Look_Conversation = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_Cover_Look_Conversation");
 			// This looks up the same name as the Debris_Look_Conversation field above, so both
 			// fields are resolved from one sequence name.
-			sceneVar_OldSouthMeetingHall_Interior_Debris_Look_Conversation2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_Debris_Look_Conversation");
+			sceneVar_UnnamedSequence1 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_Debris_Look_Conversation");
 			sceneVar_OldSouthMeetingHall_Interior_AnythingOnTheOtherSide_Look_Conversation = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_AnythingOnTheOtherSide_Look_Conversation");
 			sceneVar_OldSouthMeetingHall_Interior_Gun_Look_Conversation = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_Gun_Look_Conversation");
 			// Fields with suffixes 2, 3 and 4 on AnythingOnTheOtherSide_Look_Conversation all
 			// resolve the same sequence name. Changing that name means updating all four lookups.
-			sceneVar_OldSouthMeetingHall_Interior_AnythingOnTheOtherSide_Look_Conversation2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_AnythingOnTheOtherSide_Look_Conversation");
-			sceneVar_OldSouthMeetingHall_Interior_AnythingOnTheOtherSide_Look_Conversation3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_AnythingOnTheOtherSide_Look_Conversation");
-			sceneVar_OldSouthMeetingHall_Interior_Jump_KillerNotDistracted2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_Jump_KillerNotDistracted");
+			sceneVar_UnnamedSequence2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_AnythingOnTheOtherSide_Look_Conversation");
+			sceneVar_UnnamedSequence3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_AnythingOnTheOtherSide_Look_Conversation");
+			sceneVar_UnnamedSequence4 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_Jump_KillerNotDistracted");
 			sceneVar_OldSouthMeetingHall_Interior_HologramBase_UseFirstTime = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_HologramBase_UseFirstTime");
 			sceneVar_OldSouthMeetingHall_Interior_Jack_Look_Conversation = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_Jack_Look_Conversation");
 			sceneVar_JackInteraction = FindSceneObject("JackInteraction");
-			sceneVar_OldSouthMeetingHall_Interior_Jack_Look_Conversation2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_Jack_Look_Conversation");
+			sceneVar_UnnamedSequence5 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_Jack_Look_Conversation");
 			sceneVar_OldSouthMeetingHall_Interior_OtherSideCover_Uncover_Conversation = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_OtherSideCover_Uncover_Conversation");
 			localVar_OSMH_Interior_VirtualPresentRecognized = false;
 			sceneVar_OldSouthMeetingHall_Interior_Enter_FirstTime = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_Enter_FirstTime");
@@ -152,7 +152,7 @@ namespace Melnoro.Script.Generated
 			sceneVar_OldSouthMeetingHall_Interior_CoverLeft_Reload = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_CoverLeft_Reload");
 			localVar_OSMH_Interior_GunHitsChandelier = 0;
 			sceneVar_OldSouthMeetingHall_Interior_DaviesDiesVideo = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_DaviesDiesVideo");
-			sceneVar_OldSouthMeetingHall_Interior_AnythingOnTheOtherSide_Look_Conversation4 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_AnythingOnTheOtherSide_Look_Conversation");
+			sceneVar_UnnamedSequence6 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_AnythingOnTheOtherSide_Look_Conversation");
 			sceneVar_GunInteraction = FindSceneObject("GunInteraction");
 			sceneVar_Global_FadeIn = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeIn");
 			sceneVar_HintBook_AddPage_OldSouthMeetingHouse_1_ThrowRockAtPresenter = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_OldSouthMeetingHouse_1_ThrowRockAtPresenter");
@@ -165,7 +165,7 @@ namespace Melnoro.Script.Generated
 			sceneVar_HintBook_RemovePage_OldSouthMeetingHouse_4_NeedToPlugInLight = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_OldSouthMeetingHouse_4_NeedToPlugInLight");
 			// The RemovePage ThrowRockAtPresenter sequence is looked up a second time into the
 			// field ending in 2.
-			sceneVar_HintBook_RemovePage_OldSouthMeetingHouse_1_ThrowRockAtPresenter2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_OldSouthMeetingHouse_1_ThrowRockAtPresenter");
+			sceneVar_UnnamedSequence7 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_OldSouthMeetingHouse_1_ThrowRockAtPresenter");
 			sceneVar_OldSouthMeetingHall_Interior_ToEndCredits = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_ToEndCredits");
 			sceneVar_OldSouthMeetingHall_Interior_InteractionsAimModeStart = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_InteractionsAimModeStart");
 			sceneVar_OldSouthMeetingHall_Interior_InteractionsAimModeStop = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_InteractionsAimModeStop");
@@ -188,7 +188,7 @@ namespace Melnoro.Script.Generated
 			sceneVar_WallTopRightInteraction = FindSceneObject("WallTopRightInteraction");
 			sceneVar_WallInteraction = FindSceneObject("WallInteraction");
 			// HatKiller_Shoot is resolved again here into a second field under the same name.
-			sceneVar_OldSouthMeetingHall_Interior_HatKiller_Shoot2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_HatKiller_Shoot");
+			sceneVar_UnnamedSequence8 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_HatKiller_Shoot");
 			// The killer's numeric location starts at 1, not 0. The matching current-location
 			// string stays null until set elsewhere.
 			localVar_OSMH_Interior_HatKillerLocation = 1;
@@ -200,7 +200,7 @@ namespace Melnoro.Script.Generated
 			sceneVar_OldSouthMeetingHall_Interior_CoverLeft_IdleGun = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_CoverLeft_IdleGun");
 			sceneVar_OldSouthMeetingHall_Interior_LampCable_PluggedIn = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_LampCable_PluggedIn");
 			// Light_On is resolved a second time into the field ending in 2.
-			sceneVar_OldSouthMeetingHall_Interior_Light_On2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_Light_On");
+			sceneVar_UnnamedSequence9 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_Light_On");
 			sceneVar_OldSouthMeetingHall_Interior_HatKiller_Blinded = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_HatKiller_Blinded");
 			sceneVar_OldSouthMeetingHall_Interior_CoverLeft_AimIdle = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_CoverLeft_AimIdle");
 			localVar_OSMH_AimShootTarget = null;
@@ -219,8 +219,8 @@ namespace Melnoro.Script.Generated
 			sceneVar_OldSouthMeetingHall_Interior_PlayMusic = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_PlayMusic");
 			// PlayMusic and Global_FadeIn are each looked up twice into separate fields under the
 			// same names.
-			sceneVar_OldSouthMeetingHall_Interior_PlayMusic2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_PlayMusic");
-			sceneVar_Global_FadeIn2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeIn");
+			sceneVar_UnnamedSequence10 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_PlayMusic");
+			sceneVar_UnnamedSequence11 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeIn");
 		}
 
 		/// <summary>

@@ -1,20 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using Melnoro.Objects;
-using Melnoro.Objects.Characters;
-using Melnoro.Cameras;
-using Melnoro.Cameras.Views;
-using Melnoro.Logic;
-using Melnoro.SceneStreaming;
-using Melnoro.Scripting;
 using Melnoro.Sequence;
-using Melnoro.Objects.Interactions;
-using Melnoro.Subtitles;
-using SVector2 = Melnoro.DataFormats.Types.Vector2;
-using SVector3 = Melnoro.DataFormats.Types.Vector3;
-using SVector4 = Melnoro.DataFormats.Types.Vector4;
-using SQuaternion = Melnoro.DataFormats.Types.Quaternion;
 
 namespace Melnoro.Script.Generated
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Melnoro;
 using Melnoro.Script;
-using Melnoro.Utility;
 
 
 namespace Melnoro.Script.Generated
@@ -285,8 +284,8 @@ public partial class Diagram_ad4e7bf2cc3854d468ac6c67e8662560 : Context
     public void point_2be253b1_8cd0_4969_9ff3_7872c16a7c0d_In([In] object sender, [In] System.EventArgs args)
     {
         #line 343
-        if (extraSequence != null) {
-            Sequence.ISequence tempVarSequence6 = extraSequence;
+        if (sceneVar_UnnamedSequence10 != null) {
+            Sequence.ISequence tempVarSequence6 = sceneVar_UnnamedSequence10;
             if (tempVarSequence6 != null) {
                 tempVarSequence6.Play(null);
             }
@@ -581,8 +580,8 @@ public partial class Diagram_ad4e7bf2cc3854d468ac6c67e8662560 : Context
             if (localVar_OSMH_Interior_LampDamaged) {
                 
                 #line 129
-                if (lampDamagedSequence != null) {
-                    Sequence.ISequence tempVarSequence18 = lampDamagedSequence;
+                if (sceneVar_UnnamedSequence9 != null) {
+                    Sequence.ISequence tempVarSequence18 = sceneVar_UnnamedSequence9;
                     if (tempVarSequence18 != null) {
                         tempVarSequence18.Play(null);
                     }
@@ -922,8 +921,8 @@ public partial class Diagram_ad4e7bf2cc3854d468ac6c67e8662560 : Context
             #line 187
             // Both sequences are started one after the other without waiting, so the follow-up
             // starts before the first one completes.
-            if (jumpHologramOnFollowUpSequence != null) {
-                Sequence.ISequence tempVarSequence30 = jumpHologramOnFollowUpSequence;
+            if (sceneVar_UnnamedSequence7 != null) {
+                Sequence.ISequence tempVarSequence30 = sceneVar_UnnamedSequence7;
                 if (tempVarSequence30 != null) {
                     tempVarSequence30.Play(null);
                 }

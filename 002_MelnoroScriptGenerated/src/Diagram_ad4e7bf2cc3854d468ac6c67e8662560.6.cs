@@ -1,24 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
 using Melnoro;
-using Melnoro.Collections;
-using Melnoro.Debugging;
-using Melnoro.FeatureGroup;
 using Melnoro.Gameplay;
-using Melnoro.Graphics;
-using Melnoro.Localization;
-using Melnoro.Networking;
-using Melnoro.Profiles;
-using Melnoro.Scene;
 using Melnoro.Script;
-using Melnoro.Script.Library;
 using Melnoro.Sequence;
-using Melnoro.Sound;
-using Melnoro.UI.Cursor;
-using Melnoro.UI.Menu;
-using Melnoro.UI.Panels;
-using ExternalCsharp;
-using Melnoro.Data;
 using UnityEngine;
 
 namespace Melnoro.Script.Generated
@@ -56,8 +41,8 @@ namespace Melnoro.Script.Generated
 			// On the left side, only this sequence plays and no lamp or hint state changes.
 			if (localVar_OSMH_Interior_OnLeftSide)
 			{
-				if(wv != null) {
-					wv.Play(null);
+				if(sceneVar_UnnamedSequence2 != null) {
+					sceneVar_UnnamedSequence2.Play(null);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}
@@ -122,8 +107,8 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_5caebb89_cddf_41ce_b6bb_a9c890503a90_In([In]object sender, [In]EventArgs args)
 		{
-			if(wu != null) {
-				wu.Play(null);
+			if(sceneVar_UnnamedSequence1 != null) {
+				sceneVar_UnnamedSequence1.Play(null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -271,8 +256,8 @@ namespace Melnoro.Script.Generated
 			else
 			{
 				// Off the left side, the lamp is never switched on or shaken.
-				if(wz != null) {
-					wz.Play(null);
+				if(sceneVar_UnnamedSequence3 != null) {
+					sceneVar_UnnamedSequence3.Play(null);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}
@@ -401,8 +386,8 @@ namespace Melnoro.Script.Generated
 			else
 			{
 				// Off the left side, the hologram is never recognized.
-				if(ww != null) {
-					ww.Play(null);
+				if(sceneVar_UnnamedSequence6 != null) {
+					sceneVar_UnnamedSequence6.Play(null);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}
@@ -458,8 +443,8 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_de153eac_73de_41a3_829b_ba985986f6c1_In([In]object sender, [In]EventArgs args)
 		{
-			if(wy != null) {
-				wy.Play(null);
+			if(sceneVar_UnnamedSequence5 != null) {
+				sceneVar_UnnamedSequence5.Play(null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -556,10 +541,10 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_5b82b0d2_573b_4d00_926b_5403fb539470_In([In]object sender, [In]EventArgs args)
 		{
-			if(xb != null) {
+			if(sceneVar_UnnamedSequence8 != null) {
 				// Playback ends in this handler's own After callback, which does not run when the
 				// sequence is null.
-				xb.Play(new SequenceEnded(point_5b82b0d2_573b_4d00_926b_5403fb539470_After));
+				sceneVar_UnnamedSequence8.Play(new SequenceEnded(point_5b82b0d2_573b_4d00_926b_5403fb539470_After));
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}

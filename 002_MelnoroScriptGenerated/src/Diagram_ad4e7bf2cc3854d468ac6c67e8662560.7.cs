@@ -269,18 +269,18 @@ namespace Melnoro.Script.Generated
         public void point_ddf51231_b0c9_4e25_8447_2d6eeb425914_Out([In] object sender, [In] EventArgs args)
         {
             Diagram_ad4e7bf2cc3854d468ac6c67e8662560 context = this;
-            // These six points are called in this order before the xe sequence plays.
+            // These six points are called in this order before the sceneVar_UnnamedSequence11 sequence plays.
             context.point_09089083_40e1_4c0e_827d_6892b687f7a1_In(sender, null);
             context.point_a8edebe3_14f3_4524_9b8d_f63a1550b77f_In(sender, null);
             context.point_3631dd94_e996_4921_8cf4_065bf1b141e4_In(sender, null);
             context.point_605e1f4f_f660_410a_ab57_2fb41d465c85_In(sender, null);
             context.point_28619bf3_7b98_40ca_9748_8671611c0c64_In(sender, null);
             context.point_9a1ec457_6beb_4aa6_be69_b4073bc23776_In(sender, null);
-            // If xe is not assigned, only a log line is written, but the six calls above have
+            // If sceneVar_UnnamedSequence11 is not assigned, only a log line is written, but the six calls above have
             // already run.
-            if ((xe != null))
+            if ((sceneVar_UnnamedSequence11 != null))
             {
-                (xe as Melnoro.Sequence.ISequence).Play(null);
+                (sceneVar_UnnamedSequence11 as Melnoro.Sequence.ISequence).Play(null);
             }
             else
             {

@@ -1,11 +1,11 @@
 using System;
 
 using Melnoro;
-using Melnoro.Variables;
 using Melnoro.Script;
 
 namespace Melnoro.Script.Generated
 {
+    using Sequence = global::Sequence;
     public partial class Diagram_ad4e7bf2cc3854d468ac6c67e8662560 : Context
     {
         //////////////////////////////////

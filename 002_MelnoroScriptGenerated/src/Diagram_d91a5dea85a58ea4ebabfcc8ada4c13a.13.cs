@@ -1,19 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using Relevance;
 using Melnoro;
-using Melnoro.Actors;
-using Melnoro.Actions;
-using Melnoro.Flow;
 using Melnoro.Sequence;
-using Melnoro.Variable;
-using Melnoro.VisualScript;
-using Melnoro.People;
 using Melnoro.Gameplay;
-using Melnoro.Dialogue;
-using Melnoro.Characters;
-using Melnoro.Behavior;
 
 namespace Melnoro.Script.Generated
 {
@@ -526,12 +516,12 @@ namespace Melnoro.Script.Generated
         }
         
         /// <summary>
-        /// The flow receives localVar_TrapType, and then the GetWire page is replaced by the
+        /// The flow receives yh, and then the GetWire page is replaced by the
         /// SetUpWire page. The add runs even when the remove sequence is missing.
         /// </summary>
         public void point_679a64f3_869d_4e34_8058_a7db3aaee086_In([In]object sender,[In]System.EventArgs args)
         {
-            flow_679a64f3_869d_4e34_8058_a7db3aaee086_.In(localVar_TrapType);
+            flow_679a64f3_869d_4e34_8058_a7db3aaee086_.In(yh);
             if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Int_08_GetWire != null) {
                 sceneVar_HintBook_RemovePage_Hint_Lakehouse_Int_08_GetWire.Play();
                 if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_09_SetUpWire != null) {

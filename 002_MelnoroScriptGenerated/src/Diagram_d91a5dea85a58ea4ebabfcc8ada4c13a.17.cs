@@ -2,37 +2,8 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro;
-using Melnoro.Actors;
-using Melnoro.Actions;
-using Melnoro.Collision;
-using Melnoro.Commands;
-using Melnoro.Communication;
-using Melnoro.Communication.Pacts;
-using Melnoro.Conditions;
-using Melnoro.Dialogue;
-using Melnoro.Evidence;
-using Melnoro.FX;
-using Melnoro.Flow;
 using Melnoro.Gameplay;
-using Melnoro.General;
-using Melnoro.Interactives;
-using Melnoro.Inventory;
-using Melnoro.Logic;
-using Melnoro.Map;
-using Melnoro.Movie;
-using Melnoro.Objects;
-using Melnoro.Objects.Characters;
-using Melnoro.Objects.Inventory;
-using Melnoro.PoI;
-using Melnoro.Renderers;
-using Melnoro.Scripting;
 using Melnoro.Sequence;
-using Melnoro.Serialization;
-using Melnoro.Services;
-using Melnoro.StateMachines;
-using Melnoro.StateMachines.Bundled;
-using Melnoro.Variable;
-using Melnoro.Gameplay.SaveLoad;
 namespace Melnoro.Script.Generated
 {
     public partial class Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a : Context
@@ -268,9 +239,9 @@ namespace Melnoro.Script.Generated
         public void point_9b2ffa8a_ce42_4a48_b05d_7230d7190fb3_In([In]object sender, [In]EventArgs args)
         {
             flow_9b2ffa8a_ce42_4a48_b05d_7230d7190fb3_.In(sceneVar_KeithSeesCordeliaTrigger);
-            if ((object)__localProperty_Sequence_9b2ffa8a != null)
+            if ((object)yo != null)
             {
-                ((Melnoro.Sequence.ISequence)__localProperty_Sequence_9b2ffa8a).Play(null);
+                ((Melnoro.Sequence.ISequence)yo).Play(null);
             }
             else
             {
@@ -469,7 +440,7 @@ namespace Melnoro.Script.Generated
         public void point_105ce756_d7a3_4a08_a313_1b94f93c0015_In([In]object sender, [In]EventArgs args)
         {
             var __context = this;
-            flow_105ce756_d7a3_4a08_a313_1b94f93c0015_.In(__localProperty_InventoryItem_MedicineCabinet);
+            flow_105ce756_d7a3_4a08_a313_1b94f93c0015_.In(sceneVar_MedicineCabinet_Interaction);
             __context.point_05639cce_b200_4be4_9d51_3551056913ee_In(flow_105ce756_d7a3_4a08_a313_1b94f93c0015_, null);
             
         }
@@ -493,9 +464,9 @@ namespace Melnoro.Script.Generated
                     // clear the shelf-zoom flag, zoom out, then take the figurine step.
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     localVar_ShelfZoomedIn = false;
-                    if ((object)__localProperty_ShelfZoomOutSequence != null)
+                    if ((object)aab != null)
                     {
-                        ((Melnoro.Sequence.ISequence)__localProperty_ShelfZoomOutSequence).Play(null);
+                        ((Melnoro.Sequence.ISequence)aab).Play(null);
                     }
                     else
                     {
@@ -515,9 +486,9 @@ namespace Melnoro.Script.Generated
         {
             var __context = this;
             localVar_ShelfZoomedIn = false;
-            if ((object)__localProperty_ShelfZoomOutSequence != null)
+            if ((object)aab != null)
             {
-                ((Melnoro.Sequence.ISequence)__localProperty_ShelfZoomOutSequence).Play(null);
+                ((Melnoro.Sequence.ISequence)aab).Play(null);
             }
             else
             {
@@ -529,9 +500,9 @@ namespace Melnoro.Script.Generated
 
         public void point_320d2f5b_d1aa_4d99_b205_db1d57812c13_In([In]object sender, [In]EventArgs args)
         {
-            if ((object)__localProperty_Sequence_320d2f5b != null)
+            if ((object)zz != null)
             {
-                ((Melnoro.Sequence.ISequence)__localProperty_Sequence_320d2f5b).Play(null);
+                ((Melnoro.Sequence.ISequence)zz).Play(null);
             }
             else
             {
@@ -549,7 +520,7 @@ namespace Melnoro.Script.Generated
 
         public void point_e69c943c_01e3_4dd5_a46c_c1b1b7569ec4_In([In]object sender, [In]EventArgs args)
         {
-            flow_e69c943c_01e3_4dd5_a46c_c1b1b7569ec4_.In(__localProperty_InventoryItem_e69c943c);
+            flow_e69c943c_01e3_4dd5_a46c_c1b1b7569ec4_.In(aad);
             
         }
 
@@ -616,9 +587,9 @@ namespace Melnoro.Script.Generated
 
         public void point_ef7740cd_feaf_4ef5_b06a_0ce34d28e03b_In([In]object sender, [In]EventArgs args)
         {
-            if ((object)__localProperty_Sequence_ef7740cd != null)
+            if ((object)zy != null)
             {
-                ((Melnoro.Sequence.ISequence)__localProperty_Sequence_ef7740cd).Play(null);
+                ((Melnoro.Sequence.ISequence)zy).Play(null);
             }
             else
             {
@@ -665,9 +636,9 @@ namespace Melnoro.Script.Generated
             {
                 if (_GlobalVariables_.LakeHouse_Ext_EnterHouseThroughWindow)
                 {
-                    if ((object)__localProperty_WindowEntrySequence != null)
+                    if ((object)zc != null)
                     {
-                        ((Melnoro.Sequence.ISequence)__localProperty_WindowEntrySequence).Play(null);
+                        ((Melnoro.Sequence.ISequence)zc).Play(null);
                     }
                     else
                     {
@@ -676,9 +647,9 @@ namespace Melnoro.Script.Generated
                 }
                 else
                 {
-                    if ((object)__localProperty_DoorEntrySequence != null)
+                    if ((object)zd != null)
                     {
-                        ((Melnoro.Sequence.ISequence)__localProperty_DoorEntrySequence).Play(null);
+                        ((Melnoro.Sequence.ISequence)zd).Play(null);
                     }
                     else
                     {
@@ -809,7 +780,7 @@ namespace Melnoro.Script.Generated
         public void point_c651bf13_33a2_4120_a3dc_0189ce253abb_In([In]object sender, [In]EventArgs args)
         {
             var __context = this;
-            flow_c651bf13_33a2_4120_a3dc_0189ce253abb_.In(__localProperty_InventoryItem_MedicineCabinet);
+            flow_c651bf13_33a2_4120_a3dc_0189ce253abb_.In(sceneVar_MedicineCabinet_Interaction);
             __context.point_7b532ddc_937f_421e_9ba4_9e1b502fc75a_In(flow_c651bf13_33a2_4120_a3dc_0189ce253abb_, null);
             
         }

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro.Sequence;
 using Melnoro.Gameplay;
-using ScriptEngine;
 
 namespace Melnoro.Script.Generated
 {

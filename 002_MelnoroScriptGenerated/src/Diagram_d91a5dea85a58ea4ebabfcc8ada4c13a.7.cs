@@ -1,24 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using Melnoro.CutScenes;
-using Melnoro.Action;
-using Melnoro.Audio;
-using Melnoro.Character;
-using Melnoro.Collections;
-using Melnoro.Common;
-using Melnoro.Dialogue;
-using Melnoro.Interface;
-using Melnoro.Journal;
-using Melnoro.Movement;
-using Melnoro.Objects;
-using Melnoro.Scenes;
 using Melnoro.Script;
 using Melnoro.Sequence;
-using Melnoro.Thought;
-using Melnoro.VisualEffect;
 using Melnoro.Gameplay;
-using Melnoro.Items;
 
 namespace Melnoro.Script.Generated
 {

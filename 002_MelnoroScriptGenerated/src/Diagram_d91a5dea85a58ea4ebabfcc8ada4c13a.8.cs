@@ -1,27 +1,12 @@
-using Dialogue;
 using Melnoro;
-using Melnoro.Camera;
-using Melnoro.EditorScript;
-using Melnoro.Interactions;
-using Melnoro.MiniGames.Microscope;
-using Melnoro.Words;
-using Pathfinding;
 using Melnoro.Sequence;
-using Yarn.Unity;
 using System;
-using Melnoro.Data;
 using System.Linq;
 using UnityEngine;
 using Melnoro.Gameplay;
-using Melnoro.ShaderControl;
-using Melnoro.UI;
 using Melnoro.Script;
-using playtest;
-using Melnoro.Battle;
 // ONLY USE THESE WHEN NECESSARY
 using Object=UnityEngine.Object;
-using Melnoro.Cutscene;
-using Melnoro.Framework.Core;
 
 namespace Melnoro.Script.Generated
 {
