@@ -1,5 +1,4 @@
 using Melnoro;
-using Melnoro.Logic;
 
 namespace Melnoro.Script.Generated
 {

@@ -1,6 +1,6 @@
 namespace Melnoro.Script.Generated
 {
-    public partial class GlobalDiagrams : Melnoro.Script.Runtime.Context
+    public partial class GlobalDiagrams : Context
     {
         /// <summary>
         /// Point relay.

@@ -2,21 +2,10 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro;
-using Melnoro.Contracts;
-using Melnoro.Core;
 using Melnoro.Gameplay;
-using Melnoro.Interface;
-using Melnoro.IO;
 using Melnoro.LogicManager;
-using Melnoro.Scenes;
 using Melnoro.Script;
-using Melnoro.Sound;
-using Melnoro.StateMachines;
-using Melnoro.Timers;
-using Melnoro.Vision;
-using Melnoro.World;
 using Math = System.Math;
-using Direction = Melnoro.Script.Direction;
 using Debug = UnityEngine.Debug;
 namespace Melnoro.Script.Generated {
 	public partial class GlobalDiagrams : Context {

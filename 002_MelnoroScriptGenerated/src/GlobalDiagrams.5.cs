@@ -586,7 +586,7 @@ namespace Melnoro.Script.Generated {
 		{	
 			// When Out is false the else branch is empty: nothing plays and this method issues no
 			// ReturnFromSubroutine for Phone_TSL_Clicked.
-			flow_6eed5fc1_402e_4594_bab3_f9a21320123a_.@In(_GlobalVariables_.l);
+			flow_6eed5fc1_402e_4594_bab3_f9a21320123a_.@In(_GlobalVariables_.EP4_NoTimeForGames);
 			
 			//if;elseif;else
 			

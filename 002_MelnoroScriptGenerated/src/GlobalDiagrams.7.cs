@@ -1,8 +1,5 @@
 namespace Melnoro.Script.Generated
 {
-	using Melnoro.Core;
-	using Melnoro.Dialog;
-	using Melnoro.PropertySystem;
 	using Melnoro.Sequence;
 	using System;
 	using System.Runtime.InteropServices;
@@ -311,7 +308,7 @@ namespace Melnoro.Script.Generated
         
         public void point_8560d840_4306_4735_ae0e_92efdc63827c_In([In] object sender, [In] EventArgs args)
         {
-            flow_8560d840_4306_4735_ae0e_92efdc63827c_.In(firstActor);
+            flow_8560d840_4306_4735_ae0e_92efdc63827c_.In(aa);
             point_bea19786_9a7f_43e1_8216_caaf1c55cb80_In(flow_8560d840_4306_4735_ae0e_92efdc63827c_, null);
         }
         
@@ -324,7 +321,7 @@ namespace Melnoro.Script.Generated
         
         public void point_bea19786_9a7f_43e1_8216_caaf1c55cb80_In([In] object sender, [In] EventArgs args)
         {
-            flow_bea19786_9a7f_43e1_8216_caaf1c55cb80_.In(secondActor);
+            flow_bea19786_9a7f_43e1_8216_caaf1c55cb80_.In(ab);
             point_f51f390d_dd32_43ad_82d7_9c6e39f47a96_In(flow_bea19786_9a7f_43e1_8216_caaf1c55cb80_, null);
         }
         

@@ -1,10 +1,5 @@
 using Melnoro.Script;
-using Melnoro.Base;
-using Melnoro.FlowChart;
-using Melnoro.Interactivity;
-using Melnoro.Scene;
 using Melnoro.Sequence;
-using Melnoro.Overlay;
 using UnityEngine;
 using System;
 using System.Runtime.InteropServices;

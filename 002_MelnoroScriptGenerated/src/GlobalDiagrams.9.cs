@@ -8,15 +8,8 @@ namespace Melnoro.Script.Generated
     using UnityEngine;
 
     using Melnoro;
-    using Melnoro.Flow;
     using Melnoro.Script;
-    using Melnoro.Variables;
-    using Melnoro.Visual;
-    using Melnoro.Message;
 
-    using PlaygroundHotelTrapsAndVacationAssetsScript.Flow;
-    using Flow;
-    using ModelClass;
 
 
     public partial class GlobalDiagrams : Context

@@ -163,7 +163,7 @@ namespace Melnoro.Script.Generated
 		/// Does nothing here. This context keeps no per-object state, so the GameObject is not
 		/// used.
 		/// </summary>
-		override public void Init(in UnityEngine.GameObject go)
+		override public void Init(UnityEngine.GameObject go)
 		{
 		}
 		/// <summary>
@@ -171,7 +171,7 @@ namespace Melnoro.Script.Generated
 		/// field on Load, so renaming a field is harmless but changing a key orphans existing
 		/// saves.
 		/// </summary>
-		override public void Save(in Melnoro.Script.Contexts.IContextSaver saver)
+		override public void Save(Melnoro.Script.IContextSaver saver)
 		{
 			saver.Save(typeof(int), "Abandoned_Warehouse_Ext_AskedTheRightQuestions", true, Abandoned_Warehouse_Ext_AskedTheRightQuestions);
 			saver.Save(typeof(bool), "Abandoned_Warehouse_Ext_InWarehouse", true, Abandoned_Warehouse_Ext_InWarehouse);
@@ -331,7 +331,7 @@ namespace Melnoro.Script.Generated
 		/// current value is passed in as the last argument. Load does not call Reset, so that
 		/// argument is whatever the fields held before this call.
 		/// </summary>
-		override public void Load(in Melnoro.Script.Contexts.IContextLoader loader)
+		override public void Load(Melnoro.Script.IContextLoader loader)
 		{
 			// The cast unboxes the loader's object result. If the loader returns something other
 			// than the requested type, this throws InvalidCastException.
@@ -658,7 +658,7 @@ namespace Melnoro.Script.Generated
 		/// Does nothing. This context is itself the global set, so there is nothing to copy in from
 		/// another context.
 		/// </summary>
-		override public void SetGlobalVariables(in Melnoro.Script.Context context)
+		override public void SetGlobalVariables(Melnoro.Script.Context context)
 		{
 		}
 		/// <summary>
@@ -666,7 +666,7 @@ namespace Melnoro.Script.Generated
 		/// and case-sensitive, so "AntiqueShop_..." and "Antiqueshop_..." are different variables.
 		/// T must equal the stored type exactly; a base type such as object counts as a mismatch.
 		/// </summary>
-		override public T Get<T>(in System.String name)
+		override public T Get<T>(System.String name)
 		{
 			// Computed once and compared against each branch's declared type.
 			var type = typeof(T);
@@ -1405,7 +1405,7 @@ namespace Melnoro.Script.Generated
 		/// Assigns a variable by its string name. The same exact-type and exact-name rules as Get
 		/// apply. On a mismatch or an unknown name, no field is changed.
 		/// </summary>
-		override public void Set<T>(in System.String name, in T value)
+		override public void Set<T>(System.String name, T value)
 		{
 			// Compared against each branch's declared type. A value typed as object is rejected
 			// even if it holds the right type.

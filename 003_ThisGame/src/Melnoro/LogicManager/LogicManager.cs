@@ -1,0 +1,224 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using Melnoro.Gameplay;
+using Melnoro.Script;
+using Melnoro.Script.Generated;
+using UnityEngine;
+
+namespace Melnoro.LogicManager
+{
+	/// <summary>
+	/// The script runtime of a scene: holds the game's global variables, starts the global diagrams once per game
+	/// and the scene's diagram, runs the flow nodes' timers and keeps the save game.
+	/// </summary>
+	public class LogicManager : MonoBehaviour
+	{
+		/// <summary>
+		/// The full name of the scene's diagram class (scene data); empty for a scene without one.
+		/// </summary>
+		public string diagramClass;
+
+		private static GlobalVariableContext globalVariables;
+		private static GlobalDiagrams globalDiagrams;
+		private static readonly HashSet<string> greeted = new HashSet<string>();
+		private static LogicManager current;
+		private static ContextFileLoader pendingLoad;
+
+		private readonly List<KeyValuePair<float, Action>> timers = new List<KeyValuePair<float, Action>>();
+		private readonly Dictionary<string, Action> proxies = new Dictionary<string, Action>();
+		private Context sceneDiagram;
+
+		/// <summary>
+		/// The game's interface, as the game's setup makes it.
+		/// </summary>
+		public static Melnoro.Ui.IInterfaceManager InterfaceManager { get; private set; }
+
+		public static Melnoro.Sequence.ISequenceHandler SequenceHandler { get; private set; }
+
+		public static GlobalVariableContext GlobalVariables
+		{
+			get
+			{
+				if (globalVariables == null)
+				{
+					globalVariables = new GlobalVariableContext();
+				}
+
+				return globalVariables;
+			}
+		}
+
+		/// <summary>
+		/// Whether the scene running was loaded from the save game.
+		/// </summary>
+		public static bool LoadedFromSave { get; private set; }
+
+		/// <summary>
+		/// Where the save game is kept.
+		/// </summary>
+		public static string SaveGamePath
+		{
+			get { return Path.Combine(Application.persistentDataPath, "autosave.sav"); }
+		}
+
+		protected void Start()
+		{
+			if (InterfaceManager == null)
+			{
+				Melnoro.Config.IGameSetup setup = new Melnoro.ThisGame.Setup();
+				InterfaceManager = setup.CreateInterfaceManager();
+				SequenceHandler = setup.CreateSequenceHandler();
+			}
+
+			current = this;
+			LoadedFromSave = pendingLoad != null;
+			if (globalDiagrams == null)
+			{
+				globalDiagrams = new GlobalDiagrams();
+				globalDiagrams.SetGlobalVariables(GlobalVariables);
+				globalDiagrams.Init(gameObject);
+			}
+			else
+			{
+				// The global diagrams' sequences are the scene's: look them up in this one.
+				globalDiagrams.Reset();
+			}
+
+			if (!string.IsNullOrEmpty(diagramClass))
+			{
+				sceneDiagram = (Context)Activator.CreateInstance(Type.GetType(diagramClass, true));
+				sceneDiagram.SetGlobalVariables(GlobalVariables);
+				if (pendingLoad != null)
+				{
+					pendingLoad.Load(sceneDiagram);
+				}
+
+				sceneDiagram.Init(gameObject);
+			}
+
+			pendingLoad = null;
+		}
+
+		protected void Update()
+		{
+			for (int i = 0; i < timers.Count; i++)
+			{
+				if (timers[i].Key <= Time.time)
+				{
+					Action due = timers[i].Value;
+					timers.RemoveAt(i--);
+					due();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Starts a new game: the global variables' new-game values, the interface cleared, the global diagrams
+		/// started again by the next scene.
+		/// </summary>
+		public static void NewGame()
+		{
+			GlobalVariables.Reset();
+			globalDiagrams = null;
+			greeted.Clear();
+			pendingLoad = null;
+			LoadedFromSave = false;
+			if (InterfaceManager != null)
+			{
+				InterfaceManager.Clear();
+			}
+		}
+
+		/// <summary>
+		/// Calls done once the seconds have passed in game time, unless the scene ends first.
+		/// </summary>
+		internal static void Wait(float seconds, Action done)
+		{
+			current.timers.Add(new KeyValuePair<float, Action>(Time.time + seconds, done));
+		}
+
+		internal static void ConnectProxy(string name, Action send)
+		{
+			current.proxies[name] = send;
+		}
+
+		internal static void SendThroughProxy(string name)
+		{
+			Action send;
+			if (current.proxies.TryGetValue(name, out send))
+			{
+				send();
+			}
+			else
+			{
+				Debug.LogWarning("No quantum proxy " + name);
+			}
+		}
+
+		/// <summary>
+		/// True the first time a conversation (a diagram's node) starts in the game.
+		/// </summary>
+		internal static bool Greet(string conversation)
+		{
+			return greeted.Add(conversation);
+		}
+
+		/// <summary>
+		/// Writes every context, the level and the conversations started to the save game.
+		/// </summary>
+		public static void SaveGame()
+		{
+			ContextFileSaver saver = new ContextFileSaver();
+			saver.Add("Level", Application.loadedLevelName);
+			saver.Add("Greeted", string.Join("\n", greeted));
+			saver.Save(GlobalVariables);
+			if (current != null && current.sceneDiagram != null)
+			{
+				saver.Save(current.sceneDiagram);
+			}
+
+			saver.Write(SaveGamePath);
+			Debug.Log("Game saved");
+		}
+
+		/// <summary>
+		/// Reads the save game: the global variables and inventory now, then its level, whose diagram takes its
+		/// saved variables when it starts.
+		/// </summary>
+		public static void LoadGame()
+		{
+			if (!File.Exists(SaveGamePath))
+			{
+				Debug.LogWarning("No save game");
+				return;
+			}
+
+			ContextFileLoader loader = new ContextFileLoader(SaveGamePath);
+			loader.Load(GlobalVariables);
+			greeted.Clear();
+			foreach (string conversation in loader.Get("Greeted").Split('\n'))
+			{
+				if (conversation.Length > 0)
+				{
+					greeted.Add(conversation);
+				}
+			}
+
+			List<InventoryItem> items = new List<InventoryItem>();
+			foreach (FieldInfo field in typeof(GlobalVariableContext).GetFields())
+			{
+				if (field.FieldType == typeof(InventoryItem))
+				{
+					items.Add((InventoryItem)field.GetValue(GlobalVariables));
+				}
+			}
+
+			InterfaceManager.RestoreInventory(items);
+			Debug.Log("Game loaded");
+			pendingLoad = loader;
+			Application.LoadLevel(loader.Get("Level"));
+		}
+	}
+}

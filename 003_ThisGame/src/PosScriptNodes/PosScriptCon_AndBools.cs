@@ -1,0 +1,12 @@
+/// <summary>
+/// True holds a AND b.
+/// </summary>
+public class PosScriptCon_AndBools : PosScriptLogic
+{
+	public bool True;
+
+	public void In(bool a, bool b)
+	{
+		True = a && b;
+	}
+}

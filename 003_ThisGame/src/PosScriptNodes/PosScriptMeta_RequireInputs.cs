@@ -1,0 +1,15 @@
+/// <summary>
+/// Out once the required number of inputs has arrived.
+/// </summary>
+public class PosScriptMeta_RequireInputs : PosScriptLogic
+{
+	public bool Out;
+
+	private int inputs;
+
+	public void In(int required)
+	{
+		inputs++;
+		Out = inputs == required;
+	}
+}
