@@ -34,13 +34,8 @@ public class TrapCountdown : MonoBehaviour
 		digit3 = GameObject.Find("PanelClockDigit03");
 		digit4 = GameObject.Find("PanelClockDigit04");
 
-		if (minutes >= 10 && minutes < 20) {
-			digit1.GetComponent<Animation>().Play("PanelDigit1");
-			minuteFirst = 1;
-		} else {
-			digit1.GetComponent<Animation>().Play("PanelDigit0");
-			minuteFirst = 0;
-		}
+		minuteFirst = minutes / 10;
+		digit1.GetComponent<Animation>().Play("PanelDigit" + minuteFirst);
 
 		// Picks the units digit of minutes (minutes % 10) for 0 to 59. Any other value lands in
 		// the final branch and shows 9.
@@ -130,10 +125,10 @@ public class TrapCountdown : MonoBehaviour
 		}
 	}
 
-	void FixedUpdate () { // Start the countdown when the player called Terence
+	void FixedUpdate () { // Start the countdown when the tomb's trap has started
 		// Polled every physics step. The flag makes sure InvokeRepeating is only registered once;
 		// otherwise each step would add another ticker and the clock would speed up.
-		if(PosScript.GlobalContext.Get<bool>("Cemetery_TombInterior_CallingTerence") && !countdownStarted)
+		if(PosScript.GlobalContext.Get<bool>("Cemetery_TombInterior_TrapStarted") && !countdownStarted)
 		{
 			countdownStarted = true;
 			StartCounting();
@@ -152,7 +147,10 @@ public class TrapCountdown : MonoBehaviour
 	/// becomes 09:59, because seconds units wrap to 9, seconds tens to 5 and minutes units to 9.
 	/// </summary>
 	void CountingDown () {
-		
+		if (totalTime <= 0) {
+			CancelInvoke("CountingDown");
+			return;
+		}
 		totalTime--;
 		secondSecond--;
 
