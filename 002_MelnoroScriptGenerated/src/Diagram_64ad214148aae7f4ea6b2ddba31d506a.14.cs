@@ -447,7 +447,7 @@ namespace Melnoro.Script.Generated
 			[In]EventArgs args)
 		{
 			// Flow 128e35e0-d712-4634-906b-47bc7c14749a
-			flow_128e35e0_d712_4634_906b_47bc7c14749a_.In(_GlobalVariables_.JettaDeadContact);
+			flow_128e35e0_d712_4634_906b_47bc7c14749a_.In(_GlobalVariables_.EP4_AvoidableCasualties);
 		}
 		// end point ...
 		
@@ -565,7 +565,7 @@ namespace Melnoro.Script.Generated
 			[In]EventArgs args)
 		{
 			// Flow f08c243a-55e7-4711-a153-a41c893a436a
-			flow_f08c243a_55e7_4711_a153_a41c893a436a_.In(_GlobalVariables_.JettaAliveContact);
+			flow_f08c243a_55e7_4711_a153_a41c893a436a_.In(_GlobalVariables_.EP4_FederalProtection);
 		}
 		// end point ...
 		

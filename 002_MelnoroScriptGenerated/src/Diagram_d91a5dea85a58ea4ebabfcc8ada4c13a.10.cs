@@ -142,7 +142,7 @@ namespace Melnoro.Script.Generated {
         }
         
         public void point_3cea3d2c_2968_4ac8_954e_d5fd3cdeeeca_In([In] object sender, [In] System.EventArgs args) {
-            flow_3cea3d2c_2968_4ac8_954e_d5fd3cdeeeca_.In(_GlobalVariables_.p);
+            flow_3cea3d2c_2968_4ac8_954e_d5fd3cdeeeca_.In(_GlobalVariables_.EP4_TheGoodSister);
         }
         
         public void point_75cb4ce5_dabf_4bc0_ad5f_3ff1d42bd6b6_In([In] object sender, [In] System.EventArgs args) {

@@ -888,7 +888,7 @@ namespace Melnoro.Script.Generated
              System.EventArgs args
         )
         {
-            flow_6bc2efa8_009c_4a20_bb41_3dcea9b4ad76_.In(_GlobalVariables_.m);
+            flow_6bc2efa8_009c_4a20_bb41_3dcea9b4ad76_.In(_GlobalVariables_.EP4_PastIsPrologue);
         }
 
         public void point_9791dad8_2a41_4784_9ff0_a17c93c67c8a_In(

@@ -496,7 +496,7 @@ namespace Melnoro.Script.Generated
 
         public void point_df02100b_d590_4ba3_8764_a43c4115a6f3_In([In]object sender, [In]EventArgs args)
         {
-            flow_df02100b_d590_4ba3_8764_a43c4115a6f3_.In(_GlobalVariables_.p);
+            flow_df02100b_d590_4ba3_8764_a43c4115a6f3_.In(_GlobalVariables_.EP4_TheGoodSister);
         }
 
         public void point_b2e516e7_c589_434f_bba9_97dd53e64f25_In([In]object sender, [In]EventArgs args)
