@@ -165,7 +165,7 @@ namespace Melnoro.Script.Generated {
             this.flow_41f512ae_d07d_4271_8cc9_c2c2196a8f1e_ = new PosScriptAw_ProposeUseItem();
             this.flow_72022269_9cd9_4187_8dd3_1768703e4f00_ = new PosScriptMeta_QuantumProxyLeft();
             this.flow_1f024ef4_2840_44f4_b00f_3015c3a8bd2e_ = new PosScriptMeta_QuantumProxyLeft();
-            this.flow_221248b9_bddb_4ca6_9e18_01d5a58b6f0d_ = (PosScriptEvent_HoverGameObject)(object)this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Gauge_Interaction);
+            this.flow_221248b9_bddb_4ca6_9e18_01d5a58b6f0d_ = (PosScriptEvent_HoverGameObject)(object)this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_SenatorPicture_Interaction);
             ((PosClickableObject)this.flow_221248b9_bddb_4ca6_9e18_01d5a58b6f0d_).SetDiagramName("LakeHouse_LivingRoom");
             this.flow_ae0694b8_addd_4a39_8720_3f7c9375086d_ = new PosScriptAw_ProposeUseItem();
             this.flow_c77d884d_3b23_45ab_b76e_725cb7893e2b_ = new PosScriptAw_ProposeUseItem();
@@ -232,7 +232,7 @@ namespace Melnoro.Script.Generated {
             this.flow_b9e33366_75a2_4a26_b39c_62a12752d28c_ = new PosScriptAw_Propose();
             this.flow_d65ccfb4_fea7_42f3_a0ea_bdc4edad799e_ = new PosScriptAw_Build();
             this.flow_17d9df6f_8bf4_4103_8727_c05d25186dba_ = new PosScriptAw_ProposeUseItem();
-            this.flow_2a60c678_052b_4d57_ab3d_dee05b87fa32_ = (PosScriptEvent_HoverGameObject)(object)this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_SinkBase_Interaction);
+            this.flow_2a60c678_052b_4d57_ab3d_dee05b87fa32_ = (PosScriptEvent_HoverGameObject)(object)this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_MedicineCabinet_Razor_Interaction);
             ((PosClickableObject)this.flow_2a60c678_052b_4d57_ab3d_dee05b87fa32_).SetDiagramName("LakeHouse_LivingRoom");
             this.flow_8fe9bfd6_56ce_4495_b6a1_e41ae56e0121_ = new PosScriptMeta_QuantumProxyLeft();
             this.flow_5dffdb13_90d4_47e7_ab59_7137d42dfdfa_ = new PosScriptAw_Propose();
@@ -273,7 +273,7 @@ namespace Melnoro.Script.Generated {
             this.flow_95e35528_4dee_41bb_8d10_f44821793c12_ = new PosScriptAw_Build();
             this.flow_6d29d2c0_8f74_4503_8521_de5d058d2c2e_ = new PosScriptAw_Build();
             this.flow_7c183a7a_d0e4_4635_988c_dbef9aea415b_ = new PosScriptInv_AddItem();
-            this.flow_16d9ade2_d118_47c4_bc49_8f954d5cdd8d_ = (PosScriptEvent_HoverGameObject)(object)this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_LighterOnTablePickup_Interaction);
+            this.flow_16d9ade2_d118_47c4_bc49_8f954d5cdd8d_ = (PosScriptEvent_HoverGameObject)(object)this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_MedicineCabinet_EmptyCup_Interaction);
             ((PosClickableObject)this.flow_16d9ade2_d118_47c4_bc49_8f954d5cdd8d_).SetDiagramName("LakeHouse_LivingRoom");
             this.flow_e427cfcf_2617_4ff1_9055_b5815ad0f14f_ = new PosScriptAw_Propose();
             this.flow_17a6d7a8_149c_4d87_a741_eb636ab4d064_ = new PosScriptInv_AddItem();
@@ -323,7 +323,7 @@ namespace Melnoro.Script.Generated {
             this.flow_b3c73168_0e9e_4dc0_b09c_c54316d7c7b7_ = new PosScriptMeta_EnableGameObject();
             this.flow_f689082e_2e9c_4aa8_9588_3bae50e71585_ = new PosScriptAw_Build();
             this.flow_ccbd4a98_539f_403f_94b3_4045dd00cf7f_ = new PosScriptAw_Propose();
-            this.flow_587b1803_6d66_40aa_a1f7_6a184e132065_ = (PosScriptEvent_HoverGameObject)(object)this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_TightWireCut_Interaction);
+            this.flow_587b1803_6d66_40aa_a1f7_6a184e132065_ = (PosScriptEvent_HoverGameObject)(object)this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_FamilyPicture_Interaction);
             ((PosClickableObject)this.flow_587b1803_6d66_40aa_a1f7_6a184e132065_).SetDiagramName("LakeHouse_LivingRoom");
             this.flow_64791ee5_4776_4225_a20c_177dbe866c9f_ = (PosScriptEvent_HoverGameObject)(object)this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_TightWire_Interaction);
             ((PosClickableObject)this.flow_64791ee5_4776_4225_a20c_177dbe866c9f_).SetDiagramName("LakeHouse_LivingRoom");
@@ -346,18 +346,18 @@ namespace Melnoro.Script.Generated {
             this.flow_f4579c31_f576_4e98_b556_b646f3313283_ = new PosScriptAw_Propose();
             this.flow_5a95dab8_6cdf_43df_8aef_f5e0594eba38_ = new PosScriptTopic_FirstHello((Context)(object)this, "LakeHouse_LivingRoom", "5a95dab8-6cdf-43df-8aef-f5e0594eba38");
             this.flow_47ffaf4a_bb66_4ebb_8128_3a6ec15ed8e0_ = new PosScriptSubroutine_Add();
-            this.flow_f5dce050_61fe_432c_98ad_a716671dce78_ = (PosScriptEvent_HoverGameObject)(object)this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Lighter_Interaction);
+            this.flow_f5dce050_61fe_432c_98ad_a716671dce78_ = (PosScriptEvent_HoverGameObject)(object)this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Cordelia);
             ((PosClickableObject)this.flow_f5dce050_61fe_432c_98ad_a716671dce78_).SetDiagramName("LakeHouse_LivingRoom");
             this.flow_8e3b0991_bd63_414b_a93a_3d32cd38fdbd_ = new PosScriptAw_Build();
             this.flow_ecca0343_898a_473c_8097_a69aa5a500ed_ = new PosScriptAw_Propose();
-            this.flow_8509f808_05e6_409e_b4a5_0afd1705067c_ = (PosScriptEvent_HoverGameObject)(object)this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Radio_Interaction);
+            this.flow_8509f808_05e6_409e_b4a5_0afd1705067c_ = (PosScriptEvent_HoverGameObject)(object)this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Erica);
             ((PosClickableObject)this.flow_8509f808_05e6_409e_b4a5_0afd1705067c_).SetDiagramName("LakeHouse_LivingRoom");
             this.flow_a2fdc421_1209_4fd2_8ca4_e951e3196d82_ = new PosScriptAw_Build();
             this.flow_b9c7537d_7d89_48d3_b188_b7bda133ec75_ = new PosScriptAw_Propose();
             this.flow_9b2ffa8a_ce42_4a48_b05d_7230d7190fb3_ = new PosScriptMeta_DisableCollider();
             this.flow_43dd4e38_d88f_4667_992a_45bc6f480bfc_ = new PosScriptAw_Propose();
             this.flow_9e353f1c_31bc_469a_826f_c5893d0133af_ = new PosScriptAw_Build();
-            this.flow_850d0d5c_8e7a_4425_bd52_9f5a5075e528_ = (PosScriptEvent_HoverGameObject)(object)this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Faucet_Interaction);
+            this.flow_850d0d5c_8e7a_4425_bd52_9f5a5075e528_ = (PosScriptEvent_HoverGameObject)(object)this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_SenatorPictureBulge_Interaction);
             ((PosClickableObject)this.flow_850d0d5c_8e7a_4425_bd52_9f5a5075e528_).SetDiagramName("LakeHouse_LivingRoom");
             this.flow_f44158f9_9dc5_4f18_a937_61f3ac89d7ce_ = new PosScriptAw_ProposeUseItem();
             this.flow_8b77b7db_46e3_482b_b9ec_330a544c0c57_ = new PosScriptMainMenu_AutoSave();
@@ -386,7 +386,7 @@ namespace Melnoro.Script.Generated {
             this.flow_55dd22b2_6fc7_4630_9cf1_8719b15a3b0a_ = new PosScriptMeta_QuantumProxyLeft();
             this.flow_f1b92efd_a355_45d7_b4d1_25a27cb4dd04_ = new PosScriptAw_Propose();
             this.flow_13f4f33c_db3f_4051_a28d_93693efc5cb2_ = new PosScriptAw_Build();
-            this.flow_b25dbbd0_7f5f_4500_b8c8_a5782002e1f8_ = (PosScriptEvent_HoverGameObject)(object)this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Telephone_Interaction);
+            this.flow_b25dbbd0_7f5f_4500_b8c8_a5782002e1f8_ = (PosScriptEvent_HoverGameObject)(object)this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Shelf_Interaction);
             ((PosClickableObject)this.flow_b25dbbd0_7f5f_4500_b8c8_a5782002e1f8_).SetDiagramName("LakeHouse_LivingRoom");
             this.flow_8f785e53_b369_4acb_a319_c8cbf29179ed_ = new PosScriptMeta_EnableCollider();
             this.flow_bc425723_558d_4f20_b7e0_723f12b88de9_ = new PosScriptMeta_DisableCollider();

@@ -386,14 +386,6 @@ namespace Melnoro.Script.Generated {
             sceneVar_LakeHouse_LivingRoom_FadeOutTrack1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_FadeOutTrack1");
             sceneVar_LakeHouse_LivingRoom_Act1CordeliaNoticesWire = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_Act1CordeliaNoticesWire");
             sceneVar_SequenceBeforeHints = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("SequenceBeforeHints");
-            sceneVar_Gauge_Interaction = FindSceneObject("Gauge_Interaction");
-            sceneVar_SinkBase_Interaction = FindSceneObject("SinkBase_Interaction");
-            sceneVar_Faucet_Interaction = FindSceneObject("Faucet_Interaction");
-            sceneVar_LighterOnTablePickup_Interaction = FindSceneObject("LighterOnTablePickup_Interaction");
-            sceneVar_TightWireCut_Interaction = FindSceneObject("TightWireCut_Interaction");
-            sceneVar_Lighter_Interaction = FindSceneObject("Lighter_Interaction");
-            sceneVar_Radio_Interaction = FindSceneObject("Radio_Interaction");
-            sceneVar_Telephone_Interaction = FindSceneObject("Telephone_Interaction");
         }
     }
 }

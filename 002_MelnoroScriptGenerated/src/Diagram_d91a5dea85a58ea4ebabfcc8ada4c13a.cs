@@ -397,14 +397,6 @@ namespace Melnoro.Script.Generated
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_Act1CordeliaNoticesWire;
 		public global::Sequence sceneVar_SequenceBeforeHints;
 		public global::Sequence obj_f3a2893f_0c93_4351_8c24_004e8008a713;
-		public UnityEngine.GameObject sceneVar_Gauge_Interaction;
-		public UnityEngine.GameObject sceneVar_SinkBase_Interaction;
-		public UnityEngine.GameObject sceneVar_Faucet_Interaction;
-		public UnityEngine.GameObject sceneVar_LighterOnTablePickup_Interaction;
-		public UnityEngine.GameObject sceneVar_TightWireCut_Interaction;
-		public UnityEngine.GameObject sceneVar_Lighter_Interaction;
-		public UnityEngine.GameObject sceneVar_Radio_Interaction;
-		public UnityEngine.GameObject sceneVar_Telephone_Interaction;
 		/// <summary>
 		/// The flow fields from here on are named by a GUID. If this object is serialized by field
 		/// name, renaming one breaks its binding, so copy the GUID exactly. Two fields of the same
