@@ -182,5 +182,43 @@ namespace Runtime
 			Assert.True(unlock.Out);
 			Assert.Contains("EP4.Cogged", Steamworks.SteamUserStats.unlocked);
 		}
+
+		[Fact]
+		public void CognitionOffersAreTakenByTheListenersOfTheirPowerAndRegressionsEnd()
+		{
+			TestScene.Start();
+			IInterfaceManager ui = LogicManager.InterfaceManager;
+			GameObject statue = new GameObject("Statue");
+			statue.AddComponent<PosScriptCognition_PreCognitionListener>().SetDiagramName("Test");
+			statue.AddComponent<PosScriptCognition_RegressionListener>().SetDiagramName("Test");
+			PosScriptCognition_SetPreCognition pre = new PosScriptCognition_SetPreCognition();
+			PosScriptCognition_SetRegression regression = new PosScriptCognition_SetRegression();
+			string trace = "";
+			pre.Triggered += (sender, args) => trace += "pre ";
+			regression.Triggered += (sender, args) => trace += "regression ";
+			regression.Finished += (sender, args) => trace += "finished";
+			pre.In(statue);
+			regression.In(statue);
+
+			TestScene.Click(statue);
+			Assert.Equal("", trace);
+			ui.EnterCognition("PreCognition");
+			TestScene.Click(statue);
+			Assert.Equal("pre ", trace);
+			ui.EnterCognition("Regression");
+			TestScene.Click(statue);
+			Assert.Equal("pre regression ", trace);
+
+			PosScriptCognition_NotifyRegression notify = new PosScriptCognition_NotifyRegression();
+			notify.True();
+			Assert.True(notify.Out);
+			Assert.True(ui.RegressionSolved);
+			Assert.Equal("pre regression finished", trace);
+			PosScriptCognition_RemovePreCognition remove = new PosScriptCognition_RemovePreCognition();
+			remove.In(statue);
+			Assert.True(remove.Out);
+			remove.In(statue);
+			Assert.False(remove.Out);
+		}
 	}
 }

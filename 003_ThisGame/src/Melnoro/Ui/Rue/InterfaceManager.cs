@@ -345,11 +345,12 @@ namespace Melnoro.Ui.Rue
 
 			if (power == "Regression")
 			{
+				// A regression is a place the player stays in until the scripts end it.
 				regression = offer;
 				RegressionSolved = false;
+				CognitionMode = power;
 			}
 
-			CognitionMode = power;
 			offer.Performed();
 		}
 
