@@ -1,16 +1,10 @@
-using UnityEngine;
-using Logic = Melnoro.LogicManager.LogicManager;
-
 /// <summary>
 /// Takes the player's post-cognition on its scene object.
 /// </summary>
-public class PosScriptCognition_PostCognitionListener : PosClickableObject
+public class PosScriptCognition_PostCognitionListener : PosCognitionListener
 {
-	protected void OnMouseUpAsButton()
+	protected override string Power
 	{
-		if (Logic.InterfaceManager.CognitionMode == "PostCognition")
-		{
-			Logic.InterfaceManager.UseCognition("PostCognition", gameObject);
-		}
+		get { return "PostCognition"; }
 	}
 }

@@ -1,16 +1,10 @@
-using UnityEngine;
-using Logic = Melnoro.LogicManager.LogicManager;
-
 /// <summary>
 /// Takes the player's pre-cognition on its scene object.
 /// </summary>
-public class PosScriptCognition_PreCognitionListener : PosClickableObject
+public class PosScriptCognition_PreCognitionListener : PosCognitionListener
 {
-	protected void OnMouseUpAsButton()
+	protected override string Power
 	{
-		if (Logic.InterfaceManager.CognitionMode == "PreCognition")
-		{
-			Logic.InterfaceManager.UseCognition("PreCognition", gameObject);
-		}
+		get { return "PreCognition"; }
 	}
 }

@@ -1,16 +1,10 @@
-using UnityEngine;
-using Logic = Melnoro.LogicManager.LogicManager;
-
 /// <summary>
 /// Takes the player's projection on its scene object.
 /// </summary>
-public class PosScriptCognition_ProjectionListener : PosClickableObject
+public class PosScriptCognition_ProjectionListener : PosCognitionListener
 {
-	protected void OnMouseUpAsButton()
+	protected override string Power
 	{
-		if (Logic.InterfaceManager.CognitionMode == "Projection")
-		{
-			Logic.InterfaceManager.UseCognition("Projection", gameObject);
-		}
+		get { return "Projection"; }
 	}
 }

@@ -1,16 +1,10 @@
-using UnityEngine;
-using Logic = Melnoro.LogicManager.LogicManager;
-
 /// <summary>
 /// Takes the player's regression on its scene object.
 /// </summary>
-public class PosScriptCognition_RegressionListener : PosClickableObject
+public class PosScriptCognition_RegressionListener : PosCognitionListener
 {
-	protected void OnMouseUpAsButton()
+	protected override string Power
 	{
-		if (Logic.InterfaceManager.CognitionMode == "Regression")
-		{
-			Logic.InterfaceManager.UseCognition("Regression", gameObject);
-		}
+		get { return "Regression"; }
 	}
 }

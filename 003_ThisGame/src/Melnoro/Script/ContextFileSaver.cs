@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using Melnoro.Gameplay;
@@ -28,14 +27,14 @@ namespace Melnoro.Script
 		/// </summary>
 		public void Add(string name, string value)
 		{
-			Write(name, value);
+			lines.Append(Escape(name)).Append('\t').Append(value == null ? "-" : "=" + Escape(value)).Append('\n');
 		}
 
 		public void Save(Type type, string name, bool persistent, object value)
 		{
 			if (persistent)
 			{
-				Write(section + "/" + name, Encode(value));
+				Add(section + "/" + name, Encode(value));
 			}
 		}
 
@@ -43,11 +42,6 @@ namespace Melnoro.Script
 		{
 			Directory.CreateDirectory(Path.GetDirectoryName(path));
 			File.WriteAllText(path, lines.ToString());
-		}
-
-		private void Write(string key, string value)
-		{
-			lines.Append(Escape(key)).Append('\t').Append(value == null ? "-" : "=" + Escape(value)).Append('\n');
 		}
 
 		private static string Encode(object value)
