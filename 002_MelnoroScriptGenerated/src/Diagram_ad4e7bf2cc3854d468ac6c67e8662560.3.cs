@@ -100,8 +100,8 @@ namespace Melnoro.Script.Generated
 			localVar_OSMH_Interior_PulpitTalkedOnce = false;
 			localVar_OSMH_Interior_PulpitTalkedTwice = false;
 			// Sequences are resolved as ISequence by name. Several names are looked up more than
-			// once into separate fields, for example KillerNotDistracted here and again for the
-			// field ending in 2.
+			// once into separate fields, for example KillerNotDistracted here and again for
+			// sceneVar_UnnamedSequence4.
 			sceneVar_OldSouthMeetingHall_Interior_Jump_KillerNotDistracted = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_Jump_KillerNotDistracted");
 			sceneVar_OldSouthMeetingHall_Interior_Jack_ConnectPlug = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_Jack_ConnectPlug");
 			sceneVar_OldSouthMeetingHall_Interior_Debris_Take = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_Debris_Take");
@@ -128,7 +128,7 @@ namespace Melnoro.Script.Generated
 			sceneVar_UnnamedSequence1 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_Debris_Look_Conversation");
 			sceneVar_OldSouthMeetingHall_Interior_AnythingOnTheOtherSide_Look_Conversation = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_AnythingOnTheOtherSide_Look_Conversation");
 			sceneVar_OldSouthMeetingHall_Interior_Gun_Look_Conversation = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_Gun_Look_Conversation");
-			// Fields with suffixes 2, 3 and 4 on AnythingOnTheOtherSide_Look_Conversation all
+			// sceneVar_UnnamedSequence2, 3 and 6 and AnythingOnTheOtherSide_Look_Conversation all
 			// resolve the same sequence name. Changing that name means updating all four lookups.
 			sceneVar_UnnamedSequence2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_AnythingOnTheOtherSide_Look_Conversation");
 			sceneVar_UnnamedSequence3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_AnythingOnTheOtherSide_Look_Conversation");
@@ -163,8 +163,8 @@ namespace Melnoro.Script.Generated
 			sceneVar_HintBook_RemovePage_OldSouthMeetingHouse_5_TakeDebris = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_OldSouthMeetingHouse_5_TakeDebris");
 			sceneVar_HintBook_AddPage_OldSouthMeetingHouse_5_TakeDebris = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_OldSouthMeetingHouse_5_TakeDebris");
 			sceneVar_HintBook_RemovePage_OldSouthMeetingHouse_4_NeedToPlugInLight = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_OldSouthMeetingHouse_4_NeedToPlugInLight");
-			// The RemovePage ThrowRockAtPresenter sequence is looked up a second time into the
-			// field ending in 2.
+			// The RemovePage ThrowRockAtPresenter sequence is looked up a second time into
+			// sceneVar_UnnamedSequence7.
 			sceneVar_UnnamedSequence7 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_OldSouthMeetingHouse_1_ThrowRockAtPresenter");
 			sceneVar_OldSouthMeetingHall_Interior_ToEndCredits = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_ToEndCredits");
 			sceneVar_OldSouthMeetingHall_Interior_InteractionsAimModeStart = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_InteractionsAimModeStart");
@@ -199,7 +199,7 @@ namespace Melnoro.Script.Generated
 			sceneVar_OldSouthMeetingHall_Interior_CoverRight_Idle = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_CoverRight_Idle");
 			sceneVar_OldSouthMeetingHall_Interior_CoverLeft_IdleGun = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_CoverLeft_IdleGun");
 			sceneVar_OldSouthMeetingHall_Interior_LampCable_PluggedIn = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_LampCable_PluggedIn");
-			// Light_On is resolved a second time into the field ending in 2.
+			// Light_On is resolved a second time into sceneVar_UnnamedSequence9.
 			sceneVar_UnnamedSequence9 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_Light_On");
 			sceneVar_OldSouthMeetingHall_Interior_HatKiller_Blinded = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_HatKiller_Blinded");
 			sceneVar_OldSouthMeetingHall_Interior_CoverLeft_AimIdle = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("OldSouthMeetingHall_Interior_CoverLeft_AimIdle");

@@ -327,7 +327,7 @@ if (tmpVar103 == 10)
 }
 /// <summary>
 /// The death message is set only after MoreStepsBack completes, or at once when it is missing. Both
-/// paths use the same string and then play obj_3d266091….
+/// paths use the same string and then play GoTo_GameOver.
 /// </summary>
 public void point_005f35e0_fc8e_4b32_a6f0_cb6e0ff38108_After([In]System.Object sender, [In]EventArgs args)
 {
@@ -338,7 +338,7 @@ sceneVar_LakeHouse_LivingRoom_TalkKeith_MoreStepsBack.Play(point_a332b30d_7d97_4
 else
 {
 Debug.Log("Play Sequence: null sequence");
-// Written before obj_3d266091… plays, so whatever that sequence shows can already read the
+// Written before GoTo_GameOver plays, so whatever that sequence shows can already read the
 // message.
 _GlobalVariables_.GameOverScreen_DeathMesssageString = "WarehouseWatchWhatISay";
 if (sceneVar_LakeHouse_LivingRoom_GoTo_GameOver != null)
