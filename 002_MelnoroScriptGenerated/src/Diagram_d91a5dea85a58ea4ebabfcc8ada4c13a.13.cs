@@ -345,8 +345,8 @@ namespace Melnoro.Script.Generated
         public void point_b9fd1bc2_464b_4078_b612_73feb88d65f0_After([In]object sender,[In]System.EventArgs args)
         {
             Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a ctx = this;
-            if (sceneVar_SequenceBeforeHints != null) {
-                sceneVar_SequenceBeforeHints.Play(point_99b80484_a982_43c8_97cb_68251e89a43d_After);
+            if (yx != null) {
+                yx.Play(point_99b80484_a982_43c8_97cb_68251e89a43d_After);
             }
             else {
                 Debug.Log("Play Sequence: null sequence");

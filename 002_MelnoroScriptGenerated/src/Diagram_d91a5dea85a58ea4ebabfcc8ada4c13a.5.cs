@@ -385,7 +385,6 @@ namespace Melnoro.Script.Generated {
             sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Ext_PlayExtraTrack1");
             sceneVar_LakeHouse_LivingRoom_FadeOutTrack1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_FadeOutTrack1");
             sceneVar_LakeHouse_LivingRoom_Act1CordeliaNoticesWire = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_Act1CordeliaNoticesWire");
-            sceneVar_SequenceBeforeHints = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("SequenceBeforeHints");
         }
     }
 }

@@ -395,7 +395,6 @@ namespace Melnoro.Script.Generated
 		public global::Sequence sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_FadeOutTrack1;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_Act1CordeliaNoticesWire;
-		public global::Sequence sceneVar_SequenceBeforeHints;
 		public global::Sequence obj_f3a2893f_0c93_4351_8c24_004e8008a713;
 		/// <summary>
 		/// The flow fields from here on are named by a GUID. If this object is serialized by field
