@@ -57,7 +57,40 @@ namespace Scenes
             Input.SetMouseButton(0, false);
             Frames(3f);
 
+            // The tomb's trap clock, 0:12 on its four digits; it counts down once the tomb's script has set the
+            // global Cemetery_TombInterior_TrapStarted (set here as that script does), and stops at 00:00.
+            Level("Cemetery_TombInterior");
+            for (int i = 1; i <= 4; i++)
+                new GameObject("PanelClockDigit0" + i).AddComponent<Animation>();
+            TrapCountdown countdown = new GameObject("TrapCountdown").AddComponent<TrapCountdown>();
+            countdown.seconds = 12;
+            clock = true;
+            Frames(2f);
+            Console.WriteLine("(the trap starts)");
+            Melnoro.LogicManager.LogicManager.GlobalVariables.Cemetery_TombInterior_TrapStarted = true;
+            Frames(16f);
+            Melnoro.LogicManager.LogicManager.GlobalVariables.Cemetery_TombInterior_TrapStarted = false;
+            clock = false;
+
             Console.SetOut(console);
+        }
+
+        static bool clock;
+        static string shown = "";
+
+        // What the four digits of the tomb's clock show, when it changes.
+        static void ShowClock()
+        {
+            string now = "";
+            for (int i = 1; i <= 4; i++)
+            {
+                Animation digit = GameObject.Find("PanelClockDigit0" + i).GetComponent<Animation>();
+                for (int n = 0; n <= 9; n++)
+                    if (digit.IsPlaying("PanelDigit" + n)) now += n;
+                if (i == 2) now += ":";
+            }
+            if (now != shown) Console.WriteLine("clock " + now);
+            shown = now;
         }
 
         static void Level(string name)
@@ -75,6 +108,7 @@ namespace Scenes
                 string level = Application.loadedLevelName;
                 PlayerLoop.Step(0.125f);
                 if (Application.loadedLevelName != level) Console.WriteLine("-- the game loaded level " + Application.loadedLevelName);
+                if (clock) ShowClock();
             }
         }
 

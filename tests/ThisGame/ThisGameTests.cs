@@ -137,6 +137,58 @@ namespace Tests.ThisGame
             }
         }
 
+        // The tomb's clock: four digit objects and the countdown; what the digits show.
+        static TrapCountdown Clock(int minutes, int seconds)
+        {
+            for (int i = 1; i <= 4; i++)
+                new GameObject("PanelClockDigit0" + i).AddComponent<Animation>();
+            TrapCountdown countdown = new GameObject("TrapCountdown").AddComponent<TrapCountdown>();
+            countdown.minutes = minutes;
+            countdown.seconds = seconds;
+            countdown.secondDuration = 0.5f;
+            return countdown;
+        }
+
+        static string Shown()
+        {
+            string shown = "";
+            for (int i = 1; i <= 4; i++)
+                for (int digit = 0; digit <= 9; digit++)
+                    if (GameObject.Find("PanelClockDigit0" + i).GetComponent<Animation>().IsPlaying("PanelDigit" + digit))
+                        shown += digit;
+            return shown;
+        }
+
+        [Fact]
+        public void TrapCountdown_ShowsItsTime_AndCountsDownOnceTheTombsTrapHasStarted()
+        {
+            Melnoro.Script.Generated.GlobalVariableContext globals = Melnoro.LogicManager.LogicManager.GlobalVariables;
+            try
+            {
+                using (Frames frames = new Frames())
+                {
+                    Clock(20, 1);
+                    frames.RunTo(2f);
+                    Assert.Equal("2001", Shown());
+                    globals.Cemetery_TombInterior_TrapStarted = true;
+                    frames.RunTo(2.7f);
+                    Assert.Equal("2000", Shown());
+                    frames.RunTo(3.2f);
+                    Assert.Equal("1959", Shown());
+                }
+                using (Frames frames = new Frames())
+                {
+                    Clock(0, 1);
+                    frames.RunTo(3f);
+                    Assert.Equal("0000", Shown());
+                }
+            }
+            finally
+            {
+                globals.Cemetery_TombInterior_TrapStarted = false;
+            }
+        }
+
         [Fact]
         public void AssetStream_HasNoPackageFile()
         {
