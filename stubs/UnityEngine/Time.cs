@@ -31,6 +31,8 @@ namespace UnityEngine
         static readonly List<string> levels = new List<string>();
 
         public static string dataPath { get { return Path.Combine(AppContext.BaseDirectory, "Assets"); } }
+        // The folder the game keeps its own data in (the save game), beside the program.
+        public static string persistentDataPath { get { return Path.Combine(AppContext.BaseDirectory, "PersistentData"); } }
 
         public static bool isPlaying { get { return true; } }
         public static bool isEditor { get { return false; } }
