@@ -1,13 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
-using Melnoro.Anchorage;
 using Melnoro.Gameplay;
-using Melnoro.Logic;
-using Melnoro.Logic.Experimental;
 using Melnoro.LogicManager;
-using Melnoro.Save;
-using Melnoro.SceneManagement;
-using Melnoro.Sound;
 using Melnoro.Sequence;
 using UnityEngine;
 

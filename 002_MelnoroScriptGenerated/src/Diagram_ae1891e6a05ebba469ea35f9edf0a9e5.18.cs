@@ -4,7 +4,6 @@ namespace Melnoro.Script.Generated
 	using System.Runtime.InteropServices;
 	using Melnoro;
 	using Melnoro.Script;
-	using Melnoro.Objects;
 	using UnityEngine.Events;
 	/// <summary>
 	/// CompiledDiagram for File: Lakehouse_Basement_TableButtons 

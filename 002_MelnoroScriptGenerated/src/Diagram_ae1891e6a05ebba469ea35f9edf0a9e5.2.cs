@@ -1,22 +1,9 @@
-using Common.Input;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using PosUnity;
-using UnityStandardAssets.ImageEffects;
-using strange.extensions.injector;
-using Zen.Util;
-using Zen.View.Doodad;
-using Zen.View.Editor;
-using Zen.Unity.Application;
-using Zen.View;
-using Zen.View.Agent;
-using Zen.View.Unity;
-using Melnoro.Commands;
 using Debug = UnityEngine.Debug;
 using Rect = UnityEngine.Rect;
 using Melnoro.Script;
 using Melnoro.Script.Generated;
-using Melnoro.Sage;
 
 
 namespace Melnoro.Script.Generated

@@ -1,59 +1,12 @@
 using System;
 using System.Runtime.InteropServices;
 using Object = UnityEngine.Object;
-using Melnoro.SpatialSounds;
 using Melnoro.LogicManager;
-using Melnoro.Generated;
 using Melnoro.Sequence;
 namespace Melnoro.Script.Generated
 {
-    public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : Melnoro.LogicManager.Context
+    public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : Context
     {
-        /// <summary>
-        /// Shared global store. The handlers below dereference it with no null check, so it must be
-        /// assigned before any handler runs.
-        /// </summary>
-        public GlobalVariableContext _GlobalVariables_;
-        /// <summary>
-        /// Set to false once the solving combination is reached.
-        /// </summary>
-        public bool localVar_TableIsMap;
-        public bool localVar_Fig10Down;
-        public string localVar_GeorgeSiblingsTrap_Location;
-        /// <summary>
-        /// Each Sequence field may be null. Every play site checks for null, logs and falls
-        /// through, often running the work the sequence's end callback would have done.
-        /// </summary>
-        public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved;
-        public bool localVar_Button7Pressed;
-        public bool localVar_Button1Pressed;
-        public global::Sequence sy;
-        public global::Sequence sz;
-        public bool localVar_Button3Pressed;
-        public bool localVar_Button8Pressed;
-        public global::Sequence sceneVar_LakeHouse_Basement_SolvedMap_Disable;
-        public global::Sequence sceneVar_LakeHouse_Basement_Teleport_QuadCogs;
-        public global::Sequence tn;
-        public global::Sequence to;
-        public bool localVar_Button2Pressed;
-        public bool localVar_Button4Pressed;
-        /// <summary>
-        /// Starts false. The first non-Cordelia press plays sz and then enables button pushing.
-        /// </summary>
-        public bool localVar_CanPushButtons;
-        public bool localVar_Button5Pressed;
-        public bool localVar_Button9Pressed;
-        public bool localVar_Button6Pressed;
-        public bool localVar_Button10Pressed;
-        public global::Sequence tt;
-        public global::Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap;
-        public global::Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants;
-        public global::Sequence uz;
-        public global::Sequence sceneVar_LakeHouse_Basement_GeorgeSiblingsTrap_QuickPlace;
-        public global::Sequence sceneVar_LakeHouse_Basement_RandomFigurineAudio2;
-        public global::EvdaZoSubroutine_Add flow_52fb58a2_8ab4_4265_8c89_ff4ef10869e2_;
-        public global::EvdaZoAw_Propose flow_b3d0ecf4_16e4_4d74_bc9a_9e2b4e5a6b13_;
-        public global::EvdaZoAw_Build flow_12c6df42_4748_47e1_9926_548e1925c9f9_;
         /// <summary>
         /// Entry point that starts its flow and then fans out to many point handlers in a fixed
         /// order. Reordering the calls changes which handler runs first.

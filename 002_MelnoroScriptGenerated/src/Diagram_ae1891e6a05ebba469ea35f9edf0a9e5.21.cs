@@ -1,15 +1,6 @@
 using System;
-using Melnoro.AnimationGraph;
-using Melnoro.AnimationGraph.Functions;
 using Melnoro.Sequence;
-using Melnoro.Blueprints;
-using Melnoro.Events;
-using Melnoro.Actors;
-using Melnoro.Realizers;
-using Melnoro.Video;
 using Melnoro;
-using Melnoro.Events.Sequence;
-using Melnoro.Characters;
 namespace Melnoro.Script.Generated
 {
 	public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : Context

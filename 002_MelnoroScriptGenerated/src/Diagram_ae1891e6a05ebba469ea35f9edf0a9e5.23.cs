@@ -6,57 +6,6 @@ namespace Melnoro.Script.Generated
 {
 	public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : global::Melnoro.Script.Context
 	{
-		public global::Melnoro.Script.Generated.GlobalVariableContext _GlobalVariables_;
-		public global::Sequence sceneVar_LakeHouse_Basement_TalkErica_GeorgeTrap_Look;
-		public global::Sequence sceneVar_LakeHouse_Basement_TalkCordelia_OtherTraps_Look;
-		public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicFigurines;
-		public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicMap;
-		public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicHaveFigurines;
-		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicHaveAllFigurines;
-		public bool localVar_TableIsMap;
-		public bool localVar_Lakehouse_BasemenT_SarcophagusSolved;
-		public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicSarcophagus;
-		public string localVar_TempString1;
-		public int localVar_SarcophagusHandle4Pos;
-		public global::Sequence sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusHandle_Hand;
-		public global::Sequence mg;
-		public global::Sequence ny;
-		public bool localVar_CordeliaComment1;
-		public bool localVar_Circle;
-		public bool localVar_Square;
-		public bool localVar_L;
-		public int localVar_FigurineCorrect;
-		public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved;
-		public global::Sequence sv;
-		public bool localVar_Button7Pressed;
-		public bool localVar_Button1Pressed;
-		public bool localVar_Button3Pressed;
-		public bool localVar_Button8Pressed;
-		public global::Sequence sceneVar_LakeHouse_Basement_SolvedMap_Disable;
-		public global::Sequence sceneVar_LakeHouse_Basement_Teleport_QuadCogs;
-		public global::Sequence tp;
-		public global::Sequence tq;
-		public bool localVar_Button2Pressed;
-		public bool localVar_Button4Pressed;
-		public bool localVar_CanPushButtons;
-		public bool localVar_Button5Pressed;
-		public bool localVar_Button9Pressed;
-		public bool localVar_Button6Pressed;
-		public bool localVar_Button10Pressed;
-		public global::Sequence tt;
-		public global::Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap;
-		public global::Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants;
-		public global::Sequence uv;
-		public global::Sequence va;
-		public global::UnityEngine.GameObject vd;
-		public global::PosScriptAw_Build flow_7379f427_bea0_4b7d_8886_ab9b362bf8e5_;
-		public global::PosScriptMeta_QuantumProxyLeft flow_f6e77637_ca4f_4e45_b61a_710877a59ea8_;
-		public global::PosScriptSeq_Wait flow_1e621241_84fa_44bf_b177_d6b19245697b_;
-		public global::PosScriptMeta_DisableGameObject flow_d17264b5_b183_46f0_b3ac_d56544881653_;
-		public global::PosScriptAw_Build flow_26105073_04f3_4e75_9acf_9b09ae2915d9_;
-		public global::PosScriptAw_Propose flow_fae7f2c9_9246_446f_ae41_67a56aa2adbc_;
-		public global::PosScriptSubroutine_Call flow_5247ce33_7df9_4896_a885_0d4091f91434_;
-		public global::PosScriptAct_AddInts flow_deea0b6b_a606_4d77_b1c2_2c720c8a6731_;
 		public void point_b8e91159_8fd1_4dfa_b076_e0db7accf1f5_In([global::System.Runtime.InteropServices.In] System.Object sender, [global::System.Runtime.InteropServices.In] System.EventArgs args)
 		{
 			// Dialogue is chosen by progress. Before the lid is solved, the sarcophagus topic

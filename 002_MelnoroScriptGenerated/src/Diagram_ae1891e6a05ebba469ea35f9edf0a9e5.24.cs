@@ -1,11 +1,7 @@
 namespace Melnoro.Script.Generated {
     using System;
     using System.Runtime.InteropServices;
-    using Tool.SceneEditor;
-    using UI;
-    using UI.VideoAndPictureFeeds;
     using Melnoro;
-    using Melnoro.Script.Blueprint;
     using Melnoro.Sequence;
     using UnityEngine;
     

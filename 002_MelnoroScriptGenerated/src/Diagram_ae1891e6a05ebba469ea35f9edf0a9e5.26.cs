@@ -3,60 +3,12 @@ using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro;
 using Melnoro.Script;
-using Melnoro.Script.Events;
 
 namespace Melnoro.Script.Generated
 {
     public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : Context
     {
-        public GlobalVariableContext _GlobalVariables_;
 
-        /// <summary>
-        /// Cleared when the button combination is solved. Otherwise it is not changed in this file.
-        /// </summary>
-        public bool localVar_TableIsMap;
-        /// <summary>
-        /// Circle, Square and L are set together by each figurine handler so that exactly one of
-        /// them is true.
-        /// </summary>
-        public bool localVar_Circle;
-        public bool localVar_Square;
-        public bool localVar_L;
-        /// <summary>
-        /// This is set to 8 or 9 by the figurine placement handlers, depending on which figurine
-        /// was placed.
-        /// </summary>
-        public int localVar_FigurineCorrect;
-        public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved;
-        /// <summary>
-        /// The ButtonNPressed flags record which table buttons are currently down. Only button 5's
-        /// flag is toggled in this file; the others are only read, by the solve check.
-        /// </summary>
-        public bool localVar_Button7Pressed;
-        public bool localVar_Button1Pressed;
-        public bool localVar_Button3Pressed;
-        public bool localVar_Button8Pressed;
-        public global::Sequence sceneVar_LakeHouse_Basement_SolvedMap_Disable;
-        public global::Sequence sceneVar_LakeHouse_Basement_Teleport_QuadCogs;
-        public global::Sequence tp;
-        public global::Sequence tq;
-        public bool localVar_Button2Pressed;
-        public bool localVar_Button4Pressed;
-        public global::Sequence tr;
-        /// <summary>
-        /// While this is false, the first press plays tr before it takes effect. Both the tr
-        /// completion and the tr-null path set it to true.
-        /// </summary>
-        public bool localVar_CanPushButtons;
-        public bool localVar_Button5Pressed;
-        public bool localVar_Button9Pressed;
-        public bool localVar_Button6Pressed;
-        public bool localVar_Button10Pressed;
-        public global::Sequence tt;
-        public global::Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap;
-        public global::Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants;
-        public global::Sequence uw;
-        public global::Sequence vb;
 
         /// <summary>
         /// This is the input handler for table button 5. Its body appears three times: here

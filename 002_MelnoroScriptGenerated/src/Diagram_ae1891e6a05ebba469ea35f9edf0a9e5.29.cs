@@ -1,12 +1,7 @@
 using System;
 using Melnoro.Sequence;
-using Melnoro.Runtime;
-using Melnoro.Runtime.Console;
 using Melnoro;
-using Melnoro.Variables;
-using Melnoro.DebugTools;
 using Melnoro.Script;
-using Melnoro.Blackboard;
 using System.Runtime.InteropServices;
 
 namespace Melnoro.Script.Generated

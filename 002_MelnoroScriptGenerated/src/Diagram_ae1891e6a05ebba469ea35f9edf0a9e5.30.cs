@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Melnoro.Scripting;
-using Melnoro.SleightsCustom;
 using Melnoro.Sequence;
 
 namespace Melnoro.Script.Generated

@@ -1,18 +1,11 @@
 using System;
 
 using UnityEngine;
-using Template = Melnoro.SharedData.Template;
 using In = System.Runtime.InteropServices.InAttribute;
 using Out = System.Runtime.InteropServices.OutAttribute;
 using DefaultParameterValue = System.Runtime.InteropServices.DefaultParameterValueAttribute;
 using Position = System.Int64;
-using Melnoro.Interactive;
-using Melnoro.Localization;
 using Melnoro.Sequence;
-using Melnoro.Supervision;
-using Melnoro.Variable;
-using _GlobalVariables_ = Melnoro.Script.Generated.Global_97ece4dbd4341e8499b691b611ac2a98;
-using _GuardedVariables_ = Melnoro.Script.Generated.Guarded_bde86bf83564f604da47dfe6bf3a3e8e;
 
 namespace Melnoro.Script.Generated
 {

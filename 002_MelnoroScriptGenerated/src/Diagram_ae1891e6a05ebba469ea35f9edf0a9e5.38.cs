@@ -1,6 +1,6 @@
 namespace Melnoro.Script.Generated
 {
-	public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : global::Melnoro.Context
+	public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : Context
 	{
 		/// <summary>
 		/// Entry of a chain that runs li, lj, lk, ll, then the quadrant interactions in order 1, 2,

@@ -1,9 +1,7 @@
 namespace Melnoro.Script.Generated {
     using global::Melnoro;
     using System;
-    using global::Melnoro.Data;
     using global::UnityEngine;
-    using global::Melnoro.Character;
     using global::Melnoro.Sequence;
 
 

@@ -3,8 +3,6 @@ using System.Runtime.InteropServices;
 using UnityEngine;
 using UnityEngine.Events;
 using Melnoro.Sequence;
-using Melnoro.Unity.Editing.Runtime.Universal;
-using Melnoro.Unity.Sources.Runtime.Universal;
 
 // Diagram ae1891e6a05ebba469ea35f9edf0a9e5
 

@@ -2,14 +2,6 @@ namespace Melnoro.Script.Generated
 {
     public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : Context
     {
-        public GlobalVariableContext _GlobalVariables_;
-        public bool localVar_TableIsMap;
-        public UnityEngine.GameObject sceneVar_Table_Zoom_Precog_Interaction;
-        public UnityEngine.GameObject md; 
-        public bool localVar_TableZoomAlive;
-        public global::Sequence sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink;
-        public global::Sequence ob;
-        public global::Sequence oc;
 
         /// <summary>
         /// Plays the animation of the first pressed button in order 6, 7, 8, 9, 10. Each button
@@ -590,7 +582,6 @@ namespace Melnoro.Script.Generated
                 }
         }
 
-        public PosScriptInv_AddItem flow_54732813_a0ff_4a1f_938f_e27afe6e5195_;
         /// <summary>
         /// Takes the figurine: adds it to the inventory, plays the take animation, fires the sound
         /// proxy and plays the take sound.
@@ -648,23 +639,6 @@ namespace Melnoro.Script.Generated
                 }
         }
 
-        public global::Sequence sceneVar_LakeHouse_Basement_Take_OnlyReedBlood_Figurine;
-        public bool localVar_OnlyReedBloodCorrect;
-        public global::Sequence sceneVar_LakeHouse_Basement_TalkErica_TablePins_FigurineTake;
-        public bool localVar_Fig9Down;
-        public bool localVar_FigurineTaken;
-        public global::Sequence sd;
-        public global::Sequence sceneVar_LakeHouse_Basement_FigurineTakeSFX;
-        public bool localVar_Button7Pressed;
-        public bool localVar_Button8Pressed;
-        public bool localVar_Button9Pressed;
-        public bool localVar_Button6Pressed;
-        public bool localVar_Button10Pressed;
-        public global::Sequence uk;
-        public global::Sequence ul;
-        public global::Sequence um;
-        public global::Sequence un;
-        public global::Sequence uo;
         /// <summary>
         /// Runs after the take animation finishes: clears the correct-figurine flag and, when
         /// Fig9Down was set, plays Erica's reaction the first time only.
@@ -710,7 +684,6 @@ namespace Melnoro.Script.Generated
                 }
         }
 
-        public PosScriptMeta_QuantumProxyLeft flow_1d91d415_6fc5_4713_807e_2419a53ca7d0_;
         /// <summary>
         /// Passes the fixed key "TakeFigurineSFX" to the quantum proxy; the key must match the name
         /// the proxy expects.
@@ -722,7 +695,6 @@ namespace Melnoro.Script.Generated
             flow_1d91d415_6fc5_4713_807e_2419a53ca7d0_.In("TakeFigurineSFX");
         }
 
-        public PosScriptMeta_DisableGameObject flow_656ff079_22c2_4cef_aeed_88e70444c02f_;
         /// <summary>
         /// Disables the zoom interaction object given by sceneVar_Table_Zoom_Precog_Interaction.
         /// </summary>
@@ -733,7 +705,6 @@ namespace Melnoro.Script.Generated
             flow_656ff079_22c2_4cef_aeed_88e70444c02f_.In(sceneVar_Table_Zoom_Precog_Interaction);
         }
 
-        public PosScriptMeta_DisableGameObject flow_ee44ba70_cb07_4c7d_bbb3_0edfc054a13d_;
         /// <summary>
         /// Disables md first, then plays ob, or oc when ob is null, before continuing to the
         /// 90bf8fcf step.

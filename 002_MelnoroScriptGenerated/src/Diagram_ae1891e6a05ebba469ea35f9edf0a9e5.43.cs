@@ -1,7 +1,5 @@
 using System;
 using Melnoro;
-using Melnoro.Logic;
-using Melnoro.Logic.Custom;
 using Melnoro.Sequence;
 
 namespace Melnoro.Script.Generated

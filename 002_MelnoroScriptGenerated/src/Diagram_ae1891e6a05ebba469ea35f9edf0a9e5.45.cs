@@ -2,7 +2,7 @@ using Melnoro;
 using Melnoro.Script;
 using System;
 namespace Melnoro.Script.Generated {
-  public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : global::Context {
+  public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : Context {
     /// <summary>
     /// Runs once a placement round ends: every figurine whose FigN Down flag is set has its spot
     /// written to the matching EventArgN and its quick-place cutscene started, and then the handoff

@@ -3,47 +3,6 @@ namespace Melnoro.Script.Generated {
 public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : Melnoro.Script.Context
 {
 /// <summary>
-/// Shared slots EventArg1 to EventArg12 live here. This field must be set before the method runs,
-/// since every figure that is down writes through it.
-/// </summary>
-public Melnoro.Script.Generated.GlobalVariableContext _GlobalVariables_;
-public Boolean localVar_Fig1Down;
-public Boolean localVar_Fig2Down;
-public Boolean localVar_Fig3Down;
-public Boolean localVar_Fig4Down;
-public Boolean localVar_Fig5Down;
-public Boolean localVar_Fig6Down;
-public Boolean localVar_Fig7Down;
-public Boolean localVar_Fig8Down;
-public Boolean localVar_Fig9Down;
-public Boolean localVar_Fig10Down;
-public Boolean localVar_Fig11Down;
-public Boolean localVar_Fig12Down;
-public String localVar_YourBloodWillSaveHim_Location;
-public String localVar_GlassShardWheelTrap_Location;
-public String localVar_GeorgeSiblingsTrap_Location;
-public String localVar_RobertTrap_Location;
-public String localVar_BarsAndMoon_Location;
-public String localVar_BloodBuysHimTime_Location;
-public String localVar_CoffinTrap_Location;
-public String localVar_SpikesStripe_Location;
-public String localVar_YouBleedHeBreathes_Location;
-public String localVar_ScottTrap_Location;
-public String localVar_EricaWheelTrap_Location;
-public String localVar_OnlyReedBlood_Location;
-public global::Sequence sceneVar_LakeHouse_Basement_IronMaiden_QuickPlace;
-public global::Sequence sceneVar_LakeHouse_Basement_BarsAndMoon_QuickPlace;
-public global::Sequence sceneVar_LakeHouse_Basement_BloodBuysHimTime_QuickPlace;
-public global::Sequence sceneVar_LakeHouse_Basement_CoffinTrap_QuickPlace;
-public global::Sequence sceneVar_LakeHouse_Basement_SpikesStripe_QuickPlace;
-public global::Sequence sceneVar_LakeHouse_Basement_YouBleedHeBreathes_QuickPlace;
-public global::Sequence sceneVar_LakeHouse_Basement_ScottTrap_QuickPlace;
-public global::Sequence sceneVar_LakeHouse_Basement_EricaWheelTrap_QuickPlace;
-public global::Sequence sceneVar_LakeHouse_Basement_OnlyReedBlood_QuickPlace;
-public global::Sequence sceneVar_LakeHouse_Basement_GeorgeSiblingsTrap_QuickPlace;
-public global::Sequence sceneVar_LakeHouse_Basement_GlassShardWheelTrap_QuickPlace;
-public global::Sequence sceneVar_LakeHouse_Basement_YourBloodWillSaveHim_QuickPlace;
-/// <summary>
 /// Each of the twelve figures is checked on its own, so any number of placement sequences, from
 /// none to all twelve, can be started in one call.
 /// </summary>

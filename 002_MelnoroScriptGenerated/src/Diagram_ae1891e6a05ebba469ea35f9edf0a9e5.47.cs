@@ -12,46 +12,8 @@ namespace Melnoro.Script.Generated
 	/// nd, ne, nf, ng, nh (disable), then the sequences, then saving is enabled, then ni and nj are
 	/// disabled.
 	/// </summary>
-	public class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : Context
+	public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : Context
 	{
-		public GameObject sceneVar_Table_Interaction; //UnityEngine.GameObject
-		public global::Sequence sceneVar_LakeHouse_Basement_Take_YouBleedHeBreathes_Figurine; //Sequence
-		public global::Sequence sceneVar_LakeHouse_Basement_Take_YourBloodWillSaveHim_Figurine; //Sequence
-		public GameObject mt; //UnityEngine.GameObject
-		public GameObject mu; //UnityEngine.GameObject
-		public GameObject mv; //UnityEngine.GameObject
-		public GameObject mw; //UnityEngine.GameObject
-		public GameObject mx; //UnityEngine.GameObject
-		public GameObject my; //UnityEngine.GameObject
-		public GameObject na; //UnityEngine.GameObject
-		public GameObject nb; //UnityEngine.GameObject
-		public GameObject nc; //UnityEngine.GameObject
-		public GameObject nd; //UnityEngine.GameObject
-		public GameObject ne; //UnityEngine.GameObject
-		public GameObject nf; //UnityEngine.GameObject
-		public GameObject ng; //UnityEngine.GameObject
-		public GameObject nh; //UnityEngine.GameObject
-		public GameObject ni; //UnityEngine.GameObject
-		public GameObject nj; //UnityEngine.GameObject
-		public PosScriptMeta_EnableCollider flow_5a516f60_b0dc_4f5b_a8ec_00ace3e88571_;
-		public PosScriptMeta_EnableCollider flow_0f08fe43_f012_4204_8124_e4239b4c1c28_;
-		public PosScriptMeta_EnableCollider flow_6f649815_6939_4b75_8349_f3444c4e3b4c_;
-		public PosScriptMeta_EnableCollider flow_ed46f49e_2d59_4614_a02e_675426b35b05_;
-		public PosScriptMeta_EnableCollider flow_e92d02fd_6aad_460c_b197_2c4451db754c_;
-		public PosScriptMeta_DisableCollider flow_4f7657a8_3073_4c6b_8104_f03a186d6e4b_;
-		public PosScriptMeta_DisableCollider flow_78eebfc5_825f_4df7_967d_f9e572d0b3a7_;
-		public PosScriptMeta_EnableCollider flow_bb701245_4fef_4207_a44f_03087e0c5ab1_;
-		public PosScriptMeta_DisableCollider flow_237d82bf_bd18_436e_8077_de51c3e80966_;
-		public PosScriptMeta_EnableCollider flow_291a5dcc_dc3b_4095_9736_76b827544e23_;
-		public PosScriptMeta_DisableCollider flow_d318fbd4_4c2d_42b6_8481_aaefe5dc46ec_;
-		public PosScriptMeta_DisableCollider flow_8b93fd43_d0dd_4482_a1e2_a54c6c0ddf7b_;
-		public PosScriptMeta_DisableCollider flow_f5c60dae_da82_4494_b05e_6cf6ffcf4463_;
-		public PosScriptMeta_DisableCollider flow_8347423a_b2b4_4631_b217_346699dec299_;
-		public PosScriptMeta_DisableCollider flow_8b6c0f3e_262e_4a84_879d_50c5ddb48d93_;
-		public PosScriptMainMenu_SetSaveEnabled flow_dbabfb77_aea0_46c3_a9a8_6285d961e903_;
-		public PosScriptMeta_DisableCollider flow_570466e8_37ec_45ff_8833_e2312ad0542d_;
-		public PosScriptMeta_DisableCollider flow_546b3ef2_7c21_4c51_b4fe_bb9f350f8bd4_;
-		public PosScriptMeta_QuantumProxyLeft flow_e42f94b8_5f15_4dbc_a1e6_a7ae10421be2_;
 		
 		/// <summary>
 		/// Entry of the collider chain. Every later step is reached only from here, except the

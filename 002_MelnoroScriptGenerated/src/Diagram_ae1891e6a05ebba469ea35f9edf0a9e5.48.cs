@@ -1,14 +1,6 @@
 using System;
 using Melnoro;
-using Melnoro.Cognition;
-using Melnoro.Cognition.Diagram;
-using Melnoro.Diagram;
-using Melnoro.Flow;
-using Melnoro.Logic;
 using Melnoro.Sequence;
-using Melnoro.Text;
-using Melnoro.Tree;
-using Melnoro.Utility;
 using UnityEngine;
 using UnityEngine.Events;
 using Math = System.Math;

@@ -2,7 +2,7 @@ namespace Melnoro.Script.Generated
 {
     
     
-    public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : Melnoro.Context
+    public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : Context
     {
         
         /// <summary>
@@ -20,7 +20,7 @@ namespace Melnoro.Script.Generated
             if (this.localVar_Fig1Down) {
                 // EventArg1 to EventArg12 map one-to-one to figurines 1 to 12. Keep index, flag,
                 // location and scene aligned when editing any of these blocks.
-                Global._GlobalVariables_.EventArg1 = this.localVar_RobertTrap_Location;
+                _GlobalVariables_.EventArg1 = this.localVar_RobertTrap_Location;
                 if ((this.sceneVar_LakeHouse_Basement_IronMaiden_QuickPlace != null)) {
                     this.sceneVar_LakeHouse_Basement_IronMaiden_QuickPlace.Play(null);
                 }
@@ -29,7 +29,7 @@ namespace Melnoro.Script.Generated
                 }
             }
             if (this.localVar_Fig2Down) {
-                Global._GlobalVariables_.EventArg2 = this.localVar_BarsAndMoon_Location;
+                _GlobalVariables_.EventArg2 = this.localVar_BarsAndMoon_Location;
                 if ((this.sceneVar_LakeHouse_Basement_BarsAndMoon_QuickPlace != null)) {
                     this.sceneVar_LakeHouse_Basement_BarsAndMoon_QuickPlace.Play(null);
                 }
@@ -38,7 +38,7 @@ namespace Melnoro.Script.Generated
                 }
             }
             if (this.localVar_Fig3Down) {
-                Global._GlobalVariables_.EventArg3 = this.localVar_BloodBuysHimTime_Location;
+                _GlobalVariables_.EventArg3 = this.localVar_BloodBuysHimTime_Location;
                 if ((this.sceneVar_LakeHouse_Basement_BloodBuysHimTime_QuickPlace != null)) {
                     this.sceneVar_LakeHouse_Basement_BloodBuysHimTime_QuickPlace.Play(null);
                 }
@@ -47,7 +47,7 @@ namespace Melnoro.Script.Generated
                 }
             }
             if (this.localVar_Fig4Down) {
-                Global._GlobalVariables_.EventArg4 = this.localVar_CoffinTrap_Location;
+                _GlobalVariables_.EventArg4 = this.localVar_CoffinTrap_Location;
                 if ((this.sceneVar_LakeHouse_Basement_CoffinTrap_QuickPlace != null)) {
                     this.sceneVar_LakeHouse_Basement_CoffinTrap_QuickPlace.Play(null);
                 }
@@ -56,7 +56,7 @@ namespace Melnoro.Script.Generated
                 }
             }
             if (this.localVar_Fig5Down) {
-                Global._GlobalVariables_.EventArg5 = this.localVar_SpikesStripe_Location;
+                _GlobalVariables_.EventArg5 = this.localVar_SpikesStripe_Location;
                 if ((this.sceneVar_LakeHouse_Basement_SpikesStripe_QuickPlace != null)) {
                     this.sceneVar_LakeHouse_Basement_SpikesStripe_QuickPlace.Play(null);
                 }
@@ -65,7 +65,7 @@ namespace Melnoro.Script.Generated
                 }
             }
             if (this.localVar_Fig6Down) {
-                Global._GlobalVariables_.EventArg6 = this.localVar_YouBleedHeBreathes_Location;
+                _GlobalVariables_.EventArg6 = this.localVar_YouBleedHeBreathes_Location;
                 if ((this.sceneVar_LakeHouse_Basement_YouBleedHeBreathes_QuickPlace != null)) {
                     this.sceneVar_LakeHouse_Basement_YouBleedHeBreathes_QuickPlace.Play(null);
                 }
@@ -74,7 +74,7 @@ namespace Melnoro.Script.Generated
                 }
             }
             if (this.localVar_Fig7Down) {
-                Global._GlobalVariables_.EventArg7 = this.localVar_ScottTrap_Location;
+                _GlobalVariables_.EventArg7 = this.localVar_ScottTrap_Location;
                 if ((this.sceneVar_LakeHouse_Basement_ScottTrap_QuickPlace != null)) {
                     this.sceneVar_LakeHouse_Basement_ScottTrap_QuickPlace.Play(null);
                 }
@@ -83,7 +83,7 @@ namespace Melnoro.Script.Generated
                 }
             }
             if (this.localVar_Fig8Down) {
-                Global._GlobalVariables_.EventArg8 = this.localVar_EricaWheelTrap_Location;
+                _GlobalVariables_.EventArg8 = this.localVar_EricaWheelTrap_Location;
                 if ((this.sceneVar_LakeHouse_Basement_EricaWheelTrap_QuickPlace != null)) {
                     this.sceneVar_LakeHouse_Basement_EricaWheelTrap_QuickPlace.Play(null);
                 }
@@ -92,7 +92,7 @@ namespace Melnoro.Script.Generated
                 }
             }
             if (this.localVar_Fig9Down) {
-                Global._GlobalVariables_.EventArg9 = this.localVar_OnlyReedBlood_Location;
+                _GlobalVariables_.EventArg9 = this.localVar_OnlyReedBlood_Location;
                 if ((this.sceneVar_LakeHouse_Basement_OnlyReedBlood_QuickPlace != null)) {
                     this.sceneVar_LakeHouse_Basement_OnlyReedBlood_QuickPlace.Play(null);
                 }
@@ -101,7 +101,7 @@ namespace Melnoro.Script.Generated
                 }
             }
             if (this.localVar_Fig10Down) {
-                Global._GlobalVariables_.EventArg10 = this.localVar_GeorgeSiblingsTrap_Location;
+                _GlobalVariables_.EventArg10 = this.localVar_GeorgeSiblingsTrap_Location;
                 if ((this.sceneVar_LakeHouse_Basement_GeorgeSiblingsTrap_QuickPlace != null)) {
                     this.sceneVar_LakeHouse_Basement_GeorgeSiblingsTrap_QuickPlace.Play(null);
                 }
@@ -110,7 +110,7 @@ namespace Melnoro.Script.Generated
                 }
             }
             if (this.localVar_Fig11Down) {
-                Global._GlobalVariables_.EventArg11 = this.localVar_GlassShardWheelTrap_Location;
+                _GlobalVariables_.EventArg11 = this.localVar_GlassShardWheelTrap_Location;
                 if ((this.sceneVar_LakeHouse_Basement_GlassShardWheelTrap_QuickPlace != null)) {
                     this.sceneVar_LakeHouse_Basement_GlassShardWheelTrap_QuickPlace.Play(null);
                 }
@@ -119,7 +119,7 @@ namespace Melnoro.Script.Generated
                 }
             }
             if (this.localVar_Fig12Down) {
-                Global._GlobalVariables_.EventArg12 = this.localVar_YourBloodWillSaveHim_Location;
+                _GlobalVariables_.EventArg12 = this.localVar_YourBloodWillSaveHim_Location;
                 if ((this.sceneVar_LakeHouse_Basement_YourBloodWillSaveHim_QuickPlace != null)) {
                     this.sceneVar_LakeHouse_Basement_YourBloodWillSaveHim_QuickPlace.Play(null);
                 }
@@ -251,7 +251,7 @@ namespace Melnoro.Script.Generated
                     [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 context = this;
-            if ((Global._GlobalVariables_.Global_PlayerIsCordelia == false)) {
+            if ((_GlobalVariables_.Global_PlayerIsCordelia == false)) {
                 context.point_ca2d1e62_11d5_42ea_a571_514808957d43_In(sender, null);
             }
         }
@@ -303,7 +303,7 @@ namespace Melnoro.Script.Generated
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 // The knowledge flag is set before the sb flow and pn play, so both already see it
                 // as true.
-                Global._GlobalVariables_.LakeHouse_Basement_KnowAboutMaxFigurine = true;
+                _GlobalVariables_.LakeHouse_Basement_KnowAboutMaxFigurine = true;
                 context.point_27f2bf7f_0d9f_46c7_881b_7aadf5fa0fef_In(sender, null);
                 if ((this.pn != null)) {
                     this.pn.Play(null);
@@ -329,7 +329,7 @@ namespace Melnoro.Script.Generated
                     [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 context = this;
-            Global._GlobalVariables_.LakeHouse_Basement_KnowAboutMaxFigurine = true;
+            _GlobalVariables_.LakeHouse_Basement_KnowAboutMaxFigurine = true;
             context.point_27f2bf7f_0d9f_46c7_881b_7aadf5fa0fef_In(sender, null);
             if ((this.pn != null)) {
                 this.pn.Play(null);
@@ -385,7 +385,7 @@ namespace Melnoro.Script.Generated
                     [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 context = this;
-            if ((Global._GlobalVariables_.Global_PlayerIsCordelia == false)) {
+            if ((_GlobalVariables_.Global_PlayerIsCordelia == false)) {
                 context.point_c9953a3d_b1bf_473e_94fe_5cce618d0e54_In(sender, null);
             }
         }
@@ -403,7 +403,7 @@ namespace Melnoro.Script.Generated
             context.point_a6939c06_ca83_4c74_a8bb_322a63e35659_In(this.flow_c9953a3d_b1bf_473e_94fe_5cce618d0e54_, null);
             // The status is read after the Look step has run, so any status change made by that
             // step is already seen here.
-            Melnoro.Gameplay.InventoryItemStatus ericaFigurineStatus = Global._GlobalVariables_.EricaFigurine.Status;
+            Melnoro.Gameplay.InventoryItemStatus ericaFigurineStatus = _GlobalVariables_.EricaFigurine.Status;
             if ((ericaFigurineStatus == Melnoro.Gameplay.InventoryItemStatus.Visible)) {
                 context.point_04863dc9_5725_40d6_81aa_49eda6d92c72_In(sender, null);
             }
@@ -446,7 +446,7 @@ namespace Melnoro.Script.Generated
             // MaxFigurine is passed through this flow, then through c28f61bd with 2, then through
             // b2d17d7e, and finally through 7b0fc5d9 with 1. Keep this order, since each step is
             // called from the previous one.
-            this.flow_d7bcb0d5_b636_4c0b_b985_f4c92a34d05b_.In(Global._GlobalVariables_.MaxFigurine);
+            this.flow_d7bcb0d5_b636_4c0b_b985_f4c92a34d05b_.In(_GlobalVariables_.MaxFigurine);
             context.point_c28f61bd_36ed_4762_9d5b_a4ca337833dd_In(this.flow_d7bcb0d5_b636_4c0b_b985_f4c92a34d05b_, null);
         }
         
@@ -483,7 +483,7 @@ namespace Melnoro.Script.Generated
                     [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 context = this;
-            this.flow_b2d17d7e_bd99_4578_b96e_32fd59a168da_.In(Global._GlobalVariables_.MaxFigurine);
+            this.flow_b2d17d7e_bd99_4578_b96e_32fd59a168da_.In(_GlobalVariables_.MaxFigurine);
             context.point_7b0fc5d9_27c7_41a1_8fba_4acc9cbf4693_In(this.flow_b2d17d7e_bd99_4578_b96e_32fd59a168da_, null);
         }
         
@@ -536,7 +536,7 @@ namespace Melnoro.Script.Generated
                     [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 context = this;
-            if ((Global._GlobalVariables_.Global_PlayerIsCordelia == false)) {
+            if ((_GlobalVariables_.Global_PlayerIsCordelia == false)) {
                 context.point_f01da6d5_7889_4a16_b4fd_2cff9204c5dd_In(sender, null);
             }
         }
@@ -551,7 +551,7 @@ namespace Melnoro.Script.Generated
                     [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 context = this;
-            this.flow_13d32287_6e00_4516_b056_acd5fae1ab6c_.Add(Global._GlobalVariables_.Friend_Cordelia, 1, ref Global._GlobalVariables_.Friend_Cordelia);
+            this.flow_13d32287_6e00_4516_b056_acd5fae1ab6c_.Add(_GlobalVariables_.Friend_Cordelia, 1, ref _GlobalVariables_.Friend_Cordelia);
             if ((this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_16_Projection != null)) {
                 this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_16_Projection.Play(null);
             }
@@ -676,7 +676,7 @@ namespace Melnoro.Script.Generated
                     [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 context = this;
-            this.flow_4ef4d1ce_a8bd_4cd8_b157_7bfe13362e78_.In(Global._GlobalVariables_.Caltrop);
+            this.flow_4ef4d1ce_a8bd_4cd8_b157_7bfe13362e78_.In(_GlobalVariables_.Caltrop);
             context.point_8d7f726a_4d2a_4f1a_9c01_4108f3f6b71e_In(this.flow_4ef4d1ce_a8bd_4cd8_b157_7bfe13362e78_, null);
         }
     }

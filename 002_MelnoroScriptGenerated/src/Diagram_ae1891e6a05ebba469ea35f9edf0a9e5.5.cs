@@ -1,7 +1,6 @@
 using System;
 using Melnoro;
 using Melnoro.Script;
-using Melnoro.Script.Native;
 using System.Runtime.InteropServices;
 namespace Melnoro.Script.Generated
 {
@@ -11,119 +10,8 @@ namespace Melnoro.Script.Generated
 	/// until assigned. Lookup names must match the strings in Get exactly, including their uneven
 	/// spelling and casing, such as "Lakehouse_BasemenT_SarcophagusSolved" and "CoffintrapCorrect".
 	/// </summary>
-	public class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : Context
+	public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : Context
 	{
-		/// <summary>
-		/// Set only by SetGlobalVariables. It stays null until that call is made.
-		/// </summary>
-		public GlobalVariableContext _GlobalVariables_;
-		/// <summary>
-		/// The four SarcophagusHandleNPos values are plain ints with no range check here. Get
-		/// returns whatever was last stored.
-		/// </summary>
-		public int localVar_SarcophagusHandle1Pos;
-		public bool localVar_Solved;
-		public bool localVar_TableIsMap;
-		public bool localVar_Lakehouse_BasemenT_SarcophagusSolved;
-		public bool localVar_TableZoom;
-		public bool localVar_FigurineHolesShow;
-		public string localVar_TempString1;
-		public int localVar_SarcophagusHandle2Pos;
-		public int localVar_SarcophagusHandle3Pos;
-		public int localVar_SarcophagusHandle4Pos;
-		public bool localVar_HasHair;
-		public bool localVar_HasNails;
-		public bool localVar_HasBracelet;
-		public bool localVar_HasBraceletStrip;
-		public bool localVar_HasEngRing;
-		public bool localVar_HasGradRing;
-		public bool localVar_HasTooth;
-		public bool localVar_HasWatch;
-		public bool localVar_HasFig1;
-		public bool localVar_HasFig2;
-		public bool localVar_InsetZoomedIn;
-		public bool localVar_ComingFromVision;
-		public bool localVar_TableZoomAlive;
-		public bool localVar_LakeHouse_Basement_Precogged_Slider1;
-		public bool localVar_LakeHouse_Basement_Precogged_Slider2;
-		public bool localVar_LakeHouse_Basement_Precogged_Slider3;
-		public bool localVar_LakeHouse_Basement_Precogged_Slider4;
-		public bool localVar_EricaLeverLook;
-		/// <summary>
-		/// Nothing in this class limits or resets this count. It starts at 0.
-		/// </summary>
-		public int localVar_LeversMoved;
-		public bool localVar_LakeHouse_Basement_sarcophagusRemark;
-		public bool localVar_CordeliaComment1;
-		public bool localVar_CordeliaFigurinePostCogged;
-		public bool localVar_CordeliaFigurineVisible;
-		public bool localVar_SpokenFirstTime;
-		public bool localVar_YourBloodWillSaveHimCorrect;
-		public bool localVar_GlassShardCorrect;
-		public bool localVar_GeorgeSiblingsCorrect;
-		public bool localVar_OnlyReedBloodCorrect;
-		public bool localVar_EricaWheelCorrect;
-		public bool localVar_ScottTrapCorrect;
-		public bool localVar_SpikeStripeCorrect;
-		public bool localVar_CoffintrapCorrect;
-		public bool localVar_BarsAndMoonCorrect;
-		public bool localVar_BloodBuysHimTimeCorrect;
-		public bool localVar_YouBleedHeBreathesCorrect;
-		public bool localVar_RobertTrapCorrect;
-		public bool localVar_Circle;
-		public bool localVar_Square;
-		public bool localVar_L;
-		/// <summary>
-		/// Stored as an int, not a bool. A caller must read it with Get&lt;int&gt;; reading it with
-		/// Get&lt;bool&gt; is reported as a type mismatch.
-		/// </summary>
-		public int localVar_FigurineCorrect;
-		public bool localVar_Fig1Down;
-		public bool localVar_Fig2Down;
-		public bool localVar_Fig3Down;
-		public bool localVar_Fig4Down;
-		public bool localVar_Fig5Down;
-		public bool localVar_Fig6Down;
-		public bool localVar_Fig7Down;
-		public bool localVar_Fig8Down;
-		public bool localVar_Fig9Down;
-		public bool localVar_Fig10Down;
-		public bool localVar_Fig11Down;
-		public bool localVar_Fig12Down;
-		public bool localVar_FigurineTaken;
-		public string localVar_YourBloodWillSaveHim_Location;
-		public string localVar_GlassShardWheelTrap_Location;
-		public string localVar_GeorgeSiblingsTrap_Location;
-		public string localVar_RobertTrap_Location;
-		/// <summary>
-		/// Each Location field holds a null reference until something assigns it, so
-		/// Get&lt;string&gt; on a Location name can return null as well as text.
-		/// </summary>
-		public string localVar_BarsAndMoon_Location;
-		public string localVar_BloodBuysHimTime_Location;
-		public string localVar_CoffinTrap_Location;
-		public string localVar_SpikesStripe_Location;
-		public string localVar_YouBleedHeBreathes_Location;
-		public string localVar_ScottTrap_Location;
-		public string localVar_EricaWheelTrap_Location;
-		public string localVar_OnlyReedBlood_Location;
-		/// <summary>
-		/// The button flags are declared out of numeric order. Get checks them in the same declared
-		/// order, so the order matters only for how far a lookup scans, never for the result.
-		/// </summary>
-		public bool localVar_Button7Pressed;
-		public bool localVar_Button1Pressed;
-		public bool localVar_Button3Pressed;
-		public bool localVar_Button8Pressed;
-		public bool localVar_Button2Pressed;
-		public bool localVar_Button4Pressed;
-		public bool localVar_CanPushButtons;
-		public bool localVar_Button5Pressed;
-		public bool localVar_Button9Pressed;
-		public bool localVar_Button6Pressed;
-		public bool localVar_Button10Pressed;
-		public bool localVar_MaxFigurinePlaced;
-		public bool localVar_EricaFigurinePlaced;
 		/// <summary>
 		/// The incoming context must be a GlobalVariableContext. Any other Context type makes the
 		/// cast throw InvalidCastException. A null context is accepted and leaves _GlobalVariables_

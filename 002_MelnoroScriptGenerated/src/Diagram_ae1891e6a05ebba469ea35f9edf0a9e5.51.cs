@@ -1,13 +1,9 @@
 using UnityEngine;
 using Melnoro;
-using Melnoro.Objects;
 using System;
 using System.Runtime.InteropServices;
 using Melnoro.Sequence;
 using Melnoro.Gameplay;
-using Melnoro.Audio;
-using Melnoro.Localization;
-using Melnoro.UI;
 
 namespace Melnoro.Script.Generated
 {

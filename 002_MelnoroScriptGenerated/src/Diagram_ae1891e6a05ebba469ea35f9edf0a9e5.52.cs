@@ -1,31 +1,14 @@
 namespace Melnoro.Script.Generated
 {
-	public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5: Melnoro.Flow.Context
+	public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5: Context
 	{
 		#region Global and Self Get and Set
 
-		public GlobalVariableContext _GlobalVariables_;
 
 		#endregion
 
 		#region Local variables
 
-		public System.Boolean localVar_Solved;
-		public System.Boolean localVar_TableIsMap;
-		public System.Boolean localVar_CordeliaFigurinePostCogged;
-		public System.Boolean localVar_CordeliaFigurineVisible;
-		public global::Sequence sceneVar_LakeHouse_Basement_PlaceCordeliaFigurineOnTable;
-		public global::Sequence @rm;
-		public global::Sequence @rz;
-		public global::Sequence @sl;
-		public global::Sequence @sm;
-		public global::Sequence @sn;
-		public global::Sequence @so;
-		public global::Sequence @su;
-		public System.Boolean localVar_MaxFigurinePlaced;
-		public System.Boolean localVar_EricaFigurinePlaced;
-		public global::Sequence @uq;
-		public global::Sequence @ur;
 		#endregion
 	
 		#region Event functions

@@ -1,10 +1,6 @@
 using System;
 using UnityEngine;
 using Melnoro.Sequence;
-using Melnoro.Api;
-using Melnoro.Api.Enums;
-using Melnoro.Api.Enums.Mapper;
-using Melnoro.Generated.Bridge;
 using Melnoro.LogicManager;
 
 namespace Melnoro.Script.Generated
@@ -982,10 +978,10 @@ public void point_33140ee3_d13d_4842_b615_16504905a7a3_In([System.Runtime.Intero
 {
 // Without an interface manager the return is skipped and only a warning is logged, so the caller
 // is not resumed from here.
-if (LogicManager.InterfaceManager != null)
+if (LogicManager.LogicManager.InterfaceManager != null)
 {
 // The name passed here has to be the one used when the subroutine was entered.
-LogicManager.InterfaceManager.ReturnFromSubroutine("RandomSliderAudio");
+LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("RandomSliderAudio");
 }
 else
 {

@@ -2,14 +2,11 @@ using System;
 using System.Runtime.InteropServices;
 
 using Melnoro;
-using Melnoro.Data;
-using Melnoro.Playtest;
 using Melnoro.Script;
 using Melnoro.Sequence;
 
 using UnityEngine;
 
-using static Melnoro.Prelude;
 
 namespace Melnoro.Script.Generated
 {

@@ -8,7 +8,7 @@ namespace Melnoro.Script.Generated {
   /// related fields in step, such as a flag and the object it names. On a fresh instance, reference
   /// and string fields are null, bools are false and ints are 0.
   /// </summary>
-  public class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : Context {
+  public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : Context {
     /// <summary>
     /// Unlike the Sequence and node fields, this type name is unqualified. C# searches
     /// Melnoro.Script.Generated, then Melnoro.Script, then Melnoro, then the root namespace, and

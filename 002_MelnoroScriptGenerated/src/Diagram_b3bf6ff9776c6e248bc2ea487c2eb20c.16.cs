@@ -2,24 +2,7 @@ namespace Melnoro.Script.Generated
 {
     using System;
     using System.Runtime.InteropServices;
-    using Melnoro.Audio;
-    using Melnoro.Resource;
-    using Melnoro.Dialogue;
-    using Melnoro.Flow;
-    using Melnoro.Framework;
-    using Melnoro.Logic;
-    using Melnoro.Math;
-    using Melnoro.SaveAndLoad;
     using Melnoro.Sequence;
-    using Melnoro.Sound;
-    using Melnoro.Spatial;
-    using Melnoro.Unity;
-    using Melnoro.Unity.Behaviours;
-    using Melnoro.Weapons;
-    using Melnoro.Timeline;
-    using Melnoro.Shared.StateMachines;
-    using Melnoro.Shared.Navigation;
-    using Melnoro.Shared;
     using UnityEngine;
 
     public partial class Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c : Context

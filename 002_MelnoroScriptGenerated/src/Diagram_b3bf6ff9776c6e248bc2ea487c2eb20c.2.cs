@@ -1,8 +1,5 @@
 using UnityEngine;
-using Melnoro.Runtime;
-using Melnoro.Runtime.Units;
 using Melnoro.Script;
-using Melnoro.Script.Libraries;
 
 namespace Melnoro.Script.Generated
 {

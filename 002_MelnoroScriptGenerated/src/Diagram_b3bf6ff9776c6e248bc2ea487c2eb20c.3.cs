@@ -8,7 +8,7 @@ namespace Melnoro.Script.Generated
         /// types. A variable added to one method and not the other is either lost on load or never
         /// written.
         /// </summary>
-        public override void Save(in Melnoro.Script.IContextSaver saver)
+        public override void Save(Melnoro.Script.IContextSaver saver)
         {
             saver.Save(typeof(bool), "CoggedPanel", true, this.localVar_CoggedPanel);
             saver.Save(typeof(bool), "EricaCanPostCogPanel", true, this.localVar_EricaCanPostCogPanel);
@@ -56,7 +56,7 @@ namespace Melnoro.Script.Generated
         /// RECOVERY"). A renamed or misspelled key stops the loaded value from reaching the field,
         /// and the shown code raises no error for it.
         /// </summary>
-        public override void Load(in Melnoro.Script.IContextLoader loader)
+        public override void Load(Melnoro.Script.IContextLoader loader)
         {
             // The current field value is passed as the last argument, so a key missing from the
             // save can leave the field as it was. Loading into a fresh context then gives the

@@ -1,14 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using Melnoro;
-using Melnoro.Editor;
 using Melnoro.Sequence;
 using Melnoro.LogicManager;
-using Melnoro.SceneGraph;
-using Melnoro.Visuals.Overheads;
-using Melnoro.HUD;
-using Melnoro.Input;
-using Melnoro.Interfaces;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using Component = UnityEngine.Component;

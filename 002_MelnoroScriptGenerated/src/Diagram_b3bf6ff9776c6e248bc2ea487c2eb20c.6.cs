@@ -1,14 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
-using Melnoro.Utils;
 using Melnoro.Sequence;
-using Melnoro.Carousel;
-using Melnoro.Diagrams;
 using Melnoro.Script;
-using Melnoro.Script.TypeConverter;
 using Melnoro.LogicManager;
-using Melnoro.VMWrappers.TypeConverter;
-using Melnoro.VMWrappers;
 using UnityEngine;
 
 
@@ -338,7 +332,7 @@ namespace Melnoro.Script.Generated
 					localVar_AnyPlatformRaised = true;
 					// If the interface manager is absent, the subroutine is not returned from;
 					// only a warning is logged.
-					if (LogicManager.InterfaceManager != null) { LogicManager.InterfaceManager.ReturnFromSubroutine("PlatformRaise"); } else { Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager."); }
+					if (LogicManager.LogicManager.InterfaceManager != null) { LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("PlatformRaise"); } else { Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager."); }
 					
 				}
 				
@@ -374,7 +368,7 @@ namespace Melnoro.Script.Generated
 			{
 				Debug.Log("Play Sequence: null sequence");
 				localVar_AnyPlatformRaised = true;
-				if (LogicManager.InterfaceManager != null) { LogicManager.InterfaceManager.ReturnFromSubroutine("PlatformRaise"); } else { Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager."); }
+				if (LogicManager.LogicManager.InterfaceManager != null) { LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("PlatformRaise"); } else { Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager."); }
 				
 			}
 			
@@ -392,7 +386,7 @@ namespace Melnoro.Script.Generated
 	public void point_fe6dbcbe_726b_48a1_8b30_6d4162a2737a_After( [In] object sender, [In] EventArgs args )
 	{
 		localVar_AnyPlatformRaised = true;
-		if (LogicManager.InterfaceManager != null) { LogicManager.InterfaceManager.ReturnFromSubroutine("PlatformRaise"); } else { Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager."); }
+		if (LogicManager.LogicManager.InterfaceManager != null) { LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("PlatformRaise"); } else { Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager."); }
 	}
 
 	// Decision Point : Subtract
@@ -423,7 +417,7 @@ namespace Melnoro.Script.Generated
 				// Every finishing path sets AnyPlatformRaised before
 				// ReturnFromSubroutine("PlatformRaise"). This pairs with the In("PlatformRaise")
 				// entry, so a new end path must do both.
-				if (LogicManager.InterfaceManager != null) { LogicManager.InterfaceManager.ReturnFromSubroutine("PlatformRaise"); } else { Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager."); }
+				if (LogicManager.LogicManager.InterfaceManager != null) { LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("PlatformRaise"); } else { Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager."); }
 				
 			}
 			
@@ -441,7 +435,7 @@ namespace Melnoro.Script.Generated
 			{
 				Debug.Log("Play Sequence: null sequence");
 				localVar_AnyPlatformRaised = true;
-				if (LogicManager.InterfaceManager != null) { LogicManager.InterfaceManager.ReturnFromSubroutine("PlatformRaise"); } else { Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager."); }
+				if (LogicManager.LogicManager.InterfaceManager != null) { LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("PlatformRaise"); } else { Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager."); }
 				
 			}
 			

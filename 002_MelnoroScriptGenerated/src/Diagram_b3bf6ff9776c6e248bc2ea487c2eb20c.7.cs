@@ -1,21 +1,7 @@
 using System;
 using UnityEngine;
 using Melnoro;
-using Melnoro.Actors;
-using Melnoro.Animation;
-using Melnoro.AI;
-using Melnoro.Constraints;
-using Melnoro.Interface;
-using Melnoro.Logic;
-using Melnoro.Mechanics;
-using Melnoro.Objects;
 using Melnoro.Script;
-using Melnoro.Scripting;
-using Melnoro.SFX;
-using Melnoro.VFX;
-using Melnoro.WorldData;
-using Melnoro.Map;
-using Melnoro.Overrides;
 using Melnoro.Sequence;
 
 namespace Melnoro.Script.Generated

@@ -1,10 +1,8 @@
 using System;
 using Melnoro.Script;
 using System.Runtime.InteropServices;
-using Melnoro.AudioManager;
 using Melnoro.LogicManager;
 using UnityEngine;
-using Melnoro.Localization;
 
 namespace Melnoro.Script.Generated {
 	public partial class Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c: Context {
@@ -160,9 +158,9 @@ namespace Melnoro.Script.Generated {
 					// DISPATCH point_1587e4e5_1ba3_4cdc_a567_39b9cd678d99_In
 					point_1587e4e5_1ba3_4cdc_a567_39b9cd678d99_In(sender, null);
 					// SET localvar_Stopwatch 0
-					localVar_Stopwatch = ((uint)0U);
+					localVar_Stopwatch = ((int)0U);
 					// SET localvar_RecoverCheckpoint 1
-					localVar_RecoverCheckpoint = ((uint)1U);
+					localVar_RecoverCheckpoint = ((int)1U);
 					// DISPATCH point_4cb65ab7_a2e8_4034_a25b_8fa2e473df24_In
 					point_4cb65ab7_a2e8_4034_a25b_8fa2e473df24_In(sender, null);
 					// WAIT point_908fccea_4de8_4f1b_8c42_363cfc877bb1_Wait, constant_607b6ae4_8fbf_47bf_90f7_4634acc4987e
@@ -212,9 +210,9 @@ namespace Melnoro.Script.Generated {
 				// wait for.
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				// SET localvar_Stopwatch 0
-				localVar_Stopwatch = ((uint)0U);
+				localVar_Stopwatch = ((int)0U);
 				// SET localvar_RecoverCheckpoint 2
-				localVar_RecoverCheckpoint = ((uint)2U);
+				localVar_RecoverCheckpoint = ((int)2U);
 				// DISPATCH point_f05cc223_b391_41b6_8b3a_6e632f19927f_In
 				point_f05cc223_b391_41b6_8b3a_6e632f19927f_In(sender, null);
 				// WAIT point_908fccea_4de8_4f1b_8c42_363cfc877bb1_Wait, constant_607b6ae4_8fbf_47bf_90f7_4634acc4987e
@@ -258,9 +256,9 @@ namespace Melnoro.Script.Generated {
 		/// </summary>
 		public void point_2b4955aa_5c76_43a7_8296_ee4c74beeea4_After ([In] object sender, [In] System.EventArgs args) {
 			// SET localvar_Stopwatch 0
-			localVar_Stopwatch = ((uint)0U);
+			localVar_Stopwatch = ((int)0U);
 			// SET localvar_RecoverCheckpoint 2
-			localVar_RecoverCheckpoint = ((uint)2U);
+			localVar_RecoverCheckpoint = ((int)2U);
 			// DISPATCH point_f05cc223_b391_41b6_8b3a_6e632f19927f_In
 			point_f05cc223_b391_41b6_8b3a_6e632f19927f_In(sender, null);
 			// WAIT point_908fccea_4de8_4f1b_8c42_363cfc877bb1_Wait, constant_607b6ae4_8fbf_47bf_90f7_4634acc4987e
@@ -325,7 +323,7 @@ namespace Melnoro.Script.Generated {
 					// immediately, alongside the fail animation, not after it.
 					sceneVar_Catacomb_Lair_KeithFight_QTE_02_FAIL.Play();
 					// SET localvar_RecoverCheckpoint 2
-					localVar_RecoverCheckpoint = ((uint)2U);
+					localVar_RecoverCheckpoint = ((int)2U);
 					// DISPATCH point_f43d14d7_fb3d_49d6_a0a9_037ca52c1589_In
 					point_f43d14d7_fb3d_49d6_a0a9_037ca52c1589_In(sender, null);
 					// DISPATCH point_8797d66e_9706_4978_9ae6_506e595a26f4_In
@@ -385,13 +383,13 @@ namespace Melnoro.Script.Generated {
 						}
 					}
 					// SET localvar_Stopwatch 8
-					localVar_Stopwatch = ((uint)8U);
+					localVar_Stopwatch = ((int)8U);
 				} else {
 					// With no fail sequence, the same recovery steps run as in the branch above.
 					// Keep the two branches identical.
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					// SET localvar_RecoverCheckpoint 2
-					localVar_RecoverCheckpoint = ((uint)2U);
+					localVar_RecoverCheckpoint = ((int)2U);
 					// DISPATCH point_f43d14d7_fb3d_49d6_a0a9_037ca52c1589_In
 					point_f43d14d7_fb3d_49d6_a0a9_037ca52c1589_In(sender, null);
 					// DISPATCH point_8797d66e_9706_4978_9ae6_506e595a26f4_In
@@ -446,7 +444,7 @@ namespace Melnoro.Script.Generated {
 						}
 					}
 					// SET localvar_Stopwatch 8
-					localVar_Stopwatch = ((uint)8U);
+					localVar_Stopwatch = ((int)8U);
 				}
 				// Logged after either branch, so it appears whether or not the fail sequence
 				// existed.
@@ -499,9 +497,9 @@ namespace Melnoro.Script.Generated {
 					// DISPATCH point_1587e4e5_1ba3_4cdc_a567_39b9cd678d99_In
 					point_1587e4e5_1ba3_4cdc_a567_39b9cd678d99_In(sender, null);
 					// SET localvar_Stopwatch 0
-					localVar_Stopwatch = ((uint)0U);
+					localVar_Stopwatch = ((int)0U);
 					// SET localvar_RecoverCheckpoint 1
-					localVar_RecoverCheckpoint = ((uint)1U);
+					localVar_RecoverCheckpoint = ((int)1U);
 					// DISPATCH point_4cb65ab7_a2e8_4034_a25b_8fa2e473df24_In
 					point_4cb65ab7_a2e8_4034_a25b_8fa2e473df24_In(sender, null);
 					// WAIT point_908fccea_4de8_4f1b_8c42_363cfc877bb1_Wait, constant_607b6ae4_8fbf_47bf_90f7_4634acc4987e
@@ -555,9 +553,9 @@ namespace Melnoro.Script.Generated {
 				// DISPATCH point_1587e4e5_1ba3_4cdc_a567_39b9cd678d99_In
 				point_1587e4e5_1ba3_4cdc_a567_39b9cd678d99_In(sender, null);
 				// SET localvar_Stopwatch 0
-				localVar_Stopwatch = ((uint)0U);
+				localVar_Stopwatch = ((int)0U);
 				// SET localvar_RecoverCheckpoint 1
-				localVar_RecoverCheckpoint = ((uint)1U);
+				localVar_RecoverCheckpoint = ((int)1U);
 				// DISPATCH point_4cb65ab7_a2e8_4034_a25b_8fa2e473df24_In
 				point_4cb65ab7_a2e8_4034_a25b_8fa2e473df24_In(sender, null);
 				// WAIT point_908fccea_4de8_4f1b_8c42_363cfc877bb1_Wait, constant_607b6ae4_8fbf_47bf_90f7_4634acc4987e

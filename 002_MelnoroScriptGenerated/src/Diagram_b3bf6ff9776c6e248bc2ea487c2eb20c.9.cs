@@ -4,14 +4,8 @@ namespace Melnoro.Script.Generated
     using System.Runtime.InteropServices;
     using UnityEngine;
     using Melnoro.Script;
-    using Melnoro.Script.Flowchart;
     using Melnoro.LogicManager;
     using Melnoro.Sequence;
-    using Melnoro.Entity;
-    using Melnoro.API.Characters;
-    using Melnoro.API.Locations;
-    using Melnoro.API.Scripting;
-    using Melnoro.API.Diagnostics;
 
     public partial class Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c : Context
     {

@@ -1,6 +1,4 @@
 using Melnoro.Script;
-using Melnoro.Script.Arguments;
-using Melnoro.Script.Exceptions;
 using UnityEngine;
 
 
@@ -15,7 +13,7 @@ namespace Melnoro.Script.Generated
         /// handler. Moving a Loaded call or a point_..._Out call above the wiring block would let
         /// that event fire with no listener.
         /// </summary>
-        public override void Init(in UnityEngine.GameObject go)
+        public override void Init(UnityEngine.GameObject go)
         {
                 // Plain logic nodes are created with new. Hotspots are instead added as components
                 // on the scene object through AddComponent, and each gets its diagram name right
