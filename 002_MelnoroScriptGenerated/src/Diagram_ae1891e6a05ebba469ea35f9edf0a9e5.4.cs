@@ -725,6 +725,26 @@ namespace Melnoro.Script.Generated
 			sceneVar_LakeHouse_Basement_RandomFigurineAudio3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Basement_RandomFigurineAudio3");
 			sceneVar_LakeHouse_Basement_RandomFigurineAudio4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Basement_RandomFigurineAudio4");
 			sceneVar_LakeHouse_Basement_RandomFigurineAudio5 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Basement_RandomFigurineAudio5");
+			// The scene objects and sequences declared last in the main part.
+			sceneVar_TableQuad1Interaction = FindSceneObject("TableQuad1Interaction");
+			sceneVar_Statue = FindSceneObject("Statue");
+			sceneVar_Table_BloodBuysHim_PostCog = FindSceneObject("Table_BloodBuysHim_PostCog");
+			sceneVar_Table_BloodBuysHim_PreCog = FindSceneObject("Table_BloodBuysHim_PreCog");
+			sceneVar_Hair_PostCog = FindSceneObject("Hair_PostCog");
+			sceneVar_Bracelet_Gold_PostCog = FindSceneObject("Bracelet_Gold_PostCog");
+			sceneVar_Ring_Eng_PostCog = FindSceneObject("Ring_Eng_PostCog");
+			sceneVar_Tooth_PostCog = FindSceneObject("Tooth_PostCog");
+			sceneVar_Sword = FindSceneObject("Sword");
+			sceneVar_PreCog_Table_YouBleedHeBreathes = FindSceneObject("PreCog_Table_YouBleedHeBreathes");
+			sceneVar_PreCog_Table_OnlyReedBlood = FindSceneObject("PreCog_Table_OnlyReedBlood");
+			sceneVar_PreCog_Table_ScottTrap = FindSceneObject("PreCog_Table_ScottTrap");
+			sceneVar_PreCog_JanelleTrap = FindSceneObject("PreCog_JanelleTrap");
+			sceneVar_TestCordelia = FindSceneObject("TestCordelia");
+			sceneVar_ProjectionNEW = FindSceneObject("ProjectionNEW");
+			sceneVar_ProjectionQUIET = FindSceneObject("ProjectionQUIET");
+			sceneVar_LakeHouse_Basement_IronMaiden_Slider1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Basement_IronMaiden_Slider1");
+			sceneVar_LakeHouse_Basement_Cordelia_SlidersComment1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Basement_Cordelia_SlidersComment1");
+			sceneVar_LakeHouse_Basement_Cordelia_SlidersComment2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Basement_Cordelia_SlidersComment2");
 		}
 	}
 }

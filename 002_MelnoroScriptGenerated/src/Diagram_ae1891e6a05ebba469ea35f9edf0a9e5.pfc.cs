@@ -1502,5 +1502,26 @@ namespace Melnoro.Script.Generated {
     public global::PosScriptMeta_QuantumProxyRight flow_1c0be751_e56c_4b81_adb3_6aa96b6de85e_;
     public global::PosScriptMeta_DisableCollider flow_84741036_3690_4282_8ffb_77246213bc25_;
     public global::PosScriptSeq_Wait flow_0966ada7_e8ba_4107_b2e4_dd7f0381906f_;
+    // Scene objects and sequences that Init and the handler parts use and no part declared.
+    // Reset looks each one up by its own name, like its siblings above.
+    public UnityEngine.GameObject sceneVar_TableQuad1Interaction;
+    public UnityEngine.GameObject sceneVar_Statue;
+    public UnityEngine.GameObject sceneVar_Table_BloodBuysHim_PostCog;
+    public UnityEngine.GameObject sceneVar_Table_BloodBuysHim_PreCog;
+    public UnityEngine.GameObject sceneVar_Hair_PostCog;
+    public UnityEngine.GameObject sceneVar_Bracelet_Gold_PostCog;
+    public UnityEngine.GameObject sceneVar_Ring_Eng_PostCog;
+    public UnityEngine.GameObject sceneVar_Tooth_PostCog;
+    public UnityEngine.GameObject sceneVar_Sword;
+    public UnityEngine.GameObject sceneVar_PreCog_Table_YouBleedHeBreathes;
+    public UnityEngine.GameObject sceneVar_PreCog_Table_OnlyReedBlood;
+    public UnityEngine.GameObject sceneVar_PreCog_Table_ScottTrap;
+    public UnityEngine.GameObject sceneVar_PreCog_JanelleTrap;
+    public UnityEngine.GameObject sceneVar_TestCordelia;
+    public UnityEngine.GameObject sceneVar_ProjectionNEW;
+    public UnityEngine.GameObject sceneVar_ProjectionQUIET;
+    public global::Sequence sceneVar_LakeHouse_Basement_IronMaiden_Slider1;
+    public global::Sequence sceneVar_LakeHouse_Basement_Cordelia_SlidersComment1;
+    public global::Sequence sceneVar_LakeHouse_Basement_Cordelia_SlidersComment2;
   }
 }
