@@ -4,6 +4,7 @@ using Melnoro.LogicManager;
 using Melnoro.Sequence;
 using Melnoro.Script;
 using Melnoro.Gameplay;
+using EventArgsNone = System.EventArgs;
 
 namespace Melnoro.Script.Generated
 {

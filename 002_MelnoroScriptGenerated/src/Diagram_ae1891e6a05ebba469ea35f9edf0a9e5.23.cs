@@ -221,7 +221,7 @@ namespace Melnoro.Script.Generated
 			// The handle steps one position per press and wraps after four, so it cycles 1, 2, 3,
 			// 4, 1. For example, 3 becomes 4 and stays, while 4 becomes 5 and is reset to 1. A
 			// starting value of 0 gives 1 on the first press.
-			flow_deea0b6b_a606_4d77_b1c2_2c720c8a6731_.Add(localVar_SarcophagusHandle4Pos,1,out localVar_SarcophagusHandle4Pos);
+			flow_deea0b6b_a606_4d77_b1c2_2c720c8a6731_.Add(localVar_SarcophagusHandle4Pos,1,ref localVar_SarcophagusHandle4Pos);
 			{
 				// compareValue holds the value before the wrap. A 5 that is reset to 1 is
 				// therefore caught only by the first branch, and the second test cannot also fire

@@ -1,7 +1,7 @@
 namespace Melnoro.Script.Generated {
 	public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : Melnoro.Script.Context {
 		public void point_0bbec38c_d77a_4b96_b930_e09d72ed45a3_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
-			flow_0bbec38c_d77a_4b96_b930_e09d72ed45a3_.In (_GlobalVariables_.k);
+			flow_0bbec38c_d77a_4b96_b930_e09d72ed45a3_.In (_GlobalVariables_.EP4_NoIInTeam);
 		}
 		
 		public void point_c88060eb_6b56_41ca_a8c9_e53629c443a0_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {

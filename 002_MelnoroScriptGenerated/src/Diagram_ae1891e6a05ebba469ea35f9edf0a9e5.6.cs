@@ -1065,7 +1065,7 @@ public void point_34efdfa1_a3aa_48c6_a7df_aedea07f2dbe_Add([System.Runtime.Inter
     // Advances handle 1 by one step. The float increment is passed through the flow's Add and
     // written back into the int field through the out parameter. This method is the only place
     // shown that moves the handle forward.
-    flow_34efdfa1_a3aa_48c6_a7df_aedea07f2dbe_.Add(localVar_SarcophagusHandle1Pos, (float) 1.00000000, out localVar_SarcophagusHandle1Pos);
+    flow_34efdfa1_a3aa_48c6_a7df_aedea07f2dbe_.Add(localVar_SarcophagusHandle1Pos, 1, ref localVar_SarcophagusHandle1Pos);
         // Takes a snapshot of the incremented value before any wrap. Both tests below read this
         // snapshot, so when the first block resets the field to 1, the second test still sees the
         // pre-wrap value and does not run as well. Exactly one block runs per call.

@@ -70,7 +70,7 @@ namespace Melnoro.Script.Generated
 		{
 			// Subtracts 1 from Friend_Cordelia and writes the result back into the same global
 			// through the out parameter.
-			flow_6d0872bc_ae67_4365_ba14_a91bfcc0c231_.Subtract(_GlobalVariables_.Friend_Cordelia, 1, out _GlobalVariables_.Friend_Cordelia);
+			flow_6d0872bc_ae67_4365_ba14_a91bfcc0c231_.Subtract(_GlobalVariables_.Friend_Cordelia, 1, ref _GlobalVariables_.Friend_Cordelia);
 		}
 
 		public void point_12da24c3_8a74_4e2d_a340_489e1d15fa72_In(object sender, EventArgs args)
@@ -119,7 +119,7 @@ namespace Melnoro.Script.Generated
 
 		public void point_0ca22c01_b2a6_436f_bd9e_2ea940ccc8a2_Add(object sender, EventArgs args)
 		{
-			flow_0ca22c01_b2a6_436f_bd9e_2ea940ccc8a2_.Add(_GlobalVariables_.Friend_Cordelia, 1, out _GlobalVariables_.Friend_Cordelia);
+			flow_0ca22c01_b2a6_436f_bd9e_2ea940ccc8a2_.Add(_GlobalVariables_.Friend_Cordelia, 1, ref _GlobalVariables_.Friend_Cordelia);
 		}
 
 		/// <summary>
@@ -132,7 +132,7 @@ namespace Melnoro.Script.Generated
 			
 			// EventArg2 is built from "SwitchSlide" and localVar_TempString1, which must already
 			// hold the current handle position as a string before this node runs.
-			flow_a174d327_fdfc_47a1_95ac_b090247faa9d_.Set("SwitchSlide", localVar_TempString1, out _GlobalVariables_.EventArg2);
+			flow_a174d327_fdfc_47a1_95ac_b090247faa9d_.Set("SwitchSlide", localVar_TempString1, ref _GlobalVariables_.EventArg2);
 			
 			if (vl != null)
 			{
@@ -163,7 +163,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 _context = (Diagram_ae1891e6a05ebba469ea35f9edf0a9e5)this;
 			
-			flow_6b37d1f5_3dd5_4648_91a3_df6d1149d5e3_.Set("SwitchSlide", localVar_TempString1, out _GlobalVariables_.EventArg2);
+			flow_6b37d1f5_3dd5_4648_91a3_df6d1149d5e3_.Set("SwitchSlide", localVar_TempString1, ref _GlobalVariables_.EventArg2);
 			
 			if (vm != null)
 			{
@@ -381,7 +381,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 _context = (Diagram_ae1891e6a05ebba469ea35f9edf0a9e5)this;
 			
-			flow_90d1feb2_4cae_46e7_ae4e_35cc353bda0f_.Set("SwitchSlide", localVar_TempString1, out _GlobalVariables_.EventArg2);
+			flow_90d1feb2_4cae_46e7_ae4e_35cc353bda0f_.Set("SwitchSlide", localVar_TempString1, ref _GlobalVariables_.EventArg2);
 			// EventArg4 keeps a copy of EventArg2 so the slide sequence still has the value after
 			// later Set nodes overwrite EventArg2.
 			_GlobalVariables_.EventArg4 = _GlobalVariables_.EventArg2;

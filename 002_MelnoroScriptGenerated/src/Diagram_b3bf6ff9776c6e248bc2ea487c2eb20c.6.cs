@@ -395,7 +395,7 @@ namespace Melnoro.Script.Generated
 		var __this = this;
 		// localVar_tempInt1 is written by the flow. Only 1 takes the right-side raise; any other
 		// value, including zero or negative, goes to hh.
-		flow_6f95a44b_bb0f_4183_9a7f_94e23e2f1812_.Subtract(localVar_CurrentPlatformPosition, localVar_TrapCranePosition, out localVar_tempInt1);
+		flow_6f95a44b_bb0f_4183_9a7f_94e23e2f1812_.Subtract(localVar_CurrentPlatformPosition, localVar_TrapCranePosition, ref localVar_tempInt1);
 		var tempVar4 = localVar_tempInt1;
 		if ( tempVar4 == 1 )
 		{

@@ -100,7 +100,7 @@ namespace Melnoro.Script.Generated
         {
             // Subtract receives the platform position first and the crane position second. Its
             // result goes into localVar_tempInt1, which is read straight back on the next line.
-            flow_cf755dd1_dc38_4e50_9fa1_7809ec5d173e_.Subtract(localVar_CurrentPlatformPosition,localVar_TrapCranePosition,out localVar_tempInt1);
+            flow_cf755dd1_dc38_4e50_9fa1_7809ec5d173e_.Subtract(localVar_CurrentPlatformPosition,localVar_TrapCranePosition,ref localVar_tempInt1);
             int _1 = localVar_tempInt1;
             
             // This branch is for a result of exactly 1. The shown code does not say what sign or
