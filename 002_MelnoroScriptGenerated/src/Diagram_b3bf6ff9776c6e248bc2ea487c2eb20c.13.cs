@@ -586,9 +586,9 @@ namespace Melnoro.Script.Generated
     public void point_67526e81_ddba_432a_8c2c_1fdf9cfee8fa_Set([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
       _GlobalVariables_.EventArg2 = "QTE_02_FistInteraction";
-      if (ho != null)
+      if (hp != null)
       {
-        ho.Play();
+        hp.Play();
       }
       else
       {
