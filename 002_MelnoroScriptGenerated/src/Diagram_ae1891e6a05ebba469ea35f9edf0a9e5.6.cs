@@ -1,10 +1,6 @@
 using System;
 using UnityEngine;
 using Melnoro.Sequence;
-using Melnoro.Api;
-using Melnoro.Api.Enums;
-using Melnoro.Api.Enums.Mapper;
-using Melnoro.Generated.Bridge;
 using Melnoro.LogicManager;
 
 namespace Melnoro.Script.Generated
@@ -982,10 +978,10 @@ public void point_33140ee3_d13d_4842_b615_16504905a7a3_In([System.Runtime.Intero
 {
 // Without an interface manager the return is skipped and only a warning is logged, so the caller
 // is not resumed from here.
-if (LogicManager.InterfaceManager != null)
+if (LogicManager.LogicManager.InterfaceManager != null)
 {
 // The name passed here has to be the one used when the subroutine was entered.
-LogicManager.InterfaceManager.ReturnFromSubroutine("RandomSliderAudio");
+LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("RandomSliderAudio");
 }
 else
 {
@@ -1069,7 +1065,7 @@ public void point_34efdfa1_a3aa_48c6_a7df_aedea07f2dbe_Add([System.Runtime.Inter
     // Advances handle 1 by one step. The float increment is passed through the flow's Add and
     // written back into the int field through the out parameter. This method is the only place
     // shown that moves the handle forward.
-    flow_34efdfa1_a3aa_48c6_a7df_aedea07f2dbe_.Add(localVar_SarcophagusHandle1Pos, (float) 1.00000000, out localVar_SarcophagusHandle1Pos);
+    flow_34efdfa1_a3aa_48c6_a7df_aedea07f2dbe_.Add(localVar_SarcophagusHandle1Pos, 1, ref localVar_SarcophagusHandle1Pos);
         // Takes a snapshot of the incremented value before any wrap. Both tests below read this
         // snapshot, so when the first block resets the field to 1, the second test still sees the
         // pre-wrap value and does not run as well. Exactly one block runs per call.

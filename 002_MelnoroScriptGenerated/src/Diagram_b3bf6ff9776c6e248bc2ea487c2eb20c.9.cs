@@ -4,14 +4,8 @@ namespace Melnoro.Script.Generated
     using System.Runtime.InteropServices;
     using UnityEngine;
     using Melnoro.Script;
-    using Melnoro.Script.Flowchart;
     using Melnoro.LogicManager;
     using Melnoro.Sequence;
-    using Melnoro.Entity;
-    using Melnoro.API.Characters;
-    using Melnoro.API.Locations;
-    using Melnoro.API.Scripting;
-    using Melnoro.API.Diagnostics;
 
     public partial class Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c : Context
     {
@@ -106,7 +100,7 @@ namespace Melnoro.Script.Generated
         {
             // Subtract receives the platform position first and the crane position second. Its
             // result goes into localVar_tempInt1, which is read straight back on the next line.
-            flow_cf755dd1_dc38_4e50_9fa1_7809ec5d173e_.Subtract(localVar_CurrentPlatformPosition,localVar_TrapCranePosition,out localVar_tempInt1);
+            flow_cf755dd1_dc38_4e50_9fa1_7809ec5d173e_.Subtract(localVar_CurrentPlatformPosition,localVar_TrapCranePosition,ref localVar_tempInt1);
             int _1 = localVar_tempInt1;
             
             // This branch is for a result of exactly 1. The shown code does not say what sign or
