@@ -384,6 +384,7 @@ namespace Melnoro.Script.Generated {
             // still looked up here in the same way as the others.
             sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Ext_PlayExtraTrack1");
             sceneVar_LakeHouse_LivingRoom_FadeOutTrack1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_FadeOutTrack1");
+            sceneVar_LakeHouse_LivingRoom_Act1CordeliaNoticesWire = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_Act1CordeliaNoticesWire");
         }
     }
 }

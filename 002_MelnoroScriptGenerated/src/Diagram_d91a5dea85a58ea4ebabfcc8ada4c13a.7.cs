@@ -1,24 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using Melnoro.CutScenes;
-using Melnoro.Action;
-using Melnoro.Audio;
-using Melnoro.Character;
-using Melnoro.Collections;
-using Melnoro.Common;
-using Melnoro.Dialogue;
-using Melnoro.Interface;
-using Melnoro.Journal;
-using Melnoro.Movement;
-using Melnoro.Objects;
-using Melnoro.Scenes;
 using Melnoro.Script;
 using Melnoro.Sequence;
-using Melnoro.Thought;
-using Melnoro.VisualEffect;
 using Melnoro.Gameplay;
-using Melnoro.Items;
 
 namespace Melnoro.Script.Generated
 {
@@ -511,7 +496,7 @@ namespace Melnoro.Script.Generated
 
         public void point_df02100b_d590_4ba3_8764_a43c4115a6f3_In([In]object sender, [In]EventArgs args)
         {
-            flow_df02100b_d590_4ba3_8764_a43c4115a6f3_.In(_GlobalVariables_.p);
+            flow_df02100b_d590_4ba3_8764_a43c4115a6f3_.In(_GlobalVariables_.EP4_TheGoodSister);
         }
 
         public void point_b2e516e7_c589_434f_bba9_97dd53e64f25_In([In]object sender, [In]EventArgs args)
