@@ -7,7 +7,7 @@ namespace Melnoro.Script.Generated
     /// below takes the path where she shoots McAdams. The two tests are complementary, so exactly
     /// one runs; 6 goes to the first, 5 to the second.
     /// </summary>
-    public void point_a1eb06d7_c23b_4df1_9e55_2580dc76fd99_After(in object sender, in System.EventArgs args)
+    public void point_a1eb06d7_c23b_4df1_9e55_2580dc76fd99_After(object sender, System.EventArgs args)
     {
       Diagram_5ae52d3f74733bb45b190998dc7f7315 @this = this;
       var variable_342d4471_ec40_4dfb_908b_101772a0716a_ = _GlobalVariables_.Friend_Cordelia;
@@ -98,14 +98,14 @@ namespace Melnoro.Script.Generated
       }
     }
     
-    public void point_a457ae7e_fba0_4711_819e_b5b799246962_Add(in object sender, in System.EventArgs args)
+    public void point_a457ae7e_fba0_4711_819e_b5b799246962_Add(object sender, System.EventArgs args)
     {
       // Adds 1 to Friend_Cordelia and writes the result back through the out argument to the same
       // field.
       flow_a457ae7e_fba0_4711_819e_b5b799246962_.Add(_GlobalVariables_.Friend_Cordelia, 1, out _GlobalVariables_.Friend_Cordelia);
     }
     
-    public void point_16dc1e3e_cb61_4843_9a09_930e4b31359d_In(in object sender, in System.EventArgs args)
+    public void point_16dc1e3e_cb61_4843_9a09_930e4b31359d_In(object sender, System.EventArgs args)
     {
       if (sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1 != null)
       {
@@ -121,7 +121,7 @@ namespace Melnoro.Script.Generated
     /// Same chain as the not-shooting branch above, but without the friendship test. It also serves
     /// as that Part1 sequence's own completion callback.
     /// </summary>
-    public void point_c220f3a6_1258_4d55_80b9_64f2fae27933_In(in object sender, in System.EventArgs args)
+    public void point_c220f3a6_1258_4d55_80b9_64f2fae27933_In(object sender, System.EventArgs args)
     {
       Diagram_5ae52d3f74733bb45b190998dc7f7315 @this = this;
       if (sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot_Part1 != null)
@@ -153,12 +153,12 @@ namespace Melnoro.Script.Generated
       }
     }
     
-    public void point_4536723d_ab2c_4d48_bbdd_48be6a447980_In(in object sender, in System.EventArgs args)
+    public void point_4536723d_ab2c_4d48_bbdd_48be6a447980_In(object sender, System.EventArgs args)
     {
       flow_4536723d_ab2c_4d48_bbdd_48be6a447980_.In(_GlobalVariables_.n);
     }
     
-    public void point_36afb9df_1400_4470_a789_12a4732b2d86_In(in object sender, in System.EventArgs args)
+    public void point_36afb9df_1400_4470_a789_12a4732b2d86_In(object sender, System.EventArgs args)
     {
       Diagram_5ae52d3f74733bb45b190998dc7f7315 @this = this;
       // This method and the next three feed jk, jl, jm and jc into their flow nodes in that fixed
@@ -167,21 +167,21 @@ namespace Melnoro.Script.Generated
       @this.point_3afe1800_33f5_409b_999a_7d10349fd0bc_In(flow_36afb9df_1400_4470_a789_12a4732b2d86_, null);
     }
     
-    public void point_3afe1800_33f5_409b_999a_7d10349fd0bc_In(in object sender, in System.EventArgs args)
+    public void point_3afe1800_33f5_409b_999a_7d10349fd0bc_In(object sender, System.EventArgs args)
     {
       Diagram_5ae52d3f74733bb45b190998dc7f7315 @this = this;
       flow_3afe1800_33f5_409b_999a_7d10349fd0bc_.In(jl);
       @this.point_73002f79_0c6d_40aa_81d5_1f5436eabe68_In(flow_3afe1800_33f5_409b_999a_7d10349fd0bc_, null);
     }
     
-    public void point_73002f79_0c6d_40aa_81d5_1f5436eabe68_In(in object sender, in System.EventArgs args)
+    public void point_73002f79_0c6d_40aa_81d5_1f5436eabe68_In(object sender, System.EventArgs args)
     {
       Diagram_5ae52d3f74733bb45b190998dc7f7315 @this = this;
       flow_73002f79_0c6d_40aa_81d5_1f5436eabe68_.In(jm);
       @this.point_8db2c6dc_b79d_4538_9920_70441a9434e1_In(flow_73002f79_0c6d_40aa_81d5_1f5436eabe68_, null);
     }
     
-    public void point_8db2c6dc_b79d_4538_9920_70441a9434e1_In(in object sender, in System.EventArgs args)
+    public void point_8db2c6dc_b79d_4538_9920_70441a9434e1_In(object sender, System.EventArgs args)
     {
       Diagram_5ae52d3f74733bb45b190998dc7f7315 @this = this;
       flow_8db2c6dc_b79d_4538_9920_70441a9434e1_.In(jc);
@@ -220,7 +220,7 @@ namespace Melnoro.Script.Generated
       }
     }
     
-    public void point_1ffa97d2_185e_4c8e_935a_c77a8fcf38d2_In(in object sender, in System.EventArgs args)
+    public void point_1ffa97d2_185e_4c8e_935a_c77a8fcf38d2_In(object sender, System.EventArgs args)
     {
       flow_1ffa97d2_185e_4c8e_935a_c77a8fcf38d2_.In(_GlobalVariables_.j);
     }
@@ -229,7 +229,7 @@ namespace Melnoro.Script.Generated
     /// Entry into the McAdams-shot chain without the friendship check. It also clears McAdams'
     /// alive flag first, like the branch above.
     /// </summary>
-    public void point_a91ee303_16d8_4968_b54e_b48b5d094c98_Set(in object sender, in System.EventArgs args)
+    public void point_a91ee303_16d8_4968_b54e_b48b5d094c98_Set(object sender, System.EventArgs args)
     {
       Diagram_5ae52d3f74733bb45b190998dc7f7315 @this = this;
       _GlobalVariables_.Cemetery_TombInterior_McAdamsAlive = false;
@@ -270,7 +270,7 @@ namespace Melnoro.Script.Generated
       }
     }
     
-    public void point_1bf101ff_96c2_4981_9488_367f8708ee83_In(in object sender, in System.EventArgs args)
+    public void point_1bf101ff_96c2_4981_9488_367f8708ee83_In(object sender, System.EventArgs args)
     {
       Diagram_5ae52d3f74733bb45b190998dc7f7315 @this = this;
       // The Look action is enabled only while the player is Cordelia; otherwise nothing happens.
@@ -280,19 +280,19 @@ namespace Melnoro.Script.Generated
       }
     }
     
-    public void point_807189b2_ac6a_4475_bf5c_ecf54912b89f_In(in object sender, in System.EventArgs args)
+    public void point_807189b2_ac6a_4475_bf5c_ecf54912b89f_In(object sender, System.EventArgs args)
     {
       Diagram_5ae52d3f74733bb45b190998dc7f7315 @this = this;
       flow_807189b2_ac6a_4475_bf5c_ecf54912b89f_.In(true);
       @this.point_5e85ec43_658c_487c_9470_19408d3da3e5_In(flow_807189b2_ac6a_4475_bf5c_ecf54912b89f_, null);
     }
     
-    public void point_5e85ec43_658c_487c_9470_19408d3da3e5_In(in object sender, in System.EventArgs args)
+    public void point_5e85ec43_658c_487c_9470_19408d3da3e5_In(object sender, System.EventArgs args)
     {
       flow_5e85ec43_658c_487c_9470_19408d3da3e5_.In(@"Look");
     }
     
-    public void point_efaae1c1_45c1_4ccd_8685_cb06442c7383_In(in object sender, in System.EventArgs args)
+    public void point_efaae1c1_45c1_4ccd_8685_cb06442c7383_In(object sender, System.EventArgs args)
     {
       if (sceneVar_Cemetery_TombInterior_TalkCordelia_Erica_Look != null)
       {
@@ -304,7 +304,7 @@ namespace Melnoro.Script.Generated
       }
     }
     
-    public void point_2beb7629_9e95_49c7_91b0_1ca561392107_In(in object sender, in System.EventArgs args)
+    public void point_2beb7629_9e95_49c7_91b0_1ca561392107_In(object sender, System.EventArgs args)
     {
       if (sceneVar_Cemetery_TombInterior_TalkCordelia_Keith_Look != null)
       {
@@ -316,17 +316,17 @@ namespace Melnoro.Script.Generated
       }
     }
     
-    public void point_224a93b2_0800_4b52_95d7_863a0f785745_In(in object sender, in System.EventArgs args)
+    public void point_224a93b2_0800_4b52_95d7_863a0f785745_In(object sender, System.EventArgs args)
     {
       flow_224a93b2_0800_4b52_95d7_863a0f785745_.In(@"Look");
     }
     
-    public void point_4a3b4717_a742_4b17_98a7_ec135da33ab8_In(in object sender, in System.EventArgs args)
+    public void point_4a3b4717_a742_4b17_98a7_ec135da33ab8_In(object sender, System.EventArgs args)
     {
       flow_4a3b4717_a742_4b17_98a7_ec135da33ab8_.In(_GlobalVariables_.Gun);
     }
     
-    public void point_75c10b10_14a3_46cb_bb93_45136accde21_In(in object sender, in System.EventArgs args)
+    public void point_75c10b10_14a3_46cb_bb93_45136accde21_In(object sender, System.EventArgs args)
     {
       if (sceneVar_Cemetery_TombInterior_TalkCordelia_Keith_UseItem_Gun != null)
       {
@@ -338,7 +338,7 @@ namespace Melnoro.Script.Generated
       }
     }
     
-    public void point_c1e4d55b_4ddf_4224_94bc_0da008996056_Out(in object sender, in System.EventArgs args)
+    public void point_c1e4d55b_4ddf_4224_94bc_0da008996056_Out(object sender, System.EventArgs args)
     {
       // Test builds force Friend_McAdams to 2 so the scene can be run without earlier story
       // progress.
@@ -348,7 +348,7 @@ namespace Melnoro.Script.Generated
       }
     }
     
-    public void point_383b7f66_fcf3_4a16_8cb0_5a304a5c113a_Out(in object sender, in System.EventArgs args)
+    public void point_383b7f66_fcf3_4a16_8cb0_5a304a5c113a_Out(object sender, System.EventArgs args)
     {
       Diagram_5ae52d3f74733bb45b190998dc7f7315 @this = this;
       // Runs first, unconditionally. The two trap steps that follow run only when the trap has

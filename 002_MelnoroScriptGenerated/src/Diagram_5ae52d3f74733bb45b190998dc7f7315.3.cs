@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using Melnoro.VariableSystem;
 using Melnoro.Script;
-using Game.Scripting;
-using game;
-using UI;
 using Melnoro;
 
 namespace Melnoro.Script.Generated

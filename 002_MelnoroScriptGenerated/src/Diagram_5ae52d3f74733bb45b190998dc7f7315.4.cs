@@ -4,10 +4,6 @@
 //
 /////////////////////////////////////////////////////////////////
 using Melnoro.Script;
-using Melnoro.Script.Flow;
-using Melnoro.Script.Flow.Conditional;
-using Melnoro.Script.Flow.Debug;
-using Melnoro.Script.Flow.Finite;
 using Melnoro.Script.Generated;
 using Melnoro.Sequence;
 using System;

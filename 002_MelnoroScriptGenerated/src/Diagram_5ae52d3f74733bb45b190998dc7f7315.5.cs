@@ -5,10 +5,7 @@ using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro;
 using Melnoro.Script;
-using Melnoro.Script.Types;
 using Melnoro.Sequence;
-using Melnoro.Visual;
-using Melnoro.VO;
 using Random=UnityEngine.Random;
 using LateRun=UnityEngine.ExecuteInEditMode;
 

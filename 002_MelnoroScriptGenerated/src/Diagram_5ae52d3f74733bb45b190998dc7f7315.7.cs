@@ -2,11 +2,7 @@ namespace Melnoro.Script.Generated
 {
     using System;
     using System.Runtime.InteropServices;
-    using Melnoro.Flow;
-    using Melnoro.Map;
     using Melnoro.Script;
-    using Melnoro.Script.Wrappers;
-    using Melnoro.Wrappers;
     using UnityEngine;
 
     public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context

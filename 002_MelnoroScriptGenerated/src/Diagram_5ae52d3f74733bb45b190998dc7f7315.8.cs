@@ -4,11 +4,8 @@ namespace Melnoro.Script.Generated
 	using System;
 	using UnityEngine;
 	using Melnoro;
-	using Melnoro.Events;
 	using Melnoro.Script;
 	using Melnoro.Sequence;
-	using Melnoro.Diagram;
-	using Melnoro.IO;
 
 	public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 	{

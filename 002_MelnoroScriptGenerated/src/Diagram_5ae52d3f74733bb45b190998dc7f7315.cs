@@ -1,6 +1,7 @@
 namespace Melnoro.Script.Generated
 {
 	using Melnoro.Script;
+	using Sequence = global::Sequence;
 	
 	public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 	{
@@ -21,10 +22,10 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public Sequence sceneVar_Cemetery_TombInterior_TalkEricaKeith_EnterFirstTime_Part1;
 		/// <summary>
-		/// The generic numbered Sequence fields here and further down keep their names as they
-		/// stand. Nothing in this class gives them a more specific role.
+		/// The short-named Sequence fields here and further down are the names Reset and the
+		/// handlers use; Reset fills each from the sequence name it looks up.
 		/// </summary>
-		public Sequence sceneVar_Sequence01;
+		public Sequence iu;
 		public Sequence sceneVar_Global_FadeOut;
 		public Sequence sceneVar_Cemetery_TombInterior_TalkCordeliaKeith_FirstTime_Part2;
 		public Sequence sceneVar_Cemetery_TombInterior_TalkEricaCordeliaKeith_FirstTime_Part3;
@@ -94,8 +95,8 @@ namespace Melnoro.Script.Generated
 		/// which allows two different outcomes.
 		/// </summary>
 		public Sequence sceneVar_Cemetery_TombInterior_TalkEricaKeith_Keith_Kick_TooSoon;
-		public Sequence sceneVar_Sequence02;
-		public Sequence sceneVar_Sequence03;
+		public Sequence iv;
+		public Sequence iw;
 		public Sequence sceneVar_Cemetery_TombInterior_TalkCordelia_Lever_Look;
 		public Sequence sceneVar_Cemetery_TombInterior_TalkErica_CordeliaShootMcAdams_Start;
 		/// <summary>
@@ -168,35 +169,35 @@ namespace Melnoro.Script.Generated
 		public Sequence sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow;
 		public Sequence sceneVar_HintBook_AddPage_Hint_TombInterior_02_PullLever;
 		public Sequence sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever;
-		public Sequence sceneVar_Sequence04;
-		public Sequence sceneVar_Sequence05;
+		public Sequence ix;
+		public Sequence iy;
 		/// <summary>
 		/// The 01_PullLever pair is separate from the 02_PullLever pair and the 01_DadNow pair.
 		/// Each add and remove sequence is its own field.
 		/// </summary>
 		public Sequence sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever;
 		public Sequence sceneVar_HintBook_AddPage_Hint_TombInterior_01_PullLever;
-		public Sequence sceneVar_Sequence06;
+		public Sequence iz;
 		/// <summary>
-		/// The sixteen numbered GameObject fields are separate public fields, not an array. Adding
+		/// The sixteen short-named GameObject fields are separate public fields, not an array. Adding
 		/// or removing one changes the serialized layout of this class.
 		/// </summary>
-		public UnityEngine.GameObject sceneVar_GameObject01;
-		public UnityEngine.GameObject sceneVar_GameObject02;
-		public UnityEngine.GameObject sceneVar_GameObject03;
-		public UnityEngine.GameObject sceneVar_GameObject04;
-		public UnityEngine.GameObject sceneVar_GameObject05;
-		public UnityEngine.GameObject sceneVar_GameObject06;
-		public UnityEngine.GameObject sceneVar_GameObject07;
-		public UnityEngine.GameObject sceneVar_GameObject08;
-		public UnityEngine.GameObject sceneVar_GameObject09;
-		public UnityEngine.GameObject sceneVar_GameObject10;
-		public UnityEngine.GameObject sceneVar_GameObject11;
-		public UnityEngine.GameObject sceneVar_GameObject12;
-		public UnityEngine.GameObject sceneVar_GameObject13;
-		public UnityEngine.GameObject sceneVar_GameObject14;
-		public UnityEngine.GameObject sceneVar_GameObject15;
-		public UnityEngine.GameObject sceneVar_GameObject16;
+		public UnityEngine.GameObject ja;
+		public UnityEngine.GameObject jb;
+		public UnityEngine.GameObject jc;
+		public UnityEngine.GameObject jd;
+		public UnityEngine.GameObject je;
+		public UnityEngine.GameObject jf;
+		public UnityEngine.GameObject jg;
+		public UnityEngine.GameObject jh;
+		public UnityEngine.GameObject ji;
+		public UnityEngine.GameObject jj;
+		public UnityEngine.GameObject jk;
+		public UnityEngine.GameObject jl;
+		public UnityEngine.GameObject jm;
+		public UnityEngine.GameObject jn;
+		public UnityEngine.GameObject jo;
+		public UnityEngine.GameObject jp;
 		/// <summary>
 		/// This is a sequence named for another location, and it is held here like the local ones.
 		/// </summary>
@@ -217,11 +218,11 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public Sequence sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot_Part1;
 		public Sequence sceneVar_Cemetery_TombInterior_CordeliaReleasesErica;
-		public Sequence sceneVar_Sequence07;
+		public Sequence jq;
 		public Sequence sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1B_CheckMcAdams;
 		public Sequence sceneVar_Cemetery_TombInterior_GoToCineIntro;
 		public Sequence sceneVar_Cemetery_TombInterior_KeithStruggleNoises;
-		public Sequence sceneVar_Sequence08;
+		public Sequence jr;
 		public Sequence sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_EndingMcAdamsLived;
 		/// <summary>
 		/// This sequence is also named for another location, and it is held in this class too.
