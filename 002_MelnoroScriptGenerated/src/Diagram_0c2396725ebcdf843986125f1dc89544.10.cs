@@ -1,7 +1,6 @@
 using System;
 using Melnoro.Gameplay;
 using Melnoro.Script;
-using Melnoro.Script.Actions;
 using Melnoro.Sequence;
 using UnityEngine;
 

@@ -1,13 +1,10 @@
 using System;
 using System.Runtime.InteropServices;
-using Ink;
-using Ink.Runtime;
-using Ink.UnityIntegration;
 using Melnoro;
-using Melnoro.Dialogues;
 using Melnoro.Sequence;
 using UnityEngine;
 using UnityEngine.UI;
+using Object = System.Object;
 
 namespace Melnoro.Script.Generated
 {

@@ -5,61 +5,6 @@ namespace Melnoro.Script.Generated
 {
 	public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Melnoro.Script.Context
 	{
-		/// <summary>
-		/// Shared game state read and written by this diagram: friendship points, the shelf zoom
-		/// flag and the photo piece item all live here, so changes persist beyond this scene.
-		/// </summary>
-		public GlobalVariableContext _GlobalVariables_;
-		public bool localVar_RegressionSolved;
-		public bool localVar_RegressionRoseBao;
-		public global::Sequence sceneVar_AntiqueShop_Interior_TalkErica_Rose_RegressionSecondTime;
-		public bool localVar_CanAskOtherTopics;
-		public global::Sequence sceneVar_AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges;
-		public global::Sequence sceneVar_AntiqueShop_Interior_ExitCloseupButton_HideAll;
-		public UnityEngine.GameObject sceneVar_Panel1MainCollider;
-		public UnityEngine.GameObject sceneVar_ExitCloseupButton;
-		public global::Sequence sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicCordeliaPsion;
-		public global::Sequence sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicJohnDanger;
-		public bool localVar_AskedAboutCordelia;
-		public bool localVar_AskedAboutJohn;
-		public bool localVar_InsetZoomedIn;
-		public global::Sequence sceneVar_AntiqueShop_Interior_TalkErica_PhotographPiece_Look;
-		public UnityEngine.GameObject ev;
-		public UnityEngine.GameObject ex;
-		public bool localVar_FigurineProjected;
-		public UnityEngine.GameObject fa;
-		public global::Sequence sceneVar_AntiqueShop_Interior_TalkErica_Skorobeus_Look;
-		public bool localVar_SkorobeusLook;
-		public global::Sequence sceneVar_HintBook_RemovePage_Hint_AntiqueShop_13_SecondRegression;
-		public string localVar_CurrentCameraPosition;
-		public global::Sequence gi;
-		public global::Sequence sceneVar_AntiqueShop_Interior_RoseRegression_ImageStrip_Hide;
-		public global::Sequence gt;
-		public global::Sequence gx;
-		public EvdaZoTopic_AddAndShow flow_c8332d8f_8a32_445c_a617_84e12be42320_;
-		public EvdaZoAw_Propose flow_a3d15d79_2b2d_4ec0_921d_aefff920622e_;
-		public EvdaZoHintBook_Clear flow_570752c6_c245_4fcf_8d83_6a81e1d270b2_;
-		public EvdaZoMeta_QuantumProxyLeft flow_f6ede7f2_62f4_45dc_b2ef_2f942e09b56c_;
-		public EvdaZoSeq_Wait flow_a056bc03_d209_450e_bfc9_0f852c1249e3_;
-		public EvdaZoAct_AddInts flow_709431e9_a27f_4ebc_8a50_f0a5090a16f9_;
-		public EvdaZoMeta_QuantumProxyLeft flow_da2904f1_df45_4312_b35b_1554e9272a68_;
-		public EvdaZoTopic_AddAndShow flow_980b9cec_98ad_4e93_8225_f95760ef2c80_;
-		public EvdaZoAw_Build flow_dd505f5a_1111_4b90_8906_2104da59f7e3_;
-		public EvdaZoMeta_EnableGameObject flow_8470f6fa_6420_45d5_bc3a_2f08ddc13154_;
-		public EvdaZoAct_AddInts flow_08caefc9_3c9c_47da_8d6a_f2519bf6e13b_;
-		public EvdaZoCellphone_SetHintGiverRose flow_b4ab7a74_de5a_4e39_8054_a62498e8052a_;
-		public EvdaZoSteam_UnlockAchievement flow_cec56748_2702_4239_ae6f_7fac3d9616e2_;
-		public EvdaZoTopic_FirstHello flow_b0d0e375_f38c_4023_82c1_666d3e9ed5d1_;
-		public EvdaZoAw_Propose flow_db1bac77_97fa_461a_bb91_454795b9552a_;
-		public EvdaZoMeta_DisableGameObject flow_4e17ce75_9079_49ca_b00f_720264327863_;
-		public EvdaZoCognition_Exit flow_c118c6f8_ad1c_4018_8a2c_548e9006aba7_;
-		public EvdaZoAw_Propose flow_ebcb6533_7859_49fc_828f_a0f5cabdd664_;
-		public EvdaZoMeta_DisableGameObject flow_f31aec23_63b6_4c8d_835b_34521bd77462_;
-		public EvdaZoCon_AndBools flow_8ac79e9e_ce7d_4ed7_a8de_dfef6f52b599_;
-		public EvdaZoMeta_QuantumProxyLeft flow_6c906ebd_eb83_4fca_ab63_d85554d03ce8_;
-		public EvdaZoMeta_EnableGameObject flow_b52bb8ff_4f8d_46f6_bf3d_4e61052790a7_;
-		public EvdaZoInv_RemoveItem flow_b2f8dc24_6914_44b8_8792_3c5049d77735_;
-		public EvdaZoMeta_DisableGameObject flow_4e805b0a_b111_4810_a3f1_19129842a098_;
 
 		/// <summary>
 		/// Runs once the regression puzzle ends solved. The achievement is unlocked first, then the

@@ -1,13 +1,10 @@
 using System;
 using System.Runtime.InteropServices;
 using Melnoro;
-using Melnoro.Addons;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
-using Melnoro.Libraries;
 using Melnoro.Sequence;
-using Melnoro.VectorGraphics;
 
 namespace Melnoro.Script.Generated
 {

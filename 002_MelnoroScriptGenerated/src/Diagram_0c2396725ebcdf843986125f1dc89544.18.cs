@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace Melnoro.Script.Generated
 {
-	public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Melnoro.Context
+	public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 	{
 		/// <summary>
 		/// Only acts once localVar_TriedResponse is set. The word bubble steps through one answer

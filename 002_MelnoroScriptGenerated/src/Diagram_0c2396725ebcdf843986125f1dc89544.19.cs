@@ -2,7 +2,7 @@ using Melnoro.Gameplay;
 
 namespace Melnoro.Script.Generated
 {
-    public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Melnoro.Diagrams.Context
+    public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
     {
 
         /// <summary>

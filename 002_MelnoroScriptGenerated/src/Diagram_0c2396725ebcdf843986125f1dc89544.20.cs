@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Melnoro;
 using Melnoro.LogicManager;
-using Melnoro.Observer;
 using Melnoro.Script;
 using UnityEngine;
 

@@ -1,10 +1,6 @@
 using global::System;
 using global::System.Collections.Generic;
-using global::Melnoro.Flow;
 using scg = global::System.Collections.Generic;
-using global::Game;
-using global::Game.Core;
-using global::Game.Animation;
 using global::Melnoro;
 using System.Runtime.InteropServices;
 using UnityEngine;
@@ -12,7 +8,7 @@ using UnityEngine;
 namespace Melnoro.Script.Generated
 {
 
-public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Melnoro.Flow.Context
+public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 {
 
 	/// <summary>

@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Runtime.InteropServices;
 using Melnoro.Sequence;
-using Melnoro.Script.Runtime;
 namespace Melnoro.Script.Generated
 {
   public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context

@@ -11,7 +11,7 @@ namespace Melnoro.Script.Generated
 		/// events. A start point fired before a node's Loaded call reaches that node before it is
 		/// loaded.
 		/// </summary>
-		public override void Init(in UnityEngine.GameObject go) {
+		public override void Init(UnityEngine.GameObject go) {
 			// Topic nodes take this context, the diagram name and their own id, and the id matches
 			// the field name. If a node is renamed, the id string has to change with it or the two
 			// no longer line up.

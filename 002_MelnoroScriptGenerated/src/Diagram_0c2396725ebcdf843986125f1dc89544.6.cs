@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
 using Melnoro.Script;
-using Melnoro.Utility;
-using Melnoro.DialogueSystem;
 using Melnoro.Sequence;
 using System.Runtime.InteropServices;
 

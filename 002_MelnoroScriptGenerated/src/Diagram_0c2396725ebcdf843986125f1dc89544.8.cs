@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Melnoro.Script;
-using Melnoro.Script.Math;
 using UnityEngine;
 
 namespace Melnoro.Script.Generated 

@@ -3,46 +3,6 @@ using UnityEngine;
 using System;
 namespace Melnoro.Script.Generated {
 	public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context {
-		public GlobalVariableContext _GlobalVariables_;
-		public global::Sequence sceneVar_AntiqueShop_Interior_TalkEricaRose_FirstTime_Part6_WhatHappenedToHim;
-		public global::Sequence sceneVar_AntiqueShop_Interior_TalkEricaRose_FirstTime_Part7_GoingToExecuteHim;
-		public global::Sequence sceneVar_AntiqueShop_Interior_TalkEricaRose_FirstTime_Part8_WhatDidHeTellYou;
-		public bool localVar_RegressionRoseBao;
-		public global::Sequence cg;
-		public global::Sequence sceneVar_Global_FadeIn;
-		public global::Sequence sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicBook_Perpetual;
-		public UnityEngine.GameObject sceneVar_Shelf_TriangleRelic_Interaction;
-		public UnityEngine.GameObject sceneVar_Shelf_DeflatedBall_Interaction;
-		public UnityEngine.GameObject sceneVar_Shelf_BurntFigurine_Interaction;
-		public global::Sequence sceneVar_AntiqueShop_Interior_Inset_Shelf_ZoomIn;
-		public global::Sequence ei;
-		public global::Sequence ek;
-		public UnityEngine.GameObject fo;
-		public global::Sequence sceneVar_HintBook_AddPage_Hint_AntiqueShop_05_UseProjection;
-		public global::Sequence sceneVar_AntiqueShop_Interior_TalkErica_Max_Look;
-		public bool localVar_MaxLook;
-		public global::Sequence sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement;
-		public string localVar_CurrentCameraPosition;
-		public UnityEngine.GameObject gj;
-		public global::Sequence gl;
-		public UnityEngine.GameObject gy;
-		public UnityEngine.GameObject gz;
-		public EvdaZoMainMenu_SetSaveEnabled flow_2857e693_8a18_4a7c_8ed4_a134a010cdda_;
-		public EvdaZoMeta_DisableCollider flow_29d6d3b8_35ce_473a_82b7_7b691a4d1161_;
-		public EvdaZoMainMenu_AutoSave flow_3c5cfc6c_3eb9_416d_8f80_a2dd09a1fa49_;
-		public EvdaZoMeta_QuantumProxyLeft flow_01fce238_16b6_42e5_8014_196bd35d1188_;
-		public EvdaZoMeta_DisableCollider flow_b6ae95f9_7355_4291_8785_6156c8a8a0e9_;
-		public EvdaZoTopic_FirstHello flow_4877d3f8_0083_4d21_850a_5227319b86c0_;
-		public EvdaZoMeta_QuantumProxyLeft flow_afdd442b_6557_48d7_94a5_ad40dfa61434_;
-		public EvdaZoAw_Propose flow_8b0f5213_e5c3_4a3d_89ef_566ecec15978_;
-		public EvdaZoAw_Build flow_97287d57_e492_4161_bf3e_fd78322cc29a_;
-		public EvdaZoTopic_Show flow_42b91914_e84b_4673_8cf5_a310b648cb93_;
-		public EvdaZoTopic_AddAndShow flow_373151b2_b3c4_4669_b5bc_42f234ba0635_;
-		public EvdaZoMeta_DisableCollider flow_c61d1e0c_44da_4037_94ed_0c6ea9607c7f_;
-		public EvdaZoMeta_EnableCollider flow_219cb224_d479_4037_94d8_e5cc4dde3ede_;
-		public EvdaZoMeta_EnableCollider flow_d837e977_2f79_4668_8451_a1a3e8534ba6_;
-		public EvdaZoMeta_DisableCollider flow_6779ea0c_f95e_4749_9e17_712f33b9d93c_;
-		public EvdaZoCognition_SetProjection flow_b48d6205_e49c_4b5b_b178_3d80a0b794f6_;
 		/// <summary>
 		/// Entry of the first-talk chain: Part6, Part7, Part8, then cg, then fade-in, then
 		/// autosave. A null sequence is logged and skipped, so the chain still reaches the autosave

@@ -4,6 +4,7 @@ using UnityEngine;
 
 namespace Melnoro.Script.Generated
 {
+    using Sequence = global::Sequence;
     public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
     {
         /// <summary>
