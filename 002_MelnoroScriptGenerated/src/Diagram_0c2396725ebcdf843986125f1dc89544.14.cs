@@ -403,6 +403,21 @@ namespace Melnoro.Script.Generated
 			flow_c118c6f8_ad1c_4018_8a2c_548e9006aba7_.In();
 		}
 
+		/// <summary>
+		/// After the cognition exit the camera goes back to the main camera.
+		/// </summary>
+		public void point_174b0ffa_01d1_48ea_a49e_3ec229eb4ddc_In([In] object sender, [In] System.EventArgs args)
+		{
+			if (fu != null)
+			{
+				((Melnoro.Sequence.ISequence)fu).Play(null);
+			}
+			else
+			{
+				Debug.Log("Play Sequence: null sequence");
+			}
+		}
+
 		public void point_4e17ce75_9079_49ca_b00f_720264327863_In([In] object sender, [In] System.EventArgs args)
 		{
 			// This object is always disabled first. Then fa is enabled if the figurine is

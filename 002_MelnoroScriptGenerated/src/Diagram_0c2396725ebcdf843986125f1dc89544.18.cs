@@ -27,15 +27,15 @@ namespace Melnoro.Script.Generated
 				int switchstrategy4294967322 = this.localVar_ResponseCounter;
 				if ( switchstrategy4294967322 > 5)
 				{
-					// After the wrap, responseBubbleResetSequence restores the first bubble
+					// After the wrap, cp restores the first bubble
 					// instead of ReadMinds_Show. The flag is cleared either way.
 					this.localVar_ResponseCounter = 1;
 					// A missing sequence is only logged. The steps after it still run, so the
 					// state flags stay consistent with the counter.
 					if ( this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_Telekinesis_Hide != null ) {
 						this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_Telekinesis_Hide.Play( null );
-						if ( this.responseBubbleResetSequence != null ) {
-							this.responseBubbleResetSequence.Play( null );
+						if ( this.cp != null ) {
+							this.cp.Play( null );
 							this.localVar_CorrectResponse = false;
 						} else {
 							Debug.Log( "Play Sequence: null sequence" );
@@ -43,8 +43,8 @@ namespace Melnoro.Script.Generated
 						}
 					} else {
 						Debug.Log( "Play Sequence: null sequence" );
-						if ( this.responseBubbleResetSequence != null ) {
-							this.responseBubbleResetSequence.Play( null );
+						if ( this.cp != null ) {
+							this.cp.Play( null );
 							this.localVar_CorrectResponse = false;
 						} else {
 							Debug.Log( "Play Sequence: null sequence" );
@@ -340,10 +340,10 @@ namespace Melnoro.Script.Generated
 							// flag keeps its previous value.
 							if ( switchstrategy4294967296 == 1)
 							{
-								if ( this.nameTagInitialHideSequence != null ) {
-									this.nameTagInitialHideSequence.Play( null );
-									if ( this.nameTagInitialShowSequence != null ) {
-										this.nameTagInitialShowSequence.Play( null );
+								if ( this.ck != null ) {
+									this.ck.Play( null );
+									if ( this.cl != null ) {
+										this.cl.Play( null );
 										this.localVar_CorrectName = false;
 									} else {
 										Debug.Log( "Play Sequence: null sequence" );
@@ -351,16 +351,16 @@ namespace Melnoro.Script.Generated
 									}
 								} else {
 									Debug.Log( "Play Sequence: null sequence" );
-									if ( this.nameTagInitialShowSequence != null ) {
-										this.nameTagInitialShowSequence.Play( null );
+									if ( this.cl != null ) {
+										this.cl.Play( null );
 										this.localVar_CorrectName = false;
 									} else {
 										Debug.Log( "Play Sequence: null sequence" );
 										this.localVar_CorrectName = false;
 									}
 								}}}}}
-				else if ( this.nameNotTriedSequence != null ) {
-					this.nameNotTriedSequence.Play( null );
+				else if ( this.du != null ) {
+					this.du.Play( null );
 				} else {
 					Debug.Log( "Play Sequence: null sequence" );
 				}}}
@@ -474,8 +474,8 @@ namespace Melnoro.Script.Generated
 			var context = this;
 			if ( this.localVar_DollFigurineClicked )
 			{
-				if ( this.dollFigurineSequence != null ) {
-					this.dollFigurineSequence.Play( null );
+				if ( this.dw != null ) {
+					this.dw.Play( null );
 					context.point_c31ff5e4_97e7_4edb_bf83_7ca5ffac1388_In( sender, null );
 				} else {
 					Debug.Log( "Play Sequence: null sequence" );
@@ -551,8 +551,8 @@ namespace Melnoro.Script.Generated
 			var context = this;
 			if ( this.localVar_SoldiersFigureClicked )
 			{
-				if ( this.soldiersFigureSequence != null ) {
-					this.soldiersFigureSequence.Play( null );
+				if ( this.dv != null ) {
+					this.dv.Play( null );
 					context.point_354cc5af_b1cb_4dea_bf95_89b0a861f413_In( sender, null );
 				} else {
 					Debug.Log( "Play Sequence: null sequence" );
@@ -560,11 +560,11 @@ namespace Melnoro.Script.Generated
 				}}}
 
 		/// <summary>
-		/// Forwards the stored flowInputValue_c524381c as it is at call time.
+		/// Forwards the stored ef as it is at call time.
 		/// </summary>
 		public void point_c524381c_8aad_4cd4_9016_1fe3eba2abd8_In( [In] object sender, [In] EventArgs args )
 		{
-			this.flow_c524381c_8aad_4cd4_9016_1fe3eba2abd8_.In( this.flowInputValue_c524381c );
+			this.flow_c524381c_8aad_4cd4_9016_1fe3eba2abd8_.In( this.ef );
 		}
 
 	}

@@ -281,13 +281,13 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 				if( az == 1 )
 				{
 
-					if( this.sceneVar_RoseRegression_Panel04_NameTag_FirstHide != null )
+					if( this.ck != null )
 					{
-						this.sceneVar_RoseRegression_Panel04_NameTag_FirstHide.Play(null);
+						this.ck.Play(null);
 
-						if( this.sceneVar_RoseRegression_Panel04_NameTag_FirstShow != null )
+						if( this.cl != null )
 						{
-							this.sceneVar_RoseRegression_Panel04_NameTag_FirstShow.Play(null);
+							this.cl.Play(null);
 
 							this.localVar_CorrectName = false;
 						}
@@ -302,9 +302,9 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-						if( this.sceneVar_RoseRegression_Panel04_NameTag_FirstShow != null )
+						if( this.cl != null )
 						{
-							this.sceneVar_RoseRegression_Panel04_NameTag_FirstShow.Play(null);
+							this.cl.Play(null);
 
 							this.localVar_CorrectName = false;
 						}
@@ -566,13 +566,13 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 				if( az == 1 )
 				{
 
-					if( this.sceneVar_RoseRegression_Panel04_NameTag_FirstHide != null )
+					if( this.ck != null )
 					{
-						this.sceneVar_RoseRegression_Panel04_NameTag_FirstHide.Play(null);
+						this.ck.Play(null);
 
-						if( this.sceneVar_RoseRegression_Panel04_NameTag_FirstShow != null )
+						if( this.cl != null )
 						{
-							this.sceneVar_RoseRegression_Panel04_NameTag_FirstShow.Play(null);
+							this.cl.Play(null);
 
 							this.localVar_CorrectName = false;
 						}
@@ -587,9 +587,9 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-						if( this.sceneVar_RoseRegression_Panel04_NameTag_FirstShow != null )
+						if( this.cl != null )
 						{
-							this.sceneVar_RoseRegression_Panel04_NameTag_FirstShow.Play(null);
+							this.cl.Play(null);
 
 							this.localVar_CorrectName = false;
 						}
@@ -701,9 +701,9 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 		[In]EventArgs args
 	)
 	{
-		if( this.sceneVar_TalkErica_Sequence != null )
+		if( this.cy != null )
 		{
-			this.sceneVar_TalkErica_Sequence.Play(null);
+			this.cy.Play(null);
 		}
 		else
 		{
@@ -989,9 +989,9 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 				if( az == 1 )
 				{
 
-					if( this.sceneVar_RoseRegression_Panel07_AntiqueInHand_FirstShow != null )
+					if( this.co != null )
 					{
-						this.sceneVar_RoseRegression_Panel07_AntiqueInHand_FirstShow.Play(null);
+						this.co.Play(null);
 
 						this.localVar_CorrectAntique = false;
 					}

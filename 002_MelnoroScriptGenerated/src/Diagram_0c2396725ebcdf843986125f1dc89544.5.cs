@@ -618,6 +618,36 @@ namespace Melnoro.Script.Generated
 			gy = FindSceneObject ("NameTag_Insert_Interaction");
 			gz = FindSceneObject ("Book_Insert_Interaction");
 			ha = FindSceneObject ("Antique_Insert_Interaction");
+			sceneVar_Panel02_Click_PuzzlePanel = FindSceneObject ("Panel02_Click_PuzzlePanel");
+			sceneVar_Hover_ShelfRelics1 = FindSceneObject ("Hover_ShelfRelics1");
+			sceneVar_Hover_CabinetPanel02 = FindSceneObject ("Hover_CabinetPanel02");
+			sceneVar_Panel02_Click_WotCOrigins = FindSceneObject ("Panel02_Click_WotCOrigins");
+			sceneVar_Panel01_Click_WheelOfIllusory = FindSceneObject ("Panel01_Click_WheelOfIllusory");
+			sceneVar_SequencePanel07_Interaction = FindSceneObject ("SequencePanel07_Interaction");
+			sceneVar_Hover_TeleportationBottle = FindSceneObject ("Hover_TeleportationBottle");
+			sceneVar_Hover_Antique = FindSceneObject ("Hover_Antique");
+			sceneVar_Panel03_Click_DecimationCards = FindSceneObject ("Panel03_Click_DecimationCards");
+			sceneVar_DoorButton = FindSceneObject ("DoorButton");
+			sceneVar_Panel02_Click_GatesOfGenesis = FindSceneObject ("Panel02_Click_GatesOfGenesis");
+			sceneVar_Panel09_Click_SneedsHand = FindSceneObject ("Panel09_Click_SneedsHand");
+			sceneVar_Hover_FlatBall = FindSceneObject ("Hover_FlatBall");
+			sceneVar_Panel04_Click_AuraBoy = FindSceneObject ("Panel04_Click_AuraBoy");
+			sceneVar_Hover_Ghost = FindSceneObject ("Hover_Ghost");
+			sceneVar_Panel01_Click_Xenocide = FindSceneObject ("Panel01_Click_Xenocide");
+			sceneVar_Hover_DollFigurine = FindSceneObject ("Hover_DollFigurine");
+			sceneVar_Hover_BurntFigure = FindSceneObject ("Hover_BurntFigure");
+			sceneVar_Hover_SoldiersFigure = FindSceneObject ("Hover_SoldiersFigure");
+			sceneVar_Hover_SoldiersFigureInsert = FindSceneObject ("Hover_SoldiersFigureInsert");
+			sceneVar_Hover_DollFigurineInsert = FindSceneObject ("Hover_DollFigurineInsert");
+			sceneVar_Hover_AntiqueInsert = FindSceneObject ("Hover_AntiqueInsert");
+			sceneVar_Panel05_Click_Ship = FindSceneObject ("Panel05_Click_Ship");
+			sceneVar_Hover_Drawer_LSC = FindSceneObject ("Hover_Drawer_LSC");
+			sceneVar_Hover_Drawer_LordOfTheEnigmas = FindSceneObject ("Hover_Drawer_LordOfTheEnigmas");
+			sceneVar_Hover_Drawer_WolfKid = FindSceneObject ("Hover_Drawer_WolfKid");
+			sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicFigurine_StartCheckingShelf = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkEricaRose_TopicFigurine_StartCheckingShelf");
+			sceneVar_AntiqueShop_Interior_TalkErica_Antiques_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkErica_Antiques_Look");
+			// The diagram's constant that offers the Bao-Thanh topic in every conversation menu.
+			const_0_50_0 = true;
 		}
 	}
 }

@@ -331,6 +331,20 @@ namespace Melnoro.Script.Generated {
         }
         
         /// <summary>
+        /// Rose's regression has finished solved: the solved sequence plays and its completion
+        /// runs the solved step; with no sequence the solved step runs at once.
+        /// </summary>
+        public void point_f04c4414_9bb9_4a56_a17e_b81529cd2b92_In([System.Runtime.InteropServices.InAttribute()] System.Object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
+            if ((sceneVar_AntiqueShop_Interior_TalkEricaBaoRose_RegressionSolved != null)) {
+                ((ISequence)sceneVar_AntiqueShop_Interior_TalkEricaBaoRose_RegressionSolved).Play(point_d7603acc_c79d_4f1b_9cfb_3eb580d88560_After);
+            }
+            else {
+                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                point_d7603acc_c79d_4f1b_9cfb_3eb580d88560_After(sender, null);
+            }
+        }
+        
+        /// <summary>
         /// The branches are checked in priority order. RegressionRoseBao wins over
         /// RegressionCordeliaThoughts, and if neither flag is set the 6a7d3319 step runs.
         /// </summary>

@@ -552,6 +552,35 @@ namespace Melnoro.Script.Generated
         public UnityEngine.GameObject gy;
         public UnityEngine.GameObject gz;
         public UnityEngine.GameObject ha;
+        public UnityEngine.GameObject sceneVar_Panel02_Click_PuzzlePanel;
+        public UnityEngine.GameObject sceneVar_Hover_ShelfRelics1;
+        public UnityEngine.GameObject sceneVar_Hover_CabinetPanel02;
+        public UnityEngine.GameObject sceneVar_Panel02_Click_WotCOrigins;
+        public UnityEngine.GameObject sceneVar_Panel01_Click_WheelOfIllusory;
+        public UnityEngine.GameObject sceneVar_SequencePanel07_Interaction;
+        public UnityEngine.GameObject sceneVar_Hover_TeleportationBottle;
+        public UnityEngine.GameObject sceneVar_Hover_Antique;
+        public UnityEngine.GameObject sceneVar_Panel03_Click_DecimationCards;
+        public UnityEngine.GameObject sceneVar_DoorButton;
+        public UnityEngine.GameObject sceneVar_Panel02_Click_GatesOfGenesis;
+        public UnityEngine.GameObject sceneVar_Panel09_Click_SneedsHand;
+        public UnityEngine.GameObject sceneVar_Hover_FlatBall;
+        public UnityEngine.GameObject sceneVar_Panel04_Click_AuraBoy;
+        public UnityEngine.GameObject sceneVar_Hover_Ghost;
+        public UnityEngine.GameObject sceneVar_Panel01_Click_Xenocide;
+        public UnityEngine.GameObject sceneVar_Hover_DollFigurine;
+        public UnityEngine.GameObject sceneVar_Hover_BurntFigure;
+        public UnityEngine.GameObject sceneVar_Hover_SoldiersFigure;
+        public UnityEngine.GameObject sceneVar_Hover_SoldiersFigureInsert;
+        public UnityEngine.GameObject sceneVar_Hover_DollFigurineInsert;
+        public UnityEngine.GameObject sceneVar_Hover_AntiqueInsert;
+        public UnityEngine.GameObject sceneVar_Panel05_Click_Ship;
+        public UnityEngine.GameObject sceneVar_Hover_Drawer_LSC;
+        public UnityEngine.GameObject sceneVar_Hover_Drawer_LordOfTheEnigmas;
+        public UnityEngine.GameObject sceneVar_Hover_Drawer_WolfKid;
+        public Sequence sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicFigurine_StartCheckingShelf;
+        public Sequence sceneVar_AntiqueShop_Interior_TalkErica_Antiques_Look;
+        public bool const_0_50_0;
         /// <summary>
         /// Each field from here on is a typed visual-script node whose name is built from a GUID.
         /// Renaming one breaks any lookup that goes by the field name. Several node types, such as
