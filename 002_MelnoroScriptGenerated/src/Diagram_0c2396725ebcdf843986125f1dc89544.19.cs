@@ -468,7 +468,7 @@ localVar_CorrectFlag = false;
         {
             
             var go = this;
-            flow_c4666d82_68ef_4871_a866_0c5a88dd05c9_.Add(localVar_FlagCounter, 1, out localVar_FlagCounter);
+            flow_c4666d82_68ef_4871_a866_0c5a88dd05c9_.Add(localVar_FlagCounter, 1, ref localVar_FlagCounter);
 			// The branches test this copy, not the field. After a wrap the field is 1 but the copy
 			// is still 6, so only the wrap branch runs in this call.
 			int goc6d56e5a_d329_4009_8e7a_fc4c958fbc43 = localVar_FlagCounter;

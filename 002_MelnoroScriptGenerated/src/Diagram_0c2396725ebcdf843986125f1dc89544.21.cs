@@ -23,11 +23,11 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 	{
 		var go = this;
 
-		// The sum is written back through the out argument, so every branch below reads the
+		// The sum is written back through the ref argument, so every branch below reads the
 		// counter after the increment.
 		this.flow_94237c18_8688_4fa2_a9ef_04bbe8bf1055_.Add( this.localVar_NameCounter
 		, 1
-		, out this.localVar_NameCounter
+		, ref this.localVar_NameCounter
 		);
 
 		// ax is captured before the reset below, so when ax is 6 the later "ax == 5" and "ax < 5"

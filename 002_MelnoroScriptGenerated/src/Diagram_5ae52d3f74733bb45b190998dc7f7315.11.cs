@@ -100,9 +100,9 @@ namespace Melnoro.Script.Generated
     
     public void point_a457ae7e_fba0_4711_819e_b5b799246962_Add(object sender, System.EventArgs args)
     {
-      // Adds 1 to Friend_Cordelia and writes the result back through the out argument to the same
+      // Adds 1 to Friend_Cordelia and writes the result back through the ref argument to the same
       // field.
-      flow_a457ae7e_fba0_4711_819e_b5b799246962_.Add(_GlobalVariables_.Friend_Cordelia, 1, out _GlobalVariables_.Friend_Cordelia);
+      flow_a457ae7e_fba0_4711_819e_b5b799246962_.Add(_GlobalVariables_.Friend_Cordelia, 1, ref _GlobalVariables_.Friend_Cordelia);
     }
     
     public void point_16dc1e3e_cb61_4843_9a09_930e4b31359d_In(object sender, System.EventArgs args)

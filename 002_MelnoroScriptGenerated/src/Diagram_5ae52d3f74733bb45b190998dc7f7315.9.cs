@@ -175,7 +175,7 @@ namespace Melnoro.Script.Generated
                     [System.Runtime.InteropServices.In] global::System.EventArgs args)
             {
                 // Link Chain: 805d9892-83e0-4028-a54c-f78735802616
-                this.flow_805d9892_83e0_4028_a54c_f78735802616_.Add(this._GlobalVariables_.Friend_Cordelia, 1, out this._GlobalVariables_.Friend_Cordelia);
+                this.flow_805d9892_83e0_4028_a54c_f78735802616_.Add(this._GlobalVariables_.Friend_Cordelia, 1, ref this._GlobalVariables_.Friend_Cordelia);
             }
             
             // Point: a735f995-ffc9-4285-93e8-46a553e5c9ca
@@ -184,7 +184,7 @@ namespace Melnoro.Script.Generated
                     [System.Runtime.InteropServices.In] global::System.EventArgs args)
             {
                 // Link Chain: a735f995-ffc9-4285-93e8-46a553e5c9ca
-                this.flow_a735f995_ffc9_4285_93e8_46a553e5c9ca_.Add(this._GlobalVariables_.Friend_Cordelia, 1, out this._GlobalVariables_.Friend_Cordelia);
+                this.flow_a735f995_ffc9_4285_93e8_46a553e5c9ca_.Add(this._GlobalVariables_.Friend_Cordelia, 1, ref this._GlobalVariables_.Friend_Cordelia);
             }
             
             // Point: a9f659ae-4139-48b5-ba06-5dc91c7bc062
@@ -329,7 +329,7 @@ namespace Melnoro.Script.Generated
                     [System.Runtime.InteropServices.In] global::System.EventArgs args)
             {
                 // Link Chain: d655192c-043d-42cf-ac7b-aac08d58b8e7
-                this.flow_d655192c_043d_42cf_ac7b_aac08d58b8e7_.Subtract(this._GlobalVariables_.Friend_Cordelia, 1, out this._GlobalVariables_.Friend_Cordelia);
+                this.flow_d655192c_043d_42cf_ac7b_aac08d58b8e7_.Subtract(this._GlobalVariables_.Friend_Cordelia, 1, ref this._GlobalVariables_.Friend_Cordelia);
             }
             
             // Point: 38ee3d5f-893f-45b1-a448-c7b08bcabc43
@@ -338,7 +338,7 @@ namespace Melnoro.Script.Generated
                     [System.Runtime.InteropServices.In] global::System.EventArgs args)
             {
                 // Link Chain: 38ee3d5f-893f-45b1-a448-c7b08bcabc43
-                this.flow_38ee3d5f_893f_45b1_a448_c7b08bcabc43_.Subtract(this._GlobalVariables_.Friend_Cordelia, 1, out this._GlobalVariables_.Friend_Cordelia);
+                this.flow_38ee3d5f_893f_45b1_a448_c7b08bcabc43_.Subtract(this._GlobalVariables_.Friend_Cordelia, 1, ref this._GlobalVariables_.Friend_Cordelia);
             }
             
             // Point: 1cab4a81-7148-4343-a3cb-c42414ac02b6
@@ -405,7 +405,7 @@ namespace Melnoro.Script.Generated
                     [System.Runtime.InteropServices.In] global::System.EventArgs args)
             {
                 // Link Chain: 8e3a1d91-0355-4449-9355-42b463280deb
-                this.flow_8e3a1d91_0355_4449_9355_42b463280deb_.Subtract(this._GlobalVariables_.Friend_Cordelia, 1, out this._GlobalVariables_.Friend_Cordelia);
+                this.flow_8e3a1d91_0355_4449_9355_42b463280deb_.Subtract(this._GlobalVariables_.Friend_Cordelia, 1, ref this._GlobalVariables_.Friend_Cordelia);
             }
             
             // Point: 99ebcd61-0e6e-49d8-9eb6-c3e643298adf
