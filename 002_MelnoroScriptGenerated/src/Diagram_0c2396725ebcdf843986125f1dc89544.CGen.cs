@@ -331,10 +331,13 @@ namespace Melnoro.Script.Generated {
         }
         
         /// <summary>
-        /// Rose's regression has finished solved: the solved sequence plays and its completion
-        /// runs the solved step; with no sequence the solved step runs at once.
+        /// Rose's regression has finished. Solved, the solved sequence plays and its completion
+        /// runs the solved step; with no sequence the solved step runs at once. Unsolved, nothing.
         /// </summary>
         public void point_f04c4414_9bb9_4a56_a17e_b81529cd2b92_In([System.Runtime.InteropServices.InAttribute()] System.Object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
+            if (!Melnoro.LogicManager.LogicManager.InterfaceManager.RegressionSolved) {
+                return;
+            }
             if ((sceneVar_AntiqueShop_Interior_TalkEricaBaoRose_RegressionSolved != null)) {
                 ((ISequence)sceneVar_AntiqueShop_Interior_TalkEricaBaoRose_RegressionSolved).Play(point_d7603acc_c79d_4f1b_9cfb_3eb580d88560_After);
             }

@@ -1,0 +1,33 @@
+using Melnoro.LogicManager;
+using Xunit;
+
+namespace Gen2
+{
+	public class Batch2Tests
+	{
+		[Fact]
+		public void TheTombTalksFirstThenStartsTheTrapAndItsTrapCanBeLookedAt()
+		{
+			DiagramScene.Start("5ae52d3f74733bb45b190998dc7f7315", g => g.Catacombs_Lair_FightWon = false);
+			Assert.Matches("^General_Walking_Disable;.*_EnterFirstTime_Part1;.*_FirstTime_Part2;.*_FirstTime_Part3;", DiagramScene.Started());
+			Assert.DoesNotContain("EndingMcAdamsLived", DiagramScene.Started());
+			// The global TrapCountdown waits for.
+			Assert.True(LogicManager.GlobalVariables.Cemetery_TombInterior_TrapStarted);
+
+			Assert.Equal("Look", DiagramScene.Click("Trap01Interaction"));
+			DiagramScene.Pick("Look");
+			Assert.EndsWith(";Cemetery_TombInterior_TalkErica_Trap_Look;", DiagramScene.Started());
+		}
+
+		[Fact]
+		public void TheAntiqueShopOpensWithRosesStoryAndRoseCanBeTalkedTo()
+		{
+			DiagramScene.Start("0c2396725ebcdf843986125f1dc89544");
+			Assert.Matches("_FirstTime_Part1_WakeUp;.*_Part2_InVietnam;.*_Part8_WhatDidHeTellYou;Global_SwitchToMainCam;", DiagramScene.Started());
+
+			Assert.Equal("Talk", DiagramScene.Click("RoseDuvalier"));
+			DiagramScene.Pick("Talk");
+			Assert.EndsWith(";AntiqueShop_Interior_TalkRose_MomentAlone;", DiagramScene.Started());
+		}
+	}
+}
