@@ -1,4 +1,5 @@
 using Melnoro.LogicManager;
+using UnityEngine;
 using Xunit;
 
 namespace Gen2
@@ -15,7 +16,7 @@ namespace Gen2
 			Assert.True(LogicManager.GlobalVariables.Cemetery_TombInterior_TrapStarted);
 
 			Assert.Equal("Look", DiagramScene.Click("Trap01Interaction"));
-			DiagramScene.Pick("Look");
+			DiagramScene.Act(ui => ui.PickAction("Look"));
 			Assert.EndsWith(";Cemetery_TombInterior_TalkErica_Trap_Look;", DiagramScene.Started());
 		}
 
@@ -26,8 +27,20 @@ namespace Gen2
 			Assert.Matches("_FirstTime_Part1_WakeUp;.*_Part2_InVietnam;.*_Part8_WhatDidHeTellYou;Global_SwitchToMainCam;", DiagramScene.Started());
 
 			Assert.Equal("Talk", DiagramScene.Click("RoseDuvalier"));
-			DiagramScene.Pick("Talk");
+			DiagramScene.Act(ui => ui.PickAction("Talk"));
 			Assert.EndsWith(";AntiqueShop_Interior_TalkRose_MomentAlone;", DiagramScene.Started());
+		}
+
+		[Fact]
+		public void RosesRegressionEndedSolvedPlaysItsSolvedSceneAndUnsolvedNothing()
+		{
+			DiagramScene.Start("0c2396725ebcdf843986125f1dc89544");
+			GameObject rose = GameObject.Find("RoseDuvalier");
+			DiagramScene.Act(ui => { ui.UseCognition("Regression", rose); ui.EndRegression(false); });
+			Assert.DoesNotContain("RegressionSolved", DiagramScene.Started());
+
+			DiagramScene.Act(ui => { ui.UseCognition("Regression", rose); ui.EndRegression(true); });
+			Assert.Contains(";AntiqueShop_Interior_TalkEricaBaoRose_RegressionSolved;", DiagramScene.Started());
 		}
 	}
 }

@@ -47,10 +47,10 @@ namespace Gen2
 			Capture(() => { for (; seconds > 0.001f; seconds -= 0.5f) PlayerLoop.Step(Math.Min(seconds, 0.5f)); });
 		}
 
-		// The player picks the verb on the wheel; then a second of frames.
-		public static void Pick(string verb)
+		// What the player (or a script) does on the interface, logged; then a second of frames.
+		public static void Act(Action<Melnoro.Ui.IInterfaceManager> act)
 		{
-			Capture(() => LogicManager.InterfaceManager.PickAction(verb));
+			Capture(() => act(LogicManager.InterfaceManager));
 			Step(1f);
 		}
 
