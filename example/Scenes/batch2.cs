@@ -40,25 +40,37 @@ namespace Scenes
                     new GameObject("PanelClockDigit0" + digit).AddComponent<Animation>();
                 }
 
-                Type clock = typeof(LogicManager).Assembly.GetType("TrapCountdown");
-                if (clock != null)
-                {
-                    new GameObject("TrapClock").AddComponent(clock);
-                }
+                new GameObject("TrapClock").AddComponent<TrapCountdown>().minutes = 5;
             }
 
             new GameObject("LogicManager").AddComponent<LogicManager>().diagramClass = diagramClass;
             Frames(20);
-            Console.WriteLine("-- click " + hotspot + ", verbs: " + string.Join(", ", LogicManager.InterfaceManager.Actions));
+            Console.WriteLine("-- click " + hotspot);
             Input.SetMouseOver(GameObject.Find(hotspot));
             Input.SetMouseButton(0, true);
             Frames(1);
             Input.SetMouseButton(0, false);
             Frames(1);
             Input.SetMouseOver(null);
-            Console.WriteLine("-- pick " + verb + " of " + string.Join(", ", LogicManager.InterfaceManager.Actions));
+            Console.WriteLine("-- its wheel offers " + string.Join(", ", LogicManager.InterfaceManager.Actions) + "; pick " + verb);
             LogicManager.InterfaceManager.PickAction(verb);
             Frames(10);
+            if (level == "Cemetery_TombInterior")
+            {
+                string shown = "";
+                for (int digit = 1; digit <= 4; digit++)
+                {
+                    for (int value = 0; value <= 9; value++)
+                    {
+                        if (GameObject.Find("PanelClockDigit0" + digit).GetComponent<Animation>().IsPlaying("PanelDigit" + value))
+                        {
+                            shown += value;
+                        }
+                    }
+                }
+
+                Console.WriteLine("-- the trap's clock shows " + shown.Insert(2, ":"));
+            }
         }
 
         static void Frames(int count)

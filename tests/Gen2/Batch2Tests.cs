@@ -12,8 +12,12 @@ namespace Gen2
 			DiagramScene.Start("5ae52d3f74733bb45b190998dc7f7315", g => g.Catacombs_Lair_FightWon = false);
 			Assert.Matches("^General_Walking_Disable;.*_EnterFirstTime_Part1;.*_FirstTime_Part2;.*_FirstTime_Part3;", DiagramScene.Started());
 			Assert.DoesNotContain("EndingMcAdamsLived", DiagramScene.Started());
-			// The global TrapCountdown waits for.
+			// The global TrapCountdown waits for: the tomb's clock counts down from 05:00.
 			Assert.True(LogicManager.GlobalVariables.Cemetery_TombInterior_TrapStarted);
+			for (int i = 1; i <= 4; i++) new GameObject("PanelClockDigit0" + i).AddComponent<Animation>();
+			new GameObject("TrapClock").AddComponent<TrapCountdown>().minutes = 5;
+			DiagramScene.Step(3f);
+			Assert.True(GameObject.Find("PanelClockDigit02").GetComponent<Animation>().IsPlaying("PanelDigit4"));
 
 			Assert.Equal("Look", DiagramScene.Click("Trap01Interaction"));
 			DiagramScene.Act(ui => ui.PickAction("Look"));
