@@ -4,8 +4,15 @@ using Xunit;
 
 namespace Gen2
 {
-	public class Batch2Tests
+	public class Batch2Tests : System.IDisposable
 	{
+		// The game's globals are the engine's one state: a new game after each test (the tomb starts its trap).
+		public void Dispose()
+		{
+			Application.LoadLevel("Gen2Done");
+			LogicManager.NewGame();
+		}
+
 		[Fact]
 		public void TheTombTalksFirstThenStartsTheTrapAndItsTrapCanBeLookedAt()
 		{
