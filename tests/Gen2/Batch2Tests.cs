@@ -1,4 +1,5 @@
 using Melnoro.LogicManager;
+using Runtime;
 using UnityEngine;
 using Xunit;
 
@@ -16,30 +17,31 @@ namespace Gen2
 		[Fact]
 		public void TheTombTalksFirstThenStartsTheTrapAndItsTrapCanBeLookedAt()
 		{
-			DiagramScene.Start("5ae52d3f74733bb45b190998dc7f7315", g => g.Catacombs_Lair_FightWon = false);
-			Assert.Matches("^General_Walking_Disable;.*_EnterFirstTime_Part1;.*_FirstTime_Part2;.*_FirstTime_Part3;", DiagramScene.Started());
-			Assert.DoesNotContain("EndingMcAdamsLived", DiagramScene.Started());
+			string started = DiagramScene.Started(TestScene.Log(() => DiagramScene.Start("5ae52d3f74733bb45b190998dc7f7315", g => g.Catacombs_Lair_FightWon = false)));
+			Assert.Matches("^General_Walking_Disable;.*_EnterFirstTime_Part1;.*_FirstTime_Part2;.*_FirstTime_Part3;", started);
+			Assert.DoesNotContain("EndingMcAdamsLived", started);
 			// The global TrapCountdown waits for: the tomb's clock counts down from 05:00.
 			Assert.True(LogicManager.GlobalVariables.Cemetery_TombInterior_TrapStarted);
 			for (int i = 1; i <= 4; i++) new GameObject("PanelClockDigit0" + i).AddComponent<Animation>();
 			new GameObject("TrapClock").AddComponent<TrapCountdown>().minutes = 5;
-			DiagramScene.Step(3f);
+			TestScene.Step(3f);
 			Assert.True(GameObject.Find("PanelClockDigit02").GetComponent<Animation>().IsPlaying("PanelDigit4"));
 
-			Assert.Equal("Look", DiagramScene.Click("Trap01Interaction"));
-			DiagramScene.Act(ui => ui.PickAction("Look"));
-			Assert.EndsWith(";Cemetery_TombInterior_TalkErica_Trap_Look;", DiagramScene.Started());
+			TestScene.Click(GameObject.Find("Trap01Interaction"));
+			Assert.Equal(new[] { "Look" }, LogicManager.InterfaceManager.Actions);
+			Assert.Equal("Cemetery_TombInterior_TalkErica_Trap_Look;", DiagramScene.Started(TestScene.Log(() => LogicManager.InterfaceManager.PickAction("Look"))));
 		}
 
 		[Fact]
 		public void TheAntiqueShopOpensWithRosesStoryAndRoseCanBeTalkedTo()
 		{
-			DiagramScene.Start("0c2396725ebcdf843986125f1dc89544");
-			Assert.Matches("_FirstTime_Part1_WakeUp;.*_Part2_InVietnam;.*_Part8_WhatDidHeTellYou;Global_SwitchToMainCam;", DiagramScene.Started());
+			string started = DiagramScene.Started(TestScene.Log(() => DiagramScene.Start("0c2396725ebcdf843986125f1dc89544")));
+			Assert.Matches("_FirstTime_Part1_WakeUp;.*_Part2_InVietnam;.*_Part8_WhatDidHeTellYou;Global_SwitchToMainCam;", started);
 
-			Assert.Equal("Talk", DiagramScene.Click("RoseDuvalier"));
-			DiagramScene.Act(ui => ui.PickAction("Talk"));
-			Assert.EndsWith(";AntiqueShop_Interior_TalkRose_MomentAlone;", DiagramScene.Started());
+			TestScene.Click(GameObject.Find("RoseDuvalier"));
+			Assert.Equal(new[] { "Talk" }, LogicManager.InterfaceManager.Actions);
+			started = DiagramScene.Started(TestScene.Log(() => { LogicManager.InterfaceManager.PickAction("Talk"); TestScene.Step(2f); }));
+			Assert.Equal("Global_AutoWalkOnly;AntiqueShop_Interior_TalkRose_MomentAlone;", started);
 		}
 
 		[Fact]
@@ -47,11 +49,11 @@ namespace Gen2
 		{
 			DiagramScene.Start("0c2396725ebcdf843986125f1dc89544");
 			GameObject rose = GameObject.Find("RoseDuvalier");
-			DiagramScene.Act(ui => { ui.UseCognition("Regression", rose); ui.EndRegression(false); });
-			Assert.DoesNotContain("RegressionSolved", DiagramScene.Started());
+			LogicManager.InterfaceManager.UseCognition("Regression", rose);
+			Assert.DoesNotContain("RegressionSolved", TestScene.Log(() => LogicManager.InterfaceManager.EndRegression(false)));
 
-			DiagramScene.Act(ui => { ui.UseCognition("Regression", rose); ui.EndRegression(true); });
-			Assert.Contains(";AntiqueShop_Interior_TalkEricaBaoRose_RegressionSolved;", DiagramScene.Started());
+			LogicManager.InterfaceManager.UseCognition("Regression", rose);
+			Assert.StartsWith("AntiqueShop_Interior_TalkEricaBaoRose_RegressionSolved;", DiagramScene.Started(TestScene.Log(() => LogicManager.InterfaceManager.EndRegression(true))));
 		}
 	}
 }
