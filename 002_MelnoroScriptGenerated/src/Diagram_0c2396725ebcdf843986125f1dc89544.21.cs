@@ -1,10 +1,6 @@
 using global::System;
 using global::System.Collections.Generic;
-using global::Melnoro.Flow;
 using scg = global::System.Collections.Generic;
-using global::Game;
-using global::Game.Core;
-using global::Game.Animation;
 using global::Melnoro;
 using System.Runtime.InteropServices;
 using UnityEngine;
@@ -12,7 +8,7 @@ using UnityEngine;
 namespace Melnoro.Script.Generated
 {
 
-public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Melnoro.Flow.Context
+public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 {
 
 	/// <summary>
@@ -27,11 +23,11 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Melnoro.Flow.Con
 	{
 		var go = this;
 
-		// The sum is written back through the out argument, so every branch below reads the
+		// The sum is written back through the ref argument, so every branch below reads the
 		// counter after the increment.
 		this.flow_94237c18_8688_4fa2_a9ef_04bbe8bf1055_.Add( this.localVar_NameCounter
 		, 1
-		, out this.localVar_NameCounter
+		, ref this.localVar_NameCounter
 		);
 
 		// ax is captured before the reset below, so when ax is 6 the later "ax == 5" and "ax < 5"
@@ -285,13 +281,13 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Melnoro.Flow.Con
 				if( az == 1 )
 				{
 
-					if( this.sceneVar_RoseRegression_Panel04_NameTag_FirstHide != null )
+					if( this.ck != null )
 					{
-						this.sceneVar_RoseRegression_Panel04_NameTag_FirstHide.Play(null);
+						this.ck.Play(null);
 
-						if( this.sceneVar_RoseRegression_Panel04_NameTag_FirstShow != null )
+						if( this.cl != null )
 						{
-							this.sceneVar_RoseRegression_Panel04_NameTag_FirstShow.Play(null);
+							this.cl.Play(null);
 
 							this.localVar_CorrectName = false;
 						}
@@ -306,9 +302,9 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Melnoro.Flow.Con
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-						if( this.sceneVar_RoseRegression_Panel04_NameTag_FirstShow != null )
+						if( this.cl != null )
 						{
-							this.sceneVar_RoseRegression_Panel04_NameTag_FirstShow.Play(null);
+							this.cl.Play(null);
 
 							this.localVar_CorrectName = false;
 						}
@@ -570,13 +566,13 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Melnoro.Flow.Con
 				if( az == 1 )
 				{
 
-					if( this.sceneVar_RoseRegression_Panel04_NameTag_FirstHide != null )
+					if( this.ck != null )
 					{
-						this.sceneVar_RoseRegression_Panel04_NameTag_FirstHide.Play(null);
+						this.ck.Play(null);
 
-						if( this.sceneVar_RoseRegression_Panel04_NameTag_FirstShow != null )
+						if( this.cl != null )
 						{
-							this.sceneVar_RoseRegression_Panel04_NameTag_FirstShow.Play(null);
+							this.cl.Play(null);
 
 							this.localVar_CorrectName = false;
 						}
@@ -591,9 +587,9 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Melnoro.Flow.Con
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-						if( this.sceneVar_RoseRegression_Panel04_NameTag_FirstShow != null )
+						if( this.cl != null )
 						{
-							this.sceneVar_RoseRegression_Panel04_NameTag_FirstShow.Play(null);
+							this.cl.Play(null);
 
 							this.localVar_CorrectName = false;
 						}
@@ -705,9 +701,9 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Melnoro.Flow.Con
 		[In]EventArgs args
 	)
 	{
-		if( this.sceneVar_TalkErica_Sequence != null )
+		if( this.cy != null )
 		{
-			this.sceneVar_TalkErica_Sequence.Play(null);
+			this.cy.Play(null);
 		}
 		else
 		{
@@ -993,9 +989,9 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Melnoro.Flow.Con
 				if( az == 1 )
 				{
 
-					if( this.sceneVar_RoseRegression_Panel07_AntiqueInHand_FirstShow != null )
+					if( this.co != null )
 					{
-						this.sceneVar_RoseRegression_Panel07_AntiqueInHand_FirstShow.Play(null);
+						this.co.Play(null);
 
 						this.localVar_CorrectAntique = false;
 					}

@@ -1,0 +1,59 @@
+using Melnoro.LogicManager;
+using Runtime;
+using UnityEngine;
+using Xunit;
+
+namespace Gen2
+{
+	public class Batch2Tests : System.IDisposable
+	{
+		// The game's globals are the engine's one state: a new game after each test (the tomb starts its trap).
+		public void Dispose()
+		{
+			Application.LoadLevel("Gen2Done");
+			LogicManager.NewGame();
+		}
+
+		[Fact]
+		public void TheTombTalksFirstThenStartsTheTrapAndItsTrapCanBeLookedAt()
+		{
+			string started = DiagramScene.Started(TestScene.Log(() => DiagramScene.Start("5ae52d3f74733bb45b190998dc7f7315", g => g.Catacombs_Lair_FightWon = false)));
+			Assert.Matches("^General_Walking_Disable;.*_EnterFirstTime_Part1;.*_FirstTime_Part2;.*_FirstTime_Part3;", started);
+			Assert.DoesNotContain("EndingMcAdamsLived", started);
+			// The global TrapCountdown waits for: the tomb's clock counts down from 05:00.
+			Assert.True(LogicManager.GlobalVariables.Cemetery_TombInterior_TrapStarted);
+			for (int i = 1; i <= 4; i++) new GameObject("PanelClockDigit0" + i).AddComponent<Animation>();
+			new GameObject("TrapClock").AddComponent<TrapCountdown>().minutes = 5;
+			TestScene.Step(3f);
+			Assert.True(GameObject.Find("PanelClockDigit02").GetComponent<Animation>().IsPlaying("PanelDigit4"));
+
+			TestScene.Click(GameObject.Find("Trap01Interaction"));
+			Assert.Equal(new[] { "Look" }, LogicManager.InterfaceManager.Actions);
+			Assert.Equal("Cemetery_TombInterior_TalkErica_Trap_Look;", DiagramScene.Started(TestScene.Log(() => LogicManager.InterfaceManager.PickAction("Look"))));
+		}
+
+		[Fact]
+		public void TheAntiqueShopOpensWithRosesStoryAndRoseCanBeTalkedTo()
+		{
+			string started = DiagramScene.Started(TestScene.Log(() => DiagramScene.Start("0c2396725ebcdf843986125f1dc89544")));
+			Assert.Matches("_FirstTime_Part1_WakeUp;.*_Part2_InVietnam;.*_Part8_WhatDidHeTellYou;Global_SwitchToMainCam;", started);
+
+			TestScene.Click(GameObject.Find("RoseDuvalier"));
+			Assert.Equal(new[] { "Talk" }, LogicManager.InterfaceManager.Actions);
+			started = DiagramScene.Started(TestScene.Log(() => { LogicManager.InterfaceManager.PickAction("Talk"); TestScene.Step(2f); }));
+			Assert.Equal("Global_AutoWalkOnly;AntiqueShop_Interior_TalkRose_MomentAlone;", started);
+		}
+
+		[Fact]
+		public void RosesRegressionEndedSolvedPlaysItsSolvedSceneAndUnsolvedNothing()
+		{
+			DiagramScene.Start("0c2396725ebcdf843986125f1dc89544");
+			GameObject rose = GameObject.Find("RoseDuvalier");
+			LogicManager.InterfaceManager.UseCognition("Regression", rose);
+			Assert.DoesNotContain("RegressionSolved", TestScene.Log(() => LogicManager.InterfaceManager.EndRegression(false)));
+
+			LogicManager.InterfaceManager.UseCognition("Regression", rose);
+			Assert.StartsWith("AntiqueShop_Interior_TalkEricaBaoRose_RegressionSolved;", DiagramScene.Started(TestScene.Log(() => LogicManager.InterfaceManager.EndRegression(true))));
+		}
+	}
+}
