@@ -24,7 +24,7 @@ namespace Melnoro.Script.Generated
 
 		public void point_cec56748_2702_4239_ae6f_7fac3d9616e2_In([In] object sender, [In] System.EventArgs args)
 		{
-			flow_cec56748_2702_4239_ae6f_7fac3d9616e2_.In(_GlobalVariables_.Get<string>("f"));
+			flow_cec56748_2702_4239_ae6f_7fac3d9616e2_.In(_GlobalVariables_.EP4_BackInNam);
 		}
 
 		public void point_6c906ebd_eb83_4fca_ab63_d85554d03ce8_In([In] object sender, [In] System.EventArgs args)

@@ -155,7 +155,7 @@ namespace Melnoro.Script.Generated
     
     public void point_4536723d_ab2c_4d48_bbdd_48be6a447980_In(object sender, System.EventArgs args)
     {
-      flow_4536723d_ab2c_4d48_bbdd_48be6a447980_.In(_GlobalVariables_.Get<string>("n"));
+      flow_4536723d_ab2c_4d48_bbdd_48be6a447980_.In(_GlobalVariables_.EP4_TakeThatJack);
     }
     
     public void point_36afb9df_1400_4470_a789_12a4732b2d86_In(object sender, System.EventArgs args)
@@ -222,7 +222,7 @@ namespace Melnoro.Script.Generated
     
     public void point_1ffa97d2_185e_4c8e_935a_c77a8fcf38d2_In(object sender, System.EventArgs args)
     {
-      flow_1ffa97d2_185e_4c8e_935a_c77a8fcf38d2_.In(_GlobalVariables_.Get<string>("j"));
+      flow_1ffa97d2_185e_4c8e_935a_c77a8fcf38d2_.In(_GlobalVariables_.EP4_MovesLikeBauer);
     }
     
     /// <summary>
