@@ -1,3 +1,5 @@
+using System.Text.RegularExpressions;
+using Melnoro.LogicManager;
 using Melnoro.Script.Generated;
 using Runtime;
 using Xunit;
@@ -21,6 +23,25 @@ namespace Gen3
 			Assert.Contains("Sequence started: Abandoned_Warehouse_Int_TalkSteliosJohn_ExpectingARedhead_singleQuestion", log);
 		}
 
+		// The generator wired each QuantumProxyRight's flow straight to the causes of the sends of its name
+		// (Add1ToFriendship and EricaRedhead here): the flow runs once, with no Right joined to the name.
+		[Fact]
+		public void AbandonedWarehouseIntRunsAProxysFlowOnceOnTheSendersCause()
+		{
+			TestScene.Log(() => Gen3Scene.Start(typeof(Diagram_64ad214148aae7f4ea6b2ddba31d506a)));
+			string log = TestScene.Log(() =>
+			{
+				TestScene.Step(3f);
+				LogicManager.InterfaceManager.PickTopic("I’m here about the gun shipment.");
+				TestScene.Step(3f);
+			});
+			Assert.Single(Regex.Matches(log, "Sequence started: HintBook_AddPage_Hint_Warehouse_Int_01_Redhead"));
+			Assert.Equal(4, LogicManager.GlobalVariables.Friend_Stelios);
+
+			LogicManager.InterfaceManager.PickTopic("[He's bluffing - stick to your story]");
+			Assert.Equal(5, LogicManager.GlobalVariables.Friend_Stelios);
+		}
+
 		[Fact]
 		public void LakeHouseLivingRoomSetsCordeliaUpAtTheWayShellEnterAndTheFireplaceLookPlaysTheAct1Look()
 		{
@@ -34,6 +55,21 @@ namespace Gen3
 
 			log = TestScene.Log(() => Gen3Scene.Pick("Fireplace_Interaction", "Look"));
 			Assert.Contains("Sequence started: LakeHouse_LivingRoom_TalkCordelia_Fireplace_Look_Act1", log);
+		}
+
+		// As above for CordyLookFireplace: the Act 3 look plays the after-first-figure conversation once.
+		[Fact]
+		public void LakeHouseLivingRoomRunsAProxysFlowOnceOnTheSendersCause()
+		{
+			TestScene.Log(() => Gen3Scene.Start(typeof(Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a), globals =>
+			{
+				globals.InAct1 = false;
+				globals.InAct3 = true;
+				globals.Global_PlayerIsCordelia = true;
+				globals.LakeHouse_Basement_KnowAboutMaxFigurine = true;
+			}));
+			string log = TestScene.Log(() => Gen3Scene.Pick("Fireplace_Interaction", "Look"));
+			Assert.Single(Regex.Matches(log, "Sequence started: LakeHouse_LivingRoom_TalkEricaCordelia_Fireplace_Look_Act3_AfterFirstFigure"));
 		}
 
 		[Fact]
