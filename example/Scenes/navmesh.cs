@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using System.Reflection;
 using UnityEngine;
 
 namespace Scenes
@@ -13,8 +12,7 @@ namespace Scenes
     {
         public static void Run()
         {
-            FenmeriaWorld world = FenmeriaWorld.CreateFenmeriaWorld("demo");
-            NameLikeTheBuilder(world);
+            FenmeriaWorld.CreateFenmeriaWorld("demo");
 
             GameObject route = new GameObject("PatrolRoute");
             WayPointGroup group = route.AddComponent<WayPointGroup>();
@@ -96,25 +94,6 @@ namespace Scenes
         {
             FenmeriaMoveComponent move = go.GetComponent<FenmeriaMoveComponent>();
             return string.Format(CultureInfo.InvariantCulture, "{0} ({1:0.0}, {2:0.0}) {3,-7}", go.name, go.transform.position.x, go.transform.position.z, move.State);
-        }
-
-        // The navmesh builder names a blocker's path object after the scene blocker's UniqueID and
-        // leaves the character unnamed; the shipped demo.navmesh says "plane", "box" and "default",
-        // so the names are set here as the builder would (the navmesh types are internal to the game).
-        static void NameLikeTheBuilder(FenmeriaWorld world)
-        {
-            const BindingFlags any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-            Assembly game = typeof(FenmeriaWorld).Assembly;
-            object nav = typeof(FenmeriaWorld).GetField("mNavmesh", any).GetValue(world);
-            FieldInfo pathObjectName = game.GetType("FENMERIA.Map.PathObject").GetField("mName", any);
-            MethodInfo findPathObject = nav.GetType().GetMethod("findPathObject", any, null, new[] { typeof(string) }, null);
-            foreach (string[] rename in new[] { new[] { "box", "1" }, new[] { "plane", "2" } })
-            {
-                object pathObject = findPathObject.Invoke(nav, new object[] { rename[0] });
-                if (pathObject != null) pathObjectName.SetValue(pathObject, rename[1]);
-            }
-            object character = nav.GetType().GetMethod("findCharacter", any, null, new[] { typeof(string) }, null).Invoke(nav, new object[] { "default" });
-            if (character != null) character.GetType().GetField("mName", any).SetValue(character, "");
         }
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Reflection;
 using FENMERIA.Map;
 using UnityEngine;
 using Xunit;
@@ -22,16 +21,7 @@ public class FenmeriaTests
     static FenmeriaWorld World()
     {
         Application.LoadLevel("fenmeria-test");
-        FenmeriaWorld world = FenmeriaWorld.CreateFenmeriaWorld("demo");
-        // The navmesh builder names a blocker's path object after the scene blocker's UniqueID, and
-        // the search configs' character is the unnamed one; the shipped demo.navmesh says "box",
-        // "plane" and "default" instead, so the names are set here as the builder would.
-        NavMeshContainer nav = (NavMeshContainer)typeof(FenmeriaWorld).GetField("mNavmesh", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(world);
-        FieldInfo name = typeof(PathObject).GetField("mName", BindingFlags.NonPublic | BindingFlags.Instance);
-        if (nav.findPathObject("box") != null) name.SetValue(nav.findPathObject("box"), "1");
-        if (nav.findPathObject("plane") != null) name.SetValue(nav.findPathObject("plane"), "2");
-        if (nav.findCharacter("default") != null) nav.findCharacter("default").mName = "";
-        return world;
+        return FenmeriaWorld.CreateFenmeriaWorld("demo");
     }
 
     // A character whose centre stands at x, 1, z (feet on the flat navmesh at y 0), built inactive so the

@@ -9,9 +9,9 @@ namespace Tests.Map
 {
     // The shipped demo navmesh (Game/Assets/Plugins/demo.navmesh): 20 x 20 on x/z (y up) in four
     // 10 x 10 sectors of 2 x 2 cells; a wall at x 8..10, z 4..16 with gaps below and above it;
-    // blocking plane "plane" across the lower gap at x = 9 (enabled, both ways; side A is x > 9);
-    // blocking box "box" around (15, 0, 11) covering the cell x 14..16, z 10..12 (enabled);
-    // spawnpoint "spawn" at (3, 0, 10).
+    // blocking plane "2" across the lower gap at x = 9 (enabled, both ways; side A is x > 9);
+    // blocking box "1" around (15, 0, 11) covering the cell x 14..16, z 10..12 (enabled), both named
+    // by their scene blockers' UniqueIDs; spawnpoint "spawn" at (3, 0, 10); the one character unnamed.
     static class MapSupport
     {
         internal static NavMeshContainer LoadDemo()

@@ -34,10 +34,10 @@ namespace Tests.Map
             }
 
             Assert.Equal(3, back.GetPathObjectNum());
-            BlockingBoxPathObject box = (BlockingBoxPathObject)back.findPathObject("box");
-            Assert.Equal(((BlockingBoxPathObject)nav.findPathObject("box")).Transform.mMatrix, box.Transform.mMatrix);
+            BlockingBoxPathObject box = (BlockingBoxPathObject)back.findPathObject("1");
+            Assert.Equal(((BlockingBoxPathObject)nav.findPathObject("1")).Transform.mMatrix, box.Transform.mMatrix);
             Assert.True(box.Enable);
-            Assert.Equal(BlockingPlanePathObject.OnStates.ON_BOTH, ((BlockingPlanePathObject)back.findPathObject("plane")).OnState);
+            Assert.Equal(BlockingPlanePathObject.OnStates.ON_BOTH, ((BlockingPlanePathObject)back.findPathObject("2")).OnState);
             Assert.Equal(new Vec3f(3, 0, 10), ((SpawnpointPathObject)back.findPathObject("spawn")).Position);
         }
     }

@@ -13,7 +13,7 @@ namespace Tests.Map
         {
             NavMeshContainer nav = MapSupport.LoadDemo();
             Vec3f start = new Vec3f(3, 0, 10), inBox = new Vec3f(15, 0, 11);
-            SolidPathObject box = (SolidPathObject)nav.findPathObject("box");
+            SolidPathObject box = (SolidPathObject)nav.findPathObject("1");
             Walker walker = new Walker(nav, start);
 
             Assert.Equal(SearchRequest.ErrorCode.ERROR_NO_PATH_FOUND, MapSupport.Search(nav, start, inBox).Error);
@@ -32,7 +32,7 @@ namespace Tests.Map
         {
             NavMeshContainer nav = MapSupport.LoadDemo();
             Vec3f left = new Vec3f(3, 0, 2), right = new Vec3f(15, 0, 2);
-            BlockingPlanePathObject plane = (BlockingPlanePathObject)nav.findPathObject("plane");
+            BlockingPlanePathObject plane = (BlockingPlanePathObject)nav.findPathObject("2");
 
             // both ways closed: the lower gap is shut, paths go round the top of the wall
             Assert.True(MapSupport.MaxZ(MapSupport.Search(nav, left, right).Path) >= 16f);
