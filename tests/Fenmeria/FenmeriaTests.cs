@@ -255,7 +255,12 @@ public class FenmeriaTests
         float farthest = 0;
         Frames(80, () => farthest = System.Math.Max(farthest, go.transform.position.z));
         Assert.True(Flat(go.transform.position, a) < 0.6f && farthest < 3, "walked to " + go.transform.position + " by z " + farthest);
+        // Switched on while the walker heads back: it finds the way round the top of the wall.
+        go.GetComponent<FenmeriaMoveComponent>().setNewTarget(b);
+        Frames(10);
         plane.InitialState = BlockingObject.EnableState.Enabled;
+        Frames(250, () => farthest = System.Math.Max(farthest, go.transform.position.z));
+        Assert.True(Flat(go.transform.position, b) < 0.6f && farthest > 15, "walked back to " + go.transform.position + " by z " + farthest);
         plane.BlockingState = BlockingPlanePathObject.OnStates.ON_B;
         Assert.Contains(Path(world, b, a), p => p.z > 15);
         Assert.All(Path(world, a, b), p => Assert.Equal(2f, p.z, 3));
