@@ -32,6 +32,27 @@ namespace Gen2
 			Assert.Equal("Cemetery_TombInterior_TalkErica_Trap_Look;", DiagramScene.Started(TestScene.Log(() => LogicManager.InterfaceManager.PickAction("Look"))));
 		}
 
+		// The generator wrote each named link's receiving flow in at its sender: a talk runs the "Speak" flow once,
+		// so the first talk to Keith gets his first reaction and only the second one the game over.
+		[Fact]
+		public void TalkingToKeithOnceGetsHisFirstReactionAndTalkingAgainEndsTheGame()
+		{
+			DiagramScene.Start("5ae52d3f74733bb45b190998dc7f7315", g => g.Catacombs_Lair_FightWon = false);
+			Assert.Equal("Cemetery_TombInterior_TalkErica_KeithTalk_TopicLetMeGo;Cemetery_TombInterior_TalkKeith_ReactToFirstTalking;", TalkToKeith());
+			Assert.Null(LogicManager.GlobalVariables.GameOverScreen_DeathMesssageString);
+
+			Assert.Matches("^Cemetery_TombInterior_TalkErica_KeithTalk_TopicLetMeGo;Cemetery_TombInterior_TalkKeith_ReactToSecondTalking;Cemetery_TombInterior_GoTo_GameOver;", TalkToKeith());
+			Assert.Equal("TombTalkAgain", LogicManager.GlobalVariables.GameOverScreen_DeathMesssageString);
+		}
+
+		static string TalkToKeith()
+		{
+			TestScene.Click(GameObject.Find("Keith"));
+			LogicManager.InterfaceManager.PickAction("Talk");
+			TestScene.Step(2f);
+			return DiagramScene.Started(TestScene.Log(() => { LogicManager.InterfaceManager.PickTopic("If you let me go, you'll get out of here alive."); TestScene.Step(5f); }));
+		}
+
 		[Fact]
 		public void TheAntiqueShopOpensWithRosesStoryAndRoseCanBeTalkedTo()
 		{
@@ -42,6 +63,18 @@ namespace Gen2
 			Assert.Equal(new[] { "Talk" }, LogicManager.InterfaceManager.Actions);
 			started = DiagramScene.Started(TestScene.Log(() => { LogicManager.InterfaceManager.PickAction("Talk"); TestScene.Step(2f); }));
 			Assert.Equal("Global_AutoWalkOnly;AntiqueShop_Interior_TalkRose_MomentAlone;", started);
+		}
+
+		// Zooming into a regression panel sends "DisablePanels"; the zoom the generator wrote in beside it plays once.
+		[Fact]
+		public void ARegressionPanelClickedZoomsIntoItOnce()
+		{
+			DiagramScene.Start("0c2396725ebcdf843986125f1dc89544");
+			LogicManager.InterfaceManager.UseCognition("Regression", GameObject.Find("RoseDuvalier"));
+			TestScene.Step(10f);
+			string started = DiagramScene.Started(TestScene.Log(() => { TestScene.Click(GameObject.Find("SequencePanel07_Interaction")); TestScene.Step(3f); }));
+			Assert.Equal("AntiqueShop_Interior_RoseRegression_CameraMovement;AntiqueShop_Interior_ZoomIntoPanelLayerChanges;AntiqueShop_Interior_RoseRegression_ImageStrip_Show;"
+				+ "AntiqueShop_Interior_Regression_EnableHotspots;AntiqueShop_Interior_Enable_RoseInset1;AntiqueShop_Interior_Enable_RoseInset2;", started);
 		}
 
 		[Fact]
