@@ -164,19 +164,9 @@ namespace Runtime
 		}
 
 		[Fact]
-		public void AQuantumProxyLeftReachesTheRightOfItsNameAndAchievementsAreRecorded()
+		public void AchievementsAreRecorded()
 		{
 			TestScene.Start();
-			PosScriptMeta_QuantumProxyRight saved = new PosScriptMeta_QuantumProxyRight();
-			PosScriptMeta_QuantumProxyRight escape = new PosScriptMeta_QuantumProxyRight();
-			string reached = "";
-			saved.Out += (sender, args) => reached += "Saved";
-			escape.Out += (sender, args) => reached += "Escape";
-			saved.In("Saved");
-			escape.In("Escape");
-			new PosScriptMeta_QuantumProxyLeft().In("Saved");
-			Assert.Equal("Saved", reached);
-
 			PosScriptSteam_UnlockAchievement unlock = new PosScriptSteam_UnlockAchievement();
 			unlock.In(LogicManager.GlobalVariables.EP4_Cogged);
 			Assert.True(unlock.Out);

@@ -1,15 +1,10 @@
 using System;
-using Logic = Melnoro.LogicManager.LogicManager;
 
 /// <summary>
-/// The receiving end of a named link: Out when a QuantumProxyLeft sends the name.
+/// The receiving end of a named link. No script gives it its name: the generated scripts run its flow
+/// where the name is sent (see PosScriptMeta_QuantumProxyLeft), so its Out is wired but not raised.
 /// </summary>
 public class PosScriptMeta_QuantumProxyRight : PosScriptLogic
 {
 	public event EventHandler Out;
-
-	public void In(string name)
-	{
-		Logic.ConnectProxy(name, () => Raise(Out));
-	}
 }

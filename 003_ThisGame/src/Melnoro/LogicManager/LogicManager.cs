@@ -27,7 +27,6 @@ namespace Melnoro.LogicManager
 		private static ContextFileLoader pendingLoad;
 
 		private readonly List<KeyValuePair<float, Action>> timers = new List<KeyValuePair<float, Action>>();
-		private readonly Dictionary<string, Action> proxies = new Dictionary<string, Action>();
 		private Context sceneDiagram;
 
 		/// <summary>
@@ -137,24 +136,6 @@ namespace Melnoro.LogicManager
 		internal static void Wait(float seconds, Action done)
 		{
 			current.timers.Add(new KeyValuePair<float, Action>(Time.time + seconds, done));
-		}
-
-		internal static void ConnectProxy(string name, Action send)
-		{
-			current.proxies[name] = send;
-		}
-
-		internal static void SendThroughProxy(string name)
-		{
-			Action send;
-			if (current.proxies.TryGetValue(name, out send))
-			{
-				send();
-			}
-			else
-			{
-				Debug.LogWarning("No quantum proxy " + name);
-			}
 		}
 
 		/// <summary>
