@@ -45,14 +45,19 @@ namespace Tests.Gen4
         // The player clicks the hotspot and picks the verb on its wheel.
         public void Pick(string hotspot, string verb)
         {
+            Click(hotspot);
+            LogicManager.InterfaceManager.PickAction(verb);
+            Step(2f);
+        }
+
+        public void Click(string hotspot)
+        {
             Input.SetMouseOver(GameObject.Find(hotspot));
             Input.SetMouseButton(0, true);
             Step(0.1f);
             Input.SetMouseButton(0, false);
             Step(0.1f);
             Input.SetMouseOver(null);
-            LogicManager.InterfaceManager.PickAction(verb);
-            Step(2f);
         }
 
         public static void Step(float seconds)
