@@ -57,7 +57,7 @@ namespace Melnoro.Script.Generated
 			this.sceneVar_FBIStation_InterrogationRoom_TalkErica_TopicPushHolmberg = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_TalkErica_TopicPushHolmberg");
 			this.sceneVar_FBIStation_InterrogationRoom_GoTo_Lakehouse_Ext_Act3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_GoTo_Lakehouse_Ext_Act3");
 			this.sceneVar_FBIStation_InterrogationRoom_GoTo_GameOver = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_GoTo_GameOver");
-			this.sceneVar_FBIStation_InterrogationRoom_GoTo_GameOver_Copy = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_GoTo_GameOver");
+			this.ju = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_GoTo_GameOver");
 			this.sceneVar_FBIStation_InterrogationRoom_TalkEricaMcAdams_TopicRunBy = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_TalkEricaMcAdams_TopicRunBy");
 			this.sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusUnconscious = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusUnconscious");
 			this.sceneVar_FBIStation_InterrogationRoom_EricaEscapeFail = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_EricaEscapeFail");
@@ -68,15 +68,15 @@ namespace Melnoro.Script.Generated
 			this.sceneVar_HintBook_RemovePage_Hint_Interrogation_01_OverallMission = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_Interrogation_01_OverallMission");
 			this.sceneVar_FBIStation_InterrogationRoom_SwitchToBlackCam = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_SwitchToBlackCam");
 			this.sceneVar_Cutscene_InterrogationVision = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cutscene_InterrogationVision");
-			this.sceneVar_Cutscene_Skorobeus_Copy = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cutscene_Skorobeus");
+			this.jv = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cutscene_Skorobeus");
 			this.sceneVar_FBIStation_InterrogationRoom_EricaCommentsOnSkorobeus = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_EricaCommentsOnSkorobeus");
 			this.sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusConfesses = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusConfesses");
 			this.sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus");
 			this.sceneVar_FBIStation_InterrogationRoom_Regression_FadeInOnly = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_Regression_FadeInOnly");
 			this.sceneVar_FBIStation_InterrogationRoom_Regression_FadeInNoSound = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_Regression_FadeInNoSound");
 			this.sceneVar_FBIStation_InterrogationRoom_Regression_FadeOutOnly = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_Regression_FadeOutOnly");
-			this.sceneVar_FBIStation_InterrogationRoom_Regression_FadeInNoSound_Copy = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_Regression_FadeInNoSound");
-			this.sceneVar_FBIStation_InterrogationRoom_Regression_FadeOutOnly_Copy = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_Regression_FadeOutOnly");
+			this.jw = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_Regression_FadeInNoSound");
+			this.jx = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_Regression_FadeOutOnly");
 			this.sceneVar_FBIStation_InterrogationRoom_Regression_FadeInPassedOut = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_Regression_FadeInPassedOut");
 		}
 		

@@ -3,10 +3,7 @@ namespace Melnoro.Script.Generated
     using System;
     using System.Runtime.InteropServices;
     using Melnoro;
-    using Melnoro.Blueprint;
-    using Melnoro.Inspection;
     using Melnoro.Sequence;
-    using Melnoro.VOLocalization;
     using UnityEngine;
 
     public partial class Diagram_0bd49266b5a1d8646b3682d1fd86ceb6 : Context

@@ -1,6 +1,6 @@
 namespace Melnoro.Script.Generated
 {
-    public partial class Diagram_0bd49266b5a1d8646b3682d1fd86ceb6 : Melnoro.Context
+    public partial class Diagram_0bd49266b5a1d8646b3682d1fd86ceb6 : Context
     {
         public void point_04cb7ea4_60d6_44f4_89d4_506255bf5502_In(object sender, System.EventArgs args)
         {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Melnoro;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using Melnoro.Script;
 
 namespace Melnoro.Script.Generated
@@ -84,14 +83,14 @@ namespace Melnoro.Script.Generated
 
 		#region Flowchart Object Instances
 
-		public global::EvdaZoMeta_HideOverlayGUI flow_3be6e9b3_0fb0_44c9_83ab_473bb98b5a2e_;
-		public global::EvdaZoMainMenu_AutoLoad flow_6edcbfb4_a3f4_40b2_976e_1f1f63455f25_;
-		public global::EvdaZoEvent_HoverGameObject flow_0dd60d15_1e75_4c50_b7bd_e5edf4b5c2d7_;
-		public global::EvdaZoMainMenu_AutoLoad flow_ee925de8_16b9_42d9_8393_652df4739241_;
-		public global::EvdaZoTopic_Clear flow_5b931d94_fe0b_46b7_b8b9_44c1bd9fe344_;
-		public global::EvdaZoTopic_AddAndShow flow_d0ad20ea_297d_4407_a5da_46f4da2a70f4_;
-		public global::EvdaZoTopic_AddAndShow flow_35aaa65a_0adb_47a6_8ee4_ab1494d6b676_;
-		public global::EvdaZoEvent_HoverGameObject flow_806e9880_9ed9_419c_99b7_f59afae81b1e_;
+		public global::PosScriptMeta_HideOverlayGUI flow_3be6e9b3_0fb0_44c9_83ab_473bb98b5a2e_;
+		public global::PosScriptMainMenu_AutoLoad flow_6edcbfb4_a3f4_40b2_976e_1f1f63455f25_;
+		public global::PosScriptEvent_HoverGameObject flow_0dd60d15_1e75_4c50_b7bd_e5edf4b5c2d7_;
+		public global::PosScriptMainMenu_AutoLoad flow_ee925de8_16b9_42d9_8393_652df4739241_;
+		public global::PosScriptTopic_Clear flow_5b931d94_fe0b_46b7_b8b9_44c1bd9fe344_;
+		public global::PosScriptTopic_AddAndShow flow_d0ad20ea_297d_4407_a5da_46f4da2a70f4_;
+		public global::PosScriptTopic_AddAndShow flow_35aaa65a_0adb_47a6_8ee4_ab1494d6b676_;
+		public global::PosScriptEvent_HoverGameObject flow_806e9880_9ed9_419c_99b7_f59afae81b1e_;
 
 		#endregion
 
@@ -108,25 +107,25 @@ namespace Melnoro.Script.Generated
 			[In] GameObject go)
 		{
 			var self = this;
-			flow_3be6e9b3_0fb0_44c9_83ab_473bb98b5a2e_ = new EvdaZoMeta_HideOverlayGUI
+			flow_3be6e9b3_0fb0_44c9_83ab_473bb98b5a2e_ = new PosScriptMeta_HideOverlayGUI
 			{
 			};
-			flow_6edcbfb4_a3f4_40b2_976e_1f1f63455f25_ = new EvdaZoMainMenu_AutoLoad
+			flow_6edcbfb4_a3f4_40b2_976e_1f1f63455f25_ = new PosScriptMainMenu_AutoLoad
 			{
 			};
 			// The hover component is attached to the Retry button found in Reset. If "RetryButton"
 			// is missing from the scene, the object passed here is null.
-			flow_0dd60d15_1e75_4c50_b7bd_e5edf4b5c2d7_ = AddComponent<global::EvdaZoEvent_HoverGameObject>(go, sceneVar_RetryButton);
+			flow_0dd60d15_1e75_4c50_b7bd_e5edf4b5c2d7_ = AddComponent<global::PosScriptEvent_HoverGameObject>(go, sceneVar_RetryButton);
 			flow_0dd60d15_1e75_4c50_b7bd_e5edf4b5c2d7_.SetDiagramName("GameOverScreen");
-			flow_ee925de8_16b9_42d9_8393_652df4739241_ = new EvdaZoMainMenu_AutoLoad
+			flow_ee925de8_16b9_42d9_8393_652df4739241_ = new PosScriptMainMenu_AutoLoad
 			{
 			};
-			flow_5b931d94_fe0b_46b7_b8b9_44c1bd9fe344_ = new EvdaZoTopic_Clear
+			flow_5b931d94_fe0b_46b7_b8b9_44c1bd9fe344_ = new PosScriptTopic_Clear
 			{
 			};
-			flow_d0ad20ea_297d_4407_a5da_46f4da2a70f4_ = new EvdaZoTopic_AddAndShow(this, "GameOverScreen", "d0ad20ea-297d-4407-a5da-46f4da2a70f4");
-			flow_35aaa65a_0adb_47a6_8ee4_ab1494d6b676_ = new EvdaZoTopic_AddAndShow(this, "GameOverScreen", "35aaa65a-0adb-47a6-8ee4-ab1494d6b676");
-			flow_806e9880_9ed9_419c_99b7_f59afae81b1e_ = AddComponent<global::EvdaZoEvent_HoverGameObject>(go, sceneVar_QuitButton);
+			flow_d0ad20ea_297d_4407_a5da_46f4da2a70f4_ = new PosScriptTopic_AddAndShow(this, "GameOverScreen", "d0ad20ea-297d-4407-a5da-46f4da2a70f4");
+			flow_35aaa65a_0adb_47a6_8ee4_ab1494d6b676_ = new PosScriptTopic_AddAndShow(this, "GameOverScreen", "35aaa65a-0adb-47a6-8ee4-ab1494d6b676");
+			flow_806e9880_9ed9_419c_99b7_f59afae81b1e_ = AddComponent<global::PosScriptEvent_HoverGameObject>(go, sceneVar_QuitButton);
 			flow_806e9880_9ed9_419c_99b7_f59afae81b1e_.SetDiagramName("GameOverScreen");
 
 			flow_0dd60d15_1e75_4c50_b7bd_e5edf4b5c2d7_.Out += point_51f7bfdf_36ae_4997_a5c1_bbccf7506e38_In;

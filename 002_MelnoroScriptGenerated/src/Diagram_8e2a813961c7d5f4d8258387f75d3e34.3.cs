@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Melnoro;
-using Melnoro.DynamicFlow;
 using Melnoro.Script;
 using Melnoro.Script.Generated;
 
@@ -13,7 +12,7 @@ namespace Melnoro.Script.Generated
 		/// Each key written here must match the key Load reads, letter for letter, or a restored
 		/// game silently keeps the value that Reset gave.
 		/// </summary>
-		public override void Save(in IContextSaver saver)
+		public override void Save(IContextSaver saver)
 		{
 			saver.Save(typeof(bool), "WindowOpen", true, (bool)localVar_WindowOpen);
 			saver.Save(typeof(bool), "RadioOn", true, (bool)localVar_RadioOn);
@@ -29,7 +28,7 @@ namespace Melnoro.Script.Generated
 		/// Every read passes the variable's current value as the last argument, so Reset must have
 		/// run first for these to fall back on the scene defaults rather than on leftover state.
 		/// </summary>
-		public override void Load(in IContextLoader loader)
+		public override void Load(IContextLoader loader)
 		{
 			localVar_WindowOpen = (bool)loader.Load(typeof(bool), "WindowOpen", true, (bool)localVar_WindowOpen);
 			localVar_RadioOn = (bool)loader.Load(typeof(bool), "RadioOn", true, (bool)localVar_RadioOn);
@@ -61,7 +60,7 @@ namespace Melnoro.Script.Generated
 			localVar_RadioOn = (bool)false;
 			// This looks up the same name as the PartTwo field above, so both fields resolve to
 			// the same sequence.
-			sceneVar_McAdams_Car_TalkEricaMcAdams_WindowOpen_UseItem_Caltrop_RadioOff_PartTwo_1 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("McAdams_Car_TalkEricaMcAdams_WindowOpen_UseItem_Caltrop_RadioOff_PartTwo");
+			sceneVar_McAdams_Car_RadioSequence = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("McAdams_Car_TalkEricaMcAdams_WindowOpen_UseItem_Caltrop_RadioOff_PartTwo");
 			sceneVar_Radio_Interaction = FindSceneObject("Radio_Interaction");
 			sceneVar_McAdams_Car_TalkErica_Radio_Look = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("McAdams_Car_TalkErica_Radio_Look");
 			sceneVar_McAdams_Car_TalkMcAdams_WindowOpen_UseItem_Caltrop = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("McAdams_Car_TalkMcAdams_WindowOpen_UseItem_Caltrop");
@@ -119,16 +118,16 @@ namespace Melnoro.Script.Generated
 			sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams");
 			// This field and the _1 field below repeat the lookups of the NeedRadio add page and
 			// the CaltropUsed remove page, so each pair names the same sequence.
-			sceneVar_HintBook_AddPage_Hint_McAdams_Car_03_NeedRadio_1 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_McAdams_Car_03_NeedRadio");
-			sceneVar_HintBook_RemovePage_Hint_McAdams_Car_05_CaltropUsed_1 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_McAdams_Car_05_CaltropUsed");
+			sceneVar_HintBook_ExtraSequence1 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_McAdams_Car_03_NeedRadio");
+			sceneVar_HintBook_ExtraSequence2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_McAdams_Car_05_CaltropUsed");
 			sceneVar_HintBook_AddPage_Hint_McAdams_Car_07_CaltropReady = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_McAdams_Car_07_CaltropReady");
 			sceneVar_HintBook_RemovePage_Hint_McAdams_Car_07_CaltropReady = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_McAdams_Car_07_CaltropReady");
 			sceneVar_CarDoor_Interaction = FindSceneObject("CarDoor_Interaction");
 			// These three fields repeat the Radio_Interaction lookup and hold the same object as
 			// sceneVar_Radio_Interaction. The radio flow points use the _3 copy.
-			sceneVar_Radio_Interaction_1 = FindSceneObject("Radio_Interaction");
-			sceneVar_Radio_Interaction_2 = FindSceneObject("Radio_Interaction");
-			sceneVar_Radio_Interaction_3 = FindSceneObject("Radio_Interaction");
+			sceneVar_InteractionObject1 = FindSceneObject("Radio_Interaction");
+			sceneVar_InteractionObject2 = FindSceneObject("Radio_Interaction");
+			sceneVar_InteractionObject3 = FindSceneObject("Radio_Interaction");
 			sceneVar_McAdams_Car_RollWindowDown = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("McAdams_Car_RollWindowDown");
 			sceneVar_McAdams_Car_PlayMainTrack = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("McAdams_Car_PlayMainTrack");
 			sceneVar_McAdams_Car_McAdams_InHandcuffs = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("McAdams_Car_McAdams_InHandcuffs");
@@ -144,7 +143,7 @@ namespace Melnoro.Script.Generated
 		/// before any point that reads _GlobalVariables_ (the gun hand-off and the friend
 		/// settings); until then the field has no value assigned here.
 		/// </summary>
-		public override void SetGlobalVariables(in Context context)
+		public override void SetGlobalVariables(Context context)
 		{
 			_GlobalVariables_ = (GlobalVariableContext)context;
 		}
@@ -155,7 +154,7 @@ namespace Melnoro.Script.Generated
 		/// bool and null for reference types. Callers therefore cannot tell a missing flag from a
 		/// false one.
 		/// </summary>
-		public override T Get<T>(in string name)
+		public override T Get<T>(string name)
 		{
 			Type t = typeof(T);
 			if (name == "WindowOpen")
@@ -259,7 +258,7 @@ namespace Melnoro.Script.Generated
 		/// A type mismatch returns without writing, and an unknown name is reported and changes
 		/// nothing. A bad Set never leaves a flag half-updated.
 		/// </summary>
-		public override void Set<T>(in string name, in T value)
+		public override void Set<T>(string name, T value)
 		{
 			Type t = typeof(T);
 			if (name == "WindowOpen")
@@ -346,10 +345,10 @@ namespace Melnoro.Script.Generated
 		/// This is the entry used when RadioOn is false. It passes the radio interaction object on
 		/// and then joins the shared gun hand-off.
 		/// </summary>
-		public void point_5e5336e5_ddb5_40da_8d64_9f68f294ce65_In(in object sender, in EventArgs args)
+		public void point_5e5336e5_ddb5_40da_8d64_9f68f294ce65_In(object sender, EventArgs args)
 		{
 			Diagram_8e2a813961c7d5f4d8258387f75d3e34 diagram = this;
-			flow_5e5336e5_ddb5_40da_8d64_9f68f294ce65_.In(sceneVar_Radio_Interaction_3);
+			flow_5e5336e5_ddb5_40da_8d64_9f68f294ce65_.In(sceneVar_InteractionObject3);
 			diagram.point_9bd1197c_c6b1_4f0d_aad1_2b8001b5b854_In(flow_5e5336e5_ddb5_40da_8d64_9f68f294ce65_, null);
 		}
 
@@ -357,7 +356,7 @@ namespace Melnoro.Script.Generated
 		/// Gun is passed before KeithsGun. The next point is called only after this flow has taken
 		/// Gun, so the two arrive in that order.
 		/// </summary>
-		public void point_9bd1197c_c6b1_4f0d_aad1_2b8001b5b854_In(in object sender, in EventArgs args)
+		public void point_9bd1197c_c6b1_4f0d_aad1_2b8001b5b854_In(object sender, EventArgs args)
 		{
 			Diagram_8e2a813961c7d5f4d8258387f75d3e34 diagram = this;
 			flow_9bd1197c_c6b1_4f0d_aad1_2b8001b5b854_.In(_GlobalVariables_.Gun);
@@ -368,7 +367,7 @@ namespace Melnoro.Script.Generated
 		/// The flow receives the label "ReturnFromCordelia" as a plain string, so renaming the
 		/// target on the receiving side breaks this hand-off without a compile error.
 		/// </summary>
-		public void point_07266c44_e3f2_49aa_8b1d_6630c20afdb4_In(in object sender, in EventArgs args)
+		public void point_07266c44_e3f2_49aa_8b1d_6630c20afdb4_In(object sender, EventArgs args)
 		{
 			flow_07266c44_e3f2_49aa_8b1d_6630c20afdb4_.In("ReturnFromCordelia");
 		}
@@ -378,7 +377,7 @@ namespace Melnoro.Script.Generated
 		/// a flow and continue into the gun hand-off, differing only in which flow node receives
 		/// it, chosen by RadioOn.
 		/// </summary>
-		public void point_d2a91697_f96e_4c52_a3c4_0349a288efa3_In(in object sender, in EventArgs args)
+		public void point_d2a91697_f96e_4c52_a3c4_0349a288efa3_In(object sender, EventArgs args)
 		{
 			Diagram_8e2a813961c7d5f4d8258387f75d3e34 diagram = this;
 			flow_d2a91697_f96e_4c52_a3c4_0349a288efa3_.In(true);
@@ -396,10 +395,10 @@ namespace Melnoro.Script.Generated
 		/// This is the entry used when RadioOn is true. It feeds its own flow node and then joins
 		/// the same gun hand-off as the other branch.
 		/// </summary>
-		public void point_9ea63c53_233f_4b0f_ad6c_0a522b05e237_In(in object sender, in EventArgs args)
+		public void point_9ea63c53_233f_4b0f_ad6c_0a522b05e237_In(object sender, EventArgs args)
 		{
 			Diagram_8e2a813961c7d5f4d8258387f75d3e34 diagram = this;
-			flow_9ea63c53_233f_4b0f_ad6c_0a522b05e237_.In(sceneVar_Radio_Interaction_3);
+			flow_9ea63c53_233f_4b0f_ad6c_0a522b05e237_.In(sceneVar_InteractionObject3);
 			diagram.point_9bd1197c_c6b1_4f0d_aad1_2b8001b5b854_In(flow_9ea63c53_233f_4b0f_ad6c_0a522b05e237_, null);
 		}
 
@@ -407,17 +406,17 @@ namespace Melnoro.Script.Generated
 		/// This is the end of the radio and gun chain. Nothing is called after the flow receives
 		/// KeithsGun.
 		/// </summary>
-		public void point_abb81b23_b906_494e_9a1e_f5456f2c2567_In(in object sender, in EventArgs args)
+		public void point_abb81b23_b906_494e_9a1e_f5456f2c2567_In(object sender, EventArgs args)
 		{
 			flow_abb81b23_b906_494e_9a1e_f5456f2c2567_.In(_GlobalVariables_.KeithsGun);
 		}
 
-		public void point_92303df0_eafc_441b_baf4_6114873bc4c5_In(in object sender, in EventArgs args)
+		public void point_92303df0_eafc_441b_baf4_6114873bc4c5_In(object sender, EventArgs args)
 		{
 			flow_92303df0_eafc_441b_baf4_6114873bc4c5_.In();
 		}
 
-		public void point_8e4fe765_8b13_4e1b_8db6_66a6fce77229_In(in object sender, in EventArgs args)
+		public void point_8e4fe765_8b13_4e1b_8db6_66a6fce77229_In(object sender, EventArgs args)
 		{
 			flow_8e4fe765_8b13_4e1b_8db6_66a6fce77229_.In();
 		}
@@ -426,7 +425,7 @@ namespace Melnoro.Script.Generated
 		/// The flow receives the topic key "Carsick" together with two false flags. The key must
 		/// match the name the topic was registered under for the flow to find it.
 		/// </summary>
-		public void point_a587851d_e431_4de4_b6a3_39a63d1ee390_In(in object sender, in EventArgs args)
+		public void point_a587851d_e431_4de4_b6a3_39a63d1ee390_In(object sender, EventArgs args)
 		{
 			flow_a587851d_e431_4de4_b6a3_39a63d1ee390_.In("Carsick", false, false);
 		}
@@ -435,7 +434,7 @@ namespace Melnoro.Script.Generated
 		/// If the carsick topic sequence is missing, the same continuation that would have followed
 		/// it runs at once, so the conversation does not stall on a missing scene object.
 		/// </summary>
-		public void point_b3ba8ba6_a729_42a6_a3ac_ae0864354477_In(in object sender, in EventArgs args)
+		public void point_b3ba8ba6_a729_42a6_a3ac_ae0864354477_In(object sender, EventArgs args)
 		{
 			Diagram_8e2a813961c7d5f4d8258387f75d3e34 diagram = this;
 			if (sceneVar_McAdams_Car_TalkEricaMcAdams_TopicCarsick != null)
@@ -453,7 +452,7 @@ namespace Melnoro.Script.Generated
 		/// This runs as the Play callback when the carsick sequence finishes and continues exactly
 		/// as the null branch does.
 		/// </summary>
-		public void point_b3ba8ba6_a729_42a6_a3ac_ae0864354477_After(in object sender, in EventArgs args)
+		public void point_b3ba8ba6_a729_42a6_a3ac_ae0864354477_After(object sender, EventArgs args)
 		{
 			Diagram_8e2a813961c7d5f4d8258387f75d3e34 diagram = this;
 			diagram.point_8e4fe765_8b13_4e1b_8db6_66a6fce77229_In(sender, null);
@@ -463,7 +462,7 @@ namespace Melnoro.Script.Generated
 		/// Both friend settings are written before the flow continues, so whatever runs next
 		/// already sees McAdams as the current, hidden friend.
 		/// </summary>
-		public void point_896c81c9_8e69_4010_bd2f_b42149d9abaa_Set(in object sender, in EventArgs args)
+		public void point_896c81c9_8e69_4010_bd2f_b42149d9abaa_Set(object sender, EventArgs args)
 		{
 			Diagram_8e2a813961c7d5f4d8258387f75d3e34 diagram = this;
 			_GlobalVariables_.Friend_Hide = true;
@@ -471,7 +470,7 @@ namespace Melnoro.Script.Generated
 			diagram.point_92303df0_eafc_441b_baf4_6114873bc4c5_In(sender, null);
 		}
 
-		public void point_1be52926_f2cf_4164_b3a4_a7b812ee284b_In(in object sender, in EventArgs args)
+		public void point_1be52926_f2cf_4164_b3a4_a7b812ee284b_In(object sender, EventArgs args)
 		{
 			flow_1be52926_f2cf_4164_b3a4_a7b812ee284b_.In();
 		}
@@ -481,7 +480,7 @@ namespace Melnoro.Script.Generated
 		/// missing is logged and skipped, so the chain always reaches its last step. For example,
 		/// with only FadeIn present, it plays FadeIn and then continues.
 		/// </summary>
-		public void point_6d9f799f_11e1_4510_b6a4_6b282fa6f93d_In(in object sender, in EventArgs args)
+		public void point_6d9f799f_11e1_4510_b6a4_6b282fa6f93d_In(object sender, EventArgs args)
 		{
 			Diagram_8e2a813961c7d5f4d8258387f75d3e34 diagram = this;
 			if (sceneVar_McAdams_Car_FadeInPart1 != null)
@@ -507,7 +506,7 @@ namespace Melnoro.Script.Generated
 		/// This is the callback after FadeInPart1. It repeats the FadeIn-or-skip logic from the
 		/// null branch above, so both paths converge on the same final step.
 		/// </summary>
-		public void point_6d9f799f_11e1_4510_b6a4_6b282fa6f93d_After(in object sender, in EventArgs args)
+		public void point_6d9f799f_11e1_4510_b6a4_6b282fa6f93d_After(object sender, EventArgs args)
 		{
 			Diagram_8e2a813961c7d5f4d8258387f75d3e34 diagram = this;
 			if (sceneVar_McAdams_Car_FadeIn != null)
@@ -524,7 +523,7 @@ namespace Melnoro.Script.Generated
 		/// <summary>
 		/// This is the callback after FadeIn and the single exit of the fade-in chain.
 		/// </summary>
-		public void point_71fbc446_53e1_495f_a9f8_b90e50e0bceb_After(in object sender, in EventArgs args)
+		public void point_71fbc446_53e1_495f_a9f8_b90e50e0bceb_After(object sender, EventArgs args)
 		{
 			Diagram_8e2a813961c7d5f4d8258387f75d3e34 diagram = this;
 			diagram.point_83608da5_e4e9_47ad_92c0_c00891cda7f0_In(sender, null);

@@ -2,12 +2,7 @@ using SystemEnum = System.Enum;
 using System;
 using System.Runtime.InteropServices;
 using Melnoro;
-using Melnoro.Map;
-using Melnoro.Objects;
-using Melnoro.Objects.Collections;
-using Melnoro.Objects.Vehicles;
 using Melnoro.Script;
-using Melnoro.Structs;
 using UnityEngine;
 namespace Melnoro.Script.Generated
 {
@@ -151,7 +146,7 @@ namespace Melnoro.Script.Generated
 		public void point_057cfb85_5454_4eb4_9e2e_1c03d48581d9_In([In] object sender, [In] EventArgs args)
 		{
 
-			flow_057cfb85_5454_4eb4_9e2e_1c03d48581d9_.In(abe);
+			flow_057cfb85_5454_4eb4_9e2e_1c03d48581d9_.In(sceneVar_InteractionObject2);
 			// The main track is started with no callback. Nothing here waits for it, and the flow
 			// node above has already been entered.
 			if (sceneVar_McAdams_Car_PlayMainTrack != null)
@@ -287,7 +282,7 @@ namespace Melnoro.Script.Generated
 		public void point_5c92cbbf_1991_45be_a6a7_a43fd6af993a_In([In] object sender, [In] EventArgs args)
 		{
 
-			flow_5c92cbbf_1991_45be_a6a7_a43fd6af993a_.In(abe);
+			flow_5c92cbbf_1991_45be_a6a7_a43fd6af993a_.In(sceneVar_InteractionObject2);
 		}
 
 		public void point_bfca9f7f_3dc5_4647_ae7b_9976ae5a74b8_In([In] object sender, [In] EventArgs args)

@@ -1,6 +1,5 @@
 using System;
 using Melnoro.Script.Generated;
-using Melnoro.Flow;
 using Melnoro.Sequence;
 using System.Runtime.InteropServices;
 using UnityEngine;
@@ -503,7 +502,7 @@ namespace Melnoro.Script.Generated {
 		public void point_3a06f768_bf75_4793_be44_9b7564bed38b_In(
 				[In]object sender,
 				[In]EventArgs args) {
-			flow_3a06f768_bf75_4793_be44_9b7564bed38b_.In(abd);
+			flow_3a06f768_bf75_4793_be44_9b7564bed38b_.In(sceneVar_InteractionObject1);
 		}
 
 		/// <summary>

@@ -2,10 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 
-using Melnoro.Unity.Cameras;
-using UnityEngine.Scripting;
 
-using PosScripting;
 
 namespace Melnoro.Script.Generated
 {
@@ -42,8 +39,8 @@ namespace Melnoro.Script.Generated
 						if((object)sceneVar_McAdams_Car_TalkEricaMcAdams_WindowOpen_UseItem_Caltrop_RadioOff_PartTwo != null) 
 					{ sceneVar_McAdams_Car_TalkEricaMcAdams_WindowOpen_UseItem_Caltrop_RadioOff_PartTwo.Play(point_16745a51_7e35_409b_b824_b60a3009cff9_After); 
 						// play line
-				if((object)abb != null) 
-					{ abb.Play(); }
+				if((object)sceneVar_HintBook_ExtraSequence1 != null) 
+					{ sceneVar_HintBook_ExtraSequence1.Play(); }
 						else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 						// play line child 0
 
@@ -51,8 +48,8 @@ namespace Melnoro.Script.Generated
 				else
 					{ UnityEngine.Debug.Log("Play Sequence: null sequence"); 
 						// play line
-				if((object)abb != null) 
-					{ abb.Play(); }
+				if((object)sceneVar_HintBook_ExtraSequence1 != null) 
+					{ sceneVar_HintBook_ExtraSequence1.Play(); }
 						else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 						// play line child 0
 
@@ -68,8 +65,8 @@ namespace Melnoro.Script.Generated
 			// condition
 			if(flow_4eaccd6a_9496_4bc1_99f8_45a1ccf7394b_.Otherwise)
 			{
-				if((object)aba != null) 
-					{ aba.Play(); 
+				if((object)sceneVar_McAdams_Car_RadioSequence != null) 
+					{ sceneVar_McAdams_Car_RadioSequence.Play(); 
 						// play line
 				if((object)sceneVar_HintBook_AddPage_Hint_McAdams_Car_03_NeedRadio != null) 
 					{ sceneVar_HintBook_AddPage_Hint_McAdams_Car_03_NeedRadio.Play(); }
@@ -100,8 +97,8 @@ namespace Melnoro.Script.Generated
 			if((object)sceneVar_McAdams_Car_TalkEricaMcAdams_WindowOpen_UseItem_Caltrop_RadioOff_PartTwo != null) 
 			{ sceneVar_McAdams_Car_TalkEricaMcAdams_WindowOpen_UseItem_Caltrop_RadioOff_PartTwo.Play(point_16745a51_7e35_409b_b824_b60a3009cff9_After); 
 				// play line
-				if((object)abb != null) 
-			{ abb.Play(); }
+				if((object)sceneVar_HintBook_ExtraSequence1 != null) 
+			{ sceneVar_HintBook_ExtraSequence1.Play(); }
 				else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 				// play line child 0
 
@@ -109,8 +106,8 @@ namespace Melnoro.Script.Generated
 			else
 			{ UnityEngine.Debug.Log("Play Sequence: null sequence"); 
 				// play line
-				if((object)abb != null) 
-			{ abb.Play(); }
+				if((object)sceneVar_HintBook_ExtraSequence1 != null) 
+			{ sceneVar_HintBook_ExtraSequence1.Play(); }
 				else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 				// play line child 0
 
@@ -155,8 +152,8 @@ namespace Melnoro.Script.Generated
 				if((object)sceneVar_McAdams_Car_TalkErica_McAdamsGetsOut != null) 
 					{ sceneVar_McAdams_Car_TalkErica_McAdamsGetsOut.Play(point_a89d8700_4f70_4625_94f9_50b013a5d3fb_After); 
 						// play line
-				if((object)abc != null) 
-					{ abc.Play(); }
+				if((object)sceneVar_HintBook_ExtraSequence2 != null) 
+					{ sceneVar_HintBook_ExtraSequence2.Play(); }
 						else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 						// play line child 0
 
@@ -164,8 +161,8 @@ namespace Melnoro.Script.Generated
 				else
 					{ UnityEngine.Debug.Log("Play Sequence: null sequence"); 
 						// play line
-				if((object)abc != null) 
-					{ abc.Play(); }
+				if((object)sceneVar_HintBook_ExtraSequence2 != null) 
+					{ sceneVar_HintBook_ExtraSequence2.Play(); }
 						else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 						// play line child 0
 

@@ -4,20 +4,6 @@ using Melnoro;
 using Melnoro.Script;
 using Melnoro.Script.Generated;
 using Melnoro.Sequence;
-using Melnoro.Interface;
-using Melnoro.Data;
-using Melnoro.Data.Actor;
-using Melnoro.Data.Animation;
-using Melnoro.Data.Atmosphere;
-using Melnoro.Data.Camera;
-using Melnoro.Data.Dialogue;
-using Melnoro.Data.Equipment;
-using Melnoro.Data.Interactive;
-using Melnoro.Data.Inventory;
-using Melnoro.Data.Objective;
-using Melnoro.Data.Traversal;
-using Melnoro.Data.Tutorial;
-using Melnoro.Data.Puzzle;
 
 namespace Melnoro.Script.Generated
 {

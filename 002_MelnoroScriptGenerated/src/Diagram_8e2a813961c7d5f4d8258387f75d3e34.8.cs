@@ -5,7 +5,7 @@ using Melnoro.Sequence;
 
 namespace Melnoro.Script.Generated
 {
-	public partial class Diagram_8e2a813961c7d5f4d8258387f75d3e34 : Melnoro.Context
+	public partial class Diagram_8e2a813961c7d5f4d8258387f75d3e34 : Context
 	{
 		/// <summary>
 		/// Runs after the Cain follow-up scene ends. It branches on the friendship score: above 5

@@ -1,17 +1,17 @@
 using System;
 using UnityEngine;
-using Random = UnityEngine.Random;
 using Melnoro.Script;
 
 namespace Melnoro.Script.Generated
 {
+	using Sequence = global::Sequence;
 	/// <summary>
 	/// Holds one scene's state for the script graph. It keeps Sequence and GameObject references
 	/// prefixed sceneVar_, bool flags prefixed localVar_, and one field per graph node prefixed
 	/// flow_. Every field is public, so other code reads and assigns them directly instead of going
 	/// through methods.
 	/// </summary>
-	public class Diagram_8e2a813961c7d5f4d8258387f75d3e34
+	public partial class Diagram_8e2a813961c7d5f4d8258387f75d3e34
 		: Context
 	{
 		/// <summary>

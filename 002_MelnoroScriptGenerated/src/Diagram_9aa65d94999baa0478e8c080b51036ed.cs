@@ -1,12 +1,4 @@
-using Melnoro.FSM;
-using Melnoro.GuiStateMachine;
-using Melnoro.Logic;
-using Melnoro.Scene;
-using Melnoro.Script.Runtime.FlowChart;
 using Melnoro.Sequence;
-using Melnoro.StateMachine;
-using Melnoro.Variable;
-using PosScript.FSM;
 using UnityEngine;
 
 namespace Melnoro.Script.Generated

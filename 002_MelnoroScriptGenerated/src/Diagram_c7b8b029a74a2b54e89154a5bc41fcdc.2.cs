@@ -9,7 +9,7 @@ namespace Melnoro.Script.Generated
         /// are made before any node is started, so an event raised while a node starts already
         /// reaches its handlers.
         /// </summary>
-        public override void Init(in UnityEngine.GameObject go)
+        public override void Init(UnityEngine.GameObject go)
         {
             // Alias used only to call this diagram's own point methods in the start-up sequence
             // below.

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Melnoro;
 using Melnoro.Script;
-using Melnoro.Util;
 
 namespace Melnoro.Script.Generated
 {
@@ -219,6 +218,16 @@ namespace Melnoro.Script.Generated
             xd = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
             xe = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
             xf = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
+            sceneVar_LakeHouse_Ext_DestroyCar = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_DestroyCar");
+            sceneVar_LakeHouse_Ext_CarInteractionsDone = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_CarInteractionsDone");
+            sceneVar_LakeHouse_Ext_TalkCordelia_Broom_Hand_Taken = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkCordelia_Broom_Hand_Taken");
+            sceneVar_Interactions_IngorgedTubOfWater = FindSceneObject("Interactions_IngorgedTubOfWater");
+            sceneVar_CarEnterable = FindSceneObject("CarEnterable");
+            sceneVar_CarDriveable = FindSceneObject("CarDriveable");
+            sceneVar_CarBootOpen = FindSceneObject("CarBootOpen");
+            sceneVar_CarBoot_Interaction = FindSceneObject("CarBoot_Interaction");
+            sceneVar_GarbageMovedAside_Interaction = FindSceneObject("GarbageMovedAside_Interaction");
+            sceneVar_HouseDoor_Interaction = FindSceneObject("HouseDoor_Interaction");
             return;
         }
 

@@ -1,19 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using Melnoro;
-using Melnoro.Blueprints;
-using Melnoro.Communication;
-using Melnoro.Localization;
-using Melnoro.Logic;
-using Melnoro.Logic.Rules;
-using Melnoro.Logic.Variables;
-using Melnoro.Logic.Variables.Targeting;
 using Melnoro.LogicManager;
 using Melnoro.Sequence;
-using Melnoro.Subtitles;
-using Melnoro.Variables;
-using EvdaZoRuntime;
-using EvdaZoRuntime.ClassMetadata;
 using UnityEngine;
 
 namespace Melnoro.Script.Generated

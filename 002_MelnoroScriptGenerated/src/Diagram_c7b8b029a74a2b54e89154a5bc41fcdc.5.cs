@@ -1,24 +1,10 @@
-using Ink.Parsed;
-using Ink.Runtime;
-using IngameDebugConsole;
-using PigeonCore;
 using Melnoro;
-using Melnoro.Animation;
-using Melnoro.Audio;
-using Melnoro.Data;
 using Melnoro.Gameplay;
-using Melnoro.Localization;
-using Melnoro.Objects;
-using Melnoro.Regionalization;
 using Melnoro.Script;
-using Melnoro.Scripting;
 using Melnoro.Sequence;
-using Melnoro.Tasks;
-using Melnoro.UI;
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using UnityEngine.UI;
 
 namespace Melnoro.Script.Generated {
 	public partial class Diagram_c7b8b029a74a2b54e89154a5bc41fcdc: Context {

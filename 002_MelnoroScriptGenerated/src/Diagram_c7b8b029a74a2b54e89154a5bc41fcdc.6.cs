@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using Melnoro;
 using Melnoro.Sequence;
 using UnityEngine;
-using Melnoro.Communication;
 using Melnoro.Script;
 
 namespace Melnoro.Script.Generated

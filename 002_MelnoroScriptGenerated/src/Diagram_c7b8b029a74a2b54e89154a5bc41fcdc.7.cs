@@ -10,69 +10,18 @@ namespace Melnoro.Script.Generated
 	/// object that keeps its own state between calls. The sender passed along is either the
 	/// upstream flow object or the original sender, and args is always null.
 	/// </summary>
-	public class Diagram_c7b8b029a74a2b54e89154a5bc41fcdc : Context
+	public partial class Diagram_c7b8b029a74a2b54e89154a5bc41fcdc : Context
 	{
-		public GlobalVariableContext _GlobalVariables_;
-		public global::Sequence sceneVar_LakeHouse_Ext_TalkCordelia_Broom_Look;
-		public global::Sequence sceneVar_LakeHouse_Ext_TalkCordelia_Broom_Take;
-		public global::Sequence sceneVar_LakeHouse_Ext_GoTo_LakeHouseInt;
-		public global::Sequence sceneVar_LakeHouse_Ext_TalkCordelia_House_Look;
-		public UnityEngine.GameObject sceneVar_Car_Interaction;
-		public bool localVar_WindowOpen;
-		public UnityEngine.GameObject sceneVar_CarTrunkPackOfDrugs_Interaction;
-		public UnityEngine.GameObject sceneVar_CarTrunkPowderInCorner_Interaction;
-		public global::Sequence sceneVar_LakeHouse_Ext_DestroyBroom;
 		public global::Sequence sceneVar_LakeHouse_Ext_DestroyCar;
 		public global::Sequence sceneVar_LakeHouse_Ext_CarInteractionsDone;
-		public global::Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Ext_01_EnterHouse;
-		public global::Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Int_01_GetBroomForHoodie;
-		public bool localVar_CarUnlocked;
-		public global::Sequence sceneVar_LakeHouse_Ext_TalkCordelia_Garbage_Look;
-		public global::Sequence sceneVar_LakeHouse_Ext_TalkCordelia_Gun_Look;
-		public bool localVar_Garbage1Moved;
-		public bool localVar_TrunkZoomedIn;
-		public global::Sequence sceneVar_LakeHouse_Ext_TalkCordelia_Garbage_Hand_GunTaken;
-		public global::Sequence sceneVar_LakeHouse_Ext_TalkCordelia_Garbage_Hand_GunNotTaken;
 		public global::Sequence sceneVar_LakeHouse_Ext_TalkCordelia_Broom_Hand_Taken;
 		public UnityEngine.GameObject sceneVar_Interactions_IngorgedTubOfWater;
-		public global::Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Ext_05_UncoverGun;
-		public global::Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Ext_06_GetGun;
 		public UnityEngine.GameObject sceneVar_CarEnterable;
 		public UnityEngine.GameObject sceneVar_CarDriveable;
 		public UnityEngine.GameObject sceneVar_CarBootOpen;
 		public UnityEngine.GameObject sceneVar_CarBoot_Interaction;
 		public UnityEngine.GameObject sceneVar_GarbageMovedAside_Interaction;
 		public UnityEngine.GameObject sceneVar_HouseDoor_Interaction;
-		public global::PosScriptAw_Propose flow_c39a6801_2914_4d9c_8ec7_2bd3029fb499_;
-		public global::PosScriptAw_Build flow_701e4772_afea_4197_ae22_ef09aaecb4fc_;
-		public global::PosScriptMeta_DisableCollider flow_b91dca2a_0276_44c5_8c78_e09a3a3a897f_;
-		public global::PosScriptAw_Propose flow_eb7ccde3_db4d_401e_8a93_eb9c55e4de48_;
-		public global::PosScriptTopic_FirstHello flow_cb4c5b5a_5fda_4080_b8c1_87b55af73743_;
-		public global::PosScriptAw_Build flow_5aa5cfb2_3286_4dc7_a8b6_873b5968c675_;
-		public global::PosScriptCon_AndBools flow_b26bbae9_ef77_4531_aeff_a8a45a49b17c_;
-		public global::PosScriptAw_Propose flow_85362a70_775a_4483_85f7_22860f720d64_;
-		public global::PosScriptAw_Propose flow_5f9c9858_9358_4cf5_b602_fb6fff0cb4c9_;
-		public global::PosScriptAw_Build flow_be86c756_53f2_44d8_9b12_b5aa801e8d16_;
-		public global::PosScriptSubroutine_Call flow_7cf517bd_efbf_4f63_b93e_954d9bc541ea_;
-		public global::PosScriptMeta_EnableCollider flow_2c952801_b104_484b_b776_851140ef34bf_;
-		public global::PosScriptInv_AddItem flow_5c2643e6_5be9_4793_9dde_31d001f33264_;
-		public global::PosScriptAw_Propose flow_552951d0_8f9f_4b9b_95d6_1b7eb94e166d_;
-		public global::PosScriptAw_Build flow_cc5b4a7e_84c5_4712_bff1_9e76548d48a5_;
-		public global::PosScriptMeta_DisableCollider flow_728638d5_be93_4d1f_8dbb_71ee6002e62c_;
-		public global::PosScriptMeta_EnableGameObject flow_436730d0_0803_499d_8243_8265e7a1e637_;
-		public global::PosScriptMeta_DisableGameObject flow_15ead7f1_40da_4dc4_ae2f_359790102791_;
-		public global::PosScriptAw_Propose flow_4f81c370_3aca_438a_924d_0b7efe729370_;
-		public global::PosScriptSubroutine_Call flow_5e072d3a_8b1a_468f_9d41_287dc97507db_;
-		public global::PosScriptMeta_DisableCollider flow_1c35cae6_6792_4462_a9e8_4f1b7545c5ad_;
-		public global::PosScriptMeta_DisableCollider flow_d19c00c2_81da_4fff_a31f_33bfaa207d92_;
-		public global::PosScriptCon_AndBools flow_a7c9adbf_a75c_4d77_8757_aba1a9dd7df2_;
-		public global::PosScriptAw_Propose flow_6adfd4b6_37f6_479e_adf0_5e297f34f6a9_;
-		public global::PosScriptMeta_DisableCollider flow_d3aecbfc_4c24_46b9_b5fa_687cdb0a4554_;
-		public global::PosScriptMeta_DisableCollider flow_f2665932_7c7d_438e_9d27_70607dc73cb9_;
-		public global::PosScriptMeta_DisableCollider flow_7bd59a1e_93bc_43bd_86dd_02c8a30e2b91_;
-		public global::PosScriptAw_Build flow_64cfe0c6_0935_48de_8587_81da9e975871_;
-		public global::PosScriptAw_Propose flow_091003b4_9fca_4162_9a8a_9e1393b72793_;
-		public global::PosScriptCon_AndBools flow_61f8d76a_5dca_40e3_8654_1ddac3690e64_;
 		
 		/// <summary>
 		/// This runs after the window interaction finishes. It marks the window open and records

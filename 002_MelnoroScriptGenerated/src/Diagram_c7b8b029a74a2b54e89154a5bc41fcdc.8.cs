@@ -1,6 +1,6 @@
 namespace Melnoro.Script.Generated
 {
-    public partial class Diagram_c7b8b029a74a2b54e89154a5bc41fcdc : Melnoro.Script.Generated.Context
+    public partial class Diagram_c7b8b029a74a2b54e89154a5bc41fcdc : Context
     {
         /// <summary>
         /// Runs when the gun is taken. All four branches do the same work in the same order: play
@@ -11,7 +11,7 @@ namespace Melnoro.Script.Generated
         public void point_d015a0ed_2c52_4cab_b361_de937a338aa4_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             Diagram_c7b8b029a74a2b54e89154a5bc41fcdc diagram = this;
-            flow_d015a0ed_2c52_4cab_b361_de937a338aa4_.In(global::_GlobalVariables_.KeithsGun);
+            flow_d015a0ed_2c52_4cab_b361_de937a338aa4_.In(_GlobalVariables_.KeithsGun);
             // The gun-take talk is played with no callback, so the steps after it start at once
             // and do not wait for the talk to end. The same holds for DestroyGun.
             if ((sceneVar_LakeHouse_Ext_TalkCordelia_Gun_Take != null))
@@ -20,7 +20,7 @@ namespace Melnoro.Script.Generated
                 diagram.point_5e072d3a_8b1a_468f_9d41_287dc97507db_In(sender, null);
                 // LakeHouse_Ext_GunTaken is set right after point_5e072d3a and before DestroyGun
                 // plays, so anything that DestroyGun starts already sees the gun as taken.
-                global::_GlobalVariables_.LakeHouse_Ext_GunTaken = true;
+                _GlobalVariables_.LakeHouse_Ext_GunTaken = true;
                 if ((sceneVar_LakeHouse_Ext_DestroyGun != null))
                 {
                     sceneVar_LakeHouse_Ext_DestroyGun.Play(null);
@@ -82,7 +82,7 @@ namespace Melnoro.Script.Generated
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 diagram.point_5e072d3a_8b1a_468f_9d41_287dc97507db_In(sender, null);
-                global::_GlobalVariables_.LakeHouse_Ext_GunTaken = true;
+                _GlobalVariables_.LakeHouse_Ext_GunTaken = true;
                 if ((sceneVar_LakeHouse_Ext_DestroyGun != null))
                 {
                     sceneVar_LakeHouse_Ext_DestroyGun.Play(null);
@@ -378,7 +378,7 @@ namespace Melnoro.Script.Generated
         public void point_7213ca53_1a38_4459_b596_9d93150b25b5_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             Diagram_c7b8b029a74a2b54e89154a5bc41fcdc diagram = this;
-            flow_7213ca53_1a38_4459_b596_9d93150b25b5_.In(global::_GlobalVariables_.InAct1, localVar_CarUnlocked);
+            flow_7213ca53_1a38_4459_b596_9d93150b25b5_.In(_GlobalVariables_.InAct1, localVar_CarUnlocked);
             if ((flow_7213ca53_1a38_4459_b596_9d93150b25b5_.True && localVar_TrunkZoomedIn))
             {
                 diagram.point_a873086c_8097_4a2d_b55b_bdf2d13b1d3c_In(sender, null);
@@ -485,7 +485,7 @@ namespace Melnoro.Script.Generated
         public void point_8b8b4209_c5cb_45d3_b7ac_4bdffe0c63f2_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             Diagram_c7b8b029a74a2b54e89154a5bc41fcdc diagram = this;
-            flow_8b8b4209_c5cb_45d3_b7ac_4bdffe0c63f2_.In(global::_GlobalVariables_.InAct1, localVar_CarUnlocked);
+            flow_8b8b4209_c5cb_45d3_b7ac_4bdffe0c63f2_.In(_GlobalVariables_.InAct1, localVar_CarUnlocked);
             if ((flow_8b8b4209_c5cb_45d3_b7ac_4bdffe0c63f2_.True && localVar_TrunkZoomedIn))
             {
                 Melnoro.Gameplay.InventoryItemStatus status = _GlobalVariables_.BagOfDrugs.Status;
@@ -635,7 +635,7 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_d953e8b1_27bc_4ec7_9faa_ee28c490696e_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
-            flow_d953e8b1_27bc_4ec7_9faa_ee28c490696e_.In(global::_GlobalVariables_.InAct1, localVar_CarUnlocked);
+            flow_d953e8b1_27bc_4ec7_9faa_ee28c490696e_.In(_GlobalVariables_.InAct1, localVar_CarUnlocked);
             if ((flow_d953e8b1_27bc_4ec7_9faa_ee28c490696e_.True && localVar_TrunkZoomedIn))
             {
                 Melnoro.Gameplay.InventoryItemStatus status = _GlobalVariables_.BagOfDrugs.Status;

@@ -2,53 +2,14 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro;
-using Melnoro.Commands.Base;
-using Melnoro.Debugging;
-using Melnoro.Execution;
 using Melnoro.Gameplay;
-using Melnoro.Gameplay.Editor;
-using Melnoro.Gameplay.GameState;
-using Melnoro.Gameplay.SaveSystem;
-using Melnoro.Inventory;
-using Melnoro.Notifications;
-using Melnoro.Objects;
-using Melnoro.Scripts.Commands;
 using Melnoro.Sequence;
-using Melnoro.Subtitles;
-using Sirenix.OdinInspector;
-using Nucleus;
-using Nucleus.Collections;
-using Nucleus.Extensions;
-using Nucleus.Common;
-using Melnoro.Drama;
-using Melnoro.Inventory.Content;
-using Melnoro.AnimationSystem;
-using PixelCrushers.DialogueSystem;
-using Melnoro.Map;
 
 namespace Melnoro.Script.Generated
 {
 	public partial class Diagram_c7b8b029a74a2b54e89154a5bc41fcdc : Context
 	{
-		public GlobalVariableContext _GlobalVariables_;
-		public global::Sequence sceneVar_Global_FadeIn = null;
-		public bool localVar_AlreadyVistedExt = false;
-		public global::Sequence vw = null;
-		public bool localVar_TrunkZoomedIn = false;
-		public global::Sequence sceneVar_LakeHouse_Ext_TalkCordelia_CarTrunk_Exit = null;
-		public bool localVar_LatchRemoved = false;
-		public bool localVar_Garbage3Moved = false;
-		public bool localVar_Garbage2Moved = false;
-		public global::Sequence we = null;
-		public global::Sequence sceneVar_General_Walking_Enable = null;
-		public bool localVar_PaperLifted = false;
-		public global::Sequence sceneVar_LakeHouse_Ext_Newspaper_RaiseInstant = null;
-		public global::Sequence sceneVar_LakeHouse_Ext_LatchOpen = null;
-		public global::Sequence xc = null;
 
-		public PosScriptCon_AndBools flow_00acabce_addb_4ab9_baa4_c7dc1066b233_ = new PosScriptCon_AndBools();
-		public PosScriptMainMenu_SetSaveEnabled flow_06f31bb8_78a8_41fb_a20f_477d00a2a295_ = new PosScriptMainMenu_SetSaveEnabled();
-		public PosScriptSubroutine_Call flow_adba073f_2369_441b_a5ff_0aa0c114ef88_ = new PosScriptSubroutine_Call();
 
 		/// <summary>
 		/// Entry for the trunk-exit check; args is ignored and null is passed on.

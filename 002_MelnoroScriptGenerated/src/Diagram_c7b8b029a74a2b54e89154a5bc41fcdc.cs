@@ -3,6 +3,7 @@ using UnityEngine;
 
 namespace Melnoro.Script.Generated
 {
+	using Sequence = global::Sequence;
 	public partial class Diagram_c7b8b029a74a2b54e89154a5bc41fcdc : Context
 	{
         

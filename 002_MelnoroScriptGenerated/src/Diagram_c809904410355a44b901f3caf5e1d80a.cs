@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro.Sequence;
 using Melnoro.Gameplay;
-using ScriptEngine;
 
 namespace Melnoro.Script.Generated
 {
@@ -16,9 +15,9 @@ namespace Melnoro.Script.Generated
         public GlobalVariableContext _GlobalVariables_;
         public global::Sequence sceneVar_LogoScene_PlayPOSLogo;
         public global::Sequence sceneVar_LogoScene_ToSplash;
-        public EvdaZoSeq_Wait flow_a914f957_06a7_4c8e_81cd_7f0d491e0caf_;
-        public EvdaZoMeta_HideOverlayGUI flow_dee96a02_422c_4930_b844_5db1163e0779_;
-        public EvdaZoMainMenu_SetSplashLevel flow_7d2054d6_9e36_4218_b22d_b51d3aafd5ae_;
+        public PosScriptSeq_Wait flow_a914f957_06a7_4c8e_81cd_7f0d491e0caf_;
+        public PosScriptMeta_HideOverlayGUI flow_dee96a02_422c_4930_b844_5db1163e0779_;
+        public PosScriptMainMenu_SetSplashLevel flow_7d2054d6_9e36_4218_b22d_b51d3aafd5ae_;
 
         /// <summary>
         /// Looks up the scene sequences as soon as the object is built, so they are in place before
@@ -31,9 +30,9 @@ namespace Melnoro.Script.Generated
         
         public override void Init([In] GameObject go)
         {
-            flow_a914f957_06a7_4c8e_81cd_7f0d491e0caf_ = new EvdaZoSeq_Wait();
-            flow_dee96a02_422c_4930_b844_5db1163e0779_ = new EvdaZoMeta_HideOverlayGUI();
-            flow_7d2054d6_9e36_4218_b22d_b51d3aafd5ae_ = new EvdaZoMainMenu_SetSplashLevel();
+            flow_a914f957_06a7_4c8e_81cd_7f0d491e0caf_ = new PosScriptSeq_Wait();
+            flow_dee96a02_422c_4930_b844_5db1163e0779_ = new PosScriptMeta_HideOverlayGUI();
+            flow_7d2054d6_9e36_4218_b22d_b51d3aafd5ae_ = new PosScriptMainMenu_SetSplashLevel();
             flow_a914f957_06a7_4c8e_81cd_7f0d491e0caf_.Triggered += this.point_9194e541_8c87_4d90_82e7_7b1ad88516cd_In; /* Connect to A */
             // The exec chain starts before the nested nodes receive Loaded, so the hide and wait
             // calls run on nodes that have not been loaded yet.

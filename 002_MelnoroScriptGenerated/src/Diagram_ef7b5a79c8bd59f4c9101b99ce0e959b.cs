@@ -24,7 +24,7 @@ namespace Melnoro.Script.Generated
       Reset();
     }
     
-    public override void Init(in UnityEngine.GameObject go)
+    public override void Init(UnityEngine.GameObject go)
     {
       Diagram_ef7b5a79c8bd59f4c9101b99ce0e959b @this = this;
       // The testing override must run before the ending is chosen, so that DadSaved is already
@@ -33,11 +33,11 @@ namespace Melnoro.Script.Generated
       @this.point_378133ff_a1cf_4151_83c1_4af046972c6e_Out(null, null);
     }
     
-    public override void Save(in IContextSaver saver)
+    public override void Save(IContextSaver saver)
     {
     }
     
-    public override void Load(in IContextLoader loader)
+    public override void Load(IContextLoader loader)
     {
     }
     
@@ -57,7 +57,7 @@ namespace Melnoro.Script.Generated
       sceneVar_Global_FadeIn_Catacombs = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>(@"Global_FadeIn");
     }
     
-    public override void SetGlobalVariables(in Context context)
+    public override void SetGlobalVariables(Context context)
     {
       _GlobalVariables_ = (GlobalVariableContext) context;
     }
@@ -66,18 +66,18 @@ namespace Melnoro.Script.Generated
     /// This script declares no named variables, so every name lookup is reported as not found and
     /// returns the default value.
     /// </summary>
-    public override T Get<T>(in string name)
+    public override T Get<T>(string name)
     {
       VariableNotFound(name);
       return default(T);
     }
     
-    public override void Set<T>(in string name, in T value)
+    public override void Set<T>(string name, T value)
     {
       VariableNotFound(name);
     }
     
-    public void point_204aed81_b0fd_46fc_bc79_4ad91ab83759_Out(in object sender, in System.EventArgs args)
+    public void point_204aed81_b0fd_46fc_bc79_4ad91ab83759_Out(object sender, System.EventArgs args)
     {
       if (_GlobalVariables_.IsTesting)
       {
@@ -85,7 +85,7 @@ namespace Melnoro.Script.Generated
       }
     }
     
-    public void point_378133ff_a1cf_4151_83c1_4af046972c6e_Out(in object sender, in System.EventArgs args)
+    public void point_378133ff_a1cf_4151_83c1_4af046972c6e_Out(object sender, System.EventArgs args)
     {
       // Checked in priority order: a won lair fight beats DadSaved, and the recap intro is used
       // only when neither flag is set.
@@ -202,7 +202,7 @@ namespace Melnoro.Script.Generated
       }
     }
     
-    public void point_04586587_df39_49d5_b31c_08b28c61d7aa_After(in object sender, in System.EventArgs args)
+    public void point_04586587_df39_49d5_b31c_08b28c61d7aa_After(object sender, System.EventArgs args)
     {
       if (sceneVar_Cine_Intro_GoToEndCredits != null)
       {
@@ -214,7 +214,7 @@ namespace Melnoro.Script.Generated
       }
     }
     
-    public void point_d189e201_de7b_43a7_a7ed_2597ee40222f_After(in object sender, in System.EventArgs args)
+    public void point_d189e201_de7b_43a7_a7ed_2597ee40222f_After(object sender, System.EventArgs args)
     {
       if (sceneVar_Cine_Intro_GoToCatacombsLair != null)
       {
@@ -226,7 +226,7 @@ namespace Melnoro.Script.Generated
       }
     }
     
-    public void point_821317ef_fb1f_4ebd_93b0_0b457e00010e_After(in object sender, in System.EventArgs args)
+    public void point_821317ef_fb1f_4ebd_93b0_0b457e00010e_After(object sender, System.EventArgs args)
     {
       if (sceneVar_Cine_Intro_GoTo_WareHouseExterior != null)
       {

@@ -19,8 +19,8 @@ namespace Melnoro.Script.Generated
 		public global::Sequence sceneVar_Global_FadeIn ;
 		
 		// flow logic
-		public EvdaZoMainMenu_Show flow_457cff05_913f_475a_af35_7e087830fc9c_ ;
-		public EvdaZoMeta_HideOverlayGUI flow_98759482_8640_479d_9d87_80e066b8f95c_ ;
+		public PosScriptMainMenu_Show flow_457cff05_913f_475a_af35_7e087830fc9c_ ;
+		public PosScriptMeta_HideOverlayGUI flow_98759482_8640_479d_9d87_80e066b8f95c_ ;
 		
 		public Diagram_f129f70e9937dcb468a07f25e64930be (  ) : base (  )
 		{
@@ -31,13 +31,13 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_f129f70e9937dcb468a07f25e64930be self = this ;
 			
-			flow_457cff05_913f_475a_af35_7e087830fc9c_ = new EvdaZoMainMenu_Show (  ) ;
-			flow_98759482_8640_479d_9d87_80e066b8f95c_ = new EvdaZoMeta_HideOverlayGUI (  ) ;
+			flow_457cff05_913f_475a_af35_7e087830fc9c_ = new PosScriptMainMenu_Show (  ) ;
+			flow_98759482_8640_479d_9d87_80e066b8f95c_ = new PosScriptMeta_HideOverlayGUI (  ) ;
 			// Runs the start-up chain before either flow node's Loaded is called.
 			self.point_f0de572f_0a2a_4aef_9126_69ed7e6b5b91_Out ( null , null ) ;
 			
-			((EvdaZoLogic) flow_457cff05_913f_475a_af35_7e087830fc9c_).Loaded (  ) ;
-			((EvdaZoLogic) flow_98759482_8640_479d_9d87_80e066b8f95c_).Loaded (  ) ;
+			((PosScriptLogic) flow_457cff05_913f_475a_af35_7e087830fc9c_).Loaded (  ) ;
+			((PosScriptLogic) flow_98759482_8640_479d_9d87_80e066b8f95c_).Loaded (  ) ;
 		}
 		
 		/// <summary>
