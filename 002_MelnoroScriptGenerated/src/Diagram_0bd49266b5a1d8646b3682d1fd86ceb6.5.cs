@@ -231,7 +231,7 @@ namespace Melnoro.Script.Generated
 
             // Lowers the Skorobeus friendship score by exactly 1 and writes the result back into
             // the same global.
-            flow_7277d59a_ee25_4648_923e_ac9f5ef3c63c_.Subtract(_GlobalVariables_.Friend_Skorobeus, 1, out _GlobalVariables_.Friend_Skorobeus);
+            flow_7277d59a_ee25_4648_923e_ac9f5ef3c63c_.Subtract(_GlobalVariables_.Friend_Skorobeus, 1, ref _GlobalVariables_.Friend_Skorobeus);
 
             // This runs before the clamp below, so the call sees the raw result of the
             // subtraction, which can be 0 when the score was 1.

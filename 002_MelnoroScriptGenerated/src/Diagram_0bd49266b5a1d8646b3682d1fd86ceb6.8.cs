@@ -149,7 +149,7 @@ namespace Melnoro.Script.Generated
             Diagram_0bd49266b5a1d8646b3682d1fd86ceb6 self = this;
             // Subtract writes straight back into the global, so the floor checks below see the
             // lowered value. Example: a score of 1 becomes 0 and is then raised back to 1.
-            flow_3873e8c5_ddaf_4ae8_ae6b_db298b909247_.Subtract(_GlobalVariables_.Friend_McAdams, 1, out _GlobalVariables_.Friend_McAdams);
+            flow_3873e8c5_ddaf_4ae8_ae6b_db298b909247_.Subtract(_GlobalVariables_.Friend_McAdams, 1, ref _GlobalVariables_.Friend_McAdams);
             // The watcher is signalled before the clamp, so it runs while the lowered score may
             // still be 0 or below.
             self.point_c4b85780_e1c7_4f31_8741_007447089cae_In(flow_3873e8c5_ddaf_4ae8_ae6b_db298b909247_, null);
@@ -184,7 +184,7 @@ namespace Melnoro.Script.Generated
             Diagram_0bd49266b5a1d8646b3682d1fd86ceb6 self = this;
             // The same pattern as the other Subtract handlers: lower the score by one, signal the
             // watcher, then clamp both scores to a minimum of 1.
-            flow_094229b7_29ca_4901_9e43_057399151b03_.Subtract(_GlobalVariables_.Friend_Skorobeus, 1, out _GlobalVariables_.Friend_Skorobeus);
+            flow_094229b7_29ca_4901_9e43_057399151b03_.Subtract(_GlobalVariables_.Friend_Skorobeus, 1, ref _GlobalVariables_.Friend_Skorobeus);
             self.point_d9a27a5d_b726_40a2_9dc4_c7ff476cfdf4_In(flow_094229b7_29ca_4901_9e43_057399151b03_, null);
             System.Int32 temp1 = _GlobalVariables_.Friend_Skorobeus;
             if ((temp1 < 1))
@@ -226,7 +226,7 @@ namespace Melnoro.Script.Generated
             Diagram_0bd49266b5a1d8646b3682d1fd86ceb6 self = this;
             // This handler is reached from the second choke; it has its own flow node but applies
             // the same minus one and the same floor of 1.
-            flow_1ad9262f_c560_4992_9d8d_1b57821e37ec_.Subtract(_GlobalVariables_.Friend_Skorobeus, 1, out _GlobalVariables_.Friend_Skorobeus);
+            flow_1ad9262f_c560_4992_9d8d_1b57821e37ec_.Subtract(_GlobalVariables_.Friend_Skorobeus, 1, ref _GlobalVariables_.Friend_Skorobeus);
             self.point_f86f9948_f09a_42bb_99f6_defdc3e50ffa_In(flow_1ad9262f_c560_4992_9d8d_1b57821e37ec_, null);
             System.Int32 temp = _GlobalVariables_.Friend_Skorobeus;
             if ((temp < 1))
@@ -286,7 +286,7 @@ namespace Melnoro.Script.Generated
             // The press count decides which choke sequence plays: 1 plays the first, 2 the second,
             // 3 or more the third. The three checks below are exclusive, so exactly one branch
             // runs per call.
-            flow_71e1cecc_d60b_4d42_a6c4_5a9c05b1f885_.Add(localVar_ApplyForce, 1, out localVar_ApplyForce);
+            flow_71e1cecc_d60b_4d42_a6c4_5a9c05b1f885_.Add(localVar_ApplyForce, 1, ref localVar_ApplyForce);
             System.Int32 temp5 = localVar_ApplyForce;
             // From the third press on, the third sequence replays every time and the relationship
             // score drops by one again, but never below 1.

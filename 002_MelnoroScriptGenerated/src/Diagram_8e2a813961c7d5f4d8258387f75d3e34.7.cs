@@ -139,7 +139,7 @@ namespace Melnoro.Script.Generated
 		{
 			// Friend_McAdams is both the input and the out target, so this lowers it by one in
 			// place. With no clamp shown, for example 0 becomes -1.
-			this.flow_15f06a3d_5979_4d46_bea7_f4e64a65ac62_.Subtract( this._GlobalVariables_.Friend_McAdams, (int) 1 , out this._GlobalVariables_.Friend_McAdams );
+			this.flow_15f06a3d_5979_4d46_bea7_f4e64a65ac62_.Subtract( this._GlobalVariables_.Friend_McAdams, (int) 1 , ref this._GlobalVariables_.Friend_McAdams );
 		}
 			
 		/// <summary>
@@ -163,7 +163,7 @@ namespace Melnoro.Script.Generated
 		{
 			// Raises Friend_McAdams by one in place. For example 5 becomes 6, which moves the
 			// later trust check from "doesn't trust" to "trusts".
-			this.flow_2d7b9468_1860_4f0b_94c9_c22ba0d975dc_.Add( this._GlobalVariables_.Friend_McAdams, (int) 1 , out this._GlobalVariables_.Friend_McAdams );
+			this.flow_2d7b9468_1860_4f0b_94c9_c22ba0d975dc_.Add( this._GlobalVariables_.Friend_McAdams, (int) 1 , ref this._GlobalVariables_.Friend_McAdams );
 		}
 			
 		/// <summary>
