@@ -6,7 +6,7 @@ namespace Melnoro.Script.Generated
 	public partial class Diagram_0bd49266b5a1d8646b3682d1fd86ceb6 : Melnoro.Script.Context
 	{
 		/// <summary>
-		/// Looks up every sequence and scene object by name and clears all local state. The _Copy
+		/// Looks up every sequence and scene object by name and clears all local state. The ju..jx
 		/// fields look up the same names as their counterparts, so each pair refers to whatever the
 		/// lookup returns for that one name. A failed lookup leaves a field null, and the play
 		/// steps below then take their null-sequence fallback.

@@ -6,7 +6,7 @@ namespace Scenes
 {
     // The scenes of the generated scripts' batch 1: each diagram in turn (or the one named by GEN1_DIAGRAM, its
     // hash or scene name) in a fresh level holding the objects its Reset looks up, a Sequence on each sequence,
-    // started by a LogicManager; then a click on its first hotspot.
+    // and the global diagrams' sequences, started by a LogicManager; then a click on its first hotspot.
     static class batch1
     {
         static readonly string[] diagrams =
@@ -44,6 +44,7 @@ namespace Scenes
             }
 
             Application.LoadLevel(level);
+            Build(typeof(Melnoro.Script.Generated.GlobalDiagrams));
             Build(type);
             GameObject logic = new GameObject("LogicManager");
             logic.AddComponent<Melnoro.LogicManager.LogicManager>().diagramClass = diagramClass;
