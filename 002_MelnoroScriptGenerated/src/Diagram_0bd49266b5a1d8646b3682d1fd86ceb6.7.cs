@@ -556,7 +556,7 @@ namespace Melnoro.Script.Generated
 
     public void point_54789390_25d2_4490_899b_f87f9952f5a7_In([In] object sender, [In] EventArgs args)
     {
-      flow_54789390_25d2_4490_899b_f87f9952f5a7_.In(_GlobalVariables_.d);
+      flow_54789390_25d2_4490_899b_f87f9952f5a7_.In(_GlobalVariables_.EP4_Asphyxia);
     }
 
     public void point_926a74e4_fc33_42eb_80ec_dcd56b228e65_In([In] object sender, [In] EventArgs args)
@@ -582,12 +582,12 @@ namespace Melnoro.Script.Generated
 
     public void point_4f6c038b_b128_499a_a286_f6006ff70336_In([In] object sender, [In] EventArgs args)
     {
-      flow_4f6c038b_b128_499a_a286_f6006ff70336_.In(_GlobalVariables_.o);
+      flow_4f6c038b_b128_499a_a286_f6006ff70336_.In(_GlobalVariables_.EP4_TheFugitive);
     }
 
     /// <summary>
     /// This enables the d246e141 flow first, then branches on whether Skorobeus is passed out. The
-    /// 54789390 point receives d and the d9c7d2cf point receives h.
+    /// 54789390 point receives EP4_Asphyxia and the d9c7d2cf point receives EP4_DeadbeatDad.
     /// </summary>
     public void point_d246e141_6556_4849_ad2f_c17ef58f3a6e_In([In] object sender, [In] EventArgs args)
     {
@@ -606,7 +606,7 @@ namespace Melnoro.Script.Generated
 
     public void point_d9c7d2cf_60bd_458f_9fd8_43f389f6f299_In([In] object sender, [In] EventArgs args)
     {
-      flow_d9c7d2cf_60bd_458f_9fd8_43f389f6f299_.In(_GlobalVariables_.h);
+      flow_d9c7d2cf_60bd_458f_9fd8_43f389f6f299_.In(_GlobalVariables_.EP4_DeadbeatDad);
     }
   }
 }

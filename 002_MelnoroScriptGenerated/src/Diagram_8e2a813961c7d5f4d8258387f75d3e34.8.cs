@@ -266,7 +266,7 @@ namespace Melnoro.Script.Generated
 		public void point_178f8098_03d2_4354_845a_e5caa0990d60_In([In] object sender, [In] System.EventArgs args)
 		{
 			// The input is read from the global at call time, not captured earlier.
-			flow_178f8098_03d2_4354_845a_e5caa0990d60_.In(_GlobalVariables_.c);
+			flow_178f8098_03d2_4354_845a_e5caa0990d60_.In(_GlobalVariables_.EP4_AQuestionOfTrust);
 		}
 		/// <summary>
 		/// This is the distrust-side twin of the trust scene's end handler. Keep the two in step
@@ -322,7 +322,7 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_38beff7a_31a8_4573_a414_a2fe4a6907cd_In([In] object sender, [In] System.EventArgs args)
 		{
-			flow_38beff7a_31a8_4573_a414_a2fe4a6907cd_.In(_GlobalVariables_.b);
+			flow_38beff7a_31a8_4573_a414_a2fe4a6907cd_.In(_GlobalVariables_.EP4_AQuestionOfDust);
 		}
 		/// <summary>
 		/// The flow node is started first and then passed as sender to both follow-up nodes, so

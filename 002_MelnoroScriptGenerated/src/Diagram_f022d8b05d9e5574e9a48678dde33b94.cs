@@ -122,7 +122,7 @@ namespace Melnoro.Script.Generated
         }
         
         public void point_401613c8_89ba_4ac9_908e_0db10d9c715b_In([In] object sender, [In] System.EventArgs args) {
-            flow_401613c8_89ba_4ac9_908e_0db10d9c715b_.In(_GlobalVariables_.g);
+            flow_401613c8_89ba_4ac9_908e_0db10d9c715b_.In(_GlobalVariables_.EP4_Cogged);
         }
         
         public void point_300f4eb7_43f5_4524_97ca_00f4eb5b56c0_In([In] object sender, [In] System.EventArgs args) {
