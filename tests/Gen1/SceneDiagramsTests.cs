@@ -1,4 +1,7 @@
 using Melnoro.LogicManager;
+using Melnoro.Script.Generated;
+using Runtime;
+using UnityEngine;
 using Xunit;
 
 namespace Gen1
@@ -8,11 +11,11 @@ namespace Gen1
 		[Fact]
 		public void AbandonedWarehouseExtOpensWithJohnAndATopicLeadsToMcAdams()
 		{
-			string log = Gen1Scene.Start("9aa65d94999baa0478e8c080b51036ed") + Gen1Scene.Log(() => Gen1Scene.Step(6f));
+			string log = TestScene.Log(() => { TestScene.Start(typeof(Diagram_9aa65d94999baa0478e8c080b51036ed)); TestScene.Step(9f); });
 			Assert.Contains("Sequence started: Cutscene_TheBurial", log);
 			Assert.Contains("Sequence ended: Abandoned_Warehouse_Ext_TalkEricaJohn_FirstTime", log);
 
-			log = Gen1Scene.Pick(im => im.PickTopic("You're right, that’s our job."));
+			log = TestScene.Log(() => { LogicManager.InterfaceManager.PickTopic("You're right, that’s our job."); TestScene.Step(3f); });
 			Assert.Contains("Sequence ended: Abandoned_Warehouse_Ext_TalkEricaJohn_FirstTime_TopicYoureRight", log);
 			Assert.Contains("Sequence started: Abandoned_Warehouse_Ext_TalkEricaMcAdams_FirstTime", log);
 		}
@@ -20,36 +23,34 @@ namespace Gen1
 		[Fact]
 		public void LakeHouseExtSavesOnArrivalAndTheCarsLookPlaysCordeliasLine()
 		{
-			string log = Gen1Scene.Start("c7b8b029a74a2b54e89154a5bc41fcdc");
+			string log = TestScene.Log(() => { TestScene.Start(typeof(Diagram_c7b8b029a74a2b54e89154a5bc41fcdc)); TestScene.Step(3f); });
 			Assert.Contains("Sequence started: LakeHouse_Ext_Intro_CordeliaEnter", log);
 			Assert.Contains("Game saved", log);
 
-			Gen1Scene.Click("Car_Interaction");
-			Assert.Contains("Sequence started: LakeHouse_Ext_TalkCordelia_Car_Look", Gen1Scene.Pick(im => im.PickAction("Look")));
+			Assert.Contains("Sequence started: LakeHouse_Ext_TalkCordelia_Car_Look", TestScene.Log(() => { TestScene.Pick("Car_Interaction", "Look"); TestScene.Step(3f); }));
 		}
 
 		[Fact]
 		public void InterrogationRoomOpensOnSkorobeusAndTalkingOffersItsThreeTopics()
 		{
-			string log = Gen1Scene.Start("0bd49266b5a1d8646b3682d1fd86ceb6") + Gen1Scene.Log(() => Gen1Scene.Step(4f));
+			string log = TestScene.Log(() => { TestScene.Start(typeof(Diagram_0bd49266b5a1d8646b3682d1fd86ceb6)); TestScene.Step(7f); });
 			Assert.Contains("Sequence started: FBIStation_InterrogationRoom_TalkEricaSkorobeus_FirstTime_Part1", log);
 			Assert.Contains("Sequence ended: FBIStation_InterrogationRoom_TalkEricaSkorobeus_FirstTime", log);
 
-			Gen1Scene.Click("Skorobeus_Interaction");
-			Gen1Scene.Pick(im => im.PickAction("Talk"));
+			TestScene.Pick("Skorobeus_Interaction", "Talk");
+			TestScene.Step(3f);
 			Assert.Equal(new[] { "Cordelia", "Keith", "Cabin" }, LogicManager.InterfaceManager.Topics);
-			Assert.Contains("Sequence started: FBIStation_InterrogationRoom_TalkEricaSkorobeus_TopicKeith_BeforeTorture", Gen1Scene.Pick(im => im.PickTopic("Keith")));
+			Assert.Contains("Sequence started: FBIStation_InterrogationRoom_TalkEricaSkorobeus_TopicKeith_BeforeTorture", TestScene.Log(() => { LogicManager.InterfaceManager.PickTopic("Keith"); TestScene.Step(3f); }));
 		}
 
 		[Fact]
 		public void McAdamsCarOpensOnTheBackSeatAndTheWindowIsLockedTheFirstTime()
 		{
-			string log = Gen1Scene.Start("8e2a813961c7d5f4d8258387f75d3e34") + Gen1Scene.Log(() => Gen1Scene.Step(4f));
+			string log = TestScene.Log(() => { TestScene.Start(typeof(Diagram_8e2a813961c7d5f4d8258387f75d3e34)); TestScene.Step(7f); });
 			Assert.Contains("Sequence started: McAdams_Car_MountEricaBackSeat", log);
 			Assert.Contains("Sequence started: HintBook_AddPage_Hint_McAdams_Car_01_NeedToEscape", log);
 
-			Gen1Scene.Click("Window_Interaction");
-			log = Gen1Scene.Pick(im => im.PickAction("Hand"));
+			log = TestScene.Log(() => { TestScene.Pick("Window_Interaction", "Hand"); TestScene.Step(3f); });
 			Assert.Contains("Sequence started: McAdams_Car_TalkErica_Window_Operate_FirstTime", log);
 			Assert.Contains("Sequence started: HintBook_AddPage_Hint_McAdams_Car_02_WindowsLocked", log);
 		}
@@ -57,10 +58,10 @@ namespace Gen1
 		[Fact]
 		public void EndCreditsFadeInUnlockTheAchievementAndASkipGoesToTheSlate()
 		{
-			string log = Gen1Scene.Start("f022d8b05d9e5574e9a48678dde33b94");
+			string log = TestScene.Log(() => { TestScene.Start(typeof(Diagram_f022d8b05d9e5574e9a48678dde33b94)); TestScene.Step(3f); });
 			Assert.Contains("Sequence started: EndCredits_FadeIn", log);
 			Assert.Contains("Steam achievement unlocked: EP4.Cogged", log);
-			Assert.Contains("Sequence started: EndCredits_ToSlate", Gen1Scene.Click("CreditSkipPlane"));
+			Assert.Contains("Sequence started: EndCredits_ToSlate", TestScene.Log(() => TestScene.Click(GameObject.Find("CreditSkipPlane"))));
 		}
 	}
 }

@@ -1,4 +1,7 @@
+using System;
+using System.Linq;
 using Melnoro.LogicManager;
+using Melnoro.Script.Generated;
 using Runtime;
 using UnityEngine;
 using Xunit;
@@ -14,10 +17,29 @@ namespace Gen2
 			LogicManager.NewGame();
 		}
 
+		// The tomb and the antique shop in a new game, then the frames of their on-load flow.
+		static void Tomb()
+		{
+			TestScene.Start(typeof(Diagram_5ae52d3f74733bb45b190998dc7f7315), g => g.Catacombs_Lair_FightWon = false);
+			TestScene.Step(15f);
+		}
+
+		static void Shop()
+		{
+			TestScene.Start(typeof(Diagram_0c2396725ebcdf843986125f1dc89544));
+			TestScene.Step(15f);
+		}
+
+		// The sequences started while the action runs, each followed by ";".
+		static string Started(Action action)
+		{
+			return string.Concat(TestScene.Started(action).Select(name => name + ";"));
+		}
+
 		[Fact]
 		public void TheTombTalksFirstThenStartsTheTrapAndItsTrapCanBeLookedAt()
 		{
-			string started = DiagramScene.Started(TestScene.Log(() => DiagramScene.Start("5ae52d3f74733bb45b190998dc7f7315", g => g.Catacombs_Lair_FightWon = false)));
+			string started = Started(() => Tomb());
 			Assert.Matches("^General_Walking_Disable;.*_EnterFirstTime_Part1;.*_FirstTime_Part2;.*_FirstTime_Part3;", started);
 			Assert.DoesNotContain("EndingMcAdamsLived", started);
 			// The global TrapCountdown waits for: the tomb's clock counts down from 05:00.
@@ -29,7 +51,7 @@ namespace Gen2
 
 			TestScene.Click(GameObject.Find("Trap01Interaction"));
 			Assert.Equal(new[] { "Look" }, LogicManager.InterfaceManager.Actions);
-			Assert.Equal("Cemetery_TombInterior_TalkErica_Trap_Look;", DiagramScene.Started(TestScene.Log(() => LogicManager.InterfaceManager.PickAction("Look"))));
+			Assert.Equal("Cemetery_TombInterior_TalkErica_Trap_Look;", Started(() => LogicManager.InterfaceManager.PickAction("Look")));
 		}
 
 		// The generator wrote each named link's receiving flow in at its sender: a talk runs the "Speak" flow once,
@@ -37,7 +59,7 @@ namespace Gen2
 		[Fact]
 		public void TalkingToKeithOnceGetsHisFirstReactionAndTalkingAgainEndsTheGame()
 		{
-			DiagramScene.Start("5ae52d3f74733bb45b190998dc7f7315", g => g.Catacombs_Lair_FightWon = false);
+			Tomb();
 			Assert.Equal("Cemetery_TombInterior_TalkErica_KeithTalk_TopicLetMeGo;Cemetery_TombInterior_TalkKeith_ReactToFirstTalking;", TalkToKeith());
 			Assert.Null(LogicManager.GlobalVariables.GameOverScreen_DeathMesssageString);
 
@@ -50,18 +72,18 @@ namespace Gen2
 			TestScene.Click(GameObject.Find("Keith"));
 			LogicManager.InterfaceManager.PickAction("Talk");
 			TestScene.Step(2f);
-			return DiagramScene.Started(TestScene.Log(() => { LogicManager.InterfaceManager.PickTopic("If you let me go, you'll get out of here alive."); TestScene.Step(5f); }));
+			return Started(() => { LogicManager.InterfaceManager.PickTopic("If you let me go, you'll get out of here alive."); TestScene.Step(5f); });
 		}
 
 		[Fact]
 		public void TheAntiqueShopOpensWithRosesStoryAndRoseCanBeTalkedTo()
 		{
-			string started = DiagramScene.Started(TestScene.Log(() => DiagramScene.Start("0c2396725ebcdf843986125f1dc89544")));
+			string started = Started(() => Shop());
 			Assert.Matches("_FirstTime_Part1_WakeUp;.*_Part2_InVietnam;.*_Part8_WhatDidHeTellYou;Global_SwitchToMainCam;", started);
 
 			TestScene.Click(GameObject.Find("RoseDuvalier"));
 			Assert.Equal(new[] { "Talk" }, LogicManager.InterfaceManager.Actions);
-			started = DiagramScene.Started(TestScene.Log(() => { LogicManager.InterfaceManager.PickAction("Talk"); TestScene.Step(2f); }));
+			started = Started(() => { LogicManager.InterfaceManager.PickAction("Talk"); TestScene.Step(2f); });
 			Assert.Equal("Global_AutoWalkOnly;AntiqueShop_Interior_TalkRose_MomentAlone;", started);
 		}
 
@@ -69,10 +91,10 @@ namespace Gen2
 		[Fact]
 		public void ARegressionPanelClickedZoomsIntoItOnce()
 		{
-			DiagramScene.Start("0c2396725ebcdf843986125f1dc89544");
+			Shop();
 			LogicManager.InterfaceManager.UseCognition("Regression", GameObject.Find("RoseDuvalier"));
 			TestScene.Step(10f);
-			string started = DiagramScene.Started(TestScene.Log(() => { TestScene.Click(GameObject.Find("SequencePanel07_Interaction")); TestScene.Step(3f); }));
+			string started = Started(() => { TestScene.Click(GameObject.Find("SequencePanel07_Interaction")); TestScene.Step(3f); });
 			Assert.Equal("AntiqueShop_Interior_RoseRegression_CameraMovement;AntiqueShop_Interior_ZoomIntoPanelLayerChanges;AntiqueShop_Interior_RoseRegression_ImageStrip_Show;"
 				+ "AntiqueShop_Interior_Regression_EnableHotspots;AntiqueShop_Interior_Enable_RoseInset1;AntiqueShop_Interior_Enable_RoseInset2;", started);
 		}
@@ -80,13 +102,13 @@ namespace Gen2
 		[Fact]
 		public void RosesRegressionEndedSolvedPlaysItsSolvedSceneAndUnsolvedNothing()
 		{
-			DiagramScene.Start("0c2396725ebcdf843986125f1dc89544");
+			Shop();
 			GameObject rose = GameObject.Find("RoseDuvalier");
 			LogicManager.InterfaceManager.UseCognition("Regression", rose);
 			Assert.DoesNotContain("RegressionSolved", TestScene.Log(() => LogicManager.InterfaceManager.EndRegression(false)));
 
 			LogicManager.InterfaceManager.UseCognition("Regression", rose);
-			Assert.StartsWith("AntiqueShop_Interior_TalkEricaBaoRose_RegressionSolved;", DiagramScene.Started(TestScene.Log(() => LogicManager.InterfaceManager.EndRegression(true))));
+			Assert.StartsWith("AntiqueShop_Interior_TalkEricaBaoRose_RegressionSolved;", Started(() => LogicManager.InterfaceManager.EndRegression(true)));
 		}
 	}
 }

@@ -12,14 +12,14 @@ namespace Gen3
 		[Fact]
 		public void AbandonedWarehouseIntStartsTheWalkInThenTheTalkAndSteliossTalkPlaysItsConversation()
 		{
-			string log = TestScene.Log(() => Gen3Scene.Start(typeof(Diagram_64ad214148aae7f4ea6b2ddba31d506a)));
+			string log = TestScene.Log(() => TestScene.Start(typeof(Diagram_64ad214148aae7f4ea6b2ddba31d506a)));
 			Assert.Contains("Sequence started: Abandoned_Warehouse_Int_TalkMcAfamsStelios_FirstTime_WalkIn", log);
 			Assert.DoesNotContain("Sequence started: Abandoned_Warehouse_Int_TalkMcAdamsStelios_FirstTime\n", log);
 
 			log = TestScene.Log(() => TestScene.Step(1.5f));
 			Assert.Contains("Sequence started: Abandoned_Warehouse_Int_TalkMcAdamsStelios_FirstTime\n", log);
 
-			log = TestScene.Log(() => Gen3Scene.Pick("SteliosKastellanos", "Talk"));
+			log = TestScene.Log(() => TestScene.Pick("SteliosKastellanos", "Talk"));
 			Assert.Contains("Sequence started: Abandoned_Warehouse_Int_TalkSteliosJohn_ExpectingARedhead_singleQuestion", log);
 		}
 
@@ -28,7 +28,7 @@ namespace Gen3
 		[Fact]
 		public void AbandonedWarehouseIntRunsAProxysFlowOnceOnTheSendersCause()
 		{
-			TestScene.Log(() => Gen3Scene.Start(typeof(Diagram_64ad214148aae7f4ea6b2ddba31d506a)));
+			TestScene.Log(() => TestScene.Start(typeof(Diagram_64ad214148aae7f4ea6b2ddba31d506a)));
 			string log = TestScene.Log(() =>
 			{
 				TestScene.Step(3f);
@@ -45,15 +45,15 @@ namespace Gen3
 		[Fact]
 		public void LakeHouseLivingRoomSetsCordeliaUpAtTheWayShellEnterAndTheFireplaceLookPlaysTheAct1Look()
 		{
-			string log = TestScene.Log(() => Gen3Scene.Start(typeof(Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a)));
+			string log = TestScene.Log(() => TestScene.Start(typeof(Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a)));
 			Assert.Contains("Sequence started: LakeHouse_LivingRoom_CordeliaFrontdoorExit_SetUp", log);
 
-			log = TestScene.Log(() => Gen3Scene.Start(typeof(Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a),
+			log = TestScene.Log(() => TestScene.Start(typeof(Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a),
 				globals => globals.LakeHouse_Ext_EnterHouseThroughWindow = true));
 			Assert.Contains("Sequence started: LakeHouse_LivingRoom_CordeliaWindowExit_SetUp", log);
 			Assert.DoesNotContain("FrontdoorExit", log);
 
-			log = TestScene.Log(() => Gen3Scene.Pick("Fireplace_Interaction", "Look"));
+			log = TestScene.Log(() => TestScene.Pick("Fireplace_Interaction", "Look"));
 			Assert.Contains("Sequence started: LakeHouse_LivingRoom_TalkCordelia_Fireplace_Look_Act1", log);
 		}
 
@@ -61,21 +61,21 @@ namespace Gen3
 		[Fact]
 		public void LakeHouseLivingRoomRunsAProxysFlowOnceOnTheSendersCause()
 		{
-			TestScene.Log(() => Gen3Scene.Start(typeof(Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a), globals =>
+			TestScene.Log(() => TestScene.Start(typeof(Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a), globals =>
 			{
 				globals.InAct1 = false;
 				globals.InAct3 = true;
 				globals.Global_PlayerIsCordelia = true;
 				globals.LakeHouse_Basement_KnowAboutMaxFigurine = true;
 			}));
-			string log = TestScene.Log(() => Gen3Scene.Pick("Fireplace_Interaction", "Look"));
+			string log = TestScene.Log(() => TestScene.Pick("Fireplace_Interaction", "Look"));
 			Assert.Single(Regex.Matches(log, "Sequence started: LakeHouse_LivingRoom_TalkEricaCordelia_Fireplace_Look_Act3_AfterFirstFigure"));
 		}
 
 		[Fact]
 		public void OldSouthMeetingHallPlaysItsEntryThenTheMusicAndTheDebrisLookPlaysItsConversation()
 		{
-			string log = TestScene.Log(() => Gen3Scene.Start(typeof(Diagram_ad4e7bf2cc3854d468ac6c67e8662560)));
+			string log = TestScene.Log(() => TestScene.Start(typeof(Diagram_ad4e7bf2cc3854d468ac6c67e8662560)));
 			Assert.Contains("Sequence started: OldSouthMeetingHall_Interior_Enter_FirstTime", log);
 			Assert.Contains("Sequence started: Global_FadeIn", log);
 			Assert.DoesNotContain("PlayMusic", log);
@@ -83,7 +83,7 @@ namespace Gen3
 			log = TestScene.Log(() => TestScene.Step(1.5f));
 			Assert.Contains("Sequence started: OldSouthMeetingHall_Interior_PlayMusic", log);
 
-			log = TestScene.Log(() => Gen3Scene.Pick("DebrisInteraction", "Look"));
+			log = TestScene.Log(() => TestScene.Pick("DebrisInteraction", "Look"));
 			Assert.Contains("Sequence started: OldSouthMeetingHall_Interior_Debris_Look_Conversation", log);
 		}
 	}

@@ -9,7 +9,7 @@ namespace Runtime
 		[Fact]
 		public void PhoneCallDadRunsForASceneCallPlaysItsSequenceAndReturns()
 		{
-			TestScene.Start(typeof(CallerDiagram), "Inventory_TalkErica_CallDad");
+			TestScene.Start(typeof(CallerDiagram));
 			string log = TestScene.Log(() =>
 			{
 				CallerDiagram.Current.Call.In("Phone_CallDad");
@@ -26,7 +26,7 @@ namespace Runtime
 		[Fact]
 		public void CallRandomRunsOneOfTheNumberedSubroutines()
 		{
-			TestScene.Start(typeof(CallerDiagram), "General_Inventory_1", "General_Inventory_2", "General_Inventory_3", "General_Inventory_4");
+			TestScene.Start(typeof(CallerDiagram));
 			string log = TestScene.Log(() =>
 			{
 				CallerDiagram.Current.CallRandom.In("Inventory_CantUseItem", 4);

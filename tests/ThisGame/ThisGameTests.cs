@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Runtime;
 using UnityEngine;
 using Xunit;
 
@@ -23,51 +24,50 @@ namespace Tests.ThisGame
         [Fact]
         public void Sequence_RunsForItsLengthThenCallsBack()
         {
-            using (Frames frames = new Frames())
+            TestScene.Start();
+            Sequence quick = new GameObject("Quick").AddComponent<Sequence>();
+            Sequence slow = new GameObject("Slow").AddComponent<Sequence>();
+            slow.length = 1f;
+            List<object> ended = new List<object>();
+            List<KeyValuePair<float, string>> lines = TestScene.Lines(() =>
             {
-                Sequence quick = new GameObject("Quick").AddComponent<Sequence>();
-                Sequence slow = new GameObject("Slow").AddComponent<Sequence>();
-                slow.length = 1f;
-                List<object> ended = new List<object>();
                 quick.Play();
                 slow.Play((sender, args) => ended.Add(sender));
                 Assert.True(quick.Running && slow.Running);
-                frames.RunTo(0.5f);
+                TestScene.Step(0.5f);
                 Assert.False(quick.Running);
                 Assert.True(slow.Running);
                 Assert.Empty(ended);
-                frames.RunTo(1.2f);
-                Assert.False(slow.Running);
-                Assert.Equal(new object[] { slow }, ended);
-                Assert.Equal(new[] { "Sequence started: Quick", "Sequence started: Slow" },
-                    frames.Lines.Select(l => l.Value).Where(v => v.StartsWith("Sequence started")));
-                Assert.Single(frames.TimesOf("Sequence ended: Quick"));
-                Assert.Single(frames.TimesOf("Sequence ended: Slow"));
-            }
+                TestScene.Step(0.7f);
+            });
+            Assert.False(slow.Running);
+            Assert.Equal(new object[] { slow }, ended);
+            Assert.Equal(new[] { "Sequence started: Quick", "Sequence started: Slow" },
+                lines.Select(l => l.Value).Where(v => v.StartsWith("Sequence started")));
+            Assert.Single(TestScene.TimesOf(lines, "Sequence ended: Quick"));
+            Assert.Single(TestScene.TimesOf(lines, "Sequence ended: Slow"));
         }
 
         [Fact]
         public void ThunderAudio_ClapsAt3ThenAfter4_18_10RoundAndRound_ARandomClipAtTheSFXVolume()
         {
-            using (Frames frames = new Frames())
-            {
-                GameObject square = new GameObject("Cemetery_Square_Thunder");
-                square.AddComponent<AudioSource>();
-                square.AddComponent<SFXVolumeSetter>().FadeMultiplier = 0.5f;
-                Cemetery_Square_ThunderAudio thunder = square.AddComponent<Cemetery_Square_ThunderAudio>();
-                thunder.Thunder1 = new AudioClip { name = "Thunder1" };
-                thunder.Thunder2 = new AudioClip { name = "Thunder2" };
-                thunder.Thunder3 = new AudioClip { name = "Thunder3" };
-                frames.RunTo(70f);
-                List<float> claps = frames.TimesOf("AudioSource.PlayOneShot");
-                float[] gaps = { 4f, 18f, 10f, 4f, 18f, 10f };
-                Assert.Equal(gaps.Length + 1, claps.Count);
-                Assert.InRange(claps[0], 3f, 3.25f);
-                for (int i = 0; i < gaps.Length; i++)
-                    Assert.InRange(claps[i + 1] - claps[i], gaps[i] - 0.05f, gaps[i] + 0.15f);
-                Assert.All(frames.Lines.Where(l => l.Value.StartsWith("AudioSource.PlayOneShot")), l =>
-                    Assert.Matches("^AudioSource.PlayOneShot: Thunder[123] at volume 0.5$", l.Value));
-            }
+            TestScene.Start();
+            GameObject square = new GameObject("Cemetery_Square_Thunder");
+            square.AddComponent<AudioSource>();
+            square.AddComponent<SFXVolumeSetter>().FadeMultiplier = 0.5f;
+            Cemetery_Square_ThunderAudio thunder = square.AddComponent<Cemetery_Square_ThunderAudio>();
+            thunder.Thunder1 = new AudioClip { name = "Thunder1" };
+            thunder.Thunder2 = new AudioClip { name = "Thunder2" };
+            thunder.Thunder3 = new AudioClip { name = "Thunder3" };
+            List<KeyValuePair<float, string>> lines = TestScene.Lines(() => TestScene.Step(70f));
+            List<float> claps = TestScene.TimesOf(lines, "AudioSource.PlayOneShot");
+            float[] gaps = { 4f, 18f, 10f, 4f, 18f, 10f };
+            Assert.Equal(gaps.Length + 1, claps.Count);
+            Assert.InRange(claps[0], 3f, 3.25f);
+            for (int i = 0; i < gaps.Length; i++)
+                Assert.InRange(claps[i + 1] - claps[i], gaps[i] - 0.05f, gaps[i] + 0.15f);
+            Assert.All(lines.Where(l => l.Value.StartsWith("AudioSource.PlayOneShot")), l =>
+                Assert.Matches("^AudioSource.PlayOneShot: Thunder[123] at volume 0.5$", l.Value));
         }
 
         [Fact]
@@ -76,20 +76,18 @@ namespace Tests.ThisGame
             LevelLoads loads = LevelLoads.Make();
             try
             {
-                using (Frames frames = new Frames())
-                {
-                    new GameObject("IntroSpeechSequence").AddComponent<Sequence>().length = 2f;
-                    new GameObject("Intro").AddComponent<ExitToGateNight>();
-                    frames.RunTo(3f);
-                    Assert.Single(frames.TimesOf("Sequence started: IntroSpeechSequence"));
-                    Assert.InRange(frames.TimesOf("Sequence ended: IntroSpeechSequence").Single(), 2.1f, 2.4f);
-                    Assert.Null(Object.FindObjectOfType(typeof(SequenceProxy)));
-                    Assert.Equal(1, loads.Count);   // the test's own fresh scene
-                    Input.SetMouseButton(0, true);
-                    frames.RunTo(4f);
-                    Assert.Equal("Cemetery_GateNight", Application.loadedLevelName);
-                    Assert.Equal(2, loads.Count);
-                }
+                TestScene.Start();
+                new GameObject("IntroSpeechSequence").AddComponent<Sequence>().length = 2f;
+                new GameObject("Intro").AddComponent<ExitToGateNight>();
+                List<KeyValuePair<float, string>> lines = TestScene.Lines(() => TestScene.Step(3f));
+                Assert.Single(TestScene.TimesOf(lines, "Sequence started: IntroSpeechSequence"));
+                Assert.InRange(TestScene.TimesOf(lines, "Sequence ended: IntroSpeechSequence").Single(), 2.1f, 2.4f);
+                Assert.Null(Object.FindObjectOfType(typeof(SequenceProxy)));
+                Assert.Equal(1, loads.Count);   // the test's own fresh scene
+                Input.SetMouseButton(0, true);
+                TestScene.Step(1f);
+                Assert.Equal("Cemetery_GateNight", Application.loadedLevelName);
+                Assert.Equal(2, loads.Count);
             }
             finally
             {
@@ -100,41 +98,43 @@ namespace Tests.ThisGame
         [Fact]
         public void ExitToGateNight_WithoutTheSequence_PlaysAProxy_AndWithoutAClickLoadsGateNightAfter67s()
         {
-            using (Frames frames = new Frames())
-            {
-                new GameObject("Intro").AddComponent<ExitToGateNight>();
-                frames.RunTo(1f);
-                Assert.NotNull(GameObject.Find("IntroSpeechSequence").GetComponent<SequenceProxy>());
-                Assert.Single(frames.TimesOf("Sequence started: IntroSpeechSequence"));
-                Assert.Single(frames.TimesOf("Sequence ended: IntroSpeechSequence"));
-                frames.RunTo(66.5f);
-                Assert.Equal("test", Application.loadedLevelName);
-                frames.RunTo(67.5f);
-                Assert.Equal("Cemetery_GateNight", Application.loadedLevelName);
-            }
+            TestScene.Start();
+            new GameObject("Intro").AddComponent<ExitToGateNight>();
+            List<KeyValuePair<float, string>> lines = TestScene.Lines(() => TestScene.Step(1f));
+            Assert.NotNull(GameObject.Find("IntroSpeechSequence").GetComponent<SequenceProxy>());
+            Assert.Single(TestScene.TimesOf(lines, "Sequence started: IntroSpeechSequence"));
+            Assert.Single(TestScene.TimesOf(lines, "Sequence ended: IntroSpeechSequence"));
+            TestScene.Step(65.5f);
+            Assert.Equal("test", Application.loadedLevelName);
+            TestScene.Step(1f);
+            Assert.Equal("Cemetery_GateNight", Application.loadedLevelName);
         }
 
         [Fact]
         public void LaunchWebsite_OnLeftMouseUpOpensThePageOnceAndQuits2sLater()
         {
-            using (Frames frames = new Frames())
+            TestScene.Start();
+            new GameObject("Website").AddComponent<LaunchWebsite>();
+            List<KeyValuePair<float, string>> lines = TestScene.Lines(() =>
             {
-                new GameObject("Website").AddComponent<LaunchWebsite>();
-                frames.RunTo(1f);
+                TestScene.Step(1f);
                 Input.SetMouseButton(0, true);
-                frames.RunTo(1.5f);
-                Assert.Empty(frames.TimesOf("Application.OpenURL"));
+                TestScene.Step(0.5f);
+            });
+            Assert.Empty(TestScene.TimesOf(lines, "Application.OpenURL"));
+            lines = TestScene.Lines(() =>
+            {
                 Input.SetMouseButton(0, false);
-                frames.RunTo(2f);
+                TestScene.Step(0.5f);
                 Input.SetMouseButton(0, true);
-                frames.RunTo(2.5f);
+                TestScene.Step(0.5f);
                 Input.SetMouseButton(0, false);
-                frames.RunTo(6f);
-                Assert.Equal(new[] { "Application.OpenURL: http://www.game-studio.example/cognition/episode1demo" },
-                    frames.Lines.Where(l => l.Value.StartsWith("Application.OpenURL")).Select(l => l.Value));
-                float opened = frames.TimesOf("Application.OpenURL").Single();
-                Assert.InRange(frames.TimesOf("Application.Quit").Single() - opened, 1.95f, 2.15f);
-            }
+                TestScene.Step(3.5f);
+            });
+            Assert.Equal(new[] { "Application.OpenURL: http://www.game-studio.example/cognition/episode1demo" },
+                lines.Where(l => l.Value.StartsWith("Application.OpenURL")).Select(l => l.Value));
+            float opened = TestScene.TimesOf(lines, "Application.OpenURL").Single();
+            Assert.InRange(TestScene.TimesOf(lines, "Application.Quit").Single() - opened, 1.95f, 2.15f);
         }
 
         // The tomb's clock: four digit objects and the countdown; what the digits show.
@@ -165,23 +165,21 @@ namespace Tests.ThisGame
             Melnoro.Script.Generated.GlobalVariableContext globals = Melnoro.LogicManager.LogicManager.GlobalVariables;
             try
             {
-                using (Frames frames = new Frames())
-                {
-                    Clock(20, 1);
-                    frames.RunTo(2f);
-                    Assert.Equal("2001", Shown());
-                    globals.Cemetery_TombInterior_TrapStarted = true;
-                    frames.RunTo(2.7f);
-                    Assert.Equal("2000", Shown());
-                    frames.RunTo(3.2f);
-                    Assert.Equal("1959", Shown());
-                }
-                using (Frames frames = new Frames())
-                {
-                    Clock(0, 1);
-                    frames.RunTo(3f);
-                    Assert.Equal("0000", Shown());
-                }
+                TestScene.Start();
+                Clock(20, 1);
+                TestScene.Step(2f);
+                Assert.Equal("2001", Shown());
+                globals.Cemetery_TombInterior_TrapStarted = true;
+                TestScene.Step(0.7f);
+                Assert.Equal("2000", Shown());
+                TestScene.Step(0.5f);
+                Assert.Equal("1959", Shown());
+
+                TestScene.Start();
+                globals.Cemetery_TombInterior_TrapStarted = true;
+                Clock(0, 1);
+                TestScene.Step(3f);
+                Assert.Equal("0000", Shown());
             }
             finally
             {
@@ -197,6 +195,21 @@ namespace Tests.ThisGame
             Assert.Equal(0L, offset);
             Assert.Equal(0L, length);
             Assert.Equal("", AssetStream.GetApkPath());
+        }
+    }
+
+    // Counts the level loads, on an object that outlives them.
+    sealed class LevelLoads : MonoBehaviour
+    {
+        public int Count;
+
+        void OnLevelWasLoaded(int level) { Count++; }
+
+        public static LevelLoads Make()
+        {
+            GameObject go = new GameObject("LevelLoads");
+            DontDestroyOnLoad(go);
+            return go.AddComponent<LevelLoads>();
         }
     }
 }
