@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Reflection;
 
 // Plays the engine's part: builds the named scene's objects from the game's own components and steps frames.
 static class Program
@@ -12,7 +14,9 @@ static class Program
             Console.Error.WriteLine("unknown scene: " + scene);
             return 1;
         }
-        type.GetMethod("Run").Invoke(null, null);
+        // A scene's Run may take the arguments after the scene's name.
+        MethodInfo run = type.GetMethod("Run");
+        run.Invoke(null, run.GetParameters().Length == 0 ? null : new object[] { args.Skip(1).ToArray() });
         return 0;
     }
 }

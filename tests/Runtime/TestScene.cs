@@ -29,10 +29,10 @@ namespace Runtime
 		// Sequence, 1 s long, where it looks up a sequence; then a LogicManager, and one frame: it starts.
 		public static LogicManager Build(Type diagram)
 		{
-			foreach (Type type in new[] { typeof(GlobalDiagrams), diagram })
+			foreach (Type type in diagram == null ? new[] { typeof(GlobalDiagrams) } : new[] { typeof(GlobalDiagrams), diagram })
 			{
-				MethodInfo reset = type == null ? null : type.GetMethod("Reset");
-				byte[] il = reset == null ? new byte[0] : reset.GetMethodBody().GetILAsByteArray();
+				MethodInfo reset = type.GetMethod("Reset");
+				byte[] il = reset.GetMethodBody().GetILAsByteArray();
 				for (int i = 0; i + 10 <= il.Length; i++)
 				{
 					// ldstr "name", then call or callvirt.
