@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Melnoro;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using Melnoro.Script;
 
 namespace Melnoro.Script.Generated

@@ -5,6 +5,7 @@ using Melnoro.Sequence;
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
+using UnityEngine.UI;
 
 namespace Melnoro.Script.Generated {
 	public partial class Diagram_c7b8b029a74a2b54e89154a5bc41fcdc: Context {

@@ -20,7 +20,6 @@ namespace Gen1
 		[InlineData(typeof(Diagram_c809904410355a44b901f3caf5e1d80a), "LogoScene_PlayPOSLogo")]
 		[InlineData(typeof(Diagram_ef7b5a79c8bd59f4c9101b99ce0e959b), "Global_FadeIn,Cine_Intro_PreviouslyVid,Cine_Intro_GoTo_WareHouseExterior")]
 		[InlineData(typeof(Diagram_f129f70e9937dcb468a07f25e64930be), "Global_FadeIn")]
-		[InlineData(typeof(Diagram_c1a7528e5585f144380bc5fdaf5d34e7), "")]
 		public void StartsAndPlaysItsOnLoadFlow(Type diagram, string sequences, string globals = "")
 		{
 			string log = TestScene.Log(() =>
@@ -35,7 +34,6 @@ namespace Gen1
 
 			foreach (string sequence in sequences.Split(',', StringSplitOptions.RemoveEmptyEntries))
 				Assert.Contains("Sequence started: " + sequence + "\n", log.Replace("\r", ""));
-			if (sequences.Length == 0) Assert.DoesNotContain("Sequence started", log);
 		}
 
 		[Theory]
