@@ -200,6 +200,8 @@ namespace Runtime
 			Assert.Equal("pre regression ", trace);
 
 			PosScriptCognition_NotifyRegression notify = new PosScriptCognition_NotifyRegression();
+			notify.False();
+			Assert.Equal("pre regression ", trace);
 			notify.True();
 			Assert.True(notify.Out);
 			Assert.True(ui.RegressionSolved);

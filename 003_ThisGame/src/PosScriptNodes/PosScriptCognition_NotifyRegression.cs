@@ -1,7 +1,8 @@
 using Logic = Melnoro.LogicManager.LogicManager;
 
 /// <summary>
-/// Ends the regression the player is in, solved (True) or not (False); Out once told.
+/// Tells whether the regression the player is in is solved: True ends it solved, False (not yet) leaves it
+/// running; Out once told.
 /// </summary>
 public class PosScriptCognition_NotifyRegression : PosScriptLogic
 {

@@ -119,7 +119,7 @@ namespace Melnoro.Ui
 		void ConfirmCognitionEffects(bool confirmed);
 
 		/// <summary>
-		/// The scripts end the regression the player is in, solved or not.
+		/// The scripts tell whether the regression the player is in is solved; solved ends it.
 		/// </summary>
 		void EndRegression(bool solved);
 

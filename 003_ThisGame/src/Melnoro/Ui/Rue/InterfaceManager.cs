@@ -374,6 +374,11 @@ namespace Melnoro.Ui.Rue
 		public void EndRegression(bool solved)
 		{
 			RegressionSolved = solved;
+			if (!solved)
+			{
+				return;
+			}
+
 			Offer ended = regression;
 			regression = null;
 			if (ended != null && ended.Finished != null)
