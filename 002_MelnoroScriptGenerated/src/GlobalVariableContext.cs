@@ -150,21 +150,8 @@ namespace Melnoro.Script.Generated
 		public Melnoro.Gameplay.InventoryItem WireOnErica;
 		public Melnoro.Gameplay.InventoryItem YouBleedHeBreathesFigurine;
 		public Melnoro.Gameplay.InventoryItem YourBloodWillSaveHimFigurine;
-		public Melnoro.Gameplay.InventoryItem AntiquePiece1;
 		public Melnoro.Gameplay.InventoryItem Debris;
 		public Melnoro.Gameplay.InventoryItem EggSandwich;
-		public Melnoro.Gameplay.InventoryItem Mug;
-		public Melnoro.Gameplay.InventoryItem Tape;
-		public Melnoro.Gameplay.InventoryItem TapeRecorder;
-		public Melnoro.Gameplay.InventoryItem TapeRecordWithTape;
-		public bool FBI_Workstation_LoggedInAsErica;
-		public bool FBIStation_interrogationRoom_ListenedToTape;
-		public bool FBIStation_InterrogationRoom_RobertHeldAsSuspect;
-		public bool FBIStation_InterrogationRoom_RobertRegressionSuccessful;
-		public bool FBIStation_MainStation_JohnJoiningInterrogation;
-		public bool Morgue_ExaminationRoom_GotGallagherPhone;
-		public bool Morgue_Reception_HelpTerenceBranchB;
-		public bool Morgue_Reception_TerenceWillHelp;
 		public int Hotspots_OldSouthMeetingHall_Interior_VirtualPresenterInteraction_Index;
 		/// <summary>
 		/// Calls Reset so a new context starts with the new-game defaults rather than the zero
@@ -341,21 +328,8 @@ namespace Melnoro.Script.Generated
 			saver.Save(typeof(Melnoro.Gameplay.InventoryItem), "WireOnErica", true, WireOnErica);
 			saver.Save(typeof(Melnoro.Gameplay.InventoryItem), "YouBleedHeBreathesFigurine", true, YouBleedHeBreathesFigurine);
 			saver.Save(typeof(Melnoro.Gameplay.InventoryItem), "YourBloodWillSaveHimFigurine", true, YourBloodWillSaveHimFigurine);
-			saver.Save(typeof(Melnoro.Gameplay.InventoryItem), "AntiquePiece1", true, AntiquePiece1);
 			saver.Save(typeof(Melnoro.Gameplay.InventoryItem), "Debris", true, Debris);
 			saver.Save(typeof(Melnoro.Gameplay.InventoryItem), "EggSandwich", true, EggSandwich);
-			saver.Save(typeof(Melnoro.Gameplay.InventoryItem), "Mug", true, Mug);
-			saver.Save(typeof(Melnoro.Gameplay.InventoryItem), "Tape", true, Tape);
-			saver.Save(typeof(Melnoro.Gameplay.InventoryItem), "TapeRecorder", true, TapeRecorder);
-			saver.Save(typeof(Melnoro.Gameplay.InventoryItem), "TapeRecordWithTape", true, TapeRecordWithTape);
-			saver.Save(typeof(bool), "FBI_Workstation_LoggedInAsErica", true, FBI_Workstation_LoggedInAsErica);
-			saver.Save(typeof(bool), "FBIStation_interrogationRoom_ListenedToTape", true, FBIStation_interrogationRoom_ListenedToTape);
-			saver.Save(typeof(bool), "FBIStation_InterrogationRoom_RobertHeldAsSuspect", true, FBIStation_InterrogationRoom_RobertHeldAsSuspect);
-			saver.Save(typeof(bool), "FBIStation_InterrogationRoom_RobertRegressionSuccessful", true, FBIStation_InterrogationRoom_RobertRegressionSuccessful);
-			saver.Save(typeof(bool), "FBIStation_MainStation_JohnJoiningInterrogation", true, FBIStation_MainStation_JohnJoiningInterrogation);
-			saver.Save(typeof(bool), "Morgue_ExaminationRoom_GotGallagherPhone", true, Morgue_ExaminationRoom_GotGallagherPhone);
-			saver.Save(typeof(bool), "Morgue_Reception_HelpTerenceBranchB", true, Morgue_Reception_HelpTerenceBranchB);
-			saver.Save(typeof(bool), "Morgue_Reception_TerenceWillHelp", true, Morgue_Reception_TerenceWillHelp);
 			saver.Save(typeof(int), "Hotspots_OldSouthMeetingHall_Interior_VirtualPresenterInteraction_Index", true, Hotspots_OldSouthMeetingHall_Interior_VirtualPresenterInteraction_Index);
 		}
 		/// <summary>
@@ -515,21 +489,8 @@ namespace Melnoro.Script.Generated
 			WireOnErica = (Melnoro.Gameplay.InventoryItem) loader.Load(typeof(Melnoro.Gameplay.InventoryItem), "WireOnErica", true, WireOnErica);
 			YouBleedHeBreathesFigurine = (Melnoro.Gameplay.InventoryItem) loader.Load(typeof(Melnoro.Gameplay.InventoryItem), "YouBleedHeBreathesFigurine", true, YouBleedHeBreathesFigurine);
 			YourBloodWillSaveHimFigurine = (Melnoro.Gameplay.InventoryItem) loader.Load(typeof(Melnoro.Gameplay.InventoryItem), "YourBloodWillSaveHimFigurine", true, YourBloodWillSaveHimFigurine);
-			AntiquePiece1 = (Melnoro.Gameplay.InventoryItem) loader.Load(typeof(Melnoro.Gameplay.InventoryItem), "AntiquePiece1", true, AntiquePiece1);
 			Debris = (Melnoro.Gameplay.InventoryItem) loader.Load(typeof(Melnoro.Gameplay.InventoryItem), "Debris", true, Debris);
 			EggSandwich = (Melnoro.Gameplay.InventoryItem) loader.Load(typeof(Melnoro.Gameplay.InventoryItem), "EggSandwich", true, EggSandwich);
-			Mug = (Melnoro.Gameplay.InventoryItem) loader.Load(typeof(Melnoro.Gameplay.InventoryItem), "Mug", true, Mug);
-			Tape = (Melnoro.Gameplay.InventoryItem) loader.Load(typeof(Melnoro.Gameplay.InventoryItem), "Tape", true, Tape);
-			TapeRecorder = (Melnoro.Gameplay.InventoryItem) loader.Load(typeof(Melnoro.Gameplay.InventoryItem), "TapeRecorder", true, TapeRecorder);
-			TapeRecordWithTape = (Melnoro.Gameplay.InventoryItem) loader.Load(typeof(Melnoro.Gameplay.InventoryItem), "TapeRecordWithTape", true, TapeRecordWithTape);
-			FBI_Workstation_LoggedInAsErica = (bool) loader.Load(typeof(bool), "FBI_Workstation_LoggedInAsErica", true, FBI_Workstation_LoggedInAsErica);
-			FBIStation_interrogationRoom_ListenedToTape = (bool) loader.Load(typeof(bool), "FBIStation_interrogationRoom_ListenedToTape", true, FBIStation_interrogationRoom_ListenedToTape);
-			FBIStation_InterrogationRoom_RobertHeldAsSuspect = (bool) loader.Load(typeof(bool), "FBIStation_InterrogationRoom_RobertHeldAsSuspect", true, FBIStation_InterrogationRoom_RobertHeldAsSuspect);
-			FBIStation_InterrogationRoom_RobertRegressionSuccessful = (bool) loader.Load(typeof(bool), "FBIStation_InterrogationRoom_RobertRegressionSuccessful", true, FBIStation_InterrogationRoom_RobertRegressionSuccessful);
-			FBIStation_MainStation_JohnJoiningInterrogation = (bool) loader.Load(typeof(bool), "FBIStation_MainStation_JohnJoiningInterrogation", true, FBIStation_MainStation_JohnJoiningInterrogation);
-			Morgue_ExaminationRoom_GotGallagherPhone = (bool) loader.Load(typeof(bool), "Morgue_ExaminationRoom_GotGallagherPhone", true, Morgue_ExaminationRoom_GotGallagherPhone);
-			Morgue_Reception_HelpTerenceBranchB = (bool) loader.Load(typeof(bool), "Morgue_Reception_HelpTerenceBranchB", true, Morgue_Reception_HelpTerenceBranchB);
-			Morgue_Reception_TerenceWillHelp = (bool) loader.Load(typeof(bool), "Morgue_Reception_TerenceWillHelp", true, Morgue_Reception_TerenceWillHelp);
 			Hotspots_OldSouthMeetingHall_Interior_VirtualPresenterInteraction_Index = (int) loader.Load(typeof(int), "Hotspots_OldSouthMeetingHall_Interior_VirtualPresenterInteraction_Index", true, Hotspots_OldSouthMeetingHall_Interior_VirtualPresenterInteraction_Index);
 		}
 		/// <summary>
@@ -701,21 +662,8 @@ namespace Melnoro.Script.Generated
 			WireOnErica = new Melnoro.Gameplay.InventoryItem("WireOnErica", Melnoro.Gameplay.InventoryItemStatus.Hidden, -1);
 			YouBleedHeBreathesFigurine = new Melnoro.Gameplay.InventoryItem("YouBleedHeBreathesFigurine", Melnoro.Gameplay.InventoryItemStatus.Hidden, -1);
 			YourBloodWillSaveHimFigurine = new Melnoro.Gameplay.InventoryItem("YourBloodWillSaveHimFigurine", Melnoro.Gameplay.InventoryItemStatus.Hidden, -1);
-			AntiquePiece1 = new Melnoro.Gameplay.InventoryItem("AntiquePiece1", Melnoro.Gameplay.InventoryItemStatus.Hidden, -1);
 			Debris = new Melnoro.Gameplay.InventoryItem("Debris", Melnoro.Gameplay.InventoryItemStatus.Hidden, -1);
 			EggSandwich = new Melnoro.Gameplay.InventoryItem("EggSandwich", Melnoro.Gameplay.InventoryItemStatus.Hidden, -1);
-			Mug = new Melnoro.Gameplay.InventoryItem("Mug", Melnoro.Gameplay.InventoryItemStatus.Hidden, -1);
-			Tape = new Melnoro.Gameplay.InventoryItem("Tape", Melnoro.Gameplay.InventoryItemStatus.Hidden, -1);
-			TapeRecorder = new Melnoro.Gameplay.InventoryItem("TapeRecorder", Melnoro.Gameplay.InventoryItemStatus.Hidden, -1);
-			TapeRecordWithTape = new Melnoro.Gameplay.InventoryItem("TapeRecordWithTape", Melnoro.Gameplay.InventoryItemStatus.Hidden, -1);
-			FBI_Workstation_LoggedInAsErica = false;
-			FBIStation_interrogationRoom_ListenedToTape = false;
-			FBIStation_InterrogationRoom_RobertHeldAsSuspect = false;
-			FBIStation_InterrogationRoom_RobertRegressionSuccessful = false;
-			FBIStation_MainStation_JohnJoiningInterrogation = false;
-			Morgue_ExaminationRoom_GotGallagherPhone = false;
-			Morgue_Reception_HelpTerenceBranchB = false;
-			Morgue_Reception_TerenceWillHelp = false;
 			Hotspots_OldSouthMeetingHall_Interior_VirtualPresenterInteraction_Index = 0;
 		}
 		/// <summary>
@@ -1455,11 +1403,6 @@ namespace Melnoro.Script.Generated
 				if(type != typeof(Melnoro.Gameplay.InventoryItem)) VariableTypeMismatch("YourBloodWillSaveHimFigurine", type, typeof(Melnoro.Gameplay.InventoryItem));
 				else return (T)(object)(YourBloodWillSaveHimFigurine);
 			}
-			else if(name == "AntiquePiece1")
-			{
-				if(type != typeof(Melnoro.Gameplay.InventoryItem)) VariableTypeMismatch("AntiquePiece1", type, typeof(Melnoro.Gameplay.InventoryItem));
-				else return (T)(object)(AntiquePiece1);
-			}
 			else if(name == "Debris")
 			{
 				if(type != typeof(Melnoro.Gameplay.InventoryItem)) VariableTypeMismatch("Debris", type, typeof(Melnoro.Gameplay.InventoryItem));
@@ -1469,66 +1412,6 @@ namespace Melnoro.Script.Generated
 			{
 				if(type != typeof(Melnoro.Gameplay.InventoryItem)) VariableTypeMismatch("EggSandwich", type, typeof(Melnoro.Gameplay.InventoryItem));
 				else return (T)(object)(EggSandwich);
-			}
-			else if(name == "Mug")
-			{
-				if(type != typeof(Melnoro.Gameplay.InventoryItem)) VariableTypeMismatch("Mug", type, typeof(Melnoro.Gameplay.InventoryItem));
-				else return (T)(object)(Mug);
-			}
-			else if(name == "Tape")
-			{
-				if(type != typeof(Melnoro.Gameplay.InventoryItem)) VariableTypeMismatch("Tape", type, typeof(Melnoro.Gameplay.InventoryItem));
-				else return (T)(object)(Tape);
-			}
-			else if(name == "TapeRecorder")
-			{
-				if(type != typeof(Melnoro.Gameplay.InventoryItem)) VariableTypeMismatch("TapeRecorder", type, typeof(Melnoro.Gameplay.InventoryItem));
-				else return (T)(object)(TapeRecorder);
-			}
-			else if(name == "TapeRecordWithTape")
-			{
-				if(type != typeof(Melnoro.Gameplay.InventoryItem)) VariableTypeMismatch("TapeRecordWithTape", type, typeof(Melnoro.Gameplay.InventoryItem));
-				else return (T)(object)(TapeRecordWithTape);
-			}
-			else if(name == "FBI_Workstation_LoggedInAsErica")
-			{
-				if(type != typeof(bool)) VariableTypeMismatch("FBI_Workstation_LoggedInAsErica", type, typeof(bool));
-				else return (T)(object)(FBI_Workstation_LoggedInAsErica);
-			}
-			else if(name == "FBIStation_interrogationRoom_ListenedToTape")
-			{
-				if(type != typeof(bool)) VariableTypeMismatch("FBIStation_interrogationRoom_ListenedToTape", type, typeof(bool));
-				else return (T)(object)(FBIStation_interrogationRoom_ListenedToTape);
-			}
-			else if(name == "FBIStation_InterrogationRoom_RobertHeldAsSuspect")
-			{
-				if(type != typeof(bool)) VariableTypeMismatch("FBIStation_InterrogationRoom_RobertHeldAsSuspect", type, typeof(bool));
-				else return (T)(object)(FBIStation_InterrogationRoom_RobertHeldAsSuspect);
-			}
-			else if(name == "FBIStation_InterrogationRoom_RobertRegressionSuccessful")
-			{
-				if(type != typeof(bool)) VariableTypeMismatch("FBIStation_InterrogationRoom_RobertRegressionSuccessful", type, typeof(bool));
-				else return (T)(object)(FBIStation_InterrogationRoom_RobertRegressionSuccessful);
-			}
-			else if(name == "FBIStation_MainStation_JohnJoiningInterrogation")
-			{
-				if(type != typeof(bool)) VariableTypeMismatch("FBIStation_MainStation_JohnJoiningInterrogation", type, typeof(bool));
-				else return (T)(object)(FBIStation_MainStation_JohnJoiningInterrogation);
-			}
-			else if(name == "Morgue_ExaminationRoom_GotGallagherPhone")
-			{
-				if(type != typeof(bool)) VariableTypeMismatch("Morgue_ExaminationRoom_GotGallagherPhone", type, typeof(bool));
-				else return (T)(object)(Morgue_ExaminationRoom_GotGallagherPhone);
-			}
-			else if(name == "Morgue_Reception_HelpTerenceBranchB")
-			{
-				if(type != typeof(bool)) VariableTypeMismatch("Morgue_Reception_HelpTerenceBranchB", type, typeof(bool));
-				else return (T)(object)(Morgue_Reception_HelpTerenceBranchB);
-			}
-			else if(name == "Morgue_Reception_TerenceWillHelp")
-			{
-				if(type != typeof(bool)) VariableTypeMismatch("Morgue_Reception_TerenceWillHelp", type, typeof(bool));
-				else return (T)(object)(Morgue_Reception_TerenceWillHelp);
 			}
 			else if(name == "Hotspots_OldSouthMeetingHall_Interior_VirtualPresenterInteraction_Index")
 			{
@@ -2278,11 +2161,6 @@ namespace Melnoro.Script.Generated
 				if(type != typeof(Melnoro.Gameplay.InventoryItem)) VariableTypeMismatch("YourBloodWillSaveHimFigurine", type, typeof(Melnoro.Gameplay.InventoryItem));
 				else YourBloodWillSaveHimFigurine = (Melnoro.Gameplay.InventoryItem)(object)value;
 			}
-			else if(name == "AntiquePiece1")
-			{
-				if(type != typeof(Melnoro.Gameplay.InventoryItem)) VariableTypeMismatch("AntiquePiece1", type, typeof(Melnoro.Gameplay.InventoryItem));
-				else AntiquePiece1 = (Melnoro.Gameplay.InventoryItem)(object)value;
-			}
 			else if(name == "Debris")
 			{
 				if(type != typeof(Melnoro.Gameplay.InventoryItem)) VariableTypeMismatch("Debris", type, typeof(Melnoro.Gameplay.InventoryItem));
@@ -2292,66 +2170,6 @@ namespace Melnoro.Script.Generated
 			{
 				if(type != typeof(Melnoro.Gameplay.InventoryItem)) VariableTypeMismatch("EggSandwich", type, typeof(Melnoro.Gameplay.InventoryItem));
 				else EggSandwich = (Melnoro.Gameplay.InventoryItem)(object)value;
-			}
-			else if(name == "Mug")
-			{
-				if(type != typeof(Melnoro.Gameplay.InventoryItem)) VariableTypeMismatch("Mug", type, typeof(Melnoro.Gameplay.InventoryItem));
-				else Mug = (Melnoro.Gameplay.InventoryItem)(object)value;
-			}
-			else if(name == "Tape")
-			{
-				if(type != typeof(Melnoro.Gameplay.InventoryItem)) VariableTypeMismatch("Tape", type, typeof(Melnoro.Gameplay.InventoryItem));
-				else Tape = (Melnoro.Gameplay.InventoryItem)(object)value;
-			}
-			else if(name == "TapeRecorder")
-			{
-				if(type != typeof(Melnoro.Gameplay.InventoryItem)) VariableTypeMismatch("TapeRecorder", type, typeof(Melnoro.Gameplay.InventoryItem));
-				else TapeRecorder = (Melnoro.Gameplay.InventoryItem)(object)value;
-			}
-			else if(name == "TapeRecordWithTape")
-			{
-				if(type != typeof(Melnoro.Gameplay.InventoryItem)) VariableTypeMismatch("TapeRecordWithTape", type, typeof(Melnoro.Gameplay.InventoryItem));
-				else TapeRecordWithTape = (Melnoro.Gameplay.InventoryItem)(object)value;
-			}
-			else if(name == "FBI_Workstation_LoggedInAsErica")
-			{
-				if(type != typeof(bool)) VariableTypeMismatch("FBI_Workstation_LoggedInAsErica", type, typeof(bool));
-				else FBI_Workstation_LoggedInAsErica = (bool)(object)value;
-			}
-			else if(name == "FBIStation_interrogationRoom_ListenedToTape")
-			{
-				if(type != typeof(bool)) VariableTypeMismatch("FBIStation_interrogationRoom_ListenedToTape", type, typeof(bool));
-				else FBIStation_interrogationRoom_ListenedToTape = (bool)(object)value;
-			}
-			else if(name == "FBIStation_InterrogationRoom_RobertHeldAsSuspect")
-			{
-				if(type != typeof(bool)) VariableTypeMismatch("FBIStation_InterrogationRoom_RobertHeldAsSuspect", type, typeof(bool));
-				else FBIStation_InterrogationRoom_RobertHeldAsSuspect = (bool)(object)value;
-			}
-			else if(name == "FBIStation_InterrogationRoom_RobertRegressionSuccessful")
-			{
-				if(type != typeof(bool)) VariableTypeMismatch("FBIStation_InterrogationRoom_RobertRegressionSuccessful", type, typeof(bool));
-				else FBIStation_InterrogationRoom_RobertRegressionSuccessful = (bool)(object)value;
-			}
-			else if(name == "FBIStation_MainStation_JohnJoiningInterrogation")
-			{
-				if(type != typeof(bool)) VariableTypeMismatch("FBIStation_MainStation_JohnJoiningInterrogation", type, typeof(bool));
-				else FBIStation_MainStation_JohnJoiningInterrogation = (bool)(object)value;
-			}
-			else if(name == "Morgue_ExaminationRoom_GotGallagherPhone")
-			{
-				if(type != typeof(bool)) VariableTypeMismatch("Morgue_ExaminationRoom_GotGallagherPhone", type, typeof(bool));
-				else Morgue_ExaminationRoom_GotGallagherPhone = (bool)(object)value;
-			}
-			else if(name == "Morgue_Reception_HelpTerenceBranchB")
-			{
-				if(type != typeof(bool)) VariableTypeMismatch("Morgue_Reception_HelpTerenceBranchB", type, typeof(bool));
-				else Morgue_Reception_HelpTerenceBranchB = (bool)(object)value;
-			}
-			else if(name == "Morgue_Reception_TerenceWillHelp")
-			{
-				if(type != typeof(bool)) VariableTypeMismatch("Morgue_Reception_TerenceWillHelp", type, typeof(bool));
-				else Morgue_Reception_TerenceWillHelp = (bool)(object)value;
 			}
 			else if(name == "Hotspots_OldSouthMeetingHall_Interior_VirtualPresenterInteraction_Index")
 			{
