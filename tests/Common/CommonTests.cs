@@ -101,10 +101,23 @@ public class CommonTests
     }
 
     [Fact]
-    public void MD5SumKeepsItsHexAndReadsFromAStorage()
+    public void MD5SumReadFromAStorageEqualsTheSumOfItsHex()
     {
-        var sum = new MD5Sum("d41d8cd98f00b204e9800998ecf8427e");
-        Assert.Equal("D41D8CD98F00B204E9800998ECF8427E", sum.toString());
-        Assert.True(sum == new MD5Sum("D41D8CD98F00B204E9800998ECF8427E"));
+        var expected = new MD5Sum("d41d8cd98f00b204e9800998ecf8427e");
+        var stream = new MemoryStream();
+        var writer = new BinarySerializeStorage(SerializeStorage.SerializeMode.SMODE_OUTPUT, Endiness.EndianLittle);
+        writer.setSerializerFeatures(Feature.SFEAT_NONE);
+        writer.open(stream);
+        writer.writeArray("md5", expected.mComp);
+        writer.close();
+
+        stream.Position = 0;
+        var reader = new BinarySerializeStorage(SerializeStorage.SerializeMode.SMODE_INPUT, Endiness.EndianLittle);
+        reader.open(stream);
+        string name = "";
+        var read = new MD5Sum();
+        MD5Sum.FENMERIA_MD5SUM_READ_STREAM(ref name, reader, read);
+        Assert.True(read == expected);
+        Assert.Equal("D41D8CD98F00B204E9800998ECF8427E", read.toString());
     }
 }
