@@ -88,6 +88,7 @@ public class CommonTests
         packed.addStream(new MemoryStream(new byte[] { 9, 8 }), "second");
         packed.close();
 
+        DataStreamer.mLittleEndianMode = true; // as the navmesh container sets it before it opens one
         var reopened = new PackedStreamDictionary();
         Assert.True(reopened.open(new MemoryStream(file.ToArray())));
         var content = new List<string>();

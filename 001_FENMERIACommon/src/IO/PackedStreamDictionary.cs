@@ -123,8 +123,6 @@ namespace FENMERIA.Common.IO
             {
                 mPackedStream = underlyingStream;
                 mPackedStreamStart = (ulong)mPackedStream.Position;
-                // The container is always big-endian; a binary storage read before may have left the shared reader mode little-endian.
-                DataStreamer.mLittleEndianMode = true;
 
                 byte id = DataStreamer.ReadDataUInt08(mPackedStream);
                 bool errorMatch = (id != X_PACKED_DICT_ID);
