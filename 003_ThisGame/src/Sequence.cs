@@ -13,7 +13,7 @@ public class Sequence : MonoBehaviour, ISequence
 
 	private static ISequenceHandler Handler
 	{
-		get { return new Melnoro.ThisGame.Setup().CreateSequenceHandler(); }
+		get { return Melnoro.LogicManager.LogicManager.SequenceHandler; }
 	}
 
 	public bool Running

@@ -98,6 +98,8 @@ namespace Scenes
             Application.LoadLevel(name);
             levelStart = Time.time;
             Console.WriteLine("-- level " + name);
+            // Every level holds the runtime's manager; it hands the sequences their handler.
+            new GameObject("Logic").AddComponent<Melnoro.LogicManager.LogicManager>();
         }
 
         static void Frames(float seconds)

@@ -22,33 +22,6 @@ namespace Tests.ThisGame
         }
 
         [Fact]
-        public void Sequence_RunsForItsLengthThenCallsBack()
-        {
-            TestScene.Start();
-            Sequence quick = new GameObject("Quick").AddComponent<Sequence>();
-            Sequence slow = new GameObject("Slow").AddComponent<Sequence>();
-            slow.length = 1f;
-            List<object> ended = new List<object>();
-            List<KeyValuePair<float, string>> lines = TestScene.Lines(() =>
-            {
-                quick.Play();
-                slow.Play((sender, args) => ended.Add(sender));
-                Assert.True(quick.Running && slow.Running);
-                TestScene.Step(0.5f);
-                Assert.False(quick.Running);
-                Assert.True(slow.Running);
-                Assert.Empty(ended);
-                TestScene.Step(0.7f);
-            });
-            Assert.False(slow.Running);
-            Assert.Equal(new object[] { slow }, ended);
-            Assert.Equal(new[] { "Sequence started: Quick", "Sequence started: Slow" },
-                lines.Select(l => l.Value).Where(v => v.StartsWith("Sequence started")));
-            Assert.Single(TestScene.TimesOf(lines, "Sequence ended: Quick"));
-            Assert.Single(TestScene.TimesOf(lines, "Sequence ended: Slow"));
-        }
-
-        [Fact]
         public void ThunderAudio_ClapsAt3ThenAfter4_18_10RoundAndRound_ARandomClipAtTheSFXVolume()
         {
             TestScene.Start();

@@ -62,7 +62,7 @@ namespace Melnoro.LogicManager
 			get { return Path.Combine(Application.persistentDataPath, "autosave.sav"); }
 		}
 
-		protected void Start()
+		protected void Awake()
 		{
 			if (InterfaceManager == null)
 			{
@@ -70,7 +70,10 @@ namespace Melnoro.LogicManager
 				InterfaceManager = setup.CreateInterfaceManager();
 				SequenceHandler = setup.CreateSequenceHandler();
 			}
+		}
 
+		protected void Start()
+		{
 			current = this;
 			LoadedFromSave = pendingLoad != null;
 			if (globalDiagrams == null)
