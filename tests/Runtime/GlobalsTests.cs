@@ -38,6 +38,7 @@ namespace Runtime
 			globals.CurrentScene = "a\tb\\n\nc";
 			globals.Global_PauseTimedEvents = true;
 			SavingDiagram.Current.localVar_Counter = 7;
+			new PosScriptInv_Switch().In(2);
 			new PosScriptInv_AddItem().In(globals.Badge);
 			new PosScriptMainMenu_AutoSave().In();
 
@@ -45,6 +46,7 @@ namespace Runtime
 			globals.CurrentScene = null;
 			globals.Global_PauseTimedEvents = false;
 			new PosScriptInv_RemoveItem().In(globals.Badge);
+			new PosScriptInv_Switch().In(1);
 			new PosScriptMainMenu_AutoLoad().In();
 
 			Assert.Equal(3, globals.Friend_Rose);

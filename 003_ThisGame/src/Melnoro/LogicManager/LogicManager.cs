@@ -150,13 +150,14 @@ namespace Melnoro.LogicManager
 		}
 
 		/// <summary>
-		/// Writes every context, the level and the conversations started to the save game.
+		/// Writes every context, the level, the conversations started and the inventory shown to the save game.
 		/// </summary>
 		public static void SaveGame()
 		{
 			ContextFileSaver saver = new ContextFileSaver();
 			saver.Add("Level", Application.loadedLevelName);
 			saver.Add("Greeted", string.Join("\n", greeted));
+			saver.Add("Inventory", InterfaceManager.CurrentInventory.ToString());
 			saver.Save(GlobalVariables);
 			if (current != null && current.sceneDiagram != null)
 			{
@@ -168,8 +169,8 @@ namespace Melnoro.LogicManager
 		}
 
 		/// <summary>
-		/// Reads the save game: the global variables and inventory now, then its level, whose diagram takes its
-		/// saved variables when it starts.
+		/// Reads the save game: the global variables, inventory and inventory shown now, then its level, whose diagram
+		/// takes its saved variables when it starts.
 		/// </summary>
 		public static void LoadGame()
 		{
@@ -200,6 +201,7 @@ namespace Melnoro.LogicManager
 			}
 
 			InterfaceManager.RestoreInventory(items);
+			InterfaceManager.SwitchInventory(int.Parse(loader.Get("Inventory")));
 			Debug.Log("Game loaded");
 			pendingLoad = loader;
 			Application.LoadLevel(loader.Get("Level"));
