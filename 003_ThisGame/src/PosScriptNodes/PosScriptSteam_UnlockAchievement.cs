@@ -1,5 +1,5 @@
 /// <summary>
-/// Unlocks the achievement; Out when it was not unlocked before.
+/// Unlocks the achievement; Out is the Steam client's answer, true when it took the unlock (again or not).
 /// </summary>
 public class PosScriptSteam_UnlockAchievement : PosScriptLogic
 {

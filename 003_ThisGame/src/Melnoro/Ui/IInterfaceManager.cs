@@ -43,7 +43,7 @@ namespace Melnoro.Ui
 		void UseItem(InventoryItem item);
 
 		// The dialogue topics.
-		void AddTopic(string topic, bool show, bool once, Action picked);
+		void AddTopic(string topic, bool question, bool exit, Action picked);
 
 		bool RemoveTopic(string topic);
 
