@@ -38,6 +38,7 @@ namespace Runtime
 			globals.CurrentScene = "a\tb\\n\nc";
 			globals.Global_PauseTimedEvents = true;
 			SavingDiagram.Current.localVar_Counter = 7;
+			SavingDiagram.Current.Inputs.In(2);
 			new PosScriptInv_Switch().In(2);
 			new PosScriptInv_AddItem().In(globals.Badge);
 			new PosScriptMainMenu_AutoSave().In();
@@ -59,6 +60,8 @@ namespace Runtime
 			// The saved level is loaded: its objects are built again, and its diagram takes its variables back.
 			TestScene.Build(typeof(SavingDiagram));
 			Assert.Equal(7, SavingDiagram.Current.localVar_Counter);
+			SavingDiagram.Current.Inputs.In(2);
+			Assert.True(SavingDiagram.Current.Inputs.Out);
 			Assert.Equal("True", SavingDiagram.Current.LoadCheck);
 		}
 	}

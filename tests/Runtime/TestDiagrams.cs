@@ -27,16 +27,18 @@ namespace Runtime
 		}
 	}
 
-	// A local variable in the save game; tells whether the scene came from a load.
+	// A local variable and a counted input in the save game; tells whether the scene came from a load.
 	public class SavingDiagram : Context
 	{
 		public static SavingDiagram Current;
 		public int localVar_Counter;
 		public string LoadCheck;
+		public PosScriptMeta_RequireInputs Inputs;
 
 		public override void Init(GameObject go)
 		{
 			Current = this;
+			Inputs = new PosScriptMeta_RequireInputs();
 			PosScriptEvent_LoadCheck check = new PosScriptEvent_LoadCheck();
 			check.True += (sender, args) => LoadCheck = "True";
 			check.False += (sender, args) => LoadCheck = "False";

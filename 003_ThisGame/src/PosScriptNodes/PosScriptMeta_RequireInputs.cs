@@ -5,7 +5,8 @@ public class PosScriptMeta_RequireInputs : PosScriptLogic
 {
 	public bool Out;
 
-	private int inputs;
+	// Kept in the save game (LogicManager).
+	internal int inputs;
 
 	public void In(int required)
 	{

@@ -100,6 +100,14 @@ namespace Melnoro.LogicManager
 				sceneDiagram.Init(gameObject);
 			}
 
+			if (pendingLoad != null)
+			{
+				foreach (KeyValuePair<string, PosScriptMeta_RequireInputs> node in InputNodes())
+				{
+					node.Value.inputs = int.Parse(pendingLoad.Get(node.Key));
+				}
+			}
+
 			pendingLoad = null;
 		}
 
@@ -150,7 +158,8 @@ namespace Melnoro.LogicManager
 		}
 
 		/// <summary>
-		/// Writes every context, the level, the conversations started and the inventory shown to the save game.
+		/// Writes every context, the level, the conversations started, the inventory shown and the inputs counted to
+		/// the save game.
 		/// </summary>
 		public static void SaveGame()
 		{
@@ -158,6 +167,11 @@ namespace Melnoro.LogicManager
 			saver.Add("Level", Application.loadedLevelName);
 			saver.Add("Greeted", string.Join("\n", greeted));
 			saver.Add("Inventory", InterfaceManager.CurrentInventory.ToString());
+			foreach (KeyValuePair<string, PosScriptMeta_RequireInputs> node in InputNodes())
+			{
+				saver.Add(node.Key, node.Value.inputs.ToString());
+			}
+
 			saver.Save(GlobalVariables);
 			if (current != null && current.sceneDiagram != null)
 			{
@@ -166,6 +180,24 @@ namespace Melnoro.LogicManager
 
 			saver.Write(SaveGamePath);
 			Debug.Log("Game saved");
+		}
+
+		/// <summary>
+		/// The RequireInputs nodes of the global diagrams and the scene's diagram, under "Inputs/diagram/field".
+		/// </summary>
+		private static IEnumerable<KeyValuePair<string, PosScriptMeta_RequireInputs>> InputNodes()
+		{
+			foreach (Context diagram in new Context[] { globalDiagrams, current == null ? null : current.sceneDiagram })
+			{
+				foreach (FieldInfo field in diagram == null ? new FieldInfo[0] : diagram.GetType().GetFields())
+				{
+					if (field.FieldType == typeof(PosScriptMeta_RequireInputs))
+					{
+						yield return new KeyValuePair<string, PosScriptMeta_RequireInputs>(
+							"Inputs/" + diagram.GetType().Name + "/" + field.Name, (PosScriptMeta_RequireInputs)field.GetValue(diagram));
+					}
+				}
+			}
 		}
 
 		/// <summary>
