@@ -77,6 +77,38 @@ namespace Runtime
 		}
 
 		[Fact]
+		public void CombiningItemsConfirmingEffectsAndJoiningASynergyRaiseTheirNodes()
+		{
+			TestScene.Start();
+			GlobalVariableContext globals = LogicManager.GlobalVariables;
+			IInterfaceManager ui = LogicManager.InterfaceManager;
+			string raised = "";
+			PosScriptInv_SetCombineAction combine = new PosScriptInv_SetCombineAction();
+			combine.Combine += (sender, args) => raised += "Combine ";
+			combine.In(globals.Gun, globals.Badge, null);
+			PosScriptCognition_SetEffects effects = new PosScriptCognition_SetEffects();
+			effects.Triggered += (sender, args) => raised += "Triggered ";
+			effects.Canceled += (sender, args) => raised += "Canceled ";
+			PosScriptCognition_Synergy_SetAction synergy = new PosScriptCognition_Synergy_SetAction();
+			synergy.Triggered += (sender, args) => raised += "Synergy";
+			synergy.In(2, "Pair");
+			new PosScriptCognition_Synergy_TagItem().In(globals.Gun, "Pair");
+			new PosScriptCognition_Synergy_TagItem().In(globals.Badge, "Pair");
+
+			ui.CombineItems(globals.Badge, globals.Gun);
+			effects.In();
+			ui.ConfirmCognitionEffects(true);
+			effects.In();
+			ui.ConfirmCognitionEffects(false);
+			ui.Synergy(globals.Gun, globals.Badge);
+			Assert.Equal("Combine Triggered Canceled ", raised);
+			new PosScriptCognition_Synergy_ToggleTag().In(true, "Pair");
+			ui.Synergy(globals.Gun);
+			ui.Synergy(globals.Gun, globals.Badge);
+			Assert.Equal("Combine Triggered Canceled Synergy", raised);
+		}
+
+		[Fact]
 		public void TopicsAreOfferedPickedRemovedAndGreetedOnce()
 		{
 			TestScene.Start();
