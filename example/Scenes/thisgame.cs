@@ -72,6 +72,13 @@ namespace Scenes
             Melnoro.LogicManager.LogicManager.GlobalVariables.Cemetery_TombInterior_TrapStarted = false;
             clock = false;
 
+            // The asset stream, as written: for any file it gives offset and length 0 in the package, and no
+            // package path.
+            long offset, length;
+            AssetStream.GetFileOffsetLength("Plugins/demo.navmesh", out offset, out length);
+            Console.WriteLine("AssetStream: Plugins/demo.navmesh at offset " + offset + ", length " + length
+                + "; package path \"" + AssetStream.GetApkPath() + "\"");
+
             Console.SetOut(console);
         }
 
