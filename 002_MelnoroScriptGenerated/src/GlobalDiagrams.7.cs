@@ -279,9 +279,9 @@ namespace Melnoro.Script.Generated
             {
                 sceneVar_Global_SwitchToErica.Play(null);
                 _GlobalVariables_.Unlocked_Pre_Cognition = false;
-                // In Act 3 the chain passes firstActor and secondActor (8560d840, then bea19786)
-                // before reaching f51f390d. Outside Act 3 it starts at f51f390d. Both paths end in
-                // 858c961f.
+                // In Act 3 the chain enables Cordelia's collider (aa, 8560d840), then disables
+                // Erica's (ab, bea19786) before reaching f51f390d. Outside Act 3 it starts at
+                // f51f390d. Both paths end in 858c961f.
                 if (_GlobalVariables_.InAct3)
                 {
                     point_8560d840_4306_4735_ae0e_92efdc63827c_In(sender, null);
