@@ -62,7 +62,7 @@ namespace Melnoro.LogicManager
 			get { return Path.Combine(Application.persistentDataPath, "autosave.sav"); }
 		}
 
-		protected void Start()
+		protected void Awake()
 		{
 			if (InterfaceManager == null)
 			{
@@ -70,7 +70,10 @@ namespace Melnoro.LogicManager
 				InterfaceManager = setup.CreateInterfaceManager();
 				SequenceHandler = setup.CreateSequenceHandler();
 			}
+		}
 
+		protected void Start()
+		{
 			current = this;
 			LoadedFromSave = pendingLoad != null;
 			if (globalDiagrams == null)
@@ -95,6 +98,14 @@ namespace Melnoro.LogicManager
 				}
 
 				sceneDiagram.Init(gameObject);
+			}
+
+			if (pendingLoad != null)
+			{
+				foreach (KeyValuePair<string, PosScriptMeta_RequireInputs> node in InputNodes())
+				{
+					node.Value.inputs = int.Parse(pendingLoad.Get(node.Key));
+				}
 			}
 
 			pendingLoad = null;
@@ -147,13 +158,20 @@ namespace Melnoro.LogicManager
 		}
 
 		/// <summary>
-		/// Writes every context, the level and the conversations started to the save game.
+		/// Writes every context, the level, the conversations started, the inventory shown and the inputs counted to
+		/// the save game.
 		/// </summary>
 		public static void SaveGame()
 		{
 			ContextFileSaver saver = new ContextFileSaver();
 			saver.Add("Level", Application.loadedLevelName);
 			saver.Add("Greeted", string.Join("\n", greeted));
+			saver.Add("Inventory", InterfaceManager.CurrentInventory.ToString());
+			foreach (KeyValuePair<string, PosScriptMeta_RequireInputs> node in InputNodes())
+			{
+				saver.Add(node.Key, node.Value.inputs.ToString());
+			}
+
 			saver.Save(GlobalVariables);
 			if (current != null && current.sceneDiagram != null)
 			{
@@ -165,8 +183,26 @@ namespace Melnoro.LogicManager
 		}
 
 		/// <summary>
-		/// Reads the save game: the global variables and inventory now, then its level, whose diagram takes its
-		/// saved variables when it starts.
+		/// The RequireInputs nodes of the global diagrams and the scene's diagram, under "Inputs/diagram/field".
+		/// </summary>
+		private static IEnumerable<KeyValuePair<string, PosScriptMeta_RequireInputs>> InputNodes()
+		{
+			foreach (Context diagram in new Context[] { globalDiagrams, current == null ? null : current.sceneDiagram })
+			{
+				foreach (FieldInfo field in diagram == null ? new FieldInfo[0] : diagram.GetType().GetFields())
+				{
+					if (field.FieldType == typeof(PosScriptMeta_RequireInputs))
+					{
+						yield return new KeyValuePair<string, PosScriptMeta_RequireInputs>(
+							"Inputs/" + diagram.GetType().Name + "/" + field.Name, (PosScriptMeta_RequireInputs)field.GetValue(diagram));
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Reads the save game: the global variables, inventory and inventory shown now, then its level, whose diagram
+		/// takes its saved variables when it starts.
 		/// </summary>
 		public static void LoadGame()
 		{
@@ -197,6 +233,7 @@ namespace Melnoro.LogicManager
 			}
 
 			InterfaceManager.RestoreInventory(items);
+			InterfaceManager.SwitchInventory(int.Parse(loader.Get("Inventory")));
 			Debug.Log("Game loaded");
 			pendingLoad = loader;
 			Application.LoadLevel(loader.Get("Level"));
