@@ -279,9 +279,11 @@ namespace FENMERIA.Map.Move {
                     if (pair.mIsUpdated) {
                         continue;
                     }
-                    // An entity whose path search is still in progress is run again in later
-                    // passes, with search time, until the time budget ends.
-                    bool finished = (pair.mEntity.Update(frametime, isFirstPass, extraSearchTime) != MoveEntityBase.UpdateState.IN_PROGRESS);
+                    // IN_PROGRESS, or UPDATED from a search that ran (no steps in the first pass),
+                    // means a path search was pending: the entity runs again in the later passes
+                    // until it answers IDLE or NO_UPDATE (no search left) or the time budget ends.
+                    MoveEntityBase.UpdateState st = pair.mEntity.Update(frametime, isFirstPass, extraSearchTime);
+                    bool finished = (st != MoveEntityBase.UpdateState.IN_PROGRESS && st != MoveEntityBase.UpdateState.UPDATED);
                     allFinished = allFinished && finished;
                     pair.mIsUpdated = finished;
                 }

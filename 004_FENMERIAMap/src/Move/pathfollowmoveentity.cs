@@ -1297,7 +1297,7 @@ namespace FENMERIA.Map.Move
 			if(this.EntityState == State.IDLE)
 				return this.mPathManager.SearchPath(level);
 			else if(this.mStartFollowPath)
-				return changed && this.mPathManager.IsSearchingPath() ? UpdateState.IN_PROGRESS : this.mPathManager.SearchPath(level);
+				return this.mPathManager.SearchPath(level);
 			else if(this.EntityState == State.MOVING) 
 			{
 				if(changed) 
