@@ -118,6 +118,9 @@ public class FenmeriaWorld : MonoBehaviour
 		// The path is built as dataPath/Plugins/<filename>.navmesh. The name is given without an
 		// extension.
 		instance.LoadNavmeshFromFile(Application.dataPath + "/Plugins/" + filename + ".navmesh");
+		// Awake built the simulation world before the navmesh was loaded: build it over the loaded one.
+		instance.mSimworld = null;
+		instance.EnsureSimWorldInitialized();
 		
 		//hide this structural object
 		go.hideFlags = HideFlags.HideInHierarchy;

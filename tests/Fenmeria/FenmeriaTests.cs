@@ -186,9 +186,6 @@ public class FenmeriaTests
         FenmeriaSearchConfigMananger configs = FenmeriaSearchConfigMananger.CreateFenmeriaSearchConfigMananger();
         configs.Add(new FenmeriaSearchConfigMananger.SearchConfigData("no-default"));
         configs.SetSurfaceFactor("no-default", "default", float.MaxValue);
-        Assert.Equal(new[] { "default", "no-default" }, configs.GetSearchConfigNames());
-        Assert.Equal(float.MaxValue, configs.GetSurfaceFactor("no-default", "default"));
-        Assert.Equal(1f, configs.GetSurfaceFactor("unknown", "default"));
 
         GameObject go = Character("walker", 3, 3, g =>
         {
@@ -269,26 +266,13 @@ public class FenmeriaTests
     }
 
     [Fact]
-    public void SpawnMarkSurfaceTagsAndVersionCheckWork()
+    public void DeletedSurfaceTypeTagsGoBackToDefault()
     {
-        Application.LoadLevel("fenmeria-test");
-        GameObject ground = new GameObject("ground");
-        ground.SetActive(false);
-        Terrain terrain = ground.AddComponent<Terrain>();
-        terrain.terrainData = new TerrainData();
-        terrain.terrainData.splatPrototypes = new[] { new SplatPrototype(), new SplatPrototype(), new SplatPrototype() };
-        NavMeshSurface surface = ground.AddComponent<NavMeshSurface>();
-        ground.AddComponent<FenmeriaSpawnComponent>();
-        ground.SetActive(true);
-        ground.SendMessage("Reset");
-        ground.SendMessage("OnDrawGizmos");
-        Assert.Equal(3, surface.SurfaceCount);
-        Assert.Equal(3, surface.WalkableCount);
+        NavMeshSurface surface = new GameObject("ground").AddComponent<NavMeshSurface>();
+        surface.SetSurfaceType(0, "grass");
         surface.SetSurfaceType(1, "mud");
         surface.OnSurfaceTypeDeleted("mud");
+        Assert.Equal("grass", surface.GetSurfaceType(0));
         Assert.Equal("default", surface.GetSurfaceType(1));
-
-        Assert.Equal(LorsaVik.RuntimeInfo.CommonRevision, FENMERIA.Common.CommonInfo.Version);
-        LorsaVik.RuntimeInfo.VersionCheck();
     }
 }

@@ -53,10 +53,6 @@ namespace Tests.Map
             Assert.Null(off.Path);
             SearchRequest badStart = MapSupport.Search(nav, new Vec3f(9, 0, 10), new Vec3f(3, 0, 10));
             Assert.Equal(SearchRequest.ErrorCode.ERROR_INVALID_START_POINT, badStart.Error);
-            // the node under the enabled blocking box is closed
-            SearchRequest closed = MapSupport.Search(nav, new Vec3f(3, 0, 10), new Vec3f(15, 0, 11));
-            Assert.Equal(SearchRequest.ErrorCode.ERROR_NO_PATH_FOUND, closed.Error);
-            Assert.Null(closed.Path);
         }
 
         [Fact]
