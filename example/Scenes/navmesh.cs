@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using System.Reflection;
 using FENMERIA.Map;
 using UnityEngine;
 
@@ -23,9 +22,8 @@ namespace Scenes
             // Named search configs are scene data the surface type editor fills through the manager's
             // internal calls; the example makes the same calls.
             FenmeriaSearchConfigMananger configs = FenmeriaSearchConfigMananger.CreateFenmeriaSearchConfigMananger();
-            Type configData = typeof(FenmeriaSearchConfigMananger).GetNestedType("SearchConfigData", BindingFlags.NonPublic);
-            Internal(configs, "Add", Activator.CreateInstance(configData, BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { "cautious" }, null));
-            Internal(configs, "SetSurfaceFactor", "cautious", "default", 2.5f);
+            configs.Add(new FenmeriaSearchConfigMananger.SearchConfigData("cautious"));
+            configs.SetSurfaceFactor("cautious", "default", 2.5f);
 
             GameObject spawn = new GameObject("SpawnPoint");
             spawn.transform.position = new Vector3(3, 0, 8);
@@ -140,11 +138,6 @@ namespace Scenes
             go.transform.position = new Vector3(x, 1, z);
             go.AddComponent<FenmeriaMoveComponent>();
             return go;
-        }
-
-        static void Internal(object target, string method, params object[] args)
-        {
-            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
         }
 
         static string Show(GameObject go)
