@@ -11,7 +11,7 @@ namespace Scenes
             for (int frame = 0; frame < 3; frame++)
             {
                 PlayerLoop.Step(0.02f);
-                Console.WriteLine("frame " + Time.frameCount + " at " + Time.time + " s");
+                Console.WriteLine("frame " + (frame + 1) + " at " + Time.time + " s");
             }
         }
     }

@@ -91,22 +91,6 @@ namespace Scenes
             }
 
             Frames(5f);
-            if (level == "Cemetery_TombInterior")
-            {
-                string shown = "";
-                for (int digit = 1; digit <= 4; digit++)
-                {
-                    for (int value = 0; value <= 9; value++)
-                    {
-                        if (GameObject.Find("PanelClockDigit0" + digit).GetComponent<Animation>().IsPlaying("PanelDigit" + value))
-                        {
-                            shown += value;
-                        }
-                    }
-                }
-
-                Console.WriteLine("-- the trap's clock shows " + shown.Insert(2, ":"));
-            }
         }
 
         // A new game in the fresh level: each name the global diagrams' and the diagram's Reset look up (the string

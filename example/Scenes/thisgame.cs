@@ -64,13 +64,11 @@ namespace Scenes
                 new GameObject("PanelClockDigit0" + i).AddComponent<Animation>();
             TrapCountdown countdown = new GameObject("TrapCountdown").AddComponent<TrapCountdown>();
             countdown.seconds = 12;
-            clock = true;
             Frames(2f);
             Console.WriteLine("(the trap starts)");
             Melnoro.LogicManager.LogicManager.GlobalVariables.Cemetery_TombInterior_TrapStarted = true;
             Frames(16f);
             Melnoro.LogicManager.LogicManager.GlobalVariables.Cemetery_TombInterior_TrapStarted = false;
-            clock = false;
 
             // The asset stream, as written: for any file it gives offset and length 0 in the package, and no
             // package path.
@@ -80,24 +78,6 @@ namespace Scenes
                 + "; package path \"" + AssetStream.GetApkPath() + "\"");
 
             Console.SetOut(console);
-        }
-
-        static bool clock;
-        static string shown = "";
-
-        // What the four digits of the tomb's clock show, when it changes.
-        static void ShowClock()
-        {
-            string now = "";
-            for (int i = 1; i <= 4; i++)
-            {
-                Animation digit = GameObject.Find("PanelClockDigit0" + i).GetComponent<Animation>();
-                for (int n = 0; n <= 9; n++)
-                    if (digit.IsPlaying("PanelDigit" + n)) now += n;
-                if (i == 2) now += ":";
-            }
-            if (now != shown) Console.WriteLine("clock " + now);
-            shown = now;
         }
 
         static void Level(string name)
@@ -117,7 +97,6 @@ namespace Scenes
                 string level = Application.loadedLevelName;
                 PlayerLoop.Step(0.125f);
                 if (Application.loadedLevelName != level) Console.WriteLine("-- the game loaded level " + Application.loadedLevelName);
-                if (clock) ShowClock();
             }
         }
 

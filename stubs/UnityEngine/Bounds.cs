@@ -39,7 +39,7 @@ namespace UnityEngine
         public static Color black { get { return new Color(0f, 0f, 0f, 1f); } }
         public static Color gray { get { return new Color(0.5f, 0.5f, 0.5f, 1f); } }
         public static Color green { get { return new Color(0f, 1f, 0f, 1f); } }
-        public static Color white { get { return new Color(1f, 1f, 1f, 1f); } }
+        internal static Color white { get { return new Color(1f, 1f, 1f, 1f); } }
     }
 
     // Exists so the generated scripts' alias "Rect = UnityEngine.Rect" resolves.

@@ -108,8 +108,6 @@ namespace UnityEngine
 
         public void CancelInvoke(string methodName) { timers.RemoveAll(t => ReferenceEquals(t.target, this) && t.methodName == methodName); }
 
-        public bool IsInvoking(string methodName) { return timers.Exists(t => ReferenceEquals(t.target, this) && t.methodName == methodName); }
-
         // Runs the timers due by now (those set before this call), earliest first; a repeating timer
         // catches up on every repeat that fell due.
         internal static void RunDueTimers()

@@ -11,7 +11,6 @@ namespace UnityEngine
         internal static readonly List<GameObject> scene = new List<GameObject>();
 
         internal readonly List<Component> components = new List<Component>();
-        internal bool keepOnLoad;
         internal bool destroying;
         bool active = true;
 
@@ -26,9 +25,7 @@ namespace UnityEngine
 
         public Transform transform { get { return (Transform)components[0]; } }
 
-        public bool activeSelf { get { return active; } }
-
-        public bool activeInHierarchy
+        internal bool activeInHierarchy
         {
             get
             {
@@ -125,16 +122,6 @@ namespace UnityEngine
             foreach (Transform child in go.transform.children.ToArray())
                 received |= Broadcast(child.owner, methodName, parameter);
             return received;
-        }
-
-        public void SendMessageUpwards(string methodName) { SendMessageUpwards(methodName, null, SendMessageOptions.RequireReceiver); }
-        public void SendMessageUpwards(string methodName, object value) { SendMessageUpwards(methodName, value, SendMessageOptions.RequireReceiver); }
-        public void SendMessageUpwards(string methodName, object value, SendMessageOptions options)
-        {
-            bool received = false;
-            for (Transform t = transform; t != null; t = t.parentTransform)
-                received |= Messages.SendToObject(t.owner, methodName, value);
-            Messages.CheckReceiver(received, methodName, options);
         }
 
         internal override void DestroyNow()

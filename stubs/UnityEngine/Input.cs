@@ -14,7 +14,6 @@ namespace UnityEngine
         static GameObject pressedOn;
 
         public static bool GetMouseButton(int button) { return held[button]; }
-        public static bool GetMouseButtonDown(int button) { return down[button]; }
         public static bool GetMouseButtonUp(int button) { return up[button]; }
 
         // The host presses or releases a button; Down/Up show it in the next frame.

@@ -54,12 +54,6 @@ namespace UnityEngine
 
         internal virtual void DestroyNow() { destroyed = true; }
 
-        public static void DontDestroyOnLoad(Object target)
-        {
-            GameObject go = target as GameObject ?? (target as Component)?.owner;
-            if (go != null) go.transform.root.gameObject.keepOnLoad = true;
-        }
-
         // Every live object of the type on an active game object; the array's element type is the type asked for.
         public static Object[] FindObjectsOfType(Type type)
         {
@@ -74,12 +68,6 @@ namespace UnityEngine
             Object[] result = (Object[])Array.CreateInstance(type, found.Count);
             found.CopyTo(result);
             return result;
-        }
-
-        public static Object FindObjectOfType(Type type)
-        {
-            Object[] all = FindObjectsOfType(type);
-            return all.Length > 0 ? all[0] : null;
         }
     }
 }

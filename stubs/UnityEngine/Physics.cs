@@ -47,7 +47,6 @@ namespace UnityEngine
     {
         public float radius { get; set; } = 0.5f;
         public float height { get; set; } = 2f;
-        public Vector3 center { get; set; } = Vector3.zero;
 
         public CollisionFlags Move(Vector3 motion)
         {
@@ -60,7 +59,7 @@ namespace UnityEngine
             Vector3 s = transform.lossyScale;
             float side = Math.Max(Math.Abs(s.x), Math.Abs(s.z)) * radius * 2f;
             Vector3 size = new Vector3(side, Math.Max(height * Math.Abs(s.y), side), side);
-            return new Bounds(transform.TransformPoint(center), size);
+            return new Bounds(transform.position, size);
         }
     }
 

@@ -13,7 +13,6 @@ namespace UnityEngine
         {
             Time.deltaTime = deltaTime;
             Time.time += deltaTime;
-            Time.frameCount++;
             Input.BeginFrame();
             MonoBehaviour.RunDueTimers();
             foreach (MonoBehaviour b in Running())

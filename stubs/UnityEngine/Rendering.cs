@@ -117,9 +117,9 @@ namespace UnityEngine
 
     public partial class Material : Object
     {
-        public Material(Shader shader) { this.shader = shader; }
+        // Nothing is drawn, so the shader is not kept.
+        public Material(Shader shader) { }
 
-        public Shader shader { get; set; }
         public Color color { get; set; } = Color.white;
         public Texture mainTexture { get; set; }
 

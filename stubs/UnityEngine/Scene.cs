@@ -1,5 +1,6 @@
 // A stand-in for the Unity engine: terrain, sound and animation components. Nothing is drawn or heard;
-// what the calls set is kept, and a sound played prints one line since a console host has no speaker.
+// what the calls set is kept, and a sound or animation played prints one line since a console host has
+// no speaker or screen.
 using System;
 using System.Globalization;
 
@@ -35,19 +36,12 @@ namespace UnityEngine
         }
     }
 
-    // Play(name) makes that clip the one playing; it plays on until another is played.
     public sealed partial class Animation : Behaviour
     {
-        string playing;
-
         public bool Play(string animation)
         {
-            playing = animation;
+            Console.WriteLine("Animation.Play: " + name + " " + animation);
             return true;
         }
-
-        public bool isPlaying { get { return playing != null; } }
-
-        public bool IsPlaying(string name) { return playing == name; }
     }
 }

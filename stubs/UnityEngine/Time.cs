@@ -1,7 +1,6 @@
 // A stand-in for the Unity engine: the game clock (advanced by the player loop), random numbers and the
 // application's place and level.
 using System;
-using System.Collections.Generic;
 using System.IO;
 
 namespace UnityEngine
@@ -10,7 +9,6 @@ namespace UnityEngine
     {
         public static float time { get; internal set; }
         public static float deltaTime { get; internal set; }
-        public static int frameCount { get; internal set; }
         public static float maximumDeltaTime { get; set; } = 0.3333333f;
     }
 
@@ -22,14 +20,10 @@ namespace UnityEngine
         public static int Range(int min, int max) { return max <= min ? min : generator.Next(min, max); }
 
         public static float Range(float min, float max) { return min + (float)generator.NextDouble() * (max - min); }
-
-        public static float value { get { return (float)generator.NextDouble(); } }
     }
 
     public static partial class Application
     {
-        static readonly List<string> levels = new List<string>();
-
         public static string dataPath { get { return Path.Combine(AppContext.BaseDirectory, "Assets"); } }
         // The folder the game keeps its own data in (the save game), beside the program.
         public static string persistentDataPath { get { return Path.Combine(AppContext.BaseDirectory, "PersistentData"); } }
@@ -40,10 +34,8 @@ namespace UnityEngine
         public static bool isPlayer { get { return !isEditor; } }
 
         public static string loadedLevelName { get; private set; } = "";
-        // There is no build list: a level's number is its place among the levels loaded so far.
-        public static int loadedLevel { get; private set; }
 
-        // Destroys every object not kept by DontDestroyOnLoad or HideFlags.DontSave, names the new level
+        // Destroys every object not kept by HideFlags.DontSave, names the new level
         // (the host builds its objects) and tells the survivors it was loaded.
         public static void LoadLevel(string name)
         {
@@ -51,13 +43,11 @@ namespace UnityEngine
             {
                 if (go.destroyed) continue;
                 GameObject root = go.transform.root.owner;
-                if (!root.keepOnLoad && (root.hideFlags & HideFlags.DontSave) == 0) go.DestroyNow();
+                if ((root.hideFlags & HideFlags.DontSave) == 0) go.DestroyNow();
             }
-            if (!levels.Contains(name)) levels.Add(name);
             loadedLevelName = name;
-            loadedLevel = levels.IndexOf(name);
             foreach (GameObject go in GameObject.scene.ToArray())
-                if (!go.destroyed) Messages.SendToObject(go, "OnLevelWasLoaded", loadedLevel);
+                if (!go.destroyed) Messages.SendToObject(go, "OnLevelWasLoaded", null);
         }
 
         // A console host has no browser or window: each prints one line.

@@ -12,10 +12,6 @@ namespace UnityEngine
         Quaternion localRot = Quaternion.identity;
         Vector3 localScl = Vector3.one;
 
-        public Vector3 localPosition { get { return localPos; } set { localPos = value; } }
-        public Quaternion localRotation { get { return localRot; } set { localRot = value; } }
-        public Vector3 localScale { get { return localScl; } set { localScl = value; } }
-
         public Vector3 position
         {
             get { return parentTransform == null ? localPos : parentTransform.TransformPoint(localPos); }
@@ -56,7 +52,7 @@ namespace UnityEngine
         public Transform root { get { return parentTransform == null ? this : parentTransform.root; } }
 
         // A child by name, or by a path "a/b" below this transform.
-        public Transform Find(string name)
+        internal Transform Find(string name)
         {
             Transform t = this;
             foreach (string part in name.Split('/'))
@@ -72,19 +68,19 @@ namespace UnityEngine
 
         public IEnumerator GetEnumerator() { return children.ToArray().GetEnumerator(); }
 
-        public Vector3 TransformPoint(Vector3 position)
+        internal Vector3 TransformPoint(Vector3 position)
         {
             Vector3 p = localPos + localRot * Vector3.Scale(localScl, position);
             return parentTransform == null ? p : parentTransform.TransformPoint(p);
         }
 
-        public Vector3 InverseTransformPoint(Vector3 position)
+        internal Vector3 InverseTransformPoint(Vector3 position)
         {
             Vector3 p = parentTransform == null ? position : parentTransform.InverseTransformPoint(position);
             return Divide(Quaternion.Inverse(localRot) * (p - localPos), localScl);
         }
 
-        public Matrix4x4 localToWorldMatrix
+        internal Matrix4x4 localToWorldMatrix
         {
             get
             {

@@ -46,8 +46,7 @@ namespace Gen2
 			Assert.True(LogicManager.GlobalVariables.Cemetery_TombInterior_TrapStarted);
 			for (int i = 1; i <= 4; i++) new GameObject("PanelClockDigit0" + i).AddComponent<Animation>();
 			new GameObject("TrapClock").AddComponent<TrapCountdown>().minutes = 5;
-			TestScene.Step(3f);
-			Assert.True(GameObject.Find("PanelClockDigit02").GetComponent<Animation>().IsPlaying("PanelDigit4"));
+			Assert.Contains("Animation.Play: PanelClockDigit02 PanelDigit4", TestScene.Log(() => TestScene.Step(3f)));
 
 			TestScene.Click(GameObject.Find("Trap01Interaction"));
 			Assert.Equal(new[] { "Look" }, LogicManager.InterfaceManager.Actions);

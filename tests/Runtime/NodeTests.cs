@@ -190,9 +190,9 @@ namespace Runtime
 			new PosScriptMeta_EnableCollider().In(box);
 			Assert.True(collider.enabled);
 			new PosScriptMeta_DisableGameObject().In(box);
-			Assert.False(box.activeSelf);
+			Assert.Null(GameObject.Find("Box"));
 			new PosScriptMeta_EnableGameObject().In(box);
-			Assert.True(box.activeSelf);
+			Assert.Same(box, GameObject.Find("Box"));
 		}
 
 		[Fact]

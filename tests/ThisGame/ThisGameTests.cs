@@ -55,7 +55,7 @@ namespace Tests.ThisGame
                 List<KeyValuePair<float, string>> lines = TestScene.Lines(() => TestScene.Step(3f));
                 Assert.Single(TestScene.TimesOf(lines, "Sequence started: IntroSpeechSequence"));
                 Assert.InRange(TestScene.TimesOf(lines, "Sequence ended: IntroSpeechSequence").Single(), 2.1f, 2.4f);
-                Assert.Null(Object.FindObjectOfType(typeof(SequenceProxy)));
+                Assert.Empty(Object.FindObjectsOfType(typeof(SequenceProxy)));
                 Assert.Equal(1, loads.Count);   // the test's own fresh scene
                 Input.SetMouseButton(0, true);
                 TestScene.Step(1f);
@@ -122,14 +122,11 @@ namespace Tests.ThisGame
             return countdown;
         }
 
-        static string Shown()
+        // Each tick plays the four digits' clips in turn, so the last four clips played are what is shown.
+        static string Shown(float seconds)
         {
-            string shown = "";
-            for (int i = 1; i <= 4; i++)
-                for (int digit = 0; digit <= 9; digit++)
-                    if (GameObject.Find("PanelClockDigit0" + i).GetComponent<Animation>().IsPlaying("PanelDigit" + digit))
-                        shown += digit;
-            return shown;
+            return string.Concat(TestScene.Lines(() => TestScene.Step(seconds))
+                .Where(l => l.Value.StartsWith("Animation.Play: PanelClockDigit0")).Select(l => l.Value[l.Value.Length - 1]).TakeLast(4));
         }
 
         [Fact]
@@ -140,19 +137,15 @@ namespace Tests.ThisGame
             {
                 TestScene.Start();
                 Clock(20, 1);
-                TestScene.Step(2f);
-                Assert.Equal("2001", Shown());
+                Assert.Equal("2001", Shown(2f));
                 globals.Cemetery_TombInterior_TrapStarted = true;
-                TestScene.Step(0.7f);
-                Assert.Equal("2000", Shown());
-                TestScene.Step(0.5f);
-                Assert.Equal("1959", Shown());
+                Assert.Equal("2000", Shown(0.7f));
+                Assert.Equal("1959", Shown(0.5f));
 
                 TestScene.Start();
                 globals.Cemetery_TombInterior_TrapStarted = true;
                 Clock(0, 1);
-                TestScene.Step(3f);
-                Assert.Equal("0000", Shown());
+                Assert.Equal("0000", Shown(3f));
             }
             finally
             {
@@ -176,12 +169,12 @@ namespace Tests.ThisGame
     {
         public int Count;
 
-        void OnLevelWasLoaded(int level) { Count++; }
+        void OnLevelWasLoaded() { Count++; }
 
         public static LevelLoads Make()
         {
             GameObject go = new GameObject("LevelLoads");
-            DontDestroyOnLoad(go);
+            go.hideFlags = HideFlags.HideAndDontSave;
             return go.AddComponent<LevelLoads>();
         }
     }
