@@ -8,7 +8,7 @@ namespace UnityEngine
         Vector3 boxCenter;
         Vector3 boxExtents;
 
-        public Bounds(Vector3 center, Vector3 size) { boxCenter = center; boxExtents = size * 0.5f; }
+        internal Bounds(Vector3 center, Vector3 size) { boxCenter = center; boxExtents = size * 0.5f; }
 
         public Vector3 center { get { return boxCenter; } set { boxCenter = value; } }
         public Vector3 extents { get { return boxExtents; } set { boxExtents = value; } }
@@ -28,10 +28,10 @@ namespace UnityEngine
 
     public partial struct Color
     {
-        public float r;
-        public float g;
-        public float b;
-        public float a;
+        internal float r;
+        internal float g;
+        internal float b;
+        internal float a;
 
         public Color(float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }
         public Color(float r, float g, float b) : this(r, g, b, 1f) { }
@@ -43,13 +43,5 @@ namespace UnityEngine
     }
 
     // Exists so the generated scripts' alias "Rect = UnityEngine.Rect" resolves.
-    public partial struct Rect
-    {
-        public float x;
-        public float y;
-        public float width;
-        public float height;
-
-        public Rect(float x, float y, float width, float height) { this.x = x; this.y = y; this.width = width; this.height = height; }
-    }
+    public partial struct Rect { }
 }

@@ -19,7 +19,6 @@ namespace UnityEngine
         public Rigidbody rigidbody { get { return GetComponent<Rigidbody>(); } }
 
         public T GetComponent<T>() { return owner.GetComponent<T>(); }
-        public Component GetComponent(Type type) { return owner.GetComponent(type); }
 
         internal virtual bool isEnabled { get { return true; } }
 
@@ -103,8 +102,6 @@ namespace UnityEngine
             }
             timers.Add(new Timer { target = this, methodName = methodName, due = Time.time + time, repeatRate = repeatRate, order = ++timerOrder });
         }
-
-        public void CancelInvoke() { timers.RemoveAll(t => ReferenceEquals(t.target, this)); }
 
         public void CancelInvoke(string methodName) { timers.RemoveAll(t => ReferenceEquals(t.target, this) && t.methodName == methodName); }
 

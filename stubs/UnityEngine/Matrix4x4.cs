@@ -3,12 +3,12 @@ namespace UnityEngine
 {
     public partial struct Matrix4x4
     {
-        public float m00, m01, m02, m03;
-        public float m10, m11, m12, m13;
-        public float m20, m21, m22, m23;
-        public float m30, m31, m32, m33;
+        internal float m00, m01, m02, m03;
+        internal float m10, m11, m12, m13;
+        internal float m20, m21, m22, m23;
+        internal float m30, m31, m32, m33;
 
-        public static Matrix4x4 identity { get { return new Matrix4x4 { m00 = 1f, m11 = 1f, m22 = 1f, m33 = 1f }; } }
+        internal static Matrix4x4 identity { get { return new Matrix4x4 { m00 = 1f, m11 = 1f, m22 = 1f, m33 = 1f }; } }
 
         // Translation, then rotation, then scale, as one matrix.
         public static Matrix4x4 TRS(Vector3 pos, Quaternion q, Vector3 s)

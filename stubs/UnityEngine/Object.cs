@@ -40,12 +40,10 @@ namespace UnityEngine
         public static implicit operator bool(Object exists) { return !IsNull(exists); }
 
         // Destruction is put off to the end of the frame, as the engine does.
-        public static void Destroy(Object obj)
+        public static void DestroyObject(Object obj)
         {
             if (!IsNull(obj) && !PlayerLoop.pendingDestroy.Contains(obj)) PlayerLoop.pendingDestroy.Add(obj);
         }
-
-        public static void DestroyObject(Object obj) { Destroy(obj); }
 
         public static void DestroyImmediate(Object obj)
         {

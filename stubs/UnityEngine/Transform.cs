@@ -89,7 +89,7 @@ namespace UnityEngine
             }
         }
 
-        public Matrix4x4 worldToLocalMatrix
+        internal Matrix4x4 worldToLocalMatrix
         {
             get
             {
