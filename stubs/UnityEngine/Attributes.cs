@@ -27,9 +27,9 @@ namespace UnityEngine
     // Exists so the generated scripts' alias "LateRun = UnityEngine.ExecuteInEditMode" resolves.
     public sealed partial class ExecuteInEditMode : Attribute { }
 
+    // The callers all let a message nothing receives go.
     public enum SendMessageOptions
     {
-        RequireReceiver = 0,
         DontRequireReceiver = 1
     }
 }

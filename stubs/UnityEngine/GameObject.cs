@@ -50,7 +50,7 @@ namespace UnityEngine
 
         public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
 
-        public Component AddComponent(Type componentType)
+        internal Component AddComponent(Type componentType)
         {
             foreach (RequireComponent required in componentType.GetCustomAttributes(typeof(RequireComponent), true))
                 if (required.m_Type0 != null && GetComponent(required.m_Type0) == null) AddComponent(required.m_Type0);
@@ -100,22 +100,15 @@ namespace UnityEngine
 
         public void SendMessage(string methodName, object value, SendMessageOptions options)
         {
-            bool received = Messages.SendToObject(this, methodName, value);
-            Messages.CheckReceiver(received, methodName, options);
+            Messages.SendToObject(this, methodName, value);
         }
 
         public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options)
         {
-            Messages.CheckReceiver(Broadcast(this, methodName, parameter), methodName, options);
-        }
-
-        static bool Broadcast(GameObject go, string methodName, object parameter)
-        {
-            if (go.destroyed || !go.activeInHierarchy) return false;
-            bool received = Messages.SendToObject(go, methodName, parameter);
-            foreach (Transform child in go.transform.children.ToArray())
-                received |= Broadcast(child.owner, methodName, parameter);
-            return received;
+            if (destroyed || !activeInHierarchy) return;
+            Messages.SendToObject(this, methodName, parameter);
+            foreach (Transform child in transform.children.ToArray())
+                child.owner.BroadcastMessage(methodName, parameter, options);
         }
 
         internal override void DestroyNow()

@@ -38,13 +38,13 @@ namespace UnityEngine
             return none;
         }
 
-        // Calls the method on a script; false if it has none. An exception is logged and the frame goes on, as in the engine.
-        internal static bool Send(Component target, string name, object arg = null)
+        // Calls the method on a script, if it has one. An exception is logged and the frame goes on, as in the engine.
+        internal static void Send(Component target, string name, object arg = null)
         {
             MonoBehaviour script = target as MonoBehaviour;
-            if (script == null || script.destroyed) return false;
+            if (script == null || script.destroyed) return;
             MethodInfo m = Find(script.GetType(), name, arg);
-            if (m == null) return false;
+            if (m == null) return;
             try
             {
                 m.Invoke(script, m.GetParameters().Length == 0 ? null : new object[] { arg });
@@ -53,23 +53,14 @@ namespace UnityEngine
             {
                 Debug.LogError(e.InnerException);
             }
-            return true;
         }
 
         // Messages go to the scripts of an active object only.
-        internal static bool SendToObject(GameObject go, string name, object arg)
+        internal static void SendToObject(GameObject go, string name, object arg)
         {
-            if (go.destroyed || !go.activeInHierarchy) return false;
-            bool received = false;
+            if (go.destroyed || !go.activeInHierarchy) return;
             foreach (Component c in go.components.ToArray())
-                received |= Send(c, name, arg);
-            return received;
-        }
-
-        internal static void CheckReceiver(bool received, string name, SendMessageOptions options)
-        {
-            if (!received && options == SendMessageOptions.RequireReceiver)
-                Debug.LogError("SendMessage " + name + " has no receiver!");
+                Send(c, name, arg);
         }
     }
 }

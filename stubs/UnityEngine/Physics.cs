@@ -6,16 +6,12 @@ namespace UnityEngine
 {
     public enum Space
     {
-        World = 0,
-        Self = 1
+        World = 0
     }
 
     public enum ForceMode
     {
-        Force = 0,
-        Impulse = 1,
-        VelocityChange = 2,
-        Acceleration = 5
+        VelocityChange = 2
     }
 
     public enum CollisionFlags
@@ -68,10 +64,10 @@ namespace UnityEngine
         public Vector3 velocity { get; set; }
         public bool isKinematic { get; set; }
 
-        // The body's mass is 1.
+        // A change of velocity, the one mode the callers use.
         public void AddForce(Vector3 force, ForceMode mode)
         {
-            velocity = velocity + (mode == ForceMode.Force || mode == ForceMode.Acceleration ? force * Time.deltaTime : force);
+            velocity = velocity + force;
         }
 
         public void WakeUp() { }

@@ -27,12 +27,10 @@ namespace UnityEngine
     {
         public float volume { get; set; } = 1f;
 
-        public void PlayOneShot(AudioClip clip) { PlayOneShot(clip, 1f); }
-
-        public void PlayOneShot(AudioClip clip, float volumeScale)
+        public void PlayOneShot(AudioClip clip)
         {
             Console.WriteLine(string.Format(CultureInfo.InvariantCulture, "AudioSource.PlayOneShot: {0} at volume {1}",
-                clip == null ? "null" : clip.name, volume * volumeScale));
+                clip == null ? "null" : clip.name, volume));
         }
     }
 

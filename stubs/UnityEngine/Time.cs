@@ -18,8 +18,6 @@ namespace UnityEngine
 
         // The int form leaves out max.
         public static int Range(int min, int max) { return max <= min ? min : generator.Next(min, max); }
-
-        public static float Range(float min, float max) { return min + (float)generator.NextDouble() * (max - min); }
     }
 
     public static partial class Application

@@ -100,9 +100,10 @@ namespace UnityEngine
             }
         }
 
+        // In world space, the one space the callers use.
         public void Translate(Vector3 translation, Space relativeTo)
         {
-            position = position + (relativeTo == Space.World ? translation : rotation * translation);
+            position = position + translation;
         }
 
         public void LookAt(Vector3 worldPosition)
