@@ -19,7 +19,7 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true, Inherited = true)]
     public sealed partial class RequireComponent : Attribute
     {
-        public Type m_Type0;
+        internal Type m_Type0;
 
         public RequireComponent(Type requiredComponent) { m_Type0 = requiredComponent; }
     }
@@ -27,9 +27,9 @@ namespace UnityEngine
     // Exists so the generated scripts' alias "LateRun = UnityEngine.ExecuteInEditMode" resolves.
     public sealed partial class ExecuteInEditMode : Attribute { }
 
+    // The callers all let a message nothing receives go.
     public enum SendMessageOptions
     {
-        RequireReceiver = 0,
         DontRequireReceiver = 1
     }
 }

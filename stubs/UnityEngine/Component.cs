@@ -19,7 +19,6 @@ namespace UnityEngine
         public Rigidbody rigidbody { get { return GetComponent<Rigidbody>(); } }
 
         public T GetComponent<T>() { return owner.GetComponent<T>(); }
-        public Component GetComponent(Type type) { return owner.GetComponent(type); }
 
         internal virtual bool isEnabled { get { return true; } }
 
@@ -104,11 +103,7 @@ namespace UnityEngine
             timers.Add(new Timer { target = this, methodName = methodName, due = Time.time + time, repeatRate = repeatRate, order = ++timerOrder });
         }
 
-        public void CancelInvoke() { timers.RemoveAll(t => ReferenceEquals(t.target, this)); }
-
         public void CancelInvoke(string methodName) { timers.RemoveAll(t => ReferenceEquals(t.target, this) && t.methodName == methodName); }
-
-        public bool IsInvoking(string methodName) { return timers.Exists(t => ReferenceEquals(t.target, this) && t.methodName == methodName); }
 
         // Runs the timers due by now (those set before this call), earliest first; a repeating timer
         // catches up on every repeat that fell due.

@@ -11,11 +11,8 @@ namespace UnityEngine
         internal static readonly List<GameObject> scene = new List<GameObject>();
 
         internal readonly List<Component> components = new List<Component>();
-        internal bool keepOnLoad;
         internal bool destroying;
         bool active = true;
-
-        public GameObject() : this("New Game Object") { }
 
         public GameObject(string name)
         {
@@ -26,9 +23,7 @@ namespace UnityEngine
 
         public Transform transform { get { return (Transform)components[0]; } }
 
-        public bool activeSelf { get { return active; } }
-
-        public bool activeInHierarchy
+        internal bool activeInHierarchy
         {
             get
             {
@@ -55,7 +50,7 @@ namespace UnityEngine
 
         public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
 
-        public Component AddComponent(Type componentType)
+        internal Component AddComponent(Type componentType)
         {
             foreach (RequireComponent required in componentType.GetCustomAttributes(typeof(RequireComponent), true))
                 if (required.m_Type0 != null && GetComponent(required.m_Type0) == null) AddComponent(required.m_Type0);
@@ -68,7 +63,7 @@ namespace UnityEngine
 
         public T GetComponent<T>() { return (T)(object)GetComponent(typeof(T)); }
 
-        public Component GetComponent(Type type)
+        internal Component GetComponent(Type type)
         {
             foreach (Component c in components)
                 if (!c.destroyed && type.IsInstanceOfType(c)) return c;
@@ -103,38 +98,17 @@ namespace UnityEngine
             return go;
         }
 
-        public void SendMessage(string methodName) { SendMessage(methodName, null, SendMessageOptions.RequireReceiver); }
-        public void SendMessage(string methodName, object value) { SendMessage(methodName, value, SendMessageOptions.RequireReceiver); }
         public void SendMessage(string methodName, object value, SendMessageOptions options)
         {
-            bool received = Messages.SendToObject(this, methodName, value);
-            Messages.CheckReceiver(received, methodName, options);
+            Messages.SendToObject(this, methodName, value);
         }
 
-        public void BroadcastMessage(string methodName) { BroadcastMessage(methodName, null, SendMessageOptions.RequireReceiver); }
-        public void BroadcastMessage(string methodName, object parameter) { BroadcastMessage(methodName, parameter, SendMessageOptions.RequireReceiver); }
         public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options)
         {
-            Messages.CheckReceiver(Broadcast(this, methodName, parameter), methodName, options);
-        }
-
-        static bool Broadcast(GameObject go, string methodName, object parameter)
-        {
-            if (go.destroyed || !go.activeInHierarchy) return false;
-            bool received = Messages.SendToObject(go, methodName, parameter);
-            foreach (Transform child in go.transform.children.ToArray())
-                received |= Broadcast(child.owner, methodName, parameter);
-            return received;
-        }
-
-        public void SendMessageUpwards(string methodName) { SendMessageUpwards(methodName, null, SendMessageOptions.RequireReceiver); }
-        public void SendMessageUpwards(string methodName, object value) { SendMessageUpwards(methodName, value, SendMessageOptions.RequireReceiver); }
-        public void SendMessageUpwards(string methodName, object value, SendMessageOptions options)
-        {
-            bool received = false;
-            for (Transform t = transform; t != null; t = t.parentTransform)
-                received |= Messages.SendToObject(t.owner, methodName, value);
-            Messages.CheckReceiver(received, methodName, options);
+            if (destroyed || !activeInHierarchy) return;
+            Messages.SendToObject(this, methodName, parameter);
+            foreach (Transform child in transform.children.ToArray())
+                child.owner.BroadcastMessage(methodName, parameter, options);
         }
 
         internal override void DestroyNow()

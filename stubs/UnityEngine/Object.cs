@@ -40,12 +40,10 @@ namespace UnityEngine
         public static implicit operator bool(Object exists) { return !IsNull(exists); }
 
         // Destruction is put off to the end of the frame, as the engine does.
-        public static void Destroy(Object obj)
+        public static void DestroyObject(Object obj)
         {
             if (!IsNull(obj) && !PlayerLoop.pendingDestroy.Contains(obj)) PlayerLoop.pendingDestroy.Add(obj);
         }
-
-        public static void DestroyObject(Object obj) { Destroy(obj); }
 
         public static void DestroyImmediate(Object obj)
         {
@@ -53,12 +51,6 @@ namespace UnityEngine
         }
 
         internal virtual void DestroyNow() { destroyed = true; }
-
-        public static void DontDestroyOnLoad(Object target)
-        {
-            GameObject go = target as GameObject ?? (target as Component)?.owner;
-            if (go != null) go.transform.root.gameObject.keepOnLoad = true;
-        }
 
         // Every live object of the type on an active game object; the array's element type is the type asked for.
         public static Object[] FindObjectsOfType(Type type)
@@ -74,12 +66,6 @@ namespace UnityEngine
             Object[] result = (Object[])Array.CreateInstance(type, found.Count);
             found.CopyTo(result);
             return result;
-        }
-
-        public static Object FindObjectOfType(Type type)
-        {
-            Object[] all = FindObjectsOfType(type);
-            return all.Length > 0 ? all[0] : null;
         }
     }
 }

@@ -6,16 +6,12 @@ namespace UnityEngine
 {
     public enum Space
     {
-        World = 0,
-        Self = 1
+        World = 0
     }
 
     public enum ForceMode
     {
-        Force = 0,
-        Impulse = 1,
-        VelocityChange = 2,
-        Acceleration = 5
+        VelocityChange = 2
     }
 
     public enum CollisionFlags
@@ -47,7 +43,6 @@ namespace UnityEngine
     {
         public float radius { get; set; } = 0.5f;
         public float height { get; set; } = 2f;
-        public Vector3 center { get; set; } = Vector3.zero;
 
         public CollisionFlags Move(Vector3 motion)
         {
@@ -60,7 +55,7 @@ namespace UnityEngine
             Vector3 s = transform.lossyScale;
             float side = Math.Max(Math.Abs(s.x), Math.Abs(s.z)) * radius * 2f;
             Vector3 size = new Vector3(side, Math.Max(height * Math.Abs(s.y), side), side);
-            return new Bounds(transform.TransformPoint(center), size);
+            return new Bounds(transform.position, size);
         }
     }
 
@@ -69,10 +64,10 @@ namespace UnityEngine
         public Vector3 velocity { get; set; }
         public bool isKinematic { get; set; }
 
-        // The body's mass is 1.
+        // A change of velocity, the one mode the callers use.
         public void AddForce(Vector3 force, ForceMode mode)
         {
-            velocity = velocity + (mode == ForceMode.Force || mode == ForceMode.Acceleration ? force * Time.deltaTime : force);
+            velocity = velocity + force;
         }
 
         public void WakeUp() { }

@@ -7,11 +7,9 @@ namespace UnityEngine
     [Flags]
     public enum HideFlags
     {
-        None = 0,
         HideInHierarchy = 1,
         HideInInspector = 2,
         DontSave = 4,
-        NotEditable = 8,
         HideAndDontSave = 13
     }
 
@@ -117,9 +115,9 @@ namespace UnityEngine
 
     public partial class Material : Object
     {
-        public Material(Shader shader) { this.shader = shader; }
+        // Nothing is drawn, so the shader is not kept.
+        public Material(Shader shader) { }
 
-        public Shader shader { get; set; }
         public Color color { get; set; } = Color.white;
         public Texture mainTexture { get; set; }
 

@@ -1,5 +1,6 @@
 // A stand-in for the Unity engine: terrain, sound and animation components. Nothing is drawn or heard;
-// what the calls set is kept, and a sound played prints one line since a console host has no speaker.
+// what the calls set is kept, and a sound or animation played prints one line since a console host has
+// no speaker or screen.
 using System;
 using System.Globalization;
 
@@ -26,28 +27,19 @@ namespace UnityEngine
     {
         public float volume { get; set; } = 1f;
 
-        public void PlayOneShot(AudioClip clip) { PlayOneShot(clip, 1f); }
-
-        public void PlayOneShot(AudioClip clip, float volumeScale)
+        public void PlayOneShot(AudioClip clip)
         {
             Console.WriteLine(string.Format(CultureInfo.InvariantCulture, "AudioSource.PlayOneShot: {0} at volume {1}",
-                clip == null ? "null" : clip.name, volume * volumeScale));
+                clip == null ? "null" : clip.name, volume));
         }
     }
 
-    // Play(name) makes that clip the one playing; it plays on until another is played.
     public sealed partial class Animation : Behaviour
     {
-        string playing;
-
         public bool Play(string animation)
         {
-            playing = animation;
+            Console.WriteLine("Animation.Play: " + name + " " + animation);
             return true;
         }
-
-        public bool isPlaying { get { return playing != null; } }
-
-        public bool IsPlaying(string name) { return playing == name; }
     }
 }
