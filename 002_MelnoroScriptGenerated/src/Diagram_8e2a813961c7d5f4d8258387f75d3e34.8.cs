@@ -104,7 +104,7 @@ namespace Melnoro.Script.Generated
 					{
 						((ISequence)(sceneVar_McAdams_Car_TalkEricaMcAdams_AfterTopics_McAdamsDoesntTrust)).Play(point_ea782d3f_e591_4089_a286_2afb181bdd9b_After);
 						// This is the distrust counterpart of the flow node fed from
-						// _GlobalVariables_.c. It gets _GlobalVariables_.b instead.
+						// _GlobalVariables_.EP4_AQuestionOfTrust. It gets _GlobalVariables_.EP4_AQuestionOfDust instead.
 						_this.point_38beff7a_31a8_4573_a414_a2fe4a6907cd_In(sender, null);
 					}
 					else

@@ -119,7 +119,7 @@ public class FenmeriaWorld : MonoBehaviour
 		// extension.
 		instance.LoadNavmeshFromFile(Application.dataPath + "/Plugins/" + filename + ".navmesh");
 		// Awake built the simulation world before the navmesh was loaded: build it over the loaded one.
-		instance.mSimworld = null;
+		instance.EnsureSimWorldDeInitialized();
 		instance.EnsureSimWorldInitialized();
 		
 		//hide this structural object

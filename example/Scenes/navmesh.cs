@@ -26,10 +26,10 @@ namespace Scenes
             configs.SetSurfaceFactor("cautious", "default", 2.5f);
 
             GameObject spawn = new GameObject("SpawnPoint");
-            spawn.transform.position = new Vector3(3, 0, 8);
+            spawn.transform.position = new Vector3(3, 0, 10);
             spawn.AddComponent<FenmeriaSpawnComponent>();
             NavMeshSurface surface = spawn.AddComponent<NavMeshSurface>();
-            Debug.Log("SpawnPoint (3, 8): a spawn mark (its gizmo is drawn in the editor); surface tag '" + surface.SurfaceType + "', walkable " + surface.Walkable + " (read when the navmesh is built); the guard starts here");
+            Debug.Log("SpawnPoint (3, 10): a spawn mark (its gizmo is drawn in the editor); surface tag '" + surface.SurfaceType + "', walkable " + surface.Walkable + " (read when the navmesh is built); the guard starts here");
 
             GameObject route = new GameObject("PatrolRoute");
             WayPointGroup group = route.AddComponent<WayPointGroup>();

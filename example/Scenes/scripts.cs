@@ -16,7 +16,7 @@ namespace Scenes
         static readonly (string level, Type diagram, string hotspot, string verb)[] levels =
         {
             ("GameOverScreen", typeof(Diagram_56f4773a20d25e14ca0570f832fc3278), "RetryButton", null),
-            ("DemoEnd", typeof(Diagram_eadacae14e907cd42b1ca7b453c4b714), "DemoEndSlate", null),
+            ("DemoEnd", typeof(Diagram_eadacae14e907cd42b1ca7b453c4b714), "TruthCube", null),
             ("EndCredits", typeof(Diagram_f022d8b05d9e5574e9a48678dde33b94), "CreditSkipPlane", null),
             ("Cemetery_SquareNight", typeof(Diagram_79d7d602012467c4caffbfeb6f7ce28f), null, null),
             ("Abandoned_Warehouse_Ext", typeof(Diagram_9aa65d94999baa0478e8c080b51036ed), null, null),

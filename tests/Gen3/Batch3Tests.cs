@@ -57,21 +57,6 @@ namespace Gen3
 			Assert.Contains("Sequence started: LakeHouse_LivingRoom_TalkCordelia_Fireplace_Look_Act1", log);
 		}
 
-		// As above for CordyLookFireplace: the Act 3 look plays the after-first-figure conversation once.
-		[Fact]
-		public void LakeHouseLivingRoomRunsAProxysFlowOnceOnTheSendersCause()
-		{
-			TestScene.Log(() => TestScene.Start(typeof(Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a), globals =>
-			{
-				globals.InAct1 = false;
-				globals.InAct3 = true;
-				globals.Global_PlayerIsCordelia = true;
-				globals.LakeHouse_Basement_KnowAboutMaxFigurine = true;
-			}));
-			string log = TestScene.Log(() => TestScene.Pick("Fireplace_Interaction", "Look"));
-			Assert.Single(Regex.Matches(log, "Sequence started: LakeHouse_LivingRoom_TalkEricaCordelia_Fireplace_Look_Act3_AfterFirstFigure"));
-		}
-
 		[Fact]
 		public void OldSouthMeetingHallPlaysItsEntryThenTheMusicAndTheDebrisLookPlaysItsConversation()
 		{

@@ -5,7 +5,7 @@ using Melnoro.Script.Generated;
 using Runtime;
 using Xunit;
 
-namespace Tests.Gen4
+namespace Gen4
 {
     public class Batch4Tests
     {

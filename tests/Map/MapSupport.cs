@@ -5,7 +5,7 @@ using FENMERIA.Map;
 using FENMERIA.Map.Move;
 using FENMERIA.Map.Path;
 
-namespace Tests.Map
+namespace Map
 {
     // The shipped demo navmesh (Game/Assets/Plugins/demo.navmesh): 20 x 20 on x/z (y up) in four
     // 10 x 10 sectors of 2 x 2 cells; a wall at x 8..10, z 4..16 with gaps below and above it;

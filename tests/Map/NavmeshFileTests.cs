@@ -4,7 +4,7 @@ using FENMERIA.Common.Platform;
 using FENMERIA.Map;
 using Xunit;
 
-namespace Tests.Map
+namespace Map
 {
     public class NavmeshFileTests
     {

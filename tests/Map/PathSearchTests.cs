@@ -4,7 +4,7 @@ using FENMERIA.Map.Move;
 using FENMERIA.Map.Path;
 using Xunit;
 
-namespace Tests.Map
+namespace Map
 {
     public class PathSearchTests
     {

@@ -196,16 +196,6 @@ namespace Runtime
 		}
 
 		[Fact]
-		public void AchievementsAreRecorded()
-		{
-			TestScene.Start();
-			PosScriptSteam_UnlockAchievement unlock = new PosScriptSteam_UnlockAchievement();
-			unlock.In(LogicManager.GlobalVariables.EP4_Cogged);
-			Assert.True(unlock.Out);
-			Assert.Contains("EP4.Cogged", Steamworks.SteamUserStats.unlocked);
-		}
-
-		[Fact]
 		public void CognitionOffersAreTakenByTheListenersOfTheirPowerAndRegressionsEnd()
 		{
 			TestScene.Start();

@@ -4,7 +4,7 @@ using Runtime;
 using UnityEngine;
 using Xunit;
 
-namespace Tests.ThisGame
+namespace ThisGame
 {
     public class ThisGameTests
     {

@@ -8,10 +8,8 @@ public class PosScriptSubroutine_CallRandom : PosScriptLogic
 {
 	public event EventHandler After;
 
-	private static readonly System.Random random = new System.Random();
-
 	public void In(string name, int count)
 	{
-		Logic.InterfaceManager.CallSubroutine(name + "_" + random.Next(count), () => Raise(After));
+		Logic.InterfaceManager.CallSubroutine(name + "_" + UnityEngine.Random.Range(0, count), () => Raise(After));
 	}
 }
