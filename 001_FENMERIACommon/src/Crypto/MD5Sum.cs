@@ -53,24 +53,27 @@ namespace FENMERIA.Common.Crypto
 		/// </summary>
 		public static bool operator ==(MD5Sum a, MD5Sum b)
 		{
+            if (ReferenceEquals(a, b)) return true;
+            if (ReferenceEquals(a, null) || ReferenceEquals(b, null)) return false;
             return a.toString() == b.toString();
 		}
 
 		public static bool operator !=(MD5Sum a, MD5Sum b)
 		{
 
-            return a.toString() != b.toString();
+            return !(a == b);
 		}
 
         public override bool Equals(object obj)
         {
 
-            return base.Equals(obj);
+            MD5Sum other = obj as MD5Sum;
+            return !ReferenceEquals(other, null) && this.toString() == other.toString();
         }
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this.toString().GetHashCode();
         }
 	}
 }
