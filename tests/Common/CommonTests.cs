@@ -102,6 +102,15 @@ public class CommonTests
     }
 
     [Fact]
+    public void ASectionSeeksAndReadsWithinItsRange()
+    {
+        var section = new SectionedStream("second", new MemoryStream(new byte[] { 1, 2, 3, 9, 8 }), 3, 5, true);
+        Assert.Equal(1, section.Seek(1, SeekOrigin.Begin));
+        section.Position = 0;
+        Assert.Equal(9, section.ReadByte());
+    }
+
+    [Fact]
     public void MD5SumReadFromAStorageEqualsTheSumOfItsHex()
     {
         var expected = new MD5Sum("d41d8cd98f00b204e9800998ecf8427e");

@@ -60,8 +60,8 @@ internal class SectionedStream : System.IO.Stream
         }
         set
         {
-            // No range check is done here, unlike Seek.
-            mCurrPos = mStart + ((ulong)value);
+            // Goes through Seek, so the same range check applies and the full stream is repositioned.
+            Seek(value, System.IO.SeekOrigin.Begin);
         }
     }
 
@@ -123,7 +123,7 @@ internal class SectionedStream : System.IO.Stream
         mCurrPos = (ulong)seekPos;
         mFullStream.Seek((long)mCurrPos, System.IO.SeekOrigin.Begin);
 
-        return ((long)mCurrPos);
+        return ((long)(mCurrPos - mStart));
     }
     public override void Flush()
     {
