@@ -297,12 +297,6 @@ namespace Melnoro.Script.Generated
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
-			localVar_OSMH_Interior_LampDamaged = true;
-			if(sceneVar_OldSouthMeetingHall_Interior_HatKiller_BlindedShootLight != null) {
-				sceneVar_OldSouthMeetingHall_Interior_HatKiller_BlindedShootLight.Play(null);
-			} else {
-				Debug.Log("Play Sequence: null sequence");
-			}
 		}
 		public void point_7f51da0a_d7a6_4342_888c_96aca00b0100_In([In]object sender, [In]EventArgs args)
 		{
