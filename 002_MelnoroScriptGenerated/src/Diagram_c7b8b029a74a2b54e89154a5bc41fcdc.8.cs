@@ -186,10 +186,9 @@ namespace Melnoro.Script.Generated
         {
             Diagram_c7b8b029a74a2b54e89154a5bc41fcdc diagram = this;
             localVar_PowderPrecogged = true;
-            // The checks on the gun's status are not exclusive. Taken passes two tests, and both
-            // InText and Up pass two tests, so the vision plays twice for those values. Any other
-            // value plays nothing at all. For example, if the status is Taken, the first and
-            // second tests both play the vision with the 17f65591 callback.
+            // The checks on the gun's status are chained, so only the first matching test plays
+            // the vision, once. Any other value plays nothing at all. For example, if the status
+            // is Taken, only the first test plays the vision with the 17f65591 callback.
             Melnoro.Gameplay.InventoryItemStatus status = _GlobalVariables_.KeithsGun.Status;
             if ((status == Melnoro.Gameplay.InventoryItemStatus.Taken))
             {
@@ -212,7 +211,7 @@ namespace Melnoro.Script.Generated
                 }
             }
             
-            if (((status == Melnoro.Gameplay.InventoryItemStatus.InText) 
+            else if (((status == Melnoro.Gameplay.InventoryItemStatus.InText) 
                         || (status == Melnoro.Gameplay.InventoryItemStatus.Taken)))
             {
                 if ((sceneVar_LakeHouse_Ext_TalkCordelia_Car_PreCog != null))
@@ -231,9 +230,9 @@ namespace Melnoro.Script.Generated
                 }
             }
             
-            // InText and Up continue with the f272f40f callback. That callback does the same work
+            // Up continues with the f272f40f callback. That callback does the same work
             // as the 17f65591 callback, so the result does not depend on which one is used.
-            if (((status == Melnoro.Gameplay.InventoryItemStatus.InText) 
+            else if (((status == Melnoro.Gameplay.InventoryItemStatus.InText) 
                         || (status == Melnoro.Gameplay.InventoryItemStatus.Up)))
             {
                 if ((sceneVar_LakeHouse_Ext_TalkCordelia_Car_PreCog != null))
@@ -252,7 +251,7 @@ namespace Melnoro.Script.Generated
                 }
             }
             
-            if ((status == Melnoro.Gameplay.InventoryItemStatus.Up))
+            else if ((status == Melnoro.Gameplay.InventoryItemStatus.Up))
             {
                 if ((sceneVar_LakeHouse_Ext_TalkCordelia_Car_PreCog != null))
                 {
@@ -288,8 +287,8 @@ namespace Melnoro.Script.Generated
         }
         
         /// <summary>
-        /// Removes hint page 07 at most once. The vision can finish several times, since one click
-        /// may play it twice, so the FirstTime flag guards the page against being removed again.
+        /// Removes hint page 07 at most once. The vision can finish several times, once per click,
+        /// so the FirstTime flag guards the page against being removed again.
         /// </summary>
         public void point_183db6cf_bb34_476f_9910_e4ccd6a4dcec_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {

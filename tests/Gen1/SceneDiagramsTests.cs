@@ -1,3 +1,4 @@
+using Melnoro.Gameplay;
 using Melnoro.LogicManager;
 using Melnoro.Script.Generated;
 using Runtime;
@@ -28,6 +29,16 @@ namespace Gen1
 			Assert.Contains("Game saved", log);
 
 			Assert.Contains("Sequence started: LakeHouse_Ext_TalkCordelia_Car_Look", TestScene.Log(() => { TestScene.Pick("Car_Interaction", "Look"); TestScene.Step(3f); }));
+		}
+
+		// The powder's precognition plays the vision once (the gun's status picks only its ending).
+		[Fact]
+		public void LakeHouseExtPowderPrecognitionPlaysTheVisionOnce()
+		{
+			TestScene.Start(typeof(Diagram_c7b8b029a74a2b54e89154a5bc41fcdc), g => g.KeithsGun.Status = InventoryItemStatus.Taken);
+			TestScene.Step(3f);
+			Assert.Single(TestScene.Started(() => LogicManager.InterfaceManager.UseCognition("PreCognition", GameObject.Find("CarTrunkPowderInCorner_Interaction"))),
+				"LakeHouse_Ext_TalkCordelia_Car_PreCog");
 		}
 
 		[Fact]
