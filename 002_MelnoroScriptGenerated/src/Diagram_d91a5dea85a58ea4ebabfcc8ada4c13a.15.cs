@@ -7,14 +7,14 @@ namespace Melnoro.Script.Generated
     public partial class Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a : Context
     {
         /// <summary>
-        /// Cabinet wire use. Entering through the window is required here; otherwise only xk plays.
+        /// Cabinet wire use. After a window entry only xk plays; the tie happens only otherwise.
         /// The tie is skipped once the wire is on the cabinet, so repeating the action does
         /// nothing.
         /// </summary>
         public void point_6115a2e1_a1b4_44f0_af10_1436321f6d99_In([In] object sender, [In] EventArgs args)
         {
             var diagram = this;
-            if (_GlobalVariables_.LakeHouse_Ext_EnterHouseThroughWindow)
+            if (!_GlobalVariables_.LakeHouse_Ext_EnterHouseThroughWindow)
             {
                 if(!localVar_WireAttachedToCabinet)
                 {
@@ -276,7 +276,7 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Desk wire use. The window condition is the reverse of the cabinet handler: after a
+        /// Desk wire use. The window condition matches the cabinet handler: after a
         /// window entry only xk plays, and the tie happens only otherwise.
         /// </summary>
         public void point_9d4940a9_306e_4362_a3c0_c3c16fa101c3_In([In] object sender, [In] EventArgs args)

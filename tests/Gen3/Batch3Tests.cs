@@ -1,7 +1,9 @@
 using System.Text.RegularExpressions;
+using Melnoro.Gameplay;
 using Melnoro.LogicManager;
 using Melnoro.Script.Generated;
 using Runtime;
+using UnityEngine;
 using Xunit;
 
 namespace Gen3
@@ -55,6 +57,24 @@ namespace Gen3
 
 			log = TestScene.Log(() => TestScene.Pick("Fireplace_Interaction", "Look"));
 			Assert.Contains("Sequence started: LakeHouse_LivingRoom_TalkCordelia_Fireplace_Look_Act1", log);
+		}
+
+		// Entered by the front door, the wire tied to the cabinet and then to the desk sets the trap for Keith.
+		[Fact]
+		public void LakeHouseLivingRoomWireTiedToTheCabinetAndTheDeskSetsTheTrap()
+		{
+			TestScene.Start(typeof(Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a));
+			TestScene.Step(3f);
+			InventoryItem wire = LogicManager.GlobalVariables.Wire;
+			wire.Status = InventoryItemStatus.Owned;
+			TestScene.Click(GameObject.Find("Cabinet_Interaction"));
+			LogicManager.InterfaceManager.UseItem(wire);
+			TestScene.Step(3f);
+			wire.Status = InventoryItemStatus.Collected;
+			TestScene.Click(GameObject.Find("TVDesk_Interaction"));
+			LogicManager.InterfaceManager.UseItem(wire);
+			TestScene.Step(3f);
+			Assert.True(LogicManager.GlobalVariables.Lakehouse_LivingRoom_TrapIsSet);
 		}
 
 		[Fact]
