@@ -60,8 +60,8 @@ namespace Melnoro.Script.Generated
             // before the keys and trap checks below.
             this.point_21149559_ccc2_4ba8_8900_18a3db048618_In(this.flow_c16f9c30_d7d6_4f3c_aa23_f3da0288ad18_, null);
             Melnoro.Gameplay.InventoryItemStatus keysStatus = (_GlobalVariables_.KeithsKeys).Status;
-            // When the keys are spawned in the world this check and the one below both match, so
-            // yj is played twice. When the keys are only held it is played once.
+            // When the keys are spawned in the world this check plays yj; when they are held the
+            // check below plays it. Either way yj is played once.
             if (keysStatus == Melnoro.Gameplay.InventoryItemStatus.WorldSpawned)
             {
                 if ((object) this.yj != null)
@@ -73,7 +73,7 @@ namespace Melnoro.Script.Generated
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
             }
-            if ((keysStatus == Melnoro.Gameplay.InventoryItemStatus.Held || keysStatus == Melnoro.Gameplay.InventoryItemStatus.WorldSpawned))
+            if (keysStatus == Melnoro.Gameplay.InventoryItemStatus.Held)
             {
                 if ((object) this.yj != null)
                 {
