@@ -37,12 +37,12 @@ public class ExitToGateNight : MonoBehaviour
 			introSpeechSequence2 = SequenceProxy.CreateSequenceProxy("IntroSpeechSequence");
 		}
 		ISequence sequence2 = introSpeechSequence2.GetComponent<Sequence>();
-		if(sequence2 != null)
+		if(sequence2 == null)
 		{
 			sequence2 = introSpeechSequence2.GetComponent<SequenceProxy>();
 		}
-		// Looks the object up by name again and plays its Sequence component.
-		GameObject.Find("IntroSpeechSequence").GetComponent<Sequence>().Play();
+		// Plays the resolved sequence, whether a Sequence or a SequenceProxy.
+		sequence2.Play(null);
 	}
 	
 	void LeaveIntro()
