@@ -176,6 +176,11 @@ public class TrapCountdown : MonoBehaviour
 		digit2.GetComponent<Animation>().Play("PanelDigit" + minuteSecond);
 		digit3.GetComponent<Animation>().Play("PanelDigit" + secondFirst);
 		digit4.GetComponent<Animation>().Play("PanelDigit" + secondSecond);
+
+		if (totalTime <= 0) {
+			CancelInvoke ("CountingDown");
+			outOfTime ();
+		}
 	}
 	
 	void outOfTime () {
