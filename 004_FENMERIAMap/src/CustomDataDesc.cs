@@ -227,11 +227,13 @@ namespace FENMERIA.Map
             
             DataMember member = new DataMember ();
             
-            // Member offsets are not stored in the stream, so every member read here keeps offset
-            // 0, and the computed byte size reflects only the last member's size.
+            // Member offsets are not stored in the stream, so they are recomputed here in the
+            // same way as addDataMember places them.
             for (int i = 0; i < numMembers; ++i) {
                  pStream.readValue (ref tmp, ref member.mName);
                  pStream.readValue (ref tmp, ref member.mSize);
+                 computeDataSize ();
+                 member.mOffset = (ushort)(meDataOffset + computeUpperAlignment (getByteSize (), member.mSize));
                  
                  meDataMembers.Add (member);
             }
@@ -307,9 +309,9 @@ namespace FENMERIA.Map
                 meByteSize = 0;
             } else {
                 // Members are appended in increasing offset order, so the end of the last member
-                // is the end of the data.
+                // is the end of the data, measured from the data offset.
                 uint lastMemberSize
-                    = (uint)meDataMembers[meDataMembers.Count - 1].mOffset
+                    = (uint)meDataMembers[meDataMembers.Count - 1].mOffset - meDataOffset
                     + (uint)meDataMembers[meDataMembers.Count - 1].mSize;
                 // The total is always rounded up to a multiple of 4, so one 1-byte member yields
                 // 4.
