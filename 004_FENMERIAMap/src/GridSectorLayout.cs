@@ -104,9 +104,8 @@ namespace FENMERIA.Map
             int sectorX = (int)(diff.mX / mSectorSize);
             int sectorY = (int)(diff.mY / mSectorSize);
             
-            // Positions past the maximum return the same value through getSectorID(x, y), but only
-            // when the computed id reaches the sector count; an x past the last column with a
-            // lower row wraps into the next row instead.
+            // Positions past the maximum y return the same value through getSectorID(x, y), once
+            // the computed id reaches the sector count; an x past the last column returns it too.
             const uint INVALID_SECTOR_ID = 0x7fffffff;
     
             if (sectorX < 0)
@@ -115,6 +114,9 @@ namespace FENMERIA.Map
             if (sectorY < 0)
                return INVALID_SECTOR_ID; 
             
+            if (sectorX >= mLayout[0])
+               return INVALID_SECTOR_ID;
+
             return this.getSectorID ((uint)sectorX, (uint)sectorY);
         }
         
