@@ -100,6 +100,8 @@ namespace FENMERIA.Map
         uint id = pNodeID.getSectorID();
 
         SectorGraph sectorGraph = mSectorGraphs[id];
+        if (sectorGraph == null)
+          return null;
         uint nodeID = pNodeID.getSectorNodeID();
       
         return sectorGraph.getNode(nodeID);
