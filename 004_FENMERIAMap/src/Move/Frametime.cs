@@ -31,6 +31,6 @@ namespace FENMERIA.Map.Move
         /// Unsigned subtraction wraps. For example, 100 - 4294967295 gives 101.
         /// </summary>
         internal uint TimeDeltaMilliseconds { get { return mFrametime - mLastFrametime; } }
-        internal float TimeDeltaSeconds { get { return ((float)mFrametime - (float)mLastFrametime) * 0.001f; } }
+        internal float TimeDeltaSeconds { get { return (float)unchecked(mFrametime - mLastFrametime) * 0.001f; } }
     }
 }
