@@ -654,7 +654,7 @@ namespace FENMERIA.Map.Move
 	
 				// A temporary path was joined to the path being replaced, so it no longer fits.
 				if (mTemporaryPath.Count > 0 && (mSearchReason == SearchReason.FindingInitialPath || 
-					GetSearchTarget() == SearchTarget.CurrentPathTarget))
+					GetSearchTarget() == SearchTarget.CurrentPathTarget || mJoinNextPath))
 				{
 					removeTempPath();
 				}
