@@ -538,8 +538,8 @@ namespace FENMERIA.Map.Move
                                         if (!path.Validate(mNavMesh)) return false;
 
                                         AddPathFromCacheForCreation(request, path);
-                                        mDynamicCache.Remove(path);
-                                        mDynamicCache.Add(path);
+                                        if (mDynamicCache.Remove(path))
+                                            mDynamicCache.Add(path);
                                         return true;
                                     }
                                 }
@@ -755,7 +755,7 @@ namespace FENMERIA.Map.Move
                         }
 
                         mSpinLock.Exit();
-                        return mSearchRequests.Count != 0 && mCachedPathCreatingQueue.Count != 0;
+                        return mSearchRequests.Count != 0 || mCachedPathCreatingQueue.Count != 0;
                     }
                     else
                     {
