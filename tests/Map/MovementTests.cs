@@ -93,5 +93,21 @@ namespace Map
             // the first registered entity can leave the world while the other stays
             Assert.Same(a, world.DeregisterMoveEntity(idA));
         }
+
+        [Fact]
+        public void ObstaclesInRangeAreFoundAcrossQuadtreeLeaves()
+        {
+            // seven obstacles of radius 0.3 in a row, 0.5 apart: the tree splits into leaves
+            QuadtreeCollisionInterface obstacles = new QuadtreeCollisionInterface(0.6f, 1);
+            for (int i = 0; i < 7; i++) obstacles.registerObstacle(new CircleCollisionShape(new Vec3f(0.5f * i, 0, 0), new Vec3f(), 0.3f));
+            for (int i = 0; i < 7; i++)
+            {
+                Vec3f pos = new Vec3f(0.5f * i, 0, 0);
+                System.Collections.Generic.List<CollisionInterface.CollisionQueryEntry> found;
+                obstacles.GetDynamicObstaclesInRange(out found, ref pos, 0.25f);
+                // itself and each neighbour (0.2 from its edge)
+                Assert.Equal(i == 0 || i == 6 ? 2 : 3, found.Count);
+            }
+        }
     }
 }

@@ -114,7 +114,7 @@ namespace FENMERIA.Map.Move
         /// </summary>
         internal void clean()
         {
-            while (true)
+            while (this.mRootNode != uint.MaxValue)
             {
                 uint childCount = 0;
                 uint lastChild = uint.MaxValue;
@@ -208,15 +208,16 @@ namespace FENMERIA.Map.Move
         }
 
         /// <summary>
-        /// Here radius is already squared, yet the query box is still built with that value as its
-        /// half-width. The node-overlap pruning therefore works with radius squared as a
+        /// Here radius is already squared, so the query box is built with its square root as the
+        /// half-width. The node-overlap pruning therefore works with the search radius as a
         /// half-width.
         /// </summary>
         internal void doRangeSearch(ref uint nextRoot, ref List<uint> results, ref Vec2f center, float height, float radius, ref uint exeption)
         {
             QuadTreeNode node = this.mNodes[(int)nextRoot];
             AABB2Df box = new AABB2Df();
-            Vec2f corner = new Vec2f(ref radius, ref radius);
+            float halfWidth = (float)System.Math.Sqrt(radius);
+            Vec2f corner = new Vec2f(ref halfWidth, ref halfWidth);
             box.init(center + corner);
             box.extend(center - corner);
             if (node.mBoundingBox.overlap(ref box))
