@@ -213,6 +213,11 @@ namespace FENMERIA.Map.Move
 		/// </summary>
 		private float mMaxWaypointAngle;
 
+		/// <summary>
+		/// The result reported by the last call to OnPathFollowFailed.
+		/// </summary>
+		private bool mPathFollowFailedIgnored;
+
 
 
 		/// <summary>
@@ -478,6 +483,7 @@ namespace FENMERIA.Map.Move
 		protected virtual void OnPathFollowFailed(bool ignoreError) 
 		{
 			ignoreError = BeamToFreePathPosition();
+			mPathFollowFailedIgnored = ignoreError;
 		}
 
 		/// <summary>
@@ -2408,9 +2414,11 @@ namespace FENMERIA.Map.Move
 					mLastMoveFailedTime += this.mFrametimer.TimeDeltaMilliseconds;
 					if (mLastMoveFailedTime > mMaxStuckTime) {
 						bool ignoreError;
-						// OnPathFollowFailed takes its argument by value, so ignoreError stays
-						// false here and the entity always goes idle.
+						// OnPathFollowFailed takes its argument by value, so its result is
+						// read back from mPathFollowFailedIgnored.
+						mPathFollowFailedIgnored = false;
 						OnPathFollowFailed(ignoreError = false);
+						ignoreError = mPathFollowFailedIgnored;
 
 						if (!ignoreError) {
 							StartIdle(true);
@@ -2465,7 +2473,9 @@ namespace FENMERIA.Map.Move
 				if(curDist >= mLastWrongDirDist) {
 					if(this.mFrametimer.Milliseconds - this.mWrongDirErrorTime > this.mWrongDirMaxTime) {
 						bool ignoreError = false;
+						this.mPathFollowFailedIgnored = false;
 						this.OnPathFollowFailed(ignoreError);
+						ignoreError = this.mPathFollowFailedIgnored;
 
 						if(!ignoreError)
 							this.StartIdle(true);
