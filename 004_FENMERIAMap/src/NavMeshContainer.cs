@@ -592,6 +592,10 @@ namespace FENMERIA.Map
         internal bool switchView(string viewname, bool forcesectorloading)
         {
             List<uint> unloadedsectors = new List<uint>();
+            if (findView(viewname) == UInt32.MaxValue)
+            {
+                throw new Exception("Unknown view: " + viewname);
+            }
 
             // The outer changing/changed pair spans both the view switch and the reloading of
             // sectors below, so listeners see one change for the whole operation. The failure path
@@ -842,6 +846,7 @@ namespace FENMERIA.Map
 
             GlobalNodeID id;
             SearchNearestPoint(out id, centerpt, range);
+            if (id.IsValid())
                 ids.Add(id);
             return ids;
         }

@@ -2,6 +2,7 @@ using System.IO;
 using FENMERIA.Common.MathX;
 using FENMERIA.Common.Platform;
 using FENMERIA.Map;
+using FENMERIA.Map.Path;
 using Xunit;
 
 namespace Map
@@ -39,6 +40,17 @@ namespace Map
             Assert.True(box.Enable);
             Assert.Equal(BlockingPlanePathObject.OnStates.ON_BOTH, ((BlockingPlanePathObject)back.findPathObject("2")).OnState);
             Assert.Equal(new Vec3f(3, 0, 10), ((SpawnpointPathObject)back.findPathObject("spawn")).Position);
+        }
+
+        [Fact]
+        public void UnknownViewIsRefusedAndSectorsLoadedLaterStillJoinTheSearch()
+        {
+            NavMeshContainer nav = MapSupport.LoadDemo();
+            Assert.ThrowsAny<System.Exception>(() => nav.switchView("nope"));
+
+            nav.unloadSector(1);
+            nav.loadSector(1);
+            Assert.Equal(SearchRequest.ErrorCode.ERROR_NO_ERROR, MapSupport.Search(nav, new Vec3f(3, 0, 2), new Vec3f(15, 0, 2)).Error);
         }
     }
 }
