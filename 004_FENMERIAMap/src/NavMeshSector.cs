@@ -267,8 +267,8 @@ namespace FENMERIA.Map
 		}
 
 		/// <summary>
-		/// The containment test below uses rayStart rather than the intersection point written to
-		/// point, so the result depends on where the line starts in 2D.
+		/// The containment test below uses the intersection point written to point rather than
+		/// rayStart, so the result does not depend on where the line starts in 2D.
 		/// </summary>
 		internal bool IsLineIntersectingNode(ref Vec3f rayStart, ref Vec3f rayDir,ref Vec3f point, NavMeshNode node)
 		{
@@ -295,7 +295,7 @@ namespace FENMERIA.Map
 
 			// calculate the 2d position of the vertices relative to the sector
 			// coordinate system and the position of the node center in 2d
-			return isPointInsidePolygon(node, rayStart);
+			return isPointInsidePolygon(node, point);
 		}
 		internal void getEdgeEndpoints(out Vec3f start, out Vec3f end, uint nodeID, uint edgeID)
 		{
@@ -620,7 +620,7 @@ namespace FENMERIA.Map
 			storage.writeArray("vertices", mVertices);
 
 			//! write nodes
-			storage.writeValue("numnodes", mNumNodesOriginal);
+			storage.writeValue("numnodes", mNumNodes);
 			uint thisID = mConfig.mSectorID;
 			for (uint nodeID = 0; nodeID < mNumNodes; ++nodeID)
 			{
