@@ -2,6 +2,7 @@ using FENMERIA.Common.MathX;
 using FENMERIA.Map;
 using FENMERIA.Map.Move;
 using FENMERIA.Map.Path;
+using FENMERIA.Map.Path.AStar;
 using Xunit;
 
 namespace Map
@@ -83,6 +84,26 @@ namespace Map
             updates = 0;
             while (manager.IsSearchingPath()) { manager.SearchPath(3); updates++; }
             Assert.Equal(Corners(oneShot), Corners(manager.GetCurrentPath()));
+        }
+
+        [Fact]
+        public void OpenListPopsTheCheapestAfterRefillingItsSortedPart()
+        {
+            // more nodes than the sorted part holds (120): the dearest comes first, the 150 last
+            CheapList open = new CheapList();
+            var costs = new System.Collections.Generic.List<float> { 200 };
+            for (int i = 1; i < 120; i++) costs.Add(i);
+            costs.Add(150);
+            foreach (float f in costs) { AStarNode n = new AStarNode { mF = f }; open.add(ref n); }
+
+            float last = float.MinValue;
+            while (!open.empty())
+            {
+                float f = open.getCheapest().mF;
+                open.popCheapest();
+                Assert.True(f >= last, f + " popped after " + last);
+                last = f;
+            }
         }
     }
 }

@@ -172,6 +172,7 @@ internal sealed class CheapList
       if (sizeSort < MAXSORTED)
       {
         mSorted.Insert(0, mWalkThrough[i]);
+        ++pos;
 
         ++sizeSort;
 
