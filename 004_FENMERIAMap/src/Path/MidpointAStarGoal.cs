@@ -146,8 +146,9 @@ internal sealed class MidpointAStarGoal // FENMERIA_AStarGoal
     {
       Vec3f nodePos;
 
-      // The distance is measured from a zeroed vector, not from the node's position.
-      nodePos = new Vec3f();
+      // The distance is measured from the node's position.
+      GlobalNodeID startID = mStartNodeIDs[i];
+      nodePos = mMap.getNodePos(ref startID);
 
       float distance = nodePos.GetDistance(ref mStartPos);
 
