@@ -221,6 +221,8 @@ namespace FENMERIA.Map.Path
                                 rOutNode.mF -= rOutNode.mG; rOutNode.mF += newG;
                                 rOutNode.mG = newG;
                                 rOutNode.mParentEdge = ne;
+                                // A node still on the open list is reordered because its F changed.
+                                if (mNodes.getFlags(ref n3) == StorageNodeFlags.OPENLIST) mOpenList.update(ref rOutNode);
                                 // Each lowered node is pushed again. This ends because a node is
                                 // pushed only when its G strictly drops.
                                 mUpdateStack.Add(n3);
