@@ -413,7 +413,7 @@ namespace FENMERIA.Map.Path
 
                 // The planned end point is stored in mDir; after a collision it is overwritten
                 // with the collision point.
-                mDir = mStart + direction * maxDist;
+                mDir = mStart + mWOUD * maxDist;
             }
 
             if (mCrossedNodes.Count > 0) mCrossedNodes.Clear();
