@@ -30,11 +30,13 @@ namespace FENMERIA.Map
 		}
 
 		/// <summary>
-		/// The clone keeps only the name; the position resets to zero.
+		/// The clone keeps the name and the position.
 		/// </summary>
 		internal override PathObject clone()
 		{
-			return new SpawnpointPathObject(this.getName());
+			SpawnpointPathObject copy = new SpawnpointPathObject(this.getName());
+			copy.setPosition(mPosition);
+			return copy;
 		}
 
 		/// <summary>
