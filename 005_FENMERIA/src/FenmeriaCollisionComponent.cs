@@ -30,7 +30,8 @@ public class FenmeriaCollisionComponent : MonoBehaviour
 				return;
 			
 			this.radius = value;
-			this.deinit();
+			if (this.cCollEntity != null)
+				this.deinit();
 			this.init();
 		}
 		
@@ -48,7 +49,8 @@ public class FenmeriaCollisionComponent : MonoBehaviour
 	
 	private void Start()
 	{
-		this.createFenmeriaCollisionEntity();
+		if (this.cCollEntity == null)
+			this.createFenmeriaCollisionEntity();
 	}
 	
 	/// <summary>

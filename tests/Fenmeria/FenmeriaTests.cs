@@ -180,6 +180,22 @@ public class FenmeriaTests
     }
 
     [Fact]
+    public void ObstacleResizedBeforeItStartsLeavesNothingBehindWhenItMoves()
+    {
+        World();
+        GameObject obstacle = new GameObject("obstacle");
+        obstacle.transform.position = new Vector3(5, 1, 3);
+        obstacle.AddComponent<FenmeriaCollisionComponent>().Radius = 1f;
+        GameObject go = Character("walker", 1, 3);
+        Frames(2);
+        obstacle.transform.position = new Vector3(15, 1, 15);
+        go.GetComponent<FenmeriaMoveComponent>().setNewTarget(new Vector3(7, 0, 3));
+        float aside = 0;
+        Frames(120, () => aside = System.Math.Max(aside, System.Math.Abs(go.transform.position.z - 3)));
+        Assert.True(aside < 0.1f, "went aside by " + aside);
+    }
+
+    [Fact]
     public void SearchConfigsCostSurfacesForTheMoversSearches()
     {
         World();
