@@ -477,7 +477,7 @@ public class FenmeriaMoveComponent : FenmeriaSpawnComponent
 
     void UpdatePathVisualization(bool forceUpdate)
     {
-        FENMERIA.Map.Path.PathResult pr = entity.GetCurrentPath();
+        FENMERIA.Map.Path.PathResult pr = null != entity ? entity.GetCurrentPath() : null;
         if (null != pr && !pr.IsEmpty)
         {
 
@@ -887,9 +887,9 @@ public class FenmeriaMoveComponent : FenmeriaSpawnComponent
         }
         else
         {
-            // The entity is created at the feet: the transform's y minus half of _Height. A
-            // character at y 5 with height 2 starts at y 4. UpDivergence is not applied here.
-            entity = Fenmeria.CreateMoveEntity(out entityIndex, new Vec3f(controlledCharacter.position.x, controlledCharacter.position.y - _Height * 0.5f, controlledCharacter.position.z), _Radius, _MaxSpeed);
+            // The entity is created at FeetPosition: the center y minus half of _Height. A
+            // character at y 5 with height 2 starts at y 4 when UpDivergence is 0.
+            entity = Fenmeria.CreateMoveEntity(out entityIndex, new Vec3f(FeetPosition.x, FeetPosition.y, FeetPosition.z), _Radius, _MaxSpeed);
             if (null == entity)
             {
                 Debug.LogError("GameObject: (" + gameObject.name + ", " + gameObject.GetInstanceID() + ") could not be connected to talrania");
