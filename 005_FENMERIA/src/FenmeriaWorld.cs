@@ -347,6 +347,8 @@ public class FenmeriaWorld : MonoBehaviour
 	
 	void LateUpdate()
 	{
+        if (mSimworld == null)
+            return;
 
         // Uses Unity's maximum frame delta as the time budget, not the actual frame time. Example:
         // 0.3333 s gives 333 ms. Game time is passed in whole milliseconds.

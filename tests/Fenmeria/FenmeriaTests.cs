@@ -113,6 +113,26 @@ public class FenmeriaTests
     }
 
     [Fact]
+    public void WithoutAWorldOrItsSimulationNothingThrows_AndSteeringSwitchedOnAgainMoves()
+    {
+        // A mover showing its path, started while there is no world.
+        Application.LoadLevel("fenmeria-test");
+        Character("early", 3, 3, g => g.GetComponent<FenmeriaMoveComponent>().ShowPath = true);
+        Assert.DoesNotContain("Exception", Runtime.TestScene.Log(() => Frames(2), true));
+
+        // Steering switched off at runtime, then on again.
+        FenmeriaWorld world = World();
+        world.EnsureSimWorldDeInitialized();
+        Assert.DoesNotContain("Exception", Runtime.TestScene.Log(() => Frames(2), true));
+        world.EnsureSimWorldInitialized();
+        GameObject go = Character("walker", 3, 3);
+        Frames(2);
+        go.GetComponent<FenmeriaMoveComponent>().setNewTarget(new Vector3(6, 0, 3));
+        Frames(100);
+        Assert.True(Flat(go.transform.position, new Vector3(6, 0, 3)) < 0.6f, "walked to " + go.transform.position);
+    }
+
+    [Fact]
     public void FollowerKeepsUpWithAMovingTarget()
     {
         World();
