@@ -169,6 +169,7 @@ public class WayPointGroup : MonoBehaviour
 		if (!(waypointCount == this.lastDrawnWaypointCount && !rebuildPath)) {
 		    rebuildSimplePath = RebuildPath();
 			this.lastDrawnWaypointCount = waypointCount;
+			rebuildPath = true;
 		}	
 		
 		if (!pathDirty && !rebuildPath)
