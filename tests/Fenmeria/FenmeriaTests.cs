@@ -113,6 +113,26 @@ public class FenmeriaTests
     }
 
     [Fact]
+    public void WithoutAWorldOrItsSimulationNothingThrows_AndSteeringSwitchedOnAgainMoves()
+    {
+        // A mover showing its path, started while there is no world.
+        Application.LoadLevel("fenmeria-test");
+        Character("early", 3, 3, g => g.GetComponent<FenmeriaMoveComponent>().ShowPath = true);
+        Assert.DoesNotContain("Exception", Runtime.TestScene.Log(() => Frames(2), true));
+
+        // Steering switched off at runtime, then on again.
+        FenmeriaWorld world = World();
+        world.EnsureSimWorldDeInitialized();
+        Assert.DoesNotContain("Exception", Runtime.TestScene.Log(() => Frames(2), true));
+        world.EnsureSimWorldInitialized();
+        GameObject go = Character("walker", 3, 3);
+        Frames(2);
+        go.GetComponent<FenmeriaMoveComponent>().setNewTarget(new Vector3(6, 0, 3));
+        Frames(100);
+        Assert.True(Flat(go.transform.position, new Vector3(6, 0, 3)) < 0.6f, "walked to " + go.transform.position);
+    }
+
+    [Fact]
     public void FollowerKeepsUpWithAMovingTarget()
     {
         World();
@@ -177,6 +197,22 @@ public class FenmeriaTests
         });
         Assert.True(nearest > 0.95f, "came within " + nearest);
         Assert.True(go.transform.position.x > 6.5f, "stopped at " + go.transform.position);
+    }
+
+    [Fact]
+    public void ObstacleResizedBeforeItStartsLeavesNothingBehindWhenItMoves()
+    {
+        World();
+        GameObject obstacle = new GameObject("obstacle");
+        obstacle.transform.position = new Vector3(5, 1, 3);
+        obstacle.AddComponent<FenmeriaCollisionComponent>().Radius = 1f;
+        GameObject go = Character("walker", 1, 3);
+        Frames(2);
+        obstacle.transform.position = new Vector3(15, 1, 15);
+        go.GetComponent<FenmeriaMoveComponent>().setNewTarget(new Vector3(7, 0, 3));
+        float aside = 0;
+        Frames(120, () => aside = System.Math.Max(aside, System.Math.Abs(go.transform.position.z - 3)));
+        Assert.True(aside < 0.1f, "went aside by " + aside);
     }
 
     [Fact]
