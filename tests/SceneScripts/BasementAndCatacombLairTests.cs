@@ -5,9 +5,9 @@ using Melnoro.Script.Generated;
 using Runtime;
 using Xunit;
 
-namespace Gen4
+namespace SceneScripts
 {
-    public class Batch4Tests
+    public class BasementAndCatacombLairTests
     {
         // A new game in the diagram's scene, the player Erica or Cordelia; the sequences its first 3 s start.
         static List<string> Start(Type diagram, bool cordelia)

@@ -5,7 +5,7 @@ using Runtime;
 using UnityEngine;
 using Xunit;
 
-namespace Gen1
+namespace SceneScripts
 {
 	public class SingleFileDiagramsTests
 	{

@@ -6,14 +6,14 @@ using Runtime;
 using UnityEngine;
 using Xunit;
 
-namespace Gen2
+namespace SceneScripts
 {
-	public class Batch2Tests : System.IDisposable
+	public class TombInteriorAndAntiqueShopTests : System.IDisposable
 	{
 		// The game's globals are the engine's one state: a new game after each test (the tomb starts its trap).
 		public void Dispose()
 		{
-			Application.LoadLevel("Gen2Done");
+			Application.LoadLevel("test");
 			LogicManager.NewGame();
 		}
 

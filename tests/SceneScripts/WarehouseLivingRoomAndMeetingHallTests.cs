@@ -6,10 +6,11 @@ using Runtime;
 using UnityEngine;
 using Xunit;
 
-namespace Gen3
+namespace SceneScripts
 {
-	// The generated scene scripts of batch 3, each started by the LogicManager in a scene of its named objects.
-	public class Batch3Tests
+	// The generated scene scripts of Abandoned_Warehouse_Int, LakeHouse_LivingRoom and OldSouthMeetingHall_Interior,
+	// each started by the LogicManager in a scene of its named objects.
+	public class WarehouseLivingRoomAndMeetingHallTests
 	{
 		[Fact]
 		public void AbandonedWarehouseIntStartsTheWalkInThenTheTalkAndSteliossTalkPlaysItsConversation()
