@@ -1,4 +1,4 @@
-namespace FENMERIA.Map.move
+namespace FENMERIA.Map.Move
 {
     //-------------------------------------------------------------------------------------------------
     // CachedPathSegmentStub class

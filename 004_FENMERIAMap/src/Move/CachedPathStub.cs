@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace FENMERIA.Map.move
+namespace FENMERIA.Map.Move
 {
     /// <summary>
     /// Compact copy of a found path. It stores only node and edge IDs so the path can be checked

@@ -7,7 +7,6 @@ using UnityEngine;
 using System.IO;
 using FENMERIA.Common.MathX;
 using FENMERIA.Map.Path;
-using FENMERIA.Map.move;
 
 namespace FENMERIA.Map.Move
 {
