@@ -150,13 +150,13 @@ public class MoveBasicEntity : PathFollowMoveEntity
 		FunctionOnQueryPosition(out position);
 	}
 
-	internal override void OnPathSearchFailed(FENMERIA.Map.Path.SearchRequest x, bool y)
+	internal override void OnPathSearchFailed(FENMERIA.Map.Path.SearchRequest request, bool currentPath)
 	{
 		// Base handling runs before the external delegate in every override below, so delegates
 		// see the state after the base has run.
-		base.OnPathSearchFailed(x, y);
+		base.OnPathSearchFailed(request, currentPath);
 		// -> Execute external delegate
-		if(FunctionOnPathSearchFailed != null) FunctionOnPathSearchFailed(x, y);
+		if(FunctionOnPathSearchFailed != null) FunctionOnPathSearchFailed(request, currentPath);
 
 		// <- Execute external delegate
 	}
@@ -170,11 +170,11 @@ public class MoveBasicEntity : PathFollowMoveEntity
 		// <- Execute external delegate
 	}
 
-	internal override void OnPathSearchFinished(FENMERIA.Map.Path.PathResult x)
+	internal override void OnPathSearchFinished(FENMERIA.Map.Path.PathResult path)
 	{
-		base.OnPathSearchFinished(x);
+		base.OnPathSearchFinished(path);
 		// -> Execute external delegate
-		if(FunctionOnPathSearchFinished != null) FunctionOnPathSearchFinished(x);
+		if(FunctionOnPathSearchFinished != null) FunctionOnPathSearchFinished(path);
 
 		// <- Execute external delegate
 	}
@@ -294,32 +294,32 @@ public class MoveBasicEntity : PathFollowMoveEntity
 		// <- Execute external delegate
 	}
 
-	internal override void OnPathUpdate(FENMERIA.Map.Path.PathResult x, FENMERIA.Map.Path.PathResult y)
+	internal override void OnPathUpdate(FENMERIA.Map.Path.PathResult oldPath, FENMERIA.Map.Path.PathResult newPath)
 	{
-		base.OnPathUpdate(x, y);
+		base.OnPathUpdate(oldPath, newPath);
 
 		// -> Execute external delegate
-		if(FunctionOnPathUpdate != null) FunctionOnPathUpdate(x, y);
+		if(FunctionOnPathUpdate != null) FunctionOnPathUpdate(oldPath, newPath);
 
 		// <- Execute external delegate
 	}
 
-	internal override void OnPathSearchRemoved(bool x)
+	internal override void OnPathSearchRemoved(bool currentPath)
 	{
-		base.OnPathSearchRemoved(x);
+		base.OnPathSearchRemoved(currentPath);
 
 		// -> Execute external delegate
-		if(FunctionOnPathSearchRemoved != null) FunctionOnPathSearchRemoved(x);
+		if(FunctionOnPathSearchRemoved != null) FunctionOnPathSearchRemoved(currentPath);
 
 		// <- Execute external delegate
 	}
 
-	internal override void OnPathRecomputationFailed(FENMERIA.Map.Path.PathResult x, bool y)
+	internal override void OnPathRecomputationFailed(FENMERIA.Map.Path.PathResult path, bool currentPath)
 	{
-		base.OnPathRecomputationFailed(x, y);
+		base.OnPathRecomputationFailed(path, currentPath);
 
 		// -> Execute external delegate
-		if(FunctionOnPathRecomputationFailed != null) FunctionOnPathRecomputationFailed(x, y);
+		if(FunctionOnPathRecomputationFailed != null) FunctionOnPathRecomputationFailed(path, currentPath);
 
 		// <- Execute external delegate
 	}
