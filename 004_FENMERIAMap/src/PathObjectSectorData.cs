@@ -15,8 +15,8 @@ namespace FENMERIA.Map
 		private ushort mSectorID;
 
 		internal abstract uint getMemoryUsage();
-		protected abstract bool initFromStream(SerializeStorage p0);
-		protected abstract void writeToStream(SerializeStorage p0);
+		protected abstract bool initFromStream(SerializeStorage serializer);
+		protected abstract void writeToStream(SerializeStorage serializer);
         
         /// Should be implemented by child SectorDatas
         /// to cache IDs of all sectors which contain parts
@@ -35,9 +35,9 @@ namespace FENMERIA.Map
 			return mParent;
 		}
 
-		internal void setParent(PathObject p0)
+		internal void setParent(PathObject parent)
 		{
-			mParent = p0;
+			mParent = parent;
 		}
 
 		internal ushort getTypeID()
@@ -50,14 +50,14 @@ namespace FENMERIA.Map
 			return (uint) mSectorID;
 		}
 
-		internal virtual void getEdgeConnectDatas(ref List<EdgeConnectDataSet> p0)
+		internal virtual void getEdgeConnectDatas(ref List<EdgeConnectDataSet> gatheredDatasets)
 		{
 		}
 
-		internal virtual void remapSectorNodeIDs(uint[] p0, uint p1)
+		internal virtual void remapSectorNodeIDs(uint[] remapTable, uint numNodes)
 		{ }
 
-		internal virtual void initAfterSectorIntegrated(NavMeshSector p0)
+		internal virtual void initAfterSectorIntegrated(NavMeshSector sector)
 		{}
 
 
