@@ -32,9 +32,9 @@ namespace FENMERIA.Map.Move
         internal abstract bool deregisterObstacle(ref uint pobstacleID);
         internal abstract void updateObstacle(ref uint pobstacleID, ref Common.MathX.Vec3f pPosition, ref Common.MathX.Vec3f pVelocity);
         /// <summary>
-        /// Lists obstacles within pMaxRange of pPosition, up to pMaxQueryResults entries.
+        /// Lists obstacles within pMaxRange of pPosition, leaving out the entity pExcludedEntityID.
         /// </summary>
-        internal abstract void GetDynamicObstaclesInRange(out List<CollisionQueryEntry> pColloissionQueryResult, ref Common.MathX.Vec3f pPosition, float pMaxRange, ref uint pMaxQueryResults);
+        internal abstract void GetDynamicObstaclesInRange(out List<CollisionQueryEntry> pColloissionQueryResult, ref Common.MathX.Vec3f pPosition, float pMaxRange, ref uint pExcludedEntityID);
         internal abstract float GetBiggestObstacleRadius();
         internal abstract void update(Frametime pFrametime);
     }

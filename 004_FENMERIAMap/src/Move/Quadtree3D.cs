@@ -199,11 +199,11 @@ namespace FENMERIA.Map.Move
         /// radius is squared here once. The recursive overload compares squared distances against
         /// it, both on the plane and along the up axis.
         /// </summary>
-        internal void doRangeSearch(ref List<uint> results, ref Vec2f center, float height, float radius, ref uint exeption)
+        internal void doRangeSearch(ref List<uint> results, ref Vec2f center, float height, float radius, ref uint excludedEntity)
         {
             if (this.mRootNode != uint.MaxValue)
             {
-                this.doRangeSearch(ref this.mRootNode, ref results, ref center, height, radius * radius, ref exeption);
+                this.doRangeSearch(ref this.mRootNode, ref results, ref center, height, radius * radius, ref excludedEntity);
             }
         }
 
@@ -212,7 +212,7 @@ namespace FENMERIA.Map.Move
         /// half-width. The node-overlap pruning therefore works with the search radius as a
         /// half-width.
         /// </summary>
-        internal void doRangeSearch(ref uint nextRoot, ref List<uint> results, ref Vec2f center, float height, float radius, ref uint exeption)
+        internal void doRangeSearch(ref uint nextRoot, ref List<uint> results, ref Vec2f center, float height, float radius, ref uint excludedEntity)
         {
             QuadTreeNode node = this.mNodes[(int)nextRoot];
             AABB2Df box = new AABB2Df();
@@ -228,7 +228,7 @@ namespace FENMERIA.Map.Move
                     while (dataPoint != uint.MaxValue)
                     {
                         // The exclusion compares data ids, not entity ids.
-                        if (dataPoint != exeption &&
+                        if (dataPoint != excludedEntity &&
                             this.mData[(int)dataPoint].mPosition.ReduceDimensions(this.mUpComponent).GetDistance2(ref center) <= radius)
                         {
                             // Height test: the squared difference along the up axis must be
@@ -249,7 +249,7 @@ namespace FENMERIA.Map.Move
                     {
                         if (node.mChildren[i] != uint.MaxValue)
                         {
-                            this.doRangeSearch(ref node.mChildren[i], ref results, ref center, height, radius, ref exeption);
+                            this.doRangeSearch(ref node.mChildren[i], ref results, ref center, height, radius, ref excludedEntity);
                         }
                     }
                 }
