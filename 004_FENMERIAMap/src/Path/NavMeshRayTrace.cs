@@ -1037,16 +1037,13 @@ namespace FENMERIA.Map.Path
         /// <param name="vertices">vertex container to use</param>
         private void get2DEdgeStartPoint(out Vec2f result, NavMeshNode node, uint index, Vec3f[] vertices)
         {
-            Vec3f xxx = mMesh.XAxis;
-            Vec3f yyy = mMesh.YAxis;
-
             // The index is wrapped with % 3, so callers may pass i+1 without wrapping it
             // themselves.
             PolygonEdge pe = node.getPolygonEdge(index % 3);
 
             Vec3f vec = vertices[pe.mVertexID];
 
-            Utility.TransformPoint2D(out result, ref vec, ref xxx, ref yyy);
+            Utility.TransformPoint2D(out result, ref vec, ref mMesh.mXAxis, ref mMesh.mYAxis);
         }
         /// <summary>
         /// solve intersection of linear system:
