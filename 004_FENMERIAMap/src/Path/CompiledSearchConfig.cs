@@ -74,9 +74,9 @@ public class CompiledSearchConfig
     for(uint i=0;i < mSurfaceCostFactors.Count; i++)
     {
       // Marks the height class as used if some known character's max height class equals it.
-      for(int curMalafied = 0; (!charUsed) && (curMalafied < characters.Count); curMalafied++)
+      for(int characterIndex = 0; (!charUsed) && (characterIndex < characters.Count); characterIndex++)
       {
-        var config = characters[curMalafied].Characters;
+        var config = characters[characterIndex].Characters;
 
         for(int j = 0; j < config.Count; j++)
         {
@@ -107,9 +107,9 @@ public class CompiledSearchConfig
 
         // Each surface takes the largest factor among all characters, so the joint cost follows
         // the most reluctant one.
-        for(int curMalafied = 0; curMalafied < characters.Count; curMalafied++)
+        for(int characterIndex = 0; characterIndex < characters.Count; characterIndex++)
         {
-          var config = characters[curMalafied].Characters;
+          var config = characters[characterIndex].Characters;
 
           for(int j = 0; j < config.Count; j++)
           {

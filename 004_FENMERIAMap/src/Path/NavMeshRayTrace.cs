@@ -787,8 +787,8 @@ namespace FENMERIA.Map.Path
         /// <returns>minimum height</returns>
         private float getNavNodeHeight(ref GlobalNodeID nodeID)
         {
-            uint nmh = mMesh.GetNode(ref nodeID).getHeightClassID();
-            return mMesh.GetHeightValue(nmh); 
+            uint heightClassID = mMesh.GetNode(ref nodeID).getHeightClassID();
+            return mMesh.GetHeightValue(heightClassID); 
         }
         /// <summary>
         /// check whether the surface type of a node passes the filter
