@@ -404,10 +404,10 @@ public class FenmeriaMoveComponent : FenmeriaSpawnComponent
         {
             // BoundingSphereRadius calculation
             float x = collider.bounds.extents.x; //local x extent of bounding box
-            float y = collider.bounds.extents.z; //local z extent of bounding box
+            float z = collider.bounds.extents.z; //local z extent of bounding box
             // The radius is the half-diagonal of the x/z extents, so it encloses the box's
             // footprint. Extents of 0.3 and 0.4 give a radius of 0.5.
-            Radius = (float)Math.Sqrt(x * x + y * y);
+            Radius = (float)Math.Sqrt(x * x + z * z);
             Height = collider.bounds.extents.y * 2;
             // UpDivergence is the distance from the transform's pivot up to the bounds center.
             // CenterPosition adds it back.
@@ -419,22 +419,22 @@ public class FenmeriaMoveComponent : FenmeriaSpawnComponent
 
             // BoundingSphereRadius calculation
             float x = mesh.sharedMesh.bounds.extents.x * controlledCharacter.lossyScale.x; //local x extent of bounding box * laossy x scale
-            float y = mesh.sharedMesh.bounds.extents.z * controlledCharacter.lossyScale.z; //local z extent of bounding box * lossy z scale
-            Radius = (float)Math.Sqrt(x * x + y * y);
+            float z = mesh.sharedMesh.bounds.extents.z * controlledCharacter.lossyScale.z; //local z extent of bounding box * lossy z scale
+            Radius = (float)Math.Sqrt(x * x + z * z);
             Height = mesh.sharedMesh.bounds.extents.y * 2 * controlledCharacter.lossyScale.y;
         }
         else if (null != renderer)
         {
             float x = renderer.bounds.extents.x; 
-            float y = renderer.bounds.extents.z;
-            Radius = (float)Math.Sqrt(x * x + y * y);
+            float z = renderer.bounds.extents.z;
+            Radius = (float)Math.Sqrt(x * x + z * z);
             Height = renderer.bounds.extents.y * 2;
         }
         else
         {
             float x = controlledCharacter.lossyScale.x;
-            float y = controlledCharacter.lossyScale.z;
-            Radius = (float)Math.Sqrt(x * x + y * y); 
+            float z = controlledCharacter.lossyScale.z;
+            Radius = (float)Math.Sqrt(x * x + z * z); 
             Height = controlledCharacter.lossyScale.y; 
         }
     }
@@ -569,12 +569,12 @@ public class FenmeriaMoveComponent : FenmeriaSpawnComponent
     {
         DrawVelocity();
 
-        float scaling = 2.0f;
-        float scaling2 = 0.5f;
+        float heightFactor = 2.0f;
+        float meshCenterXOffset = 0.5f;
 
         // The gizmo mesh is scaled so a radius of 0.5 and a height of 2 give a scale of 1.
-        float scaleCircle = Radius / scaling2;
-        float scaleCylinder = Height / scaling;
+        float scaleCircle = Radius / meshCenterXOffset;
+        float scaleCylinder = Height / heightFactor;
         Vector3 circle = new Vector3(scaleCircle, scaleCylinder, scaleCircle);
 
         FenmeriaWorld.MoveCompMaterial.SetPass(1);
@@ -743,8 +743,8 @@ public class FenmeriaMoveComponent : FenmeriaSpawnComponent
         // The entity reports feet positions. Adding (CenterPosition - FeetPosition), which is (0,
         // Height/2, 0), turns it into a center target. With height 2 and a reported y of 0, the
         // center goes to y 1.
-        Vector3 hieffDiff = CenterPosition - FeetPosition;
-        posit += hieffDiff;
+        Vector3 centerOffset = CenterPosition - FeetPosition;
+        posit += centerOffset;
         if (AutoMove == true)
         {
             if (IsUsingPhysicsWithRigidbody()) { }
@@ -760,14 +760,14 @@ public class FenmeriaMoveComponent : FenmeriaSpawnComponent
 
     void onSetDirSendFunc(ref Vec3f forward)
     {
-        Vector3 hin = new Vector3(forward.mX, forward.mY, forward.mZ);
+        Vector3 direction = new Vector3(forward.mX, forward.mY, forward.mZ);
         if (AutoMove == true)
         {
             if (IsUsingPhysicsWithRigidbody()) { }
             else
             {
-                hin.y = 0;
-                controlledCharacter.LookAt(controlledCharacter.position + hin);
+                direction.y = 0;
+                controlledCharacter.LookAt(controlledCharacter.position + direction);
             }
         }
     }
