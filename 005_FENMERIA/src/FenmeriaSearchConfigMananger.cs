@@ -3,10 +3,8 @@ using UnityEngine;
 using FENMERIA.Common.MathX;
 using FENMERIA.Map;
 using FENMERIA.Map.Move;
-using Endiness = FENMERIA.Common.Platform.Endian.Endiness;
 using FENMERIA.Map.Path;
 using System;
-using A = FenmeriaWorld;
 
 
 /// <summary>

@@ -7,7 +7,6 @@ using System.IO;
 using Endiness = FENMERIA.Common.Platform.Endian.Endiness;
 using FENMERIA.Map.Path;
 using System;
-using A = FenmeriaWorld;
 
 
 [AddComponentMenu("")]
