@@ -726,7 +726,7 @@ public class FenmeriaWorld : MonoBehaviour
         foreach (KeyValuePair<ushort, string> kvp in key2surface)
         {            
             // Surface IDs come from getSurfaceTypes; a node whose surface ID is missing from that
-            // list would throw at line 973.
+            // list would throw at points[sid] in the loop over the nodes above.
             surfVertices[kvp.Value] = points[kvp.Key].ToArray();
         }
 
