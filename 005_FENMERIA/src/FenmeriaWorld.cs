@@ -354,11 +354,11 @@ public class FenmeriaWorld : MonoBehaviour
         float deltaTime = Time.maximumDeltaTime;
         float sleepTime = 0.0f;
 		uint maxDeltaMilliSeconds = (uint)(Math.Max(deltaTime,sleepTime) * 1000.0f);
-		uint currTilSeconds = (uint)(Time.time * 1000);
+		uint currentTimeMS = (uint)(Time.time * 1000);
 
         // Results are fetched right after the update in the same frame, so entity positions
         // reflect this step.
-        mTimeBudgetUsage = mSimworld.startUpdate(ref maxDeltaMilliSeconds, ref currTilSeconds);
+        mTimeBudgetUsage = mSimworld.startUpdate(ref maxDeltaMilliSeconds, ref currentTimeMS);
 		mSimworld.fetchResults();
 		
 		// initialise any yet-to-be-initialised move components here
