@@ -84,9 +84,9 @@ internal class SectionedStream : System.IO.Stream
         // Clamps the read to the bytes left in the section; going through float loses precision
         // above 2^24 bytes.
         ulong count = (ulong)System.Math.Min((float)(mEnd - mCurrPos), (float)numBytes);
-        ulong dd =(ulong)mFullStream.Read(dstBuffer, offset, (int)count);
-        mCurrPos += dd;
-        return((int)dd);
+        ulong bytesRead =(ulong)mFullStream.Read(dstBuffer, offset, (int)count);
+        mCurrPos += bytesRead;
+        return((int)bytesRead);
     }
     public override void Write(byte[] srcBuffer, int offset, int numBytes)
     {
