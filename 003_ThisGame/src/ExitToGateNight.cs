@@ -31,18 +31,18 @@ public class ExitToGateNight : MonoBehaviour
 	
 	void SpeechAudioPlayer()
 	{
-		GameObject introSpeechSequence2 = GameObject.Find("IntroSpeechSequence");
-		if(!introSpeechSequence2)
+		GameObject introSpeechSequence = GameObject.Find("IntroSpeechSequence");
+		if(!introSpeechSequence)
 		{
-			introSpeechSequence2 = SequenceProxy.CreateSequenceProxy("IntroSpeechSequence");
+			introSpeechSequence = SequenceProxy.CreateSequenceProxy("IntroSpeechSequence");
 		}
-		ISequence sequence2 = introSpeechSequence2.GetComponent<Sequence>();
-		if(sequence2 == null)
+		ISequence sequence = introSpeechSequence.GetComponent<Sequence>();
+		if(sequence == null)
 		{
-			sequence2 = introSpeechSequence2.GetComponent<SequenceProxy>();
+			sequence = introSpeechSequence.GetComponent<SequenceProxy>();
 		}
 		// Plays the resolved sequence, whether a Sequence or a SequenceProxy.
-		sequence2.Play(null);
+		sequence.Play(null);
 	}
 	
 	void LeaveIntro()
