@@ -122,10 +122,10 @@ namespace FENMERIA.Map.Build
         }
 
         /// <summary>
-        /// Removes any queued entry for this edge from both lists before linking it to k, so Repair
+        /// Removes any queued entry for this edge from both lists before linking it to neighbourID, so Repair
         /// will not overwrite the link.
         /// </summary>
-        internal void SetConnection(NavMeshNode node, GlobalNodeID id, int edge, GlobalNodeID k)
+        internal void SetConnection(NavMeshNode node, GlobalNodeID id, int edge, GlobalNodeID neighbourID)
         {
             //assuming ALL newNeighborships are deleted!
 
@@ -143,7 +143,7 @@ namespace FENMERIA.Map.Build
                     if (nb.mEdgeID == edge)
                         mOldNeighborship.RemoveAt(i);
             }
-            node.getPolygonEdge((uint)edge).NeighbourIDInternal = k;
+            node.getPolygonEdge((uint)edge).NeighbourIDInternal = neighbourID;
         }
 
         internal void Repair()
