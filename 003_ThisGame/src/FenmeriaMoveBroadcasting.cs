@@ -37,8 +37,8 @@ public class FenmeriaMoveBroadcasting : MonoBehaviour
 
 	private void onMoveSendFunc(ref Vec3f moveVector)
 	{
-		Vector3 pos = new Vector3(moveVector.X, moveVector.Y, moveVector.Z);
-		gameObject.BroadcastMessage("onFenmeriaMapMove", pos, SendMessageOptions.DontRequireReceiver);
+		Vector3 move = new Vector3(moveVector.X, moveVector.Y, moveVector.Z);
+		gameObject.BroadcastMessage("onFenmeriaMapMove", move, SendMessageOptions.DontRequireReceiver);
 	}
 
 	private void onSetPosSendFunc(ref Vec3f position)
@@ -56,8 +56,8 @@ public class FenmeriaMoveBroadcasting : MonoBehaviour
 
 	private void onSetDirSendFunc(ref Vec3f direction)
 	{
-		Vector3 pos = new Vector3(direction.X, direction.Y, direction.Z);
-		gameObject.BroadcastMessage("onFenmeriaMapSetDir", pos, SendMessageOptions.DontRequireReceiver);
+		Vector3 dir = new Vector3(direction.X, direction.Y, direction.Z);
+		gameObject.BroadcastMessage("onFenmeriaMapSetDir", dir, SendMessageOptions.DontRequireReceiver);
 	}
 
 	private void onStartIdleSendFunc()
@@ -88,14 +88,14 @@ public class FenmeriaMoveBroadcasting : MonoBehaviour
 
 	private void onStartFollowingPathSendFunc(ref Vec3f expectedDirection)
 	{
-		Vector3 pos = new Vector3(expectedDirection.X, expectedDirection.Y, expectedDirection.Z);
-		gameObject.BroadcastMessage("onFenmeriaMapStartFollowingPath", pos, SendMessageOptions.DontRequireReceiver);
+		Vector3 dir = new Vector3(expectedDirection.X, expectedDirection.Y, expectedDirection.Z);
+		gameObject.BroadcastMessage("onFenmeriaMapStartFollowingPath", dir, SendMessageOptions.DontRequireReceiver);
 	}
 
 	private void onStartMotionSendFunc(ref Vec3f direction)
 	{
-		Vector3 pos = new Vector3(direction.X, direction.Y, direction.Z);
-		gameObject.BroadcastMessage("onFenmeriaMapStartMotion", pos, SendMessageOptions.DontRequireReceiver);
+		Vector3 dir = new Vector3(direction.X, direction.Y, direction.Z);
+		gameObject.BroadcastMessage("onFenmeriaMapStartMotion", dir, SendMessageOptions.DontRequireReceiver);
 	}
 
 	private void onSurfaceTypeChangedSendFunc(ref ushort oldSurfaceTypeID, ref ushort newSurfaceTypeID)
