@@ -182,7 +182,6 @@ public class FenmeriaMoveBroadcasting : MonoBehaviour
 		entity.FunctionOnTargetBlocked			-= onTargetBlockedSendFunc;
 		entity.FunctionOnTargetReached			-= onTargetReachedSendFunc;
 
-		entity = null;
 		// fenmeriaMove is kept: its next init event connects this component again, and a later
 		// deinit call returns early because the move component has cleared its entity by then.
 
