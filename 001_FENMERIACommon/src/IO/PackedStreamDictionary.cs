@@ -110,7 +110,7 @@ namespace FENMERIA.Common.IO
                 mPackedStream = underlyingStream;
                 mPackedStreamStart = (ulong)mPackedStream.Position;
 
-                writeToStream((byte)X_PACKED_DICT_ID);
+                writeToStream(X_PACKED_DICT_ID);
                 writeToStream((uint)X_PACKED_DICT_BINVERSION);
                 // Zero table and end positions mark an unfinished header; an open of an existing
                 // container rejects them, so a container never closed cannot be reopened.

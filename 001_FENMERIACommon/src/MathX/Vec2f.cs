@@ -161,7 +161,7 @@ namespace FENMERIA.Common.MathX
         internal float GetLength()
         {
             // The square root is taken in double on the float sum, then narrowed back to float.
-            float length = (float)Math.Sqrt((double)(GetLength2()));
+            float length = (float)Math.Sqrt(GetLength2());
 
             return (length);
         }
