@@ -254,11 +254,7 @@ namespace FENMERIA.Common.IO
 
             // Each call returns a new read-only window over the shared container, so reads from
             // several windows move the same underlying position.
-            var ss = new SectionedStream(name, mPackedStream, section.mStart, section.mEnd, mSingleStreams);
-
-
-            Stream rs = (Stream)ss;
-            return (rs);
+            return new SectionedStream(name, mPackedStream, section.mStart, section.mEnd, mSingleStreams);
         }
         internal override bool containsStream(string name)
         {
