@@ -2560,7 +2560,7 @@ namespace FENMERIA.Map.Move
 			// The first slice is moved forward if it lies before the tangent direction. maxSlice
 			// then advances until it passes the other tangent.
 			if(dotp > 0) {
-				minSlice = (minSlice + (uint)1) % mInvMotionSlice.NumDirections; 
+				minSlice = (minSlice + 1) % mInvMotionSlice.NumDirections; 
 			}
 			maxSlice = minSlice;
 
@@ -2575,12 +2575,12 @@ namespace FENMERIA.Map.Move
 					} else {
 						// Stepping back from slice 0 wraps in uint arithmetic. The modulo gives
 						// the correct last slice only when NumDirections is a power of two.
-						maxSlice = (maxSlice-(uint)1) % mInvMotionSlice.NumDirections;
+						maxSlice = (maxSlice-1) % mInvMotionSlice.NumDirections;
 						break;
 					}
 				}
 
-				maxSlice = (maxSlice+(uint)1) % mInvMotionSlice.NumDirections;
+				maxSlice = (maxSlice+1) % mInvMotionSlice.NumDirections;
 			}
 
 			return true;
