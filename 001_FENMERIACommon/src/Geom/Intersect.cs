@@ -127,7 +127,7 @@ namespace FENMERIA.Common.Geom
         {
             hit = origin;
             float denom = dir.DotProduct(ref normal);
-            if (Math.Abs(denom) < MathDefines.X_EPSILON_F * MathDefines.X_EPSILON_F)
+            if (Math.Abs(denom) < MathDefines.X_EPSILON_F_SQR)
                 return false;
             Vec3f toPlane = planePoint - origin;
             hit = origin + dir * (toPlane.DotProduct(ref normal) / denom);
