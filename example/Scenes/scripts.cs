@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using System.Reflection.Emit;
 using Melnoro.LogicManager;
 using Melnoro.Script.Generated;
 using UnityEngine;
@@ -107,7 +108,7 @@ namespace Scenes
                 for (int i = 0; i + 10 <= il.Length; i++)
                 {
                     // ldstr "name", then call or callvirt.
-                    if (il[i] != 0x72 || il[i + 4] != 0x70 || (il[i + 5] != 0x28 && il[i + 5] != 0x6F))
+                    if (il[i] != OpCodes.Ldstr.Value || il[i + 4] != 0x70 || (il[i + 5] != OpCodes.Call.Value && il[i + 5] != OpCodes.Callvirt.Value))
                     {
                         continue;
                     }

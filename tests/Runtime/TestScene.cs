@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Reflection.Emit;
 using Melnoro.LogicManager;
 using Melnoro.Script.Generated;
 using UnityEngine;
@@ -36,7 +37,7 @@ namespace Runtime
 				for (int i = 0; i + 10 <= il.Length; i++)
 				{
 					// ldstr "name", then call or callvirt.
-					if (il[i] != 0x72 || il[i + 4] != 0x70 || (il[i + 5] != 0x28 && il[i + 5] != 0x6F)) continue;
+					if (il[i] != OpCodes.Ldstr.Value || il[i + 4] != 0x70 || (il[i + 5] != OpCodes.Call.Value && il[i + 5] != OpCodes.Callvirt.Value)) continue;
 					string called = reset.Module.ResolveMethod(BitConverter.ToInt32(il, i + 6)).Name;
 					if (!called.StartsWith("FindScene")) continue;
 					string name = reset.Module.ResolveString(BitConverter.ToInt32(il, i + 1));
