@@ -563,10 +563,10 @@ public class FenmeriaWorld : MonoBehaviour
 		// recompiled after the mesh changes.
 		CompiledSearchConfig csc = conf.compile(mNavmesh);
 		
-		Vec3f p1 = new Vec3f(start.x, start.y, start.z);
-		Vec3f p2 = new Vec3f(target.x, target.y, target.z);
+		Vec3f startPos = new Vec3f(start.x, start.y, start.z);
+		Vec3f targetPos = new Vec3f(target.x, target.y, target.z);
 		
-		SearchRequest request = new SearchRequest(p1, p2, csc);
+		SearchRequest request = new SearchRequest(startPos, targetPos, csc);
 		request.setPathSmoothing(SearchRequest.PathSmoothing.PATH_SMOOTHED);
 		
 		MidpointPathSearch midpointSearch = new MidpointPathSearch(mNavmesh);
