@@ -186,7 +186,7 @@ public class BlockingPlane : BlockingObject
 		
 		// Same triangles with reversed winding, so submesh 1 is the back face and each side takes
 		// its own colour.
-		int[] triangles2 = new int[6] {
+		int[] backTriangles = new int[6] {
 			1, 2, 0,
 			3, 2, 1 
 		};
@@ -195,7 +195,7 @@ public class BlockingPlane : BlockingObject
 		
 		mesh.subMeshCount = 2;
 		mesh.SetTriangles (triangles, 0);
-		mesh.SetTriangles (triangles2, 1);
+		mesh.SetTriangles (backTriangles, 1);
 		
 		//create mesh material
 		
