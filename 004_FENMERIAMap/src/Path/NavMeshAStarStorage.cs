@@ -94,13 +94,13 @@ namespace FENMERIA.Map.Path
 
             // The start node list is rebuilt on every new goal; the NodeIDMapping entries from an
             // earlier goal are dropped by the Clear below.
-            List<StartNode> l1 = new List<StartNode>();
-            goal.GetStartNodes(ref l1);
+            List<StartNode> startNodes = new List<StartNode>();
+            goal.GetStartNodes(ref startNodes);
             mStartNodes.Clear();
 
-            for (int i = 0; i < l1.Count; ++i)
+            for (int i = 0; i < startNodes.Count; ++i)
             {
-                GlobalNodeID nodeID = l1[i].mNodeID;
+                GlobalNodeID nodeID = startNodes[i].mNodeID;
                 // The mapping keeps the storage object for each start node, so getNodeID can later
                 // tell the start nodes apart by reference.
                 mStartNodes.Add(new NodeIDMapping(getAStarNode(ref nodeID), ref nodeID));
@@ -171,16 +171,16 @@ namespace FENMERIA.Map.Path
         /// <param name="g">new g value</param>
         internal void updateNodeOnCloseList(ref GlobalNodeID nodeID, ref EdgeID parentEdge, float g)
         {
-            AStarNode n1 = this.mNodes.getNode(ref nodeID);
+            AStarNode node = this.mNodes.getNode(ref nodeID);
 
             // A path that is equal or dearer changes nothing, and no propagation is done.
-            if (g < n1.mG) //update node
+            if (g < node.mG) //update node
             {
                 // F is moved by the difference in G so the heuristic part stays as it was. For
                 // example, F 10 with G 4 becomes F 8 when G drops to 2.
-                n1.mF -= n1.mG; n1.mF += g;
-                n1.mG = g;
-                n1.mParentEdge = parentEdge;
+                node.mF -= node.mG; node.mF += g;
+                node.mG = g;
+                node.mParentEdge = parentEdge;
 
                 // Nodes are taken from the end, so the lower costs spread depth first through the
                 // closed region.
@@ -190,42 +190,42 @@ namespace FENMERIA.Map.Path
                 while (mUpdateStack.Count > 0)
                 {
                     //pop the last node
-                    GlobalNodeID n2 = mUpdateStack[mUpdateStack.Count - 1];
-                    // n1 is now the node being expanded, not the node passed in; its lowered G is
+                    GlobalNodeID poppedNodeID = mUpdateStack[mUpdateStack.Count - 1];
+                    // node is now the node being expanded, not the node passed in; its lowered G is
                     // the base for the neighbours' costs.
-                    n1 = this.mNodes.getNode(ref n2);
+                    node = this.mNodes.getNode(ref poppedNodeID);
                     mUpdateStack.RemoveAt(mUpdateStack.Count - 1);
 
-                    MidpointAStarMap.OutEdgeIterator i = mMap.getOutEdgeIter(n2);
-                    FENMERIA.Common.MathX.Vec3f middlepoint = mMap.getNodePos(ref n2);
+                    MidpointAStarMap.OutEdgeIterator i = mMap.getOutEdgeIter(poppedNodeID);
+                    FENMERIA.Common.MathX.Vec3f middlepoint = mMap.getNodePos(ref poppedNodeID);
 
                     //compute g-Update for all neighborpoints
                     for (; i.isValid() == true; ++i)
                     {
                         EdgeID ne = i.GetCurrentEdgeID();
-                        GlobalNodeID n3 = mMap.getEndNode(ref ne);
+                        GlobalNodeID outNodeID = mMap.getEndNode(ref ne);
 
-                        AStarNode rOutNode = mNodes.getNode(ref n3);
+                        AStarNode rOutNode = mNodes.getNode(ref outNodeID);
                         // The edge cost is measured from the popped node's position, the same base
                         // used when the search expands a node.
                         float edgecost = mEdgeCost.computeEdgeCost(ref middlepoint, ne);
                         //check, if new g value is cheaper
-                        if (n1.mG + edgecost < rOutNode.mG)
+                        if (node.mG + edgecost < rOutNode.mG)
                         {
                             //check, if node was visited -> if yes, update it, and place it in the mUpdateStack to update it's neighbors
-                            if(mNodes.getFlags(ref n3) != StorageNodeFlags.UNVISITED)
+                            if(mNodes.getFlags(ref outNodeID) != StorageNodeFlags.UNVISITED)
                             {
                                 // Only visited nodes are lowered here; an unvisited node gets its
                                 // G when the search first reaches it.
-                                float newG = n1.mG + edgecost;
+                                float newG = node.mG + edgecost;
                                 rOutNode.mF -= rOutNode.mG; rOutNode.mF += newG;
                                 rOutNode.mG = newG;
                                 rOutNode.mParentEdge = ne;
                                 // A node still on the open list is reordered because its F changed.
-                                if (mNodes.getFlags(ref n3) == StorageNodeFlags.OPENLIST) mOpenList.update(ref rOutNode);
+                                if (mNodes.getFlags(ref outNodeID) == StorageNodeFlags.OPENLIST) mOpenList.update(ref rOutNode);
                                 // Each lowered node is pushed again. This ends because a node is
                                 // pushed only when its G strictly drops.
-                                mUpdateStack.Add(n3);
+                                mUpdateStack.Add(outNodeID);
                             }
                         }
                         
@@ -241,18 +241,18 @@ namespace FENMERIA.Map.Path
         /// <param name="g">new g value</param>
         internal void updateNodeOnOpenList(ref GlobalNodeID nodeID, ref EdgeID parentEdge, float g)
         {
-            AStarNode n1 = this.mNodes.getNode(ref nodeID);
+            AStarNode node = this.mNodes.getNode(ref nodeID);
 
             // The node is kept unless the new path is strictly cheaper, so ties leave the first
             // parent in place.
-            if (g >= n1.mG) return;
+            if (g >= node.mG) return;
 
-            n1.mF -= n1.mG; n1.mF += g;
-            n1.mG = g;
-            n1.mParentEdge = parentEdge;
+            node.mF -= node.mG; node.mF += g;
+            node.mG = g;
+            node.mParentEdge = parentEdge;
 
             // Because F has changed, the open list has to reorder the node.
-            mOpenList.update(ref n1);
+            mOpenList.update(ref node);
         }
         /// <summary>
         /// check, if node in open list
