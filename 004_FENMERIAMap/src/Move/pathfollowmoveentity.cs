@@ -2515,59 +2515,59 @@ namespace FENMERIA.Map.Move
 			Vec2f avgpoint = (destPoint + center)*0.5f;
 			
 			// distance from avgpoint to the visible surface as seen from start
-			float center2 = radius*radius;
+			float radiusSqr = radius*radius;
 
 			// distance from avgpoint to start
-			float center1 = spread*spread;
-			float center3 = spread;
-			if(center3 < MathDefines.X_EPSILON_F)
+			float spreadSqr = spread*spread;
+			float centerDistance = spread;
+			if(centerDistance < MathDefines.X_EPSILON_F)
 			{
 				minSlice = 0;
 				maxSlice = mInvMotionSlice.NumDirections;
 				return true;
 			}
 
-			float center4 = 1.0f/center3;
+			float invCenterDistance = 1.0f/centerDistance;
 			// This is the intersection of the obstacle circle with the Thales circle over the
-			// segment, which gives the tangent points. If center6 is negative, every slice is
+			// segment, which gives the tangent points. If halfChordSqr is negative, every slice is
 			// reported.
-			float center5 = (center2 - center1 + center3*center3) * center4 * 0.5f;
-			float center6 = center2-center5*center5;
-			if(center6 < 0) 
+			float chordDistance = (radiusSqr - spreadSqr + centerDistance*centerDistance) * invCenterDistance * 0.5f;
+			float halfChordSqr = radiusSqr-chordDistance*chordDistance;
+			if(halfChordSqr < 0) 
 			{
 				minSlice = 0;
 				maxSlice = mInvMotionSlice.NumDirections;
 				return true;
 			}
-			float center7 = (float)System.Math.Sqrt(center6);
-			Vec2f center8 = destPoint + (avgpoint - destPoint)*center5*center4;
-			Vec2f center9 = new Vec2f(-1.0f*center7*center4*(avgpoint.mY - destPoint.mY),
-				center7*center4*(avgpoint.mX - destPoint.mX));
+			float halfChord = (float)System.Math.Sqrt(halfChordSqr);
+			Vec2f chordMidpoint = destPoint + (avgpoint - destPoint)*chordDistance*invCenterDistance;
+			Vec2f chordOffset = new Vec2f(-1.0f*halfChord*invCenterDistance*(avgpoint.mY - destPoint.mY),
+				halfChord*invCenterDistance*(avgpoint.mX - destPoint.mX));
 
-			Vec2f center10 = center8 + center9;
-			Vec2f center11 = center8 - center9;
-			Vec2f center1A = center10 - center;
-			Vec2f center1B = center11 - center;
+			Vec2f tangentPointA = chordMidpoint + chordOffset;
+			Vec2f tangentPointB = chordMidpoint - chordOffset;
+			Vec2f tangentDirA = tangentPointA - center;
+			Vec2f tangentDirB = tangentPointB - center;
 
-			center1A.Normalize();
-			center1B.Normalize();
+			tangentDirA.Normalize();
+			tangentDirB.Normalize();
 	
-			minSlice = this.mInvMotionSlice.MapDirToSlice(center1B);
+			minSlice = this.mInvMotionSlice.MapDirToSlice(tangentDirB);
 
-			Vec2f z = mInvMotionSlice.GetSliceDirection(minSlice);
-			float dotp = center1B.GetDeterminant(ref z);
+			Vec2f minSliceDir = mInvMotionSlice.GetSliceDirection(minSlice);
+			float minSliceSide = tangentDirB.GetDeterminant(ref minSliceDir);
 
 			// The first slice is moved forward if it lies before the tangent direction. maxSlice
 			// then advances until it passes the other tangent.
-			if(dotp > 0) {
+			if(minSliceSide > 0) {
 				minSlice = (minSlice + 1) % mInvMotionSlice.NumDirections; 
 			}
 			maxSlice = minSlice;
 
 			while(true) {
-				Vec2f z1 = mInvMotionSlice.GetSliceDirection(maxSlice);
-				float z2 = center1A.GetDeterminant(ref z1);
-				if(z2 < 0) {
+				Vec2f maxSliceDir = mInvMotionSlice.GetSliceDirection(maxSlice);
+				float maxSliceSide = tangentDirA.GetDeterminant(ref maxSliceDir);
+				if(maxSliceSide < 0) {
 					if(maxSlice == minSlice) {
 						minSlice = uint.MaxValue;
 						maxSlice = uint.MaxValue;
