@@ -520,7 +520,7 @@ namespace FENMERIA.Map
 				n.setHighLevelGraphNodeID(GlobalNodeID.INVALID_NODEID);
 				storage.readValue(ref tmp, ref n.mHeightClassID);
 				storage.readValue(ref tmp, ref n.mSurfaceTypeID);
-				byte flags = (byte)0;
+				byte flags = 0;
 				// The flags byte is read to keep the stream aligned, but its value is discarded.
 				storage.readValue(ref tmp, ref flags);
 				PolygonEdgeList pList = n.getPolygonPtr();
@@ -627,7 +627,7 @@ namespace FENMERIA.Map
 				NavMeshNode n = mNodes[nodeID];
 				storage.writeValue("heightclass", n.mHeightClassID);
 				storage.writeValue("surfacetypeid", n.mSurfaceTypeID);
-				byte flags = (byte)0;
+				byte flags = 0;
 				storage.writeValue("flags", flags);
 				for (uint polyID = 0; polyID < 3; ++polyID)
 				{

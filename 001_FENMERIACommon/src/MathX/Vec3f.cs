@@ -180,7 +180,7 @@ namespace FENMERIA.Common.MathX
         internal float GetLength()
         {
             float result;
-            result = (float)System.Math.Sqrt((double)GetLength2());
+            result = (float)System.Math.Sqrt(GetLength2());
             return result;
         }
 
