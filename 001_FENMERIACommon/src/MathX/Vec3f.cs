@@ -201,7 +201,7 @@ namespace FENMERIA.Common.MathX
         /// </summary>
         internal float Normalize()
         {
-            float dist = (float)GetLength();
+            float dist = GetLength();
             if (dist == 0.0f) return 0.0f;
             float invDist = 1.0f / dist;
             mX *= invDist;

@@ -149,7 +149,7 @@ namespace FENMERIA.Common.Serialize
                 // after the marker.
                 readNamesLookupTables();
 
-                uint optValue = (uint)DataStreamer.ReadDataUInt32(mStream);
+                uint optValue = DataStreamer.ReadDataUInt32(mStream);
                 mFeatures = (SerializerFeature)optValue;
             }
             return true;
