@@ -379,35 +379,35 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// If iv exists, the game-over steps run from its completion. Otherwise they run here at
+        /// If sceneVar_Global_FadeOut exists, the game-over steps run from its completion. Otherwise they run here at
         /// once.
         /// </summary>
         public void point_db5ade99_48aa_471e_affc_b96598429eb1_After([In]object sender, [In]System.EventArgs args)
         {
-            if ((object)iv != null)
+            if ((object)sceneVar_Global_FadeOut != null)
             {
-                ((ISequence)iv).Play(point_e8ae39f2_960b_4efc_97be_b66c1d5bde75_After);
+                ((ISequence)sceneVar_Global_FadeOut).Play(point_e8ae39f2_960b_4efc_97be_b66c1d5bde75_After);
             }
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                // The death message is set before iw, ix, iy and iz start, so anything they
+                // The death message is set before sceneVar_Cemetery_TombInterior_GoTo_GameOver, sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow, sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever and sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever start, so anything they
                 // trigger reads the new message.
                 _GlobalVariables_.GameOverScreen_DeathMesssageString = "TombLegLockKeithWhileNotDistracted";
-                // iw, ix, iy and iz always start in this order, each skipped with a log line if
+                // sceneVar_Cemetery_TombInterior_GoTo_GameOver, sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow, sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever and sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever always start in this order, each skipped with a log line if
                 // null. All are played with a null callback, so none waits for the one before it.
-                if ((object)iw != null)
+                if ((object)sceneVar_Cemetery_TombInterior_GoTo_GameOver != null)
                 {
-                    ((ISequence)iw).Play(null);
-                    if ((object)ix != null)
+                    ((ISequence)sceneVar_Cemetery_TombInterior_GoTo_GameOver).Play(null);
+                    if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow != null)
                     {
-                        ((ISequence)ix).Play(null);
-                        if ((object)iy != null)
+                        ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow).Play(null);
+                        if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                         {
-                            ((ISequence)iy).Play(null);
-                            if ((object)iz != null)
+                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever).Play(null);
+                            if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                             {
-                                ((ISequence)iz).Play(null);
+                                ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
                             }
                             else
                             {
@@ -417,9 +417,9 @@ namespace Melnoro.Script.Generated
                         else
                         {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
-                            if ((object)iz != null)
+                            if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                             {
-                                ((ISequence)iz).Play(null);
+                                ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
                             }
                             else
                             {
@@ -430,12 +430,12 @@ namespace Melnoro.Script.Generated
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        if ((object)iy != null)
+                        if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                         {
-                            ((ISequence)iy).Play(null);
-                            if ((object)iz != null)
+                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever).Play(null);
+                            if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                             {
-                                ((ISequence)iz).Play(null);
+                                ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
                             }
                             else
                             {
@@ -445,9 +445,9 @@ namespace Melnoro.Script.Generated
                         else
                         {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
-                            if ((object)iz != null)
+                            if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                             {
-                                ((ISequence)iz).Play(null);
+                                ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
                             }
                             else
                             {
@@ -459,15 +459,15 @@ namespace Melnoro.Script.Generated
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if ((object)ix != null)
+                    if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow != null)
                     {
-                        ((ISequence)ix).Play(null);
-                        if ((object)iy != null)
+                        ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow).Play(null);
+                        if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                         {
-                            ((ISequence)iy).Play(null);
-                            if ((object)iz != null)
+                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever).Play(null);
+                            if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                             {
-                                ((ISequence)iz).Play(null);
+                                ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
                             }
                             else
                             {
@@ -477,9 +477,9 @@ namespace Melnoro.Script.Generated
                         else
                         {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
-                            if ((object)iz != null)
+                            if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                             {
-                                ((ISequence)iz).Play(null);
+                                ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
                             }
                             else
                             {
@@ -490,12 +490,12 @@ namespace Melnoro.Script.Generated
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        if ((object)iy != null)
+                        if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                         {
-                            ((ISequence)iy).Play(null);
-                            if ((object)iz != null)
+                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever).Play(null);
+                            if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                             {
-                                ((ISequence)iz).Play(null);
+                                ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
                             }
                             else
                             {
@@ -505,9 +505,9 @@ namespace Melnoro.Script.Generated
                         else
                         {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
-                            if ((object)iz != null)
+                            if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                             {
-                                ((ISequence)iz).Play(null);
+                                ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
                             }
                             else
                             {
@@ -526,18 +526,18 @@ namespace Melnoro.Script.Generated
         public void point_e8ae39f2_960b_4efc_97be_b66c1d5bde75_After([In]object sender, [In]System.EventArgs args)
         {
             _GlobalVariables_.GameOverScreen_DeathMesssageString = "TombLegLockKeithWhileNotDistracted";
-            if ((object)iw != null)
+            if ((object)sceneVar_Cemetery_TombInterior_GoTo_GameOver != null)
             {
-                ((ISequence)iw).Play(null);
-                if ((object)ix != null)
+                ((ISequence)sceneVar_Cemetery_TombInterior_GoTo_GameOver).Play(null);
+                if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow != null)
                 {
-                    ((ISequence)ix).Play(null);
-                    if ((object)iy != null)
+                    ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow).Play(null);
+                    if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                     {
-                        ((ISequence)iy).Play(null);
-                        if ((object)iz != null)
+                        ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever).Play(null);
+                        if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                         {
-                            ((ISequence)iz).Play(null);
+                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
                         }
                         else
                         {
@@ -547,9 +547,9 @@ namespace Melnoro.Script.Generated
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        if ((object)iz != null)
+                        if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                         {
-                            ((ISequence)iz).Play(null);
+                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
                         }
                         else
                         {
@@ -560,12 +560,12 @@ namespace Melnoro.Script.Generated
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if ((object)iy != null)
+                    if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                     {
-                        ((ISequence)iy).Play(null);
-                        if ((object)iz != null)
+                        ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever).Play(null);
+                        if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                         {
-                            ((ISequence)iz).Play(null);
+                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
                         }
                         else
                         {
@@ -575,9 +575,9 @@ namespace Melnoro.Script.Generated
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        if ((object)iz != null)
+                        if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                         {
-                            ((ISequence)iz).Play(null);
+                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
                         }
                         else
                         {
@@ -589,15 +589,15 @@ namespace Melnoro.Script.Generated
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if ((object)ix != null)
+                if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow != null)
                 {
-                    ((ISequence)ix).Play(null);
-                    if ((object)iy != null)
+                    ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow).Play(null);
+                    if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                     {
-                        ((ISequence)iy).Play(null);
-                        if ((object)iz != null)
+                        ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever).Play(null);
+                        if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                         {
-                            ((ISequence)iz).Play(null);
+                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
                         }
                         else
                         {
@@ -607,9 +607,9 @@ namespace Melnoro.Script.Generated
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        if ((object)iz != null)
+                        if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                         {
-                            ((ISequence)iz).Play(null);
+                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
                         }
                         else
                         {
@@ -620,12 +620,12 @@ namespace Melnoro.Script.Generated
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if ((object)iy != null)
+                    if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                     {
-                        ((ISequence)iy).Play(null);
-                        if ((object)iz != null)
+                        ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever).Play(null);
+                        if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                         {
-                            ((ISequence)iz).Play(null);
+                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
                         }
                         else
                         {
@@ -635,9 +635,9 @@ namespace Melnoro.Script.Generated
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        if ((object)iz != null)
+                        if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                         {
-                            ((ISequence)iz).Play(null);
+                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
                         }
                         else
                         {
@@ -654,20 +654,20 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// This plays ix, iy and iz in order, skipping any that are null, with no completion
-        /// callbacks. It is the same tail as the game-over chain, without iw or the message.
+        /// This plays sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow, sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever and sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever in order, skipping any that are null, with no completion
+        /// callbacks. It is the same tail as the game-over chain, without sceneVar_Cemetery_TombInterior_GoTo_GameOver or the message.
         /// </summary>
         public void point_1f95e844_f2f8_45a8_8ad1_3de4b5fefd1c_In([In]object sender, [In]System.EventArgs args)
         {
-            if ((object)ix != null)
+            if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow != null)
             {
-                ((ISequence)ix).Play(null);
-                if ((object)iy != null)
+                ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow).Play(null);
+                if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                 {
-                    ((ISequence)iy).Play(null);
-                    if ((object)iz != null)
+                    ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever).Play(null);
+                    if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                     {
-                        ((ISequence)iz).Play(null);
+                        ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
                     }
                     else
                     {
@@ -677,9 +677,9 @@ namespace Melnoro.Script.Generated
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if ((object)iz != null)
+                    if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                     {
-                        ((ISequence)iz).Play(null);
+                        ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
                     }
                     else
                     {
@@ -690,12 +690,12 @@ namespace Melnoro.Script.Generated
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if ((object)iy != null)
+                if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                 {
-                    ((ISequence)iy).Play(null);
-                    if ((object)iz != null)
+                    ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever).Play(null);
+                    if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                     {
-                        ((ISequence)iz).Play(null);
+                        ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
                     }
                     else
                     {
@@ -705,9 +705,9 @@ namespace Melnoro.Script.Generated
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if ((object)iz != null)
+                    if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                     {
-                        ((ISequence)iz).Play(null);
+                        ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
                     }
                     else
                     {

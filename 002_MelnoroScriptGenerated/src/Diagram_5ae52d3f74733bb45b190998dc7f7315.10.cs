@@ -91,10 +91,10 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 				// This repeats the steps of point_5ca22600_..._After inline for the case where
 				// Part1 is missing.
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
-				// ConditionalSequenceCall, 3495908, jq
-				if (jq != null)
+				// ConditionalSequenceCall, 3495908, sceneVar_Cemetery_TombInterior_CordeliaReleasesErica
+				if (sceneVar_Cemetery_TombInterior_CordeliaReleasesErica != null)
 				{
-					((Melnoro.Sequence.ISequence)jq).Play(point_2b19b1c1_255e_42ab_8907_fd1d7664f32a_After);
+					((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_CordeliaReleasesErica).Play(point_2b19b1c1_255e_42ab_8907_fd1d7664f32a_After);
 					
 					// Clear Hints, 6597839, 1
 					point_0f97d585_f613_41d6_867b_db09dbf64ad7_In(sender, null);
@@ -254,8 +254,8 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 	}
 	
 	/// <summary>
-	/// Runs when shoot Part1 finishes. It plays the sequence named jq, or falls through to Part1B
-	/// if jq is null.
+	/// Runs when shoot Part1 finishes. It plays the sequence named sceneVar_Cemetery_TombInterior_CordeliaReleasesErica, or falls through to Part1B
+	/// if sceneVar_Cemetery_TombInterior_CordeliaReleasesErica is null.
 	/// </summary>
 	public void point_5ca22600_b018_48d7_af2f_9ac17443f729_After(
 		[In] object sender,
@@ -263,10 +263,10 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 	{
 		Diagram_5ae52d3f74733bb45b190998dc7f7315 currentDiagram = this;
 		
-		// ConditionalSequenceCall, 3495908, jq
-		if (jq != null)
+		// ConditionalSequenceCall, 3495908, sceneVar_Cemetery_TombInterior_CordeliaReleasesErica
+		if (sceneVar_Cemetery_TombInterior_CordeliaReleasesErica != null)
 		{
-			((Melnoro.Sequence.ISequence)jq).Play(point_2b19b1c1_255e_42ab_8907_fd1d7664f32a_After);
+			((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_CordeliaReleasesErica).Play(point_2b19b1c1_255e_42ab_8907_fd1d7664f32a_After);
 			
 			// Clear Hints, 6597839, 1
 			currentDiagram.point_0f97d585_f613_41d6_867b_db09dbf64ad7_In(sender, null);
@@ -301,7 +301,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 	}
 	
 	/// <summary>
-	/// Runs when jq finishes. It continues the shoot chain at Part1B.
+	/// Runs when sceneVar_Cemetery_TombInterior_CordeliaReleasesErica finishes. It continues the shoot chain at Part1B.
 	/// </summary>
 	public void point_2b19b1c1_255e_42ab_8907_fd1d7664f32a_After(
 		[In] object sender,
@@ -760,10 +760,10 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
-					// ConditionalSequenceCall, 3495908, jq
-					if (jq != null)
+					// ConditionalSequenceCall, 3495908, sceneVar_Cemetery_TombInterior_CordeliaReleasesErica
+					if (sceneVar_Cemetery_TombInterior_CordeliaReleasesErica != null)
 					{
-						((Melnoro.Sequence.ISequence)jq).Play(point_2b19b1c1_255e_42ab_8907_fd1d7664f32a_After);
+						((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_CordeliaReleasesErica).Play(point_2b19b1c1_255e_42ab_8907_fd1d7664f32a_After);
 						
 						// Clear Hints, 6597839, 1
 						currentDiagram.point_0f97d585_f613_41d6_867b_db09dbf64ad7_In(sender, null);

@@ -65,11 +65,11 @@ namespace Melnoro.Script.Generated
         else
         {
           UnityEngine.Debug.Log(@"Play Sequence: null sequence");
-          // The sequence held in jq is tried only when Part1 is missing, matching the same step in
+          // The sequence held in sceneVar_Cemetery_TombInterior_CordeliaReleasesErica is tried only when Part1 is missing, matching the same step in
           // the McAdams-shot chain further down.
-          if (jq != null)
+          if (sceneVar_Cemetery_TombInterior_CordeliaReleasesErica != null)
           {
-            jq.Play(point_2b19b1c1_255e_42ab_8907_fd1d7664f32a_After);
+            sceneVar_Cemetery_TombInterior_CordeliaReleasesErica.Play(point_2b19b1c1_255e_42ab_8907_fd1d7664f32a_After);
             @this.point_0f97d585_f613_41d6_867b_db09dbf64ad7_In(sender, null);
           }
           else
@@ -161,30 +161,30 @@ namespace Melnoro.Script.Generated
     public void point_36afb9df_1400_4470_a789_12a4732b2d86_In(object sender, System.EventArgs args)
     {
       Diagram_5ae52d3f74733bb45b190998dc7f7315 @this = this;
-      // This method and the next three feed jk, jl, jm and jc into their flow nodes in that fixed
+      // This method and the next three feed sceneVar_BrianReed, sceneVar_Cordelia, sceneVar_McAdams and sceneVar_Erica into their flow nodes in that fixed
       // order, each passing its node on as sender to the next.
-      flow_36afb9df_1400_4470_a789_12a4732b2d86_.In(jk);
+      flow_36afb9df_1400_4470_a789_12a4732b2d86_.In(sceneVar_BrianReed);
       @this.point_3afe1800_33f5_409b_999a_7d10349fd0bc_In(flow_36afb9df_1400_4470_a789_12a4732b2d86_, null);
     }
     
     public void point_3afe1800_33f5_409b_999a_7d10349fd0bc_In(object sender, System.EventArgs args)
     {
       Diagram_5ae52d3f74733bb45b190998dc7f7315 @this = this;
-      flow_3afe1800_33f5_409b_999a_7d10349fd0bc_.In(jl);
+      flow_3afe1800_33f5_409b_999a_7d10349fd0bc_.In(sceneVar_Cordelia);
       @this.point_73002f79_0c6d_40aa_81d5_1f5436eabe68_In(flow_3afe1800_33f5_409b_999a_7d10349fd0bc_, null);
     }
     
     public void point_73002f79_0c6d_40aa_81d5_1f5436eabe68_In(object sender, System.EventArgs args)
     {
       Diagram_5ae52d3f74733bb45b190998dc7f7315 @this = this;
-      flow_73002f79_0c6d_40aa_81d5_1f5436eabe68_.In(jm);
+      flow_73002f79_0c6d_40aa_81d5_1f5436eabe68_.In(sceneVar_McAdams);
       @this.point_8db2c6dc_b79d_4538_9920_70441a9434e1_In(flow_73002f79_0c6d_40aa_81d5_1f5436eabe68_, null);
     }
     
     public void point_8db2c6dc_b79d_4538_9920_70441a9434e1_In(object sender, System.EventArgs args)
     {
       Diagram_5ae52d3f74733bb45b190998dc7f7315 @this = this;
-      flow_8db2c6dc_b79d_4538_9920_70441a9434e1_.In(jc);
+      flow_8db2c6dc_b79d_4538_9920_70441a9434e1_.In(sceneVar_Erica);
       // DadSaved is set before the intro cutscene is queued; the intro script reads this flag on
       // start to choose the catacombs intro.
       _GlobalVariables_.Cemetery_TombInterior_DadSaved = true;
@@ -240,9 +240,9 @@ namespace Melnoro.Script.Generated
       else
       {
         UnityEngine.Debug.Log(@"Play Sequence: null sequence");
-        if (jq != null)
+        if (sceneVar_Cemetery_TombInterior_CordeliaReleasesErica != null)
         {
-          jq.Play(point_2b19b1c1_255e_42ab_8907_fd1d7664f32a_After);
+          sceneVar_Cemetery_TombInterior_CordeliaReleasesErica.Play(point_2b19b1c1_255e_42ab_8907_fd1d7664f32a_After);
           @this.point_0f97d585_f613_41d6_867b_db09dbf64ad7_In(sender, null);
         }
         else

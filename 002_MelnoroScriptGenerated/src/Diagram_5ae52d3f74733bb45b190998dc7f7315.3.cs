@@ -47,14 +47,12 @@ namespace Melnoro.Script.Generated
 		/// <summary>
 		/// Reset looks up every sequence and scene object by name and sets the counters and flags
 		/// to their starting values: false, 0 or null. A lookup can come back null, so the play
-		/// handlers below check each sequence before using it. Several fields look up the same name
-		/// as another field, and each one gets its own lookup result.
+		/// handlers below check each sequence before using it.
 		/// </summary>
 		public override void Reset()
 		{
 			sceneVar_Global_FadeIn = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeIn");
 			sceneVar_Cemetery_TombInterior_TalkEricaKeith_EnterFirstTime_Part1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cemetery_TombInterior_TalkEricaKeith_EnterFirstTime_Part1");
-			iu = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeIn");
 			sceneVar_Global_FadeOut = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeOut");
 			sceneVar_Cemetery_TombInterior_TalkCordeliaKeith_FirstTime_Part2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cemetery_TombInterior_TalkCordeliaKeith_FirstTime_Part2");
 			sceneVar_Cemetery_TombInterior_TalkEricaCordeliaKeith_FirstTime_Part3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cemetery_TombInterior_TalkEricaCordeliaKeith_FirstTime_Part3");
@@ -85,8 +83,6 @@ namespace Melnoro.Script.Generated
 			localVar_KeithDistracted = false;
 			sceneVar_Keith = this.FindSceneObject("Keith");
 			sceneVar_Cemetery_TombInterior_TalkEricaKeith_Keith_Kick_TooSoon = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cemetery_TombInterior_TalkEricaKeith_Keith_Kick_TooSoon");
-			iv = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeOut");
-			iw = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cemetery_TombInterior_GoTo_GameOver");
 			sceneVar_Cemetery_TombInterior_TalkCordelia_Lever_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cemetery_TombInterior_TalkCordelia_Lever_Look");
 			sceneVar_Cemetery_TombInterior_TalkErica_CordeliaShootMcAdams_Start = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cemetery_TombInterior_TalkErica_CordeliaShootMcAdams_Start");
 			sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaDidntTrustCordelia = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cemetery_TombInterior_TalkEricaCordelia_EricaDidntTrustCordelia");
@@ -123,37 +119,16 @@ namespace Melnoro.Script.Generated
 			sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_TombInterior_01_DadNow");
 			sceneVar_HintBook_AddPage_Hint_TombInterior_02_PullLever = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_TombInterior_02_PullLever");
 			sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_TombInterior_02_PullLever");
-			ix = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_TombInterior_01_DadNow");
-			iy = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_TombInterior_02_PullLever");
 			sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_TombInterior_01_PullLever");
 			sceneVar_HintBook_AddPage_Hint_TombInterior_01_PullLever = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_TombInterior_01_PullLever");
-			iz = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_TombInterior_01_PullLever");
-			ja = this.FindSceneObject("Erica");
-			jb = this.FindSceneObject("Erica");
-			jc = this.FindSceneObject("Erica");
-			jd = this.FindSceneObject("BrianReed");
-			je = this.FindSceneObject("Cordelia");
-			jf = this.FindSceneObject("McAdams");
-			jg = this.FindSceneObject("Erica");
-			jh = this.FindSceneObject("BrianReed");
-			ji = this.FindSceneObject("Cordelia");
-			jj = this.FindSceneObject("McAdams");
-			jk = this.FindSceneObject("BrianReed");
-			jl = this.FindSceneObject("Cordelia");
-			jm = this.FindSceneObject("McAdams");
-			jn = this.FindSceneObject("BrianReed");
-			jo = this.FindSceneObject("McAdams");
-			jp = this.FindSceneObject("Cordelia");
 			sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Ext_PlayExtraTrack1");
 			sceneVar_Cemetery_TombInterior_TalkCordeliaMcAdams_CantChange_DidntTrustErica = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cemetery_TombInterior_TalkCordeliaMcAdams_CantChange_DidntTrustErica");
 			sceneVar_Cemetery_TombInterior_KeithInjuredRunsOff_Part1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cemetery_TombInterior_KeithInjuredRunsOff_Part1");
 			sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot_Part1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot_Part1");
 			sceneVar_Cemetery_TombInterior_CordeliaReleasesErica = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cemetery_TombInterior_CordeliaReleasesErica");
-			jq = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cemetery_TombInterior_CordeliaReleasesErica");
 			sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1B_CheckMcAdams = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1B_CheckMcAdams");
 			sceneVar_Cemetery_TombInterior_GoToCineIntro = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cemetery_TombInterior_GoToCineIntro");
 			sceneVar_Cemetery_TombInterior_KeithStruggleNoises = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cemetery_TombInterior_KeithStruggleNoises");
-			jr = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeIn");
 			sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_EndingMcAdamsLived = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cemetery_TombInterior_TalkEricaMcAdams_EndingMcAdamsLived");
 			sceneVar_Catacomb_Lair_KeithFight_Victory_GoToFinale = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_Victory_GoToFinale");
 			// All three trap counters start at zero. The countdown below counts from here, so the
@@ -468,13 +443,13 @@ namespace Melnoro.Script.Generated
 		// Node: Logic.ExecuteStatement[Play]([ScriptAdapters(Sequencer)]PlaySequence); In: <Execute>; Out: after
 		public void point_3fb179a6_0dde_4540_95e5_efc778f8f44d_In( [In] object sender, [In] global::System.EventArgs args )
 		{
-			// A missing jr sequence is only logged. Both branches then go on to the same ending
+			// A missing sceneVar_Global_FadeIn sequence is only logged. Both branches then go on to the same ending
 			// chain, so a missing fade does not stop the ending from playing.
-			if (jr != null)
+			if (sceneVar_Global_FadeIn != null)
 			{
-				// jr plays with no completion callback. The ending sequence is started straight
+				// sceneVar_Global_FadeIn plays with no completion callback. The ending sequence is started straight
 				// after it rather than waiting for it to finish.
-				jr.Play( null );
+				sceneVar_Global_FadeIn.Play( null );
 				if (sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_EndingMcAdamsLived != null)
 				{
 					// The finale is not started here. It is started from the completion callback

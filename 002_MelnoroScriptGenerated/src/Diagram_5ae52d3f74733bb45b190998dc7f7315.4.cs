@@ -97,11 +97,11 @@ namespace Melnoro.Script.Generated
                         else
                         {
                             Debug.Log("Play Sequence: null sequence");
-                            // The iu sequence is played without a callback, so Part2 starts
+                            // The sceneVar_Global_FadeIn sequence is played without a callback, so Part2 starts
                             // straight after it rather than after it finishes.
-                            if (iu != null)
+                            if (sceneVar_Global_FadeIn != null)
                             {
-                                iu.Play(null);
+                                sceneVar_Global_FadeIn.Play(null);
                                 if (sceneVar_Cemetery_TombInterior_TalkCordeliaKeith_FirstTime_Part2 != null)
                                 {
                                     sceneVar_Cemetery_TombInterior_TalkCordeliaKeith_FirstTime_Part2.Play(point_6ab44b46_776c_4db4_8e26_cb2f66bed98f_After);
@@ -166,7 +166,7 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Resumes the chain after Part1 ends. It repeats the same fade-out, setup, iu, Part2 and
+        /// Resumes the chain after Part1 ends. It repeats the same fade-out, setup, sceneVar_Global_FadeIn, Part2 and
         /// Part3 steps as the inlined null branches of the entry point, with the same skip-on-null
         /// rules.
         /// </summary>
@@ -188,10 +188,10 @@ namespace Melnoro.Script.Generated
                     {
                         Debug.Log("Play Sequence: null sequence");
                         // Both branches of this check continue to Part2. The only difference is
-                        // whether iu is played first.
-                        if (iu != null)
+                        // whether sceneVar_Global_FadeIn is played first.
+                        if (sceneVar_Global_FadeIn != null)
                         {
-                            iu.Play(null);
+                            sceneVar_Global_FadeIn.Play(null);
                     if (sceneVar_Cemetery_TombInterior_TalkCordeliaKeith_FirstTime_Part2 != null)
                     {
                         sceneVar_Cemetery_TombInterior_TalkCordeliaKeith_FirstTime_Part2.Play(point_6ab44b46_776c_4db4_8e26_cb2f66bed98f_After);
@@ -261,9 +261,9 @@ namespace Melnoro.Script.Generated
                 else
                 {
                     Debug.Log("Play Sequence: null sequence");
-                    if (iu != null)
+                    if (sceneVar_Global_FadeIn != null)
                     {
-                        iu.Play(null);
+                        sceneVar_Global_FadeIn.Play(null);
                     if (sceneVar_Cemetery_TombInterior_TalkCordeliaKeith_FirstTime_Part2 != null)
                     {
                         sceneVar_Cemetery_TombInterior_TalkCordeliaKeith_FirstTime_Part2.Play(point_6ab44b46_776c_4db4_8e26_cb2f66bed98f_After);
@@ -319,15 +319,15 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Resumes after the setup sequence ends. From here the chain is iu, then Part2, then
+        /// Resumes after the setup sequence ends. From here the chain is sceneVar_Global_FadeIn, then Part2, then
         /// Part3.
         /// </summary>
         public void point_1019c8e9_b83b_4ade_a012_3bc5c0e4368c_After([In] object sender, [In] EventArgs args)
         {
             Diagram_5ae52d3f74733bb45b190998dc7f7315 context_ = this;
-                    if (iu != null)
+                    if (sceneVar_Global_FadeIn != null)
                     {
-                        iu.Play(null);
+                        sceneVar_Global_FadeIn.Play(null);
                     if (sceneVar_Cemetery_TombInterior_TalkCordeliaKeith_FirstTime_Part2 != null)
                     {
                         sceneVar_Cemetery_TombInterior_TalkCordeliaKeith_FirstTime_Part2.Play(point_6ab44b46_776c_4db4_8e26_cb2f66bed98f_After);
@@ -451,11 +451,11 @@ namespace Melnoro.Script.Generated
                     // page. Otherwise the normal tomb interior setup runs.
                     if (_GlobalVariables_.Catacombs_Lair_FightWon)
                     {
-                    // The iu and jr sequences are both started with no callback. The ending
+                    // The sceneVar_Global_FadeIn sequence is started with no callback. The ending
                     // dialogue starts at once either way.
-                    if (jr != null)
+                    if (sceneVar_Global_FadeIn != null)
                     {
-                        jr.Play(null);
+                        sceneVar_Global_FadeIn.Play(null);
                     if (sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_EndingMcAdamsLived != null)
                     {
                         sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_EndingMcAdamsLived.Play(point_3aaa32db_8df0_4d3a_b278_36f032eb5461_After);
@@ -541,9 +541,9 @@ namespace Melnoro.Script.Generated
                                 _GlobalVariables_.Memory_LakeHouse_Available = false;
                     if (_GlobalVariables_.Catacombs_Lair_FightWon)
                     {
-                    if (jr != null)
+                    if (sceneVar_Global_FadeIn != null)
                     {
-                        jr.Play(null);
+                        sceneVar_Global_FadeIn.Play(null);
                     if (sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_EndingMcAdamsLived != null)
                     {
                         sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_EndingMcAdamsLived.Play(point_3aaa32db_8df0_4d3a_b278_36f032eb5461_After);

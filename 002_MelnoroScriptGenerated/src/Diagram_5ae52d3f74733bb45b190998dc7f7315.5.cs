@@ -21,7 +21,7 @@ namespace Melnoro.Script.Generated {
 			// Input and output variables.
 			// Body.
 			// Node 'flow_31fc4fcc-c988-4e0f-bce9-d8f6a69fa9f3[258,80-506,37]'.
-			flow_31fc4fcc_c988_4e0f_bce9_d8f6a69fa9f3_.In(jp);
+			flow_31fc4fcc_c988_4e0f_bce9_d8f6a69fa9f3_.In(sceneVar_Cordelia);
 			
 			// Connection.
 			_this_.point_067b7bc6_e25d_45bd_9d8e_754ee69583fe_In(flow_31fc4fcc_c988_4e0f_bce9_d8f6a69fa9f3_, null);
@@ -35,7 +35,7 @@ namespace Melnoro.Script.Generated {
 			// Input and output variables.
 			// Body.
 			// Node 'flow_067b7bc6_e25d_45bd_9d8e_754ee69583fe_[524,207-753,162]'.
-			flow_067b7bc6_e25d_45bd_9d8e_754ee69583fe_.In(ja);
+			flow_067b7bc6_e25d_45bd_9d8e_754ee69583fe_.In(sceneVar_Erica);
 			
 			// Connection.
 			_this_.point_4c7b159e_f9e3_4dd9_867c_80a7f00d251f_In(flow_067b7bc6_e25d_45bd_9d8e_754ee69583fe_, null);
@@ -49,7 +49,7 @@ namespace Melnoro.Script.Generated {
 			// Input and output variables.
 			// Body.
 			// Node 'flow_5b7e12f2_bd8d_4747_bb35_da90ba0b6349_[347,36-594,-8]'.
-			flow_5b7e12f2_bd8d_4747_bb35_da90ba0b6349_.In(jo);
+			flow_5b7e12f2_bd8d_4747_bb35_da90ba0b6349_.In(sceneVar_McAdams);
 			
 			// Connection.
 			_this_.point_31fc4fcc_c988_4e0f_bce9_d8f6a69fa9f3_In(flow_5b7e12f2_bd8d_4747_bb35_da90ba0b6349_, null);
@@ -63,7 +63,7 @@ namespace Melnoro.Script.Generated {
 			// Input and output variables.
 			// Body.
 			// Node 'flow_2a84dd41_05b7_4c93_973e_634d6379fcfc_[458,35-705,-9]'.
-			flow_2a84dd41_05b7_4c93_973e_634d6379fcfc_.In(jn);
+			flow_2a84dd41_05b7_4c93_973e_634d6379fcfc_.In(sceneVar_BrianReed);
 			
 			// Connection.
 			_this_.point_5b7e12f2_bd8d_4747_bb35_da90ba0b6349_In(flow_2a84dd41_05b7_4c93_973e_634d6379fcfc_, null);
@@ -239,7 +239,7 @@ namespace Melnoro.Script.Generated {
 			// Input and output variables.
 			// Body.
 			// Node 'flow_118fbb7b_6d66_4e26_905e_ba2c7cb19887_[360,257-607,212]'.
-			flow_118fbb7b_6d66_4e26_905e_ba2c7cb19887_.In(jg);
+			flow_118fbb7b_6d66_4e26_905e_ba2c7cb19887_.In(sceneVar_Erica);
 			
 			// Connection.
 			_this_.point_1cf9e8c6_9f2e_4f88_9205_2546f903f726_In(flow_118fbb7b_6d66_4e26_905e_ba2c7cb19887_, null);
@@ -278,7 +278,7 @@ namespace Melnoro.Script.Generated {
 			// Input and output variables.
 			// Body.
 			// Node 'flow_b792b3b2_1ac0_4b4c_8889_70e2313d6e8e_[497,258-744,213]'.
-			flow_b792b3b2_1ac0_4b4c_8889_70e2313d6e8e_.In(jf);
+			flow_b792b3b2_1ac0_4b4c_8889_70e2313d6e8e_.In(sceneVar_McAdams);
 			
 			// Connection.
 			_this_.point_118fbb7b_6d66_4e26_905e_ba2c7cb19887_In(flow_b792b3b2_1ac0_4b4c_8889_70e2313d6e8e_, null);
@@ -292,7 +292,7 @@ namespace Melnoro.Script.Generated {
 			// Input and output variables.
 			// Body.
 			// Node 'flow_2d9c2941_1d45_4fa6_be76_1e41880f3211_[605,258-852,213]'.
-			flow_2d9c2941_1d45_4fa6_be76_1e41880f3211_.In(je);
+			flow_2d9c2941_1d45_4fa6_be76_1e41880f3211_.In(sceneVar_Cordelia);
 			
 			// Connection.
 			_this_.point_b792b3b2_1ac0_4b4c_8889_70e2313d6e8e_In(flow_2d9c2941_1d45_4fa6_be76_1e41880f3211_, null);
@@ -306,7 +306,7 @@ namespace Melnoro.Script.Generated {
 			// Input and output variables.
 			// Body.
 			// Node 'flow_8f268d65_4161_469c_a6e2_911b84f62326_[723,352-1016,307]'.
-			flow_8f268d65_4161_469c_a6e2_911b84f62326_.In(jd);
+			flow_8f268d65_4161_469c_a6e2_911b84f62326_.In(sceneVar_BrianReed);
 			
 			// Connection.
 			_this_.point_2d9c2941_1d45_4fa6_be76_1e41880f3211_In(flow_8f268d65_4161_469c_a6e2_911b84f62326_, null);
@@ -585,57 +585,57 @@ namespace Melnoro.Script.Generated {
 					sceneVar_Cemetery_TombInterior_TalkEricaKeith_Keith_Kick_TooSoon.Play(point_db5ade99_48aa_471e_affc_b96598429eb1_After);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
-					// Node 'iv.Play()[795,514-1042,529]'.
-					if (iv != null) {
-						iv.Play(point_e8ae39f2_960b_4efc_97be_b66c1d5bde75_After);
+					// Node 'sceneVar_Global_FadeOut.Play()[795,514-1042,529]'.
+					if (sceneVar_Global_FadeOut != null) {
+						sceneVar_Global_FadeOut.Play(point_e8ae39f2_960b_4efc_97be_b66c1d5bde75_After);
 					} else {
 						Debug.Log("Play Sequence: null sequence");
 						// Node 'set__GlobalVariables__GameOverScreen_DeathMesssageString[780,537-1027,624]'.
 						_GlobalVariables_.GameOverScreen_DeathMesssageString = "TombLegLockKeithWhileNotDistracted";
-						// Node 'iw.Play()[824,572-1071,587]'.
-						if (iw != null) {
-							// iw, ix, iy and iz are each played once in that order, and any null
+						// Node 'sceneVar_Cemetery_TombInterior_GoTo_GameOver.Play()[824,572-1071,587]'.
+						if (sceneVar_Cemetery_TombInterior_GoTo_GameOver != null) {
+							// sceneVar_Cemetery_TombInterior_GoTo_GameOver, sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow, sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever and sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever are each played once in that order, and any null
 							// one is skipped with a log. The nested branches only cover every null
-							// combination. For example, with ix null the order is iw, then iy,
-							// then iz.
-							iw.Play(null);
-							// Node 'ix.Play()[950,602-1197,617]'.
-							if (ix != null) {
-								ix.Play(null);
-								// Node 'iy.Play()[1080,641-1327,656]'.
-								if (iy != null) {
-									iy.Play(null);
-									// Node 'iz.Play()[1208,681-1455,696]'.
-									if (iz != null) {
-										iz.Play(null);
+							// combination. For example, with sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow null the order is sceneVar_Cemetery_TombInterior_GoTo_GameOver, then sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever,
+							// then sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.
+							sceneVar_Cemetery_TombInterior_GoTo_GameOver.Play(null);
+							// Node 'sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow.Play()[950,602-1197,617]'.
+							if (sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow != null) {
+								sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow.Play(null);
+								// Node 'sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play()[1080,641-1327,656]'.
+								if (sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null) {
+									sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
+									// Node 'sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play()[1208,681-1455,696]'.
+									if (sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null) {
+										sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
 									} else {
 										Debug.Log("Play Sequence: null sequence");
 									}
 								} else {
 									Debug.Log("Play Sequence: null sequence");
-									// Node 'iz.Play()[1081,731-1328,746]'.
-									if (iz != null) {
-										iz.Play(null);
+									// Node 'sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play()[1081,731-1328,746]'.
+									if (sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null) {
+										sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
 									} else {
 										Debug.Log("Play Sequence: null sequence");
 									}
 								}
 							} else {
 								Debug.Log("Play Sequence: null sequence");
-								// Node 'iy.Play()[934,673-1181,688]'.
-								if (iy != null) {
-									iy.Play(null);
-									// Node 'iz.Play()[1062,713-1309,728]'.
-									if (iz != null) {
-										iz.Play(null);
+								// Node 'sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play()[934,673-1181,688]'.
+								if (sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null) {
+									sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
+									// Node 'sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play()[1062,713-1309,728]'.
+									if (sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null) {
+										sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
 									} else {
 										Debug.Log("Play Sequence: null sequence");
 									}
 								} else {
 									Debug.Log("Play Sequence: null sequence");
-									// Node 'iz.Play()[935,763-1182,778]'.
-									if (iz != null) {
-										iz.Play(null);
+									// Node 'sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play()[935,763-1182,778]'.
+									if (sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null) {
+										sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
 									} else {
 										Debug.Log("Play Sequence: null sequence");
 									}
@@ -643,43 +643,43 @@ namespace Melnoro.Script.Generated {
 							}
 						} else {
 							Debug.Log("Play Sequence: null sequence");
-							// Node 'ix.Play()[824,645-1071,660]'.
-							if (ix != null) {
-								ix.Play(null);
-								// Node 'iy.Play()[950,684-1197,699]'.
-								if (iy != null) {
-									iy.Play(null);
-									// Node 'iz.Play()[1078,723-1325,738]'.
-									if (iz != null) {
-										iz.Play(null);
+							// Node 'sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow.Play()[824,645-1071,660]'.
+							if (sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow != null) {
+								sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow.Play(null);
+								// Node 'sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play()[950,684-1197,699]'.
+								if (sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null) {
+									sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
+									// Node 'sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play()[1078,723-1325,738]'.
+									if (sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null) {
+										sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
 									} else {
 										Debug.Log("Play Sequence: null sequence");
 									}
 								} else {
 									Debug.Log("Play Sequence: null sequence");
-									// Node 'iz.Play()[951,795-1198,810]'.
-									if (iz != null) {
-										iz.Play(null);
+									// Node 'sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play()[951,795-1198,810]'.
+									if (sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null) {
+										sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
 									} else {
 										Debug.Log("Play Sequence: null sequence");
 									}
 								}
 							} else {
 								Debug.Log("Play Sequence: null sequence");
-								// Node 'iy.Play()[824,725-1071,740]'.
-								if (iy != null) {
-									iy.Play(null);
-									// Node 'iz.Play()[952,763-1199,778]'.
-									if (iz != null) {
-										iz.Play(null);
+								// Node 'sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play()[824,725-1071,740]'.
+								if (sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null) {
+									sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
+									// Node 'sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play()[952,763-1199,778]'.
+									if (sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null) {
+										sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
 									} else {
 										Debug.Log("Play Sequence: null sequence");
 									}
 								} else {
 									Debug.Log("Play Sequence: null sequence");
-									// Node 'iz.Play()[824,803-1071,818]'.
-									if (iz != null) {
-										iz.Play(null);
+									// Node 'sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play()[824,803-1071,818]'.
+									if (sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null) {
+										sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
 									} else {
 										Debug.Log("Play Sequence: null sequence");
 									}

@@ -93,24 +93,24 @@ namespace Melnoro.Script.Generated
                     // The death message is set before the game-over sequence starts, so the
                     // game-over screen reads "TombTalkAgain" for this ending.
                     _GlobalVariables_.GameOverScreen_DeathMesssageString = "TombTalkAgain";
-                    // Both branches below play ix, iy and iz in that order and then call
+                    // Both branches below play sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow, sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever and sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever in that order and then call
                     // point_eb75afea. The only difference is whether the game-over sequence itself
                     // played.
                     if (sceneVar_Cemetery_TombInterior_GoTo_GameOver != null)
                     {
                         sceneVar_Cemetery_TombInterior_GoTo_GameOver.Play(null);
-                        // Each of ix, iy and iz is tried on its own. A missing one is logged and
+                        // Each of sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow, sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever and sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever is tried on its own. A missing one is logged and
                         // skipped, and the ones after it still play. All are started with
                         // Play(null), so they are not chained.
-                        if (this.ix != null)
+                        if (this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow != null)
                         {
-                            this.ix.Play(null);
-                            if (this.iy != null)
+                            this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow.Play(null);
+                            if (this.sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                             {
-                                this.iy.Play(null);
-                                if (this.iz != null)
+                                this.sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
+                                if (this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                                 {
-                                    this.iz.Play(null);
+                                    this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                                 }
                                 else
                                 {
@@ -120,9 +120,9 @@ namespace Melnoro.Script.Generated
                             else
                             {
                                 Debug.Log("Play Sequence: null sequence");
-                                if (this.iz != null)
+                                if (this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                                 {
-                                    this.iz.Play(null);
+                                    this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                                 }
                                 else
                                 {
@@ -133,12 +133,12 @@ namespace Melnoro.Script.Generated
                         else
                         {
                             Debug.Log("Play Sequence: null sequence");
-                            if (this.iy != null)
+                            if (this.sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                             {
-                                this.iy.Play(null);
-                                if (this.iz != null)
+                                this.sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
+                                if (this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                                 {
-                                    this.iz.Play(null);
+                                    this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                                 }
                                 else
                                 {
@@ -148,9 +148,9 @@ namespace Melnoro.Script.Generated
                             else
                             {
                                 Debug.Log("Play Sequence: null sequence");
-                                if (this.iz != null)
+                                if (this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                                 {
-                                    this.iz.Play(null);
+                                    this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                                 }
                                 else
                                 {
@@ -158,7 +158,7 @@ namespace Melnoro.Script.Generated
                                 }
                             }
                         }
-                        // This is reached whatever mix of ix, iy and iz was present.
+                        // This is reached whatever mix of sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow, sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever and sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever was present.
                         this.point_eb75afea_049f_4ba0_9113_be550ea7916e_In(sender, null);
                     }
                     else
@@ -166,15 +166,15 @@ namespace Melnoro.Script.Generated
                         // The game-over sequence is missing here, but the same follow-up sequences
                         // and the point_eb75afea step still run, so the flow does not stall.
                         Debug.Log("Play Sequence: null sequence");
-                        if (this.ix != null)
+                        if (this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow != null)
                         {
-                            this.ix.Play(null);
-                            if (this.iy != null)
+                            this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow.Play(null);
+                            if (this.sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                             {
-                                this.iy.Play(null);
-                                if (this.iz != null)
+                                this.sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
+                                if (this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                                 {
-                                    this.iz.Play(null);
+                                    this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                                 }
                                 else
                                 {
@@ -184,9 +184,9 @@ namespace Melnoro.Script.Generated
                             else
                             {
                                 Debug.Log("Play Sequence: null sequence");
-                                if (this.iz != null)
+                                if (this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                                 {
-                                    this.iz.Play(null);
+                                    this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                                 }
                                 else
                                 {
@@ -197,12 +197,12 @@ namespace Melnoro.Script.Generated
                         else
                         {
                             Debug.Log("Play Sequence: null sequence");
-                            if (this.iy != null)
+                            if (this.sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                             {
-                                this.iy.Play(null);
-                                if (this.iz != null)
+                                this.sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
+                                if (this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                                 {
-                                    this.iz.Play(null);
+                                    this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                                 }
                                 else
                                 {
@@ -212,9 +212,9 @@ namespace Melnoro.Script.Generated
                             else
                             {
                                 Debug.Log("Play Sequence: null sequence");
-                                if (this.iz != null)
+                                if (this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                                 {
-                                    this.iz.Play(null);
+                                    this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                                 }
                                 else
                                 {
@@ -507,24 +507,24 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// This is the first of a chain of four flows fed jh, ji, jj and jb in that order. Each
+        /// This is the first of a chain of four flows fed sceneVar_BrianReed, sceneVar_Cordelia, sceneVar_McAdams and sceneVar_Erica in that order. Each
         /// passes itself on as the next sender.
         /// </summary>
         public void point_f6d2d1e0_7046_4ef7_ad28_99406e2966e0_In([In] object sender, [In] EventArgs args)
         {
-            this.flow_f6d2d1e0_7046_4ef7_ad28_99406e2966e0_.In(this.jh);
+            this.flow_f6d2d1e0_7046_4ef7_ad28_99406e2966e0_.In(this.sceneVar_BrianReed);
             this.point_eeea2279_64eb_4d6d_94a4_533b9b6994d0_In(this.flow_f6d2d1e0_7046_4ef7_ad28_99406e2966e0_, null);
         }
 
         public void point_eeea2279_64eb_4d6d_94a4_533b9b6994d0_In([In] object sender, [In] EventArgs args)
         {
-            this.flow_eeea2279_64eb_4d6d_94a4_533b9b6994d0_.In(this.ji);
+            this.flow_eeea2279_64eb_4d6d_94a4_533b9b6994d0_.In(this.sceneVar_Cordelia);
             this.point_accf3d83_a5e1_4ed1_84ab_eebe5beb68fa_In(this.flow_eeea2279_64eb_4d6d_94a4_533b9b6994d0_, null);
         }
 
         public void point_accf3d83_a5e1_4ed1_84ab_eebe5beb68fa_In([In] object sender, [In] EventArgs args)
         {
-            this.flow_accf3d83_a5e1_4ed1_84ab_eebe5beb68fa_.In(this.jj);
+            this.flow_accf3d83_a5e1_4ed1_84ab_eebe5beb68fa_.In(this.sceneVar_McAdams);
             this.point_3bae55ee_f6ae_475c_9707_3c002f22e0a8_In(this.flow_accf3d83_a5e1_4ed1_84ab_eebe5beb68fa_, null);
         }
 
@@ -534,7 +534,7 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_3bae55ee_f6ae_475c_9707_3c002f22e0a8_In([In] object sender, [In] EventArgs args)
         {
-            this.flow_3bae55ee_f6ae_475c_9707_3c002f22e0a8_.In(this.jb);
+            this.flow_3bae55ee_f6ae_475c_9707_3c002f22e0a8_.In(this.sceneVar_Erica);
             if (sceneVar_Cemetery_TombInterior_KeithInjuredRunsOff_Part1 != null)
             {
                 sceneVar_Cemetery_TombInterior_KeithInjuredRunsOff_Part1.Play(this.point_4326f0ea_860c_4699_8930_c9fb560028b3_After);
@@ -592,7 +592,7 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// This has the same body as the tail of point_3bae55ee_..._In, but without feeding jb.
+        /// This has the same body as the tail of point_3bae55ee_..._In, but without feeding sceneVar_Erica.
         /// Keep the two in step when either changes.
         /// </summary>
         public void point_4326f0ea_860c_4699_8930_c9fb560028b3_In([In] object sender, [In] EventArgs args)

@@ -296,9 +296,9 @@ namespace Melnoro.Script.Generated
 				// keep the two lists in step.
 				if (sceneVar_Cemetery_TombInterior_TalkKeith_ReactToSecondTalking != null) { sceneVar_Cemetery_TombInterior_TalkKeith_ReactToSecondTalking.Play(point_a9f659ae_4139_48b5_ba06_5dc91c7bc062_After); } else { Debug.Log("Play Sequence: null sequence"); _GlobalVariables_.GameOverScreen_DeathMesssageString = "TombTalkAgain";
 					if (sceneVar_Cemetery_TombInterior_GoTo_GameOver != null) { sceneVar_Cemetery_TombInterior_GoTo_GameOver.Play(null); } else { Debug.Log("Play Sequence: null sequence"); }
-					if (ix != null) { ix.Play(null); } else { Debug.Log("Play Sequence: null sequence"); }
-					if (iy != null) { iy.Play(null); } else { Debug.Log("Play Sequence: null sequence"); }
-					if (iz != null) { iz.Play(null); } else { Debug.Log("Play Sequence: null sequence"); }
+					if (sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow != null) { sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow.Play(null); } else { Debug.Log("Play Sequence: null sequence"); }
+					if (sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null) { sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null); } else { Debug.Log("Play Sequence: null sequence"); }
+					if (sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null) { sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null); } else { Debug.Log("Play Sequence: null sequence"); }
 					that.point_eb75afea_049f_4ba0_9113_be550ea7916e_In(sender, null); }
 			}
 		}
@@ -309,12 +309,12 @@ namespace Melnoro.Script.Generated
 			// sequence shows can read "TombTalkAgain".
 			_GlobalVariables_.GameOverScreen_DeathMesssageString = "TombTalkAgain";
 			if (sceneVar_Cemetery_TombInterior_GoTo_GameOver != null) { sceneVar_Cemetery_TombInterior_GoTo_GameOver.Play(null); } else { Debug.Log("Play Sequence: null sequence"); }
-			// ix, iy and iz are played with no completion callback, so they start together with
+			// sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow, sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever and sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever are played with no completion callback, so they start together with
 			// the game-over sequence and nothing waits for them. The same three calls appear in
 			// the null-cutscene branch above.
-			if (ix != null) { ix.Play(null); } else { Debug.Log("Play Sequence: null sequence"); }
-			if (iy != null) { iy.Play(null); } else { Debug.Log("Play Sequence: null sequence"); }
-			if (iz != null) { iz.Play(null); } else { Debug.Log("Play Sequence: null sequence"); }
+			if (sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow != null) { sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow.Play(null); } else { Debug.Log("Play Sequence: null sequence"); }
+			if (sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null) { sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null); } else { Debug.Log("Play Sequence: null sequence"); }
+			if (sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null) { sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null); } else { Debug.Log("Play Sequence: null sequence"); }
 			// The Death node is entered last, after every sequence above has only been started.
 			that.point_eb75afea_049f_4ba0_9113_be550ea7916e_In(sender, null);
 		}

@@ -206,21 +206,21 @@ namespace Melnoro.Script.Generated
                     this._GlobalVariables_.GameOverScreen_DeathMesssageString = "TombTalkAgain";
                     // Link Chain: 701e0026-1f87-4ada-94bb-1f4ac7bb6028
                     if ((this.sceneVar_Cemetery_TombInterior_GoTo_GameOver != null)) {
-                        // The game-over sequence and ix, iy and iz are all started without
+                        // The game-over sequence and sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow, sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever and sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever are all started without
                         // callbacks. Each null check is independent, so a missing one skips only
                         // itself.
                         this.sceneVar_Cemetery_TombInterior_GoTo_GameOver.Play(null);
                         // Link Chain: 2ec4e66e-d22a-489e-991a-d554e934d5a5
-                        if ((this.ix != null)) {
-                            // ix, iy and iz always start in this order, whether or not the
+                        if ((this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow != null)) {
+                            // sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow, sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever and sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever always start in this order, whether or not the
                             // game-over sequence exists.
-                            this.ix.Play(null);
+                            this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow.Play(null);
                             // Link Chain: 9faffaf1-ecee-4586-803e-aa011f35ae2e
-                            if ((this.iy != null)) {
-                                this.iy.Play(null);
+                            if ((this.sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)) {
+                                this.sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
                                 // Link Chain: 469f09c2-4bb1-429f-ab8a-b8b6587e46fd
-                                if ((this.iz != null)) {
-                                    this.iz.Play(null);
+                                if ((this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)) {
+                                    this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                                 }
                                 else {
                                     global::UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -229,8 +229,8 @@ namespace Melnoro.Script.Generated
                             else {
                                 global::UnityEngine.Debug.Log("Play Sequence: null sequence");
                                 // Link Chain: 469f09c2-4bb1-429f-ab8a-b8b6587e46fd
-                                if ((this.iz != null)) {
-                                    this.iz.Play(null);
+                                if ((this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)) {
+                                    this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                                 }
                                 else {
                                     global::UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -240,11 +240,11 @@ namespace Melnoro.Script.Generated
                         else {
                             global::UnityEngine.Debug.Log("Play Sequence: null sequence");
                             // Link Chain: 9faffaf1-ecee-4586-803e-aa011f35ae2e
-                            if ((this.iy != null)) {
-                                this.iy.Play(null);
+                            if ((this.sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)) {
+                                this.sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
                                 // Link Chain: 469f09c2-4bb1-429f-ab8a-b8b6587e46fd
-                                if ((this.iz != null)) {
-                                    this.iz.Play(null);
+                                if ((this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)) {
+                                    this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                                 }
                                 else {
                                     global::UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -253,8 +253,8 @@ namespace Melnoro.Script.Generated
                             else {
                                 global::UnityEngine.Debug.Log("Play Sequence: null sequence");
                                 // Link Chain: 469f09c2-4bb1-429f-ab8a-b8b6587e46fd
-                                if ((this.iz != null)) {
-                                    this.iz.Play(null);
+                                if ((this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)) {
+                                    this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                                 }
                                 else {
                                     global::UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -265,18 +265,18 @@ namespace Melnoro.Script.Generated
                         this.point_eb75afea_049f_4ba0_9113_be550ea7916e_In(sender, null);
                     }
                     else {
-                        // Even without a game-over sequence, ix, iy, iz and point_eb75afea still
+                        // Even without a game-over sequence, sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow, sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever, sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever and point_eb75afea still
                         // run. This duplicated block must match the one above.
                         global::UnityEngine.Debug.Log("Play Sequence: null sequence");
                         // Link Chain: 2ec4e66e-d22a-489e-991a-d554e934d5a5
-                        if ((this.ix != null)) {
-                            this.ix.Play(null);
+                        if ((this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow != null)) {
+                            this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow.Play(null);
                             // Link Chain: 9faffaf1-ecee-4586-803e-aa011f35ae2e
-                            if ((this.iy != null)) {
-                                this.iy.Play(null);
+                            if ((this.sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)) {
+                                this.sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
                                 // Link Chain: 469f09c2-4bb1-429f-ab8a-b8b6587e46fd
-                                if ((this.iz != null)) {
-                                    this.iz.Play(null);
+                                if ((this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)) {
+                                    this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                                 }
                                 else {
                                     global::UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -285,8 +285,8 @@ namespace Melnoro.Script.Generated
                             else {
                                 global::UnityEngine.Debug.Log("Play Sequence: null sequence");
                                 // Link Chain: 469f09c2-4bb1-429f-ab8a-b8b6587e46fd
-                                if ((this.iz != null)) {
-                                    this.iz.Play(null);
+                                if ((this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)) {
+                                    this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                                 }
                                 else {
                                     global::UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -296,11 +296,11 @@ namespace Melnoro.Script.Generated
                         else {
                             global::UnityEngine.Debug.Log("Play Sequence: null sequence");
                             // Link Chain: 9faffaf1-ecee-4586-803e-aa011f35ae2e
-                            if ((this.iy != null)) {
-                                this.iy.Play(null);
+                            if ((this.sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)) {
+                                this.sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
                                 // Link Chain: 469f09c2-4bb1-429f-ab8a-b8b6587e46fd
-                                if ((this.iz != null)) {
-                                    this.iz.Play(null);
+                                if ((this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)) {
+                                    this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                                 }
                                 else {
                                     global::UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -309,8 +309,8 @@ namespace Melnoro.Script.Generated
                             else {
                                 global::UnityEngine.Debug.Log("Play Sequence: null sequence");
                                 // Link Chain: 469f09c2-4bb1-429f-ab8a-b8b6587e46fd
-                                if ((this.iz != null)) {
-                                    this.iz.Play(null);
+                                if ((this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)) {
+                                    this.sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                                 }
                                 else {
                                     global::UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -631,10 +631,10 @@ namespace Melnoro.Script.Generated
                             global::UnityEngine.Debug.Log("Play Sequence: null sequence");
                             // Link Chain: aacab849-3c00-4c58-bb0f-d3eb404c81ed
                             // Link Chain: 6e3aad0a-c8f1-4e48-8098-406cc421d019
-                            if ((this.jq != null)) {
-                                // point_0f97d585 starts together with jq and does not wait for the
-                                // jq callback.
-                                this.jq.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_2b19b1c1_255e_42ab_8907_fd1d7664f32a_After));
+                            if ((this.sceneVar_Cemetery_TombInterior_CordeliaReleasesErica != null)) {
+                                // point_0f97d585 starts together with sceneVar_Cemetery_TombInterior_CordeliaReleasesErica and does not wait for the
+                                // sceneVar_Cemetery_TombInterior_CordeliaReleasesErica callback.
+                                this.sceneVar_Cemetery_TombInterior_CordeliaReleasesErica.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_2b19b1c1_255e_42ab_8907_fd1d7664f32a_After));
                                 this.point_0f97d585_f613_41d6_867b_db09dbf64ad7_In(sender, null);
                             }
                             else {

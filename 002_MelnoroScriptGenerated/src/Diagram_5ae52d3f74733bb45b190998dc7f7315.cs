@@ -21,11 +21,6 @@ namespace Melnoro.Script.Generated
 		/// Each part can be started on its own.
 		/// </summary>
 		public Sequence sceneVar_Cemetery_TombInterior_TalkEricaKeith_EnterFirstTime_Part1;
-		/// <summary>
-		/// The short-named Sequence fields here and further down are the names Reset and the
-		/// handlers use; Reset fills each from the sequence name it looks up.
-		/// </summary>
-		public Sequence iu;
 		public Sequence sceneVar_Global_FadeOut;
 		public Sequence sceneVar_Cemetery_TombInterior_TalkCordeliaKeith_FirstTime_Part2;
 		public Sequence sceneVar_Cemetery_TombInterior_TalkEricaCordeliaKeith_FirstTime_Part3;
@@ -95,8 +90,6 @@ namespace Melnoro.Script.Generated
 		/// which allows two different outcomes.
 		/// </summary>
 		public Sequence sceneVar_Cemetery_TombInterior_TalkEricaKeith_Keith_Kick_TooSoon;
-		public Sequence iv;
-		public Sequence iw;
 		public Sequence sceneVar_Cemetery_TombInterior_TalkCordelia_Lever_Look;
 		public Sequence sceneVar_Cemetery_TombInterior_TalkErica_CordeliaShootMcAdams_Start;
 		/// <summary>
@@ -169,35 +162,12 @@ namespace Melnoro.Script.Generated
 		public Sequence sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow;
 		public Sequence sceneVar_HintBook_AddPage_Hint_TombInterior_02_PullLever;
 		public Sequence sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever;
-		public Sequence ix;
-		public Sequence iy;
 		/// <summary>
 		/// The 01_PullLever pair is separate from the 02_PullLever pair and the 01_DadNow pair.
 		/// Each add and remove sequence is its own field.
 		/// </summary>
 		public Sequence sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever;
 		public Sequence sceneVar_HintBook_AddPage_Hint_TombInterior_01_PullLever;
-		public Sequence iz;
-		/// <summary>
-		/// The sixteen short-named GameObject fields are separate public fields, not an array. Adding
-		/// or removing one changes the serialized layout of this class.
-		/// </summary>
-		public UnityEngine.GameObject ja;
-		public UnityEngine.GameObject jb;
-		public UnityEngine.GameObject jc;
-		public UnityEngine.GameObject jd;
-		public UnityEngine.GameObject je;
-		public UnityEngine.GameObject jf;
-		public UnityEngine.GameObject jg;
-		public UnityEngine.GameObject jh;
-		public UnityEngine.GameObject ji;
-		public UnityEngine.GameObject jj;
-		public UnityEngine.GameObject jk;
-		public UnityEngine.GameObject jl;
-		public UnityEngine.GameObject jm;
-		public UnityEngine.GameObject jn;
-		public UnityEngine.GameObject jo;
-		public UnityEngine.GameObject jp;
 		/// <summary>
 		/// This is a sequence named for another location, and it is held here like the local ones.
 		/// </summary>
@@ -218,11 +188,9 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public Sequence sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot_Part1;
 		public Sequence sceneVar_Cemetery_TombInterior_CordeliaReleasesErica;
-		public Sequence jq;
 		public Sequence sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1B_CheckMcAdams;
 		public Sequence sceneVar_Cemetery_TombInterior_GoToCineIntro;
 		public Sequence sceneVar_Cemetery_TombInterior_KeithStruggleNoises;
-		public Sequence jr;
 		public Sequence sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_EndingMcAdamsLived;
 		/// <summary>
 		/// This sequence is also named for another location, and it is held in this class too.
