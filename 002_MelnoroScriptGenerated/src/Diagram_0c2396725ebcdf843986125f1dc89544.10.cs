@@ -22,14 +22,14 @@ namespace Melnoro.Script.Generated
             // camera before the control and prompt visibility points run.
             Diagram_0c2396725ebcdf843986125f1dc89544 _this_ = this;
             // On Load Flow Control
-            if ((cr != null))
+            if ((sceneVar_Global_FadeIn != null))
             {
                 // With a load sequence present, this method restores only the photo pieces and the
                 // drawer book. point_ef080f48_e335_4c44_91ff_83b690c07b00_After is passed as the
                 // load sequence's completion callback. The friend, the answer panels, the zoom
                 // state, the figurines and the opened items are handled in this method only in the
                 // else branch below.
-                cr.Play(point_ef080f48_e335_4c44_91ff_83b690c07b00_After);
+                sceneVar_Global_FadeIn.Play(point_ef080f48_e335_4c44_91ff_83b690c07b00_After);
                 // Play Sequence If then Else
                 if ((_GlobalVariables_.RosePhotoPieceRight.Status == InventoryItemStatus.Equipped))
                 {
@@ -165,17 +165,17 @@ namespace Melnoro.Script.Generated
                         if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag5_Hide != null))
                         {
                             // Every value above 5, not just 6, wraps to 1 here. The option shown
-                            // for counter 5 is hidden and cn is played in its
+                            // for counter 5 is hidden and sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show is played in its
                             // place. After this pass the field reads 1 while the reset sequence,
                             // not the counter-1 sequence, is what was last played.
                             sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag5_Hide.Play(null);
                             // Play Sequence If then Else
-                            if ((cn != null))
+                            if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show != null))
                             {
                                 // Play(null) passes no completion callback, so nothing is chained
                                 // off the end of this sequence. The hide and the show are started
                                 // back to back.
-                                cn.Play(null);
+                                sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show.Play(null);
                                 // Set var bool
                                 localVar_CorrectFlag = false;
                             }
@@ -197,9 +197,9 @@ namespace Melnoro.Script.Generated
                             // pairing repeats for every counter value on every panel.
                             Debug.Log("Play Sequence: null sequence");
                             // Play Sequence If then Else
-                            if ((cn != null))
+                            if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show != null))
                             {
-                                cn.Play(null);
+                                sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show.Play(null);
                                 // Set var bool
                                 localVar_CorrectFlag = false;
                             }
@@ -528,7 +528,7 @@ namespace Melnoro.Script.Generated
                                 if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel07_AntiqueInHand01_Show != null))
                                 {
                                     // Counter 4 is this panel's answer. The cycle is: 1 plays
-                                    // co, 2 shows 02, 3 shows 03, 4
+                                    // sceneVar_AntiqueShop_Interior_RoseRegression_Panel07_AntiqueInHand05_Show, 2 shows 02, 3 shows 03, 4
                                     // shows 01, 5 shows 04, and above 5 shows 05. Only here is
                                     // CorrectAntique set true and Set Revealed called.
                                     sceneVar_AntiqueShop_Interior_RoseRegression_Panel07_AntiqueInHand01_Show.Play(null);
@@ -657,12 +657,12 @@ namespace Melnoro.Script.Generated
                             if ((localVar_AntiqueHandCounter == 1))
                             {
                                 // Play Sequence If then Else
-                                if ((co != null))
+                                if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel07_AntiqueInHand05_Show != null))
                                 {
-                                    // Counter 1 plays only co; no hide
+                                    // Counter 1 plays only sceneVar_AntiqueShop_Interior_RoseRegression_Panel07_AntiqueInHand05_Show; no hide
                                     // precedes it. Values of 0 or below leave CorrectAntique at
                                     // its saved value.
-                                    co.Play(null);
+                                    sceneVar_AntiqueShop_Interior_RoseRegression_Panel07_AntiqueInHand05_Show.Play(null);
                                     // Set var bool
                                     localVar_CorrectAntique = false;
                                 }
@@ -681,12 +681,12 @@ namespace Melnoro.Script.Generated
                 if (localVar_Rose1Selected)
                 {
                     // Play Sequence If then Else
-                    if ((ds != null))
+                    if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show != null))
                     {
                         // The book panel is restored only while Rose1 is selected. It runs the
-                        // same way whether or not ds is assigned; the branch at
+                        // same way whether or not sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show is assigned; the branch at
                         // the null log repeats it unchanged.
-                        ds.Play(null);
+                        sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show.Play(null);
                         // Tried Dial Check
                         if (localVar_TriedBook)
                         {
@@ -924,16 +924,16 @@ namespace Melnoro.Script.Generated
                                     if ((localVar_BookCounter == 1))
                                     {
                                         // Play Sequence If then Else
-                                        if ((ci != null))
+                                        if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide != null))
                                         {
-                                            // Counter 1 plays ci before
-                                            // cj. Each is null-checked on its
+                                            // Counter 1 plays sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide before
+                                            // sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show. Each is null-checked on its
                                             // own, so a missing hide still lets the show play.
-                                            ci.Play(null);
+                                            sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide.Play(null);
                                             // Play Sequence If then Else
-                                            if ((cj != null))
+                                            if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null))
                                             {
-                                                cj.Play(null);
+                                                sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play(null);
                                                 // Set var bool
                                                 localVar_CorrectBook = false;
                                             }
@@ -948,9 +948,9 @@ namespace Melnoro.Script.Generated
                                         {
                                             Debug.Log("Play Sequence: null sequence");
                                             // Play Sequence If then Else
-                                            if ((cj != null))
+                                            if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null))
                                             {
-                                                cj.Play(null);
+                                                sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play(null);
                                                 // Set var bool
                                                 localVar_CorrectBook = false;
                                             }
@@ -970,12 +970,12 @@ namespace Melnoro.Script.Generated
                         else
                         {
                             // Play Sequence If then Else
-                            if ((dt != null))
+                            if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null))
                             {
-                                // If the book was never tried, only dt plays. The
+                                // If the book was never tried, only sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show plays. The
                                 // counter is not read, Dial Books is not called, and CorrectBook
                                 // keeps its saved value.
-                                dt.Play(null);
+                                sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play(null);
                                 //Skip
                             }
                             else
@@ -987,7 +987,7 @@ namespace Melnoro.Script.Generated
                     }
                     else
                     {
-                        // Rose1 is selected but ds is unassigned. The book
+                        // Rose1 is selected but sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show is unassigned. The book
                         // panel is still restored below, with the same counter mapping as the
                         // branch above.
                         Debug.Log("Play Sequence: null sequence");
@@ -1216,15 +1216,15 @@ namespace Melnoro.Script.Generated
                                     if ((localVar_BookCounter == 1))
                                     {
                                         // Play Sequence If then Else
-                                        if ((ci != null))
+                                        if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide != null))
                                         {
                                             // Counter 1 uses the first-hide and first-show pair
                                             // here as well.
-                                            ci.Play(null);
+                                            sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide.Play(null);
                                             // Play Sequence If then Else
-                                            if ((cj != null))
+                                            if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null))
                                             {
-                                                cj.Play(null);
+                                                sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play(null);
                                                 // Set var bool
                                                 localVar_CorrectBook = false;
                                             }
@@ -1239,9 +1239,9 @@ namespace Melnoro.Script.Generated
                                         {
                                             Debug.Log("Play Sequence: null sequence");
                                             // Play Sequence If then Else
-                                            if ((cj != null))
+                                            if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null))
                                             {
-                                                cj.Play(null);
+                                                sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play(null);
                                                 // Set var bool
                                                 localVar_CorrectBook = false;
                                             }
@@ -1261,11 +1261,11 @@ namespace Melnoro.Script.Generated
                         else
                         {
                             // Play Sequence If then Else
-                            if ((dt != null))
+                            if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null))
                             {
-                                // Untried book with no rose sequence: only dt
+                                // Untried book with no rose sequence: only sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show
                                 // plays.
-                                dt.Play(null);
+                                sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play(null);
                                 //Skip
                             }
                             else
@@ -1294,13 +1294,13 @@ namespace Melnoro.Script.Generated
                         if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_Telekinesis_Hide != null))
                         {
                             // Wrap-around hides the counter-5 bubble and plays
-                            // cp. As on the flag panel, the field then
+                            // sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show. As on the flag panel, the field then
                             // reads 1 while the reset sequence is what was last played.
                             sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_Telekinesis_Hide.Play(null);
                             // Play Sequence If then Else
-                            if ((cp != null))
+                            if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show != null))
                             {
-                                cp.Play(null);
+                                sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show.Play(null);
                                 // Set var bool
                                 localVar_CorrectResponse = false;
                             }
@@ -1315,9 +1315,9 @@ namespace Melnoro.Script.Generated
                         {
                             Debug.Log("Play Sequence: null sequence");
                             // Play Sequence If then Else
-                            if ((cp != null))
+                            if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show != null))
                             {
-                                cp.Play(null);
+                                sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show.Play(null);
                                 // Set var bool
                                 localVar_CorrectResponse = false;
                             }
@@ -1772,15 +1772,15 @@ namespace Melnoro.Script.Generated
                                 if ((localVar_NameCounter == 1))
                                 {
                                     // Play Sequence If then Else
-                                    if ((ck != null))
+                                    if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Palmer_Hide != null))
                                     {
-                                        // Counter 1 plays ck then
-                                        // cl, each null-checked on its own.
-                                        ck.Play(null);
+                                        // Counter 1 plays sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Palmer_Hide then
+                                        // sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show, each null-checked on its own.
+                                        sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Palmer_Hide.Play(null);
                                         // Play Sequence If then Else
-                                        if ((cl != null))
+                                        if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show != null))
                                         {
-                                            cl.Play(null);
+                                            sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show.Play(null);
                                             // Set var bool
                                             localVar_CorrectName = false;
                                         }
@@ -1795,9 +1795,9 @@ namespace Melnoro.Script.Generated
                                     {
                                         Debug.Log("Play Sequence: null sequence");
                                         // Play Sequence If then Else
-                                        if ((cl != null))
+                                        if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show != null))
                                         {
-                                            cl.Play(null);
+                                            sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show.Play(null);
                                             // Set var bool
                                             localVar_CorrectName = false;
                                         }
@@ -1815,11 +1815,11 @@ namespace Melnoro.Script.Generated
                     else
                     {
                         // Play Sequence If then Else
-                        if ((du != null))
+                        if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show != null))
                         {
-                            // If no name was tried, only du plays and CorrectName
+                            // If no name was tried, only sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show plays and CorrectName
                             // keeps its saved value.
-                            du.Play(null);
+                            sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show.Play(null);
                             //Skip
                         }
                         else
@@ -1849,11 +1849,11 @@ namespace Melnoro.Script.Generated
                 if (localVar_DollFigurineClicked)
                 {
                     // Play Sequence If then Else
-                    if ((dw != null))
+                    if ((sceneVar_AntiqueShop_Interior_Panel01_DollFigurine_Inset_Show != null))
                     {
                         // Burnt Doll Visibility runs whether or not the doll sequence is assigned,
                         // so the item's visibility follows the clicked flag alone.
-                        dw.Play(null);
+                        sceneVar_AntiqueShop_Interior_Panel01_DollFigurine_Inset_Show.Play(null);
                         // Burnt Doll Visibility
                         _this_.point_c31ff5e4_97e7_4edb_bf83_7ca5ffac1388_In(sender,null);
                     }
@@ -1868,11 +1868,11 @@ namespace Melnoro.Script.Generated
                 if (localVar_SoldiersFigureClicked)
                 {
                     // Play Sequence If then Else
-                    if ((dv != null))
+                    if ((sceneVar_AntiqueShop_Interior_Panel01_SoldiersFigure_Insert_Show != null))
                     {
                         // Flat Ball Visibility runs whether or not the soldiers sequence is
                         // assigned.
-                        dv.Play(null);
+                        sceneVar_AntiqueShop_Interior_Panel01_SoldiersFigure_Insert_Show.Play(null);
                         // Flat Ball Visibility
                         _this_.point_354cc5af_b1cb_4dea_bf95_89b0a861f413_In(sender,null);
                     }
@@ -1887,12 +1887,12 @@ namespace Melnoro.Script.Generated
                 if (localVar_FlatBallOpen)
                 {
                     // Play Sequence If then Else
-                    if ((dx != null))
+                    if ((sceneVar_AntiqueShop_Interior_Panel04_FlatBall_Inset_Show != null))
                     {
                         // The open check is separate from the soldiers check above. The open
                         // sequence plays whenever FlatBallOpen is set, regardless of
                         // SoldiersFigureClicked.
-                        dx.Play(null);
+                        sceneVar_AntiqueShop_Interior_Panel04_FlatBall_Inset_Show.Play(null);
                         //Skip
                     }
                     else
@@ -1905,11 +1905,11 @@ namespace Melnoro.Script.Generated
                 if (localVar_BurntDollOpen)
                 {
                     // Play Sequence If then Else
-                    if ((dy != null))
+                    if ((sceneVar_AntiqueShop_Interior_Panel04_BloodyDoll_Inset_Show != null))
                     {
                         // Likewise, this plays whenever BurntDollOpen is set, regardless of
                         // DollFigurineClicked.
-                        dy.Play(null);
+                        sceneVar_AntiqueShop_Interior_Panel04_BloodyDoll_Inset_Show.Play(null);
                         //Skip
                     }
                     else

@@ -39,7 +39,7 @@ namespace Melnoro.Script.Generated
 				if (_selector2 > 5)
 				{
 					// The counter wraps to 1 here, but this pass still plays the over-5 step (hide
-					// Flag5, play cn). The step for 1 only plays on a later call that sees the
+					// Flag5, play sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show). The step for 1 only plays on a later call that sees the
 					// counter at 1.
 					localVar_FlagCounter = 1;
 					// If Page 3 Flag5 Hide is not null
@@ -48,10 +48,10 @@ namespace Melnoro.Script.Generated
 						// Play <introducing> Page 3 Flag5 Hide
 						sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag5_Hide.Play();
 						// If flash 5 is not null
-						if (cn is not null)
+						if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show is not null)
 						{
 							// Play <introducing> flash 5
-							cn.Play();
+							sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show.Play();
 							// CorrectFlag is set the same way whether or not the sequence exists.
 							// A missing sequence only writes a log line and never changes the
 							// puzzle state.
@@ -61,7 +61,7 @@ namespace Melnoro.Script.Generated
 						{
 							// Log "Play Sequence: null sequence"
 							Debug.Log("Play Sequence: null sequence");
-							// Same value as the branch above, so a null cn still leaves
+							// Same value as the branch above, so a null sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show still leaves
 							// CorrectFlag false.
 							localVar_CorrectFlag = false;
 						}
@@ -72,11 +72,11 @@ namespace Melnoro.Script.Generated
 						// Log "Play Sequence: null sequence"
 						Debug.Log("Play Sequence: null sequence");
 						// If flash 5 is not null
-						if (cn is not null)
+						if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show is not null)
 						{
 							// Play <introducing> flash 5
-							cn.Play();
-							// Flag5_Hide being null does not skip the rest of the step: cn is
+							sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show.Play();
+							// Flag5_Hide being null does not skip the rest of the step: sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show is
 							// still tried and CorrectFlag is still cleared.
 							localVar_CorrectFlag = false;
 						}
@@ -617,11 +617,11 @@ namespace Melnoro.Script.Generated
 						else if (_selector7 == 1)
 						{
 							// If flash 2 is not null
-							if (co is not null)
+							if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel07_AntiqueInHand05_Show is not null)
 							{
 								// Play <introducing> flash 2
-								co.Play();
-								// Counter 1 plays co alone; no AntiqueInHand sequence is hidden or
+								sceneVar_AntiqueShop_Interior_RoseRegression_Panel07_AntiqueInHand05_Show.Play();
+								// Counter 1 plays sceneVar_AntiqueShop_Interior_RoseRegression_Panel07_AntiqueInHand05_Show alone; no AntiqueInHand sequence is hidden or
 								// shown here.
 								localVar_CorrectAntique = false;
 							}
@@ -629,7 +629,7 @@ namespace Melnoro.Script.Generated
 							{
 								// Log "Play Sequence: null sequence"
 								Debug.Log("Play Sequence: null sequence");
-								// Same state whether co exists or not.
+								// Same state whether sceneVar_AntiqueShop_Interior_RoseRegression_Panel07_AntiqueInHand05_Show exists or not.
 								localVar_CorrectAntique = false;
 							}
 
@@ -646,17 +646,17 @@ namespace Melnoro.Script.Generated
 			if (localVar_Rose1Selected)
 			{
 				// If unzoom is not null
-				if (ds is not null)
+				if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show is not null)
 				{
 					// Play <introducing> unzoom
-					ds.Play();
+					sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show.Play();
 					// Start of (TriedBook) Group
 					if (localVar_TriedBook)
 					{
 						// Begin Case Block (BookCounter)
 						int _selector8 = localVar_BookCounter;
-						// This book cycle sits inside both the ds-present and ds-null branches
-						// with the same code, so the book handling never depends on ds existing.
+						// This book cycle sits inside both the sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show-present and sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show-null branches
+						// with the same code, so the book handling never depends on sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show existing.
 						// Only the log line differs.
 						if (_selector8 > 5)
 						{
@@ -927,16 +927,16 @@ namespace Melnoro.Script.Generated
 								else if (_selector10 == 1)
 								{
 									// If flash 3 is not null
-									if (ci is not null)
+									if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide is not null)
 									{
 										// Play <introducing> flash 3
-										ci.Play();
+										sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide.Play();
 										// If flash 4 is not null
-										if (cj is not null)
+										if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show is not null)
 										{
 											// Play <introducing> flash 4
-											cj.Play();
-											// Counter 1 plays ci and then cj; no Book sequence is
+											sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play();
+											// Counter 1 plays sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide and then sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show; no Book sequence is
 											// shown here.
 											localVar_CorrectBook = false;
 										}
@@ -944,7 +944,7 @@ namespace Melnoro.Script.Generated
 										{
 											// Log "Play Sequence: null sequence"
 											Debug.Log("Play Sequence: null sequence");
-											// Same state whether cj exists or not.
+											// Same state whether sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show exists or not.
 											localVar_CorrectBook = false;
 										}
 
@@ -954,11 +954,11 @@ namespace Melnoro.Script.Generated
 										// Log "Play Sequence: null sequence"
 										Debug.Log("Play Sequence: null sequence");
 										// If flash 4 is not null
-										if (cj is not null)
+										if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show is not null)
 										{
 											// Play <introducing> flash 4
-											cj.Play();
-											// A null ci only logs; cj still plays.
+											sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play();
+											// A null sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide only logs; sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show still plays.
 											localVar_CorrectBook = false;
 										}
 										else
@@ -980,15 +980,15 @@ namespace Melnoro.Script.Generated
 						go.point_731fc40d_a4c9_4718_920c_42dafe3ca9ca_In(sender, null);
 						// End Group
 					}
-					else if (dt is not null)
+					else if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show is not null)
 					{
-						// When no book has been tried, dt plays instead of the book cycle. In that
+						// When no book has been tried, sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show plays instead of the book cycle. In that
 						// case point_731 is not called.
-						dt.Play();
+						sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play();
 					}
 					else
 					{
-						// Neither the book cycle nor dt runs here, so only the log line marks this
+						// Neither the book cycle nor sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show runs here, so only the log line marks this
 						// path.
 						Debug.Log("Play Sequence: null sequence");
 					}
@@ -1003,11 +1003,11 @@ namespace Melnoro.Script.Generated
 					{
 						// Begin Case Block (BookCounter)
 						int _selector11 = localVar_BookCounter;
-						// Repeats the book cycle above for the case where ds is null. A change to
+						// Repeats the book cycle above for the case where sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show is null. A change to
 						// one copy has to be made in the other as well.
 						if (_selector11 > 5)
 						{
-							// Counter wraps to 1, the same as in the ds-present copy.
+							// Counter wraps to 1, the same as in the sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show-present copy.
 							localVar_BookCounter = 1;
 							// If Page 1 Book05 Hide is not null
 							if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide is not null)
@@ -1019,7 +1019,7 @@ namespace Melnoro.Script.Generated
 								{
 									// Play <introducing> Page 1 Book01 Show
 									sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play();
-									// Same state as the matching branch in the ds-present copy.
+									// Same state as the matching branch in the sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show-present copy.
 									localVar_CorrectBook = false;
 								}
 								else
@@ -1118,7 +1118,7 @@ namespace Melnoro.Script.Generated
 									{
 										// Play <introducing> Page 1 Book04 Show
 										sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book04_Show.Play();
-										// The correct book, the same as in the ds-present copy.
+										// The correct book, the same as in the sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show-present copy.
 										localVar_CorrectBook = true;
 										// Called only on the correct book, after CorrectBook is
 										// set.
@@ -1271,16 +1271,16 @@ namespace Melnoro.Script.Generated
 								else if (_selector13 == 1)
 								{
 									// If flash 3 is not null
-									if (ci is not null)
+									if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide is not null)
 									{
 										// Play <introducing> flash 3
-										ci.Play();
+										sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide.Play();
 										// If flash 4 is not null
-										if (cj is not null)
+										if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show is not null)
 										{
 											// Play <introducing> flash 4
-											cj.Play();
-											// Counter 1 plays ci and then cj, the same as in the
+											sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play();
+											// Counter 1 plays sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide and then sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show, the same as in the
 											// other copy.
 											localVar_CorrectBook = false;
 										}
@@ -1288,7 +1288,7 @@ namespace Melnoro.Script.Generated
 										{
 											// Log "Play Sequence: null sequence"
 											Debug.Log("Play Sequence: null sequence");
-											// Same state whether cj exists or not.
+											// Same state whether sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show exists or not.
 											localVar_CorrectBook = false;
 										}
 
@@ -1298,11 +1298,11 @@ namespace Melnoro.Script.Generated
 										// Log "Play Sequence: null sequence"
 										Debug.Log("Play Sequence: null sequence");
 										// If flash 4 is not null
-										if (cj is not null)
+										if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show is not null)
 										{
 											// Play <introducing> flash 4
-											cj.Play();
-											// A null ci only logs; cj still plays.
+											sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play();
+											// A null sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide only logs; sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show still plays.
 											localVar_CorrectBook = false;
 										}
 										else
@@ -1323,15 +1323,15 @@ namespace Melnoro.Script.Generated
 						// End Block
 						go.point_731fc40d_a4c9_4718_920c_42dafe3ca9ca_In(sender, null);
 					}
-					else if (dt is not null)
+					else if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show is not null)
 					{
-						// Same fallback as in the ds-present copy: dt plays when no book has been
+						// Same fallback as in the sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show-present copy: sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show plays when no book has been
 						// tried.
-						dt.Play();
+						sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play();
 					}
 					else
 					{
-						// Neither the book cycle nor dt runs here.
+						// Neither the book cycle nor sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show runs here.
 						Debug.Log("Play Sequence: null sequence");
 					}
 
@@ -1351,7 +1351,7 @@ namespace Melnoro.Script.Generated
 				// PushThoughts, SeeFuture, Telekinesis, and a counter of 0 or below plays nothing.
 				if (_selector14 > 5)
 				{
-					// The counter wraps to 1; this pass still hides Telekinesis and plays cp.
+					// The counter wraps to 1; this pass still hides Telekinesis and plays sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show.
 					localVar_ResponseCounter = 1;
 					// If Page 5 WordBubble Telekinesis Hide is not null
 					if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_Telekinesis_Hide is not null)
@@ -1359,10 +1359,10 @@ namespace Melnoro.Script.Generated
 						// Play <introducing> Page 5 WordBubble Telekinesis Hide
 						sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_Telekinesis_Hide.Play();
 						// If flash 6 is not null
-						if (cp is not null)
+						if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show is not null)
 						{
 							// Play <introducing> flash 6
-							cp.Play();
+							sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show.Play();
 							// The over-5 step is not the correct one.
 							localVar_CorrectResponse = false;
 						}
@@ -1370,7 +1370,7 @@ namespace Melnoro.Script.Generated
 						{
 							// Log "Play Sequence: null sequence"
 							Debug.Log("Play Sequence: null sequence");
-							// Same state whether cp exists or not.
+							// Same state whether sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show exists or not.
 							localVar_CorrectResponse = false;
 						}
 
@@ -1380,11 +1380,11 @@ namespace Melnoro.Script.Generated
 						// Log "Play Sequence: null sequence"
 						Debug.Log("Play Sequence: null sequence");
 						// If flash 6 is not null
-						if (cp is not null)
+						if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show is not null)
 						{
 							// Play <introducing> flash 6
-							cp.Play();
-							// The missing Hide only logs; cp still plays.
+							sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show.Play();
+							// The missing Hide only logs; sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show still plays.
 							localVar_CorrectResponse = false;
 						}
 						else
@@ -1646,7 +1646,7 @@ namespace Melnoro.Script.Generated
 					// Begin Case Block (NameCounter)
 					int _selector17 = localVar_NameCounter;
 					// Name tags appear in the order Dewitt, Manderly, Baily, Palmer, Byrne.
-					// Counter 1 plays only ck and cl, and a counter of 0 or below plays nothing.
+					// Counter 1 plays only sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Palmer_Hide and sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show, and a counter of 0 or below plays nothing.
 					if (_selector17 > 5)
 					{
 						// The counter wraps to 1; this pass still hides Palmer and shows Byrne.
@@ -1911,16 +1911,16 @@ namespace Melnoro.Script.Generated
 							else if (_selector19 == 1)
 							{
 								// If flash 2 is not null
-								if (ck is not null)
+								if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Palmer_Hide is not null)
 								{
 									// Play <introducing> flash 2
-									ck.Play();
+									sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Palmer_Hide.Play();
 									// If flash 3 is not null
-									if (cl is not null)
+									if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show is not null)
 									{
 										// Play <introducing> flash 3
-										cl.Play();
-										// Counter 1 plays ck and then cl; no NameTag sequence is
+										sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show.Play();
+										// Counter 1 plays sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Palmer_Hide and then sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show; no NameTag sequence is
 										// shown.
 										localVar_CorrectName = false;
 									}
@@ -1928,7 +1928,7 @@ namespace Melnoro.Script.Generated
 									{
 										// Log "Play Sequence: null sequence"
 										Debug.Log("Play Sequence: null sequence");
-										// Same state whether cl exists or not.
+										// Same state whether sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show exists or not.
 										localVar_CorrectName = false;
 									}
 
@@ -1938,11 +1938,11 @@ namespace Melnoro.Script.Generated
 									// Log "Play Sequence: null sequence"
 									Debug.Log("Play Sequence: null sequence");
 									// If flash 3 is not null
-									if (cl is not null)
+									if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show is not null)
 									{
 										// Play <introducing> flash 3
-										cl.Play();
-										// A null ck only logs; cl still plays.
+										sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show.Play();
+										// A null sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Palmer_Hide only logs; sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show still plays.
 										localVar_CorrectName = false;
 									}
 									else
@@ -1962,15 +1962,15 @@ namespace Melnoro.Script.Generated
 					}
 					// End Block
 				}
-				else if (du is not null)
+				else if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show is not null)
 				{
-					// When Rose2 is selected but no name has been tried, du plays in place of the
+					// When Rose2 is selected but no name has been tried, sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show plays in place of the
 					// name cycle.
-					du.Play();
+					sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show.Play();
 				}
 				else
 				{
-					// Neither the name cycle nor du runs here.
+					// Neither the name cycle nor sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show runs here.
 					Debug.Log("Play Sequence: null sequence");
 				}
 
@@ -1997,11 +1997,11 @@ namespace Melnoro.Script.Generated
 			if (localVar_DollFigurineClicked)
 			{
 				// If unzoom 3 is not null
-				if (dw is not null)
+				if (sceneVar_AntiqueShop_Interior_Panel01_DollFigurine_Inset_Show is not null)
 				{
 					// Play <introducing> unzoom 3
-					dw.Play();
-					// Point_c31 always runs for the doll, whether or not dw exists.
+					sceneVar_AntiqueShop_Interior_Panel01_DollFigurine_Inset_Show.Play();
+					// Point_c31 always runs for the doll, whether or not sceneVar_AntiqueShop_Interior_Panel01_DollFigurine_Inset_Show exists.
 					// DollFigurineClicked is not cleared here.
 					go.point_c31ff5e4_97e7_4edb_bf83_7ca5ffac1388_In(sender, null);
 				}
@@ -2009,7 +2009,7 @@ namespace Melnoro.Script.Generated
 				{
 					// Log "Play Sequence: null sequence"
 					Debug.Log("Play Sequence: null sequence");
-					// The same call runs when dw is missing, so a null dw only costs the
+					// The same call runs when sceneVar_AntiqueShop_Interior_Panel01_DollFigurine_Inset_Show is missing, so a null sceneVar_AntiqueShop_Interior_Panel01_DollFigurine_Inset_Show only costs the
 					// animation.
 					go.point_c31ff5e4_97e7_4edb_bf83_7ca5ffac1388_In(sender, null);
 				}
@@ -2022,11 +2022,11 @@ namespace Melnoro.Script.Generated
 			if (localVar_SoldiersFigureClicked)
 			{
 				// If unzoom 2 is not null
-				if (dv is not null)
+				if (sceneVar_AntiqueShop_Interior_Panel01_SoldiersFigure_Insert_Show is not null)
 				{
 					// Play <introducing> unzoom 2
-					dv.Play();
-					// Point_354 always runs for the soldiers, whether or not dv exists.
+					sceneVar_AntiqueShop_Interior_Panel01_SoldiersFigure_Insert_Show.Play();
+					// Point_354 always runs for the soldiers, whether or not sceneVar_AntiqueShop_Interior_Panel01_SoldiersFigure_Insert_Show exists.
 					// SoldiersFigureClicked is not cleared here.
 					go.point_354cc5af_b1cb_4dea_bf95_89b0a861f413_In(sender, null);
 				}
@@ -2034,7 +2034,7 @@ namespace Melnoro.Script.Generated
 				{
 					// Log "Play Sequence: null sequence"
 					Debug.Log("Play Sequence: null sequence");
-					// The same call runs when dv is missing.
+					// The same call runs when sceneVar_AntiqueShop_Interior_Panel01_SoldiersFigure_Insert_Show is missing.
 					go.point_354cc5af_b1cb_4dea_bf95_89b0a861f413_In(sender, null);
 				}
 
@@ -2044,10 +2044,10 @@ namespace Melnoro.Script.Generated
 			if (localVar_FlatBallOpen)
 			{
 				// If unzoom 4 is not null
-				if (dx is not null)
+				if (sceneVar_AntiqueShop_Interior_Panel04_FlatBall_Inset_Show is not null)
 				{
 					// Play <introducing> unzoom 4
-					dx.Play();
+					sceneVar_AntiqueShop_Interior_Panel04_FlatBall_Inset_Show.Play();
 				}
 				else
 				{
@@ -2061,10 +2061,10 @@ namespace Melnoro.Script.Generated
 			if (localVar_BurntDollOpen)
 			{
 				// If Unzoom is not null
-				if (dy is not null)
+				if (sceneVar_AntiqueShop_Interior_Panel04_BloodyDoll_Inset_Show is not null)
 				{
 					// Play <introducing> Unzoom
-					dy.Play();
+					sceneVar_AntiqueShop_Interior_Panel04_BloodyDoll_Inset_Show.Play();
 				}
 				else
 				{

@@ -99,7 +99,7 @@ namespace Melnoro.Script.Generated
 		{
 			// The camera position is copied into EventArg1 before the camera sequence plays,
 			// because the sequence reads its target from that global rather than from an argument.
-			flow_fe48fd82_a76b_49cd_a078_e38c044a6b40_.In(gk);
+			flow_fe48fd82_a76b_49cd_a078_e38c044a6b40_.In(sceneVar_Panel1MainCollider);
 			_GlobalVariables_.EventArg1 = localVar_CurrentCameraPosition;
 			// A missing sequence is only logged and nothing plays, so the camera stays where it
 			// was.
@@ -131,14 +131,14 @@ namespace Melnoro.Script.Generated
 			[In] Object sender, 
 			[In] EventArgs args)
 		{
-			flow_c31ff5e4_97e7_4edb_bf83_7ca5ffac1388_.In(ea);
+			flow_c31ff5e4_97e7_4edb_bf83_7ca5ffac1388_.In(sceneVar_DollFigurine_FirstClick_Insert_Interaction);
 		}
 		
 		public void point_354cc5af_b1cb_4dea_bf95_89b0a861f413_In(
 			[In] Object sender, 
 			[In] EventArgs args)
 		{
-			flow_354cc5af_b1cb_4dea_bf95_89b0a861f413_.In(dz);
+			flow_354cc5af_b1cb_4dea_bf95_89b0a861f413_.In(sceneVar_SoldiersFigure_FirstClick_Insert_Interaction);
 		}
 		
 		public void point_a7fbe1e4_9bb1_40dc_a775_8dd8b972df86_In(
@@ -334,7 +334,7 @@ namespace Melnoro.Script.Generated
 			[In] EventArgs args)
 		{
 			Diagram_0c2396725ebcdf843986125f1dc89544 _context = this;
-			flow_3a2b5901_f331_42cc_ae93_b59a16073479_.In(dp);
+			flow_3a2b5901_f331_42cc_ae93_b59a16073479_.In(sceneVar_Counter_Interaction);
 			if(sceneVar_HintBook_AddPage_Hint_AntiqueShop_12_LookAtCounter != null)
 			{
 				sceneVar_HintBook_AddPage_Hint_AntiqueShop_12_LookAtCounter.Play(null);
@@ -461,9 +461,9 @@ namespace Melnoro.Script.Generated
 			Diagram_0c2396725ebcdf843986125f1dc89544 _context = this;
 			localVar_CurrentCameraPosition = "CameraRose_Panel_07";
 			_GlobalVariables_.EventArg1 = localVar_CurrentCameraPosition;
-			if(gl != null)
+			if(sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement != null)
 			{
-				gl.Play(null);
+				sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement.Play(null);
 				_context.point_8ce0bc47_c468_438a_bbe7_d97713ce442d_In(sender, null);
 			}
 			else
@@ -610,9 +610,9 @@ namespace Melnoro.Script.Generated
 					UnityEngine.Debug.Log ("Play Sequence: null sequence");
 					// When Part1 is missing, the chain skips straight to the second sequence, so
 					// the rest of the conversation still plays.
-					if(dl != null)
+					if(sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicFigurine_AfterCheckingShelf_Part2 != null)
 					{
-						dl.Play(point_bf82fccc_7683_4d7b_9e28_531ea66b21e1_After);
+						sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicFigurine_AfterCheckingShelf_Part2.Play(point_bf82fccc_7683_4d7b_9e28_531ea66b21e1_After);
 					}
 					else
 					{
@@ -644,9 +644,9 @@ namespace Melnoro.Script.Generated
 			[In] EventArgs args)
 		{
 			Diagram_0c2396725ebcdf843986125f1dc89544 _context = this;
-			if(dl != null)
+			if(sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicFigurine_AfterCheckingShelf_Part2 != null)
 			{
-				dl.Play(point_bf82fccc_7683_4d7b_9e28_531ea66b21e1_After);
+				sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicFigurine_AfterCheckingShelf_Part2.Play(point_bf82fccc_7683_4d7b_9e28_531ea66b21e1_After);
 			}
 			else
 			{
@@ -749,7 +749,7 @@ namespace Melnoro.Script.Generated
 			[In] EventArgs args)
 		{
 			Diagram_0c2396725ebcdf843986125f1dc89544 _context = this;
-			flow_e43b4d03_a8da_497a_a453_6dc3b2ef1812_.In(eb);
+			flow_e43b4d03_a8da_497a_a453_6dc3b2ef1812_.In(sceneVar_Shelf_Interaction);
 			if(sceneVar_AntiqueShop_Interior_TalkErica_Antiques_Look != null)
 			{
 				sceneVar_AntiqueShop_Interior_TalkErica_Antiques_Look.Play(null);

@@ -17,11 +17,11 @@ namespace Melnoro.Script.Generated
       Diagram_0c2396725ebcdf843986125f1dc89544 Diagram_0c2396725ebcdf843986125f1dc89544 = this;
       localVar_CurrentCameraPosition = "CameraRose_Panel_08";
       _GlobalVariables_.EventArg1 = localVar_CurrentCameraPosition;
-      if (gl != null)
+      if (sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement != null)
       {
-        // gl is started without a callback, and point_8ce0bc47 runs at once, whether or not gl
+        // sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement is started without a callback, and point_8ce0bc47 runs at once, whether or not sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement
         // exists, so the step after the move never waits for the camera.
-        gl.Play(null);
+        sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement.Play(null);
         Diagram_0c2396725ebcdf843986125f1dc89544.point_8ce0bc47_c468_438a_bbe7_d97713ce442d_In(sender, null);
       }
       else
@@ -33,7 +33,7 @@ namespace Melnoro.Script.Generated
 
     /// <summary>
     /// Moves the camera through the shared camera-movement sequence, which reads its target from
-    /// EventArg1. Nothing chains after it, unlike the panel setters that use gl.
+    /// EventArg1. Nothing chains after it, unlike the panel setters that use sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement.
     /// </summary>
     public void point_72df4da9_67d1_4596_abf6_99badd93a7d2_Set([In] object sender, [In] EventArgs args)
     {
@@ -85,9 +85,9 @@ namespace Melnoro.Script.Generated
       Diagram_0c2396725ebcdf843986125f1dc89544 Diagram_0c2396725ebcdf843986125f1dc89544 = this;
       localVar_CurrentCameraPosition = "CameraRose_Panel_09";
       _GlobalVariables_.EventArg1 = localVar_CurrentCameraPosition;
-      if (gl != null)
+      if (sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement != null)
       {
-        gl.Play(null);
+        sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement.Play(null);
         Diagram_0c2396725ebcdf843986125f1dc89544.point_8ce0bc47_c468_438a_bbe7_d97713ce442d_In(sender, null);
       }
       else
@@ -167,7 +167,7 @@ namespace Melnoro.Script.Generated
 
     public void point_78afc147_edb0_4349_aefb_ac756aef96c9_In([In] object sender, [In] EventArgs args)
     {
-      flow_78afc147_edb0_4349_aefb_ac756aef96c9_.In(false, cq);
+      flow_78afc147_edb0_4349_aefb_ac756aef96c9_.In(false, sceneVar_RoseDuvalier);
     }
 
     /// <summary>
@@ -187,18 +187,18 @@ namespace Melnoro.Script.Generated
       }
       else
       {
-        // The marker has to be set before cs plays, because the walk reads it from the globals
+        // The marker has to be set before sceneVar_Global_AutoWalkOnly plays, because the walk reads it from the globals
         // when it starts.
         _GlobalVariables_.AutoWalkMarker = "EventMarker_EricaRoseBookShelfStand_SecondPerson";
-        if (cs != null)
+        if (sceneVar_Global_AutoWalkOnly != null)
         {
-          cs.Play(new SequenceEnded(point_0e70861b_24e5_48d7_bf64_ea52dcf34a24_After));
-          // The return stops the branch below from running twice. When cs exists, that same choice
+          sceneVar_Global_AutoWalkOnly.Play(new SequenceEnded(point_0e70861b_24e5_48d7_bf64_ea52dcf34a24_After));
+          // The return stops the branch below from running twice. When sceneVar_Global_AutoWalkOnly exists, that same choice
           // is made in its After handler, point_0e70861b.
           return;
         }
         UnityEngine.Debug.Log("Play Sequence: null sequence");
-        // Mirrors point_0e70861b_After, so the outcome is the same whether or not cs exists.
+        // Mirrors point_0e70861b_After, so the outcome is the same whether or not sceneVar_Global_AutoWalkOnly exists.
         if (localVar_BaoRegressionStarted)
         {
           Diagram_0c2396725ebcdf843986125f1dc89544.point_78afc147_edb0_4349_aefb_ac756aef96c9_In(sender, null);
@@ -229,7 +229,7 @@ namespace Melnoro.Script.Generated
     }
 
     /// <summary>
-    /// Runs once the walk in cs ends. If the vision was already started, it re-enters via flow
+    /// Runs once the walk in sceneVar_Global_AutoWalkOnly ends. If the vision was already started, it re-enters via flow
     /// 78afc147; otherwise it plays the moment-alone scene.
     /// </summary>
     public void point_0e70861b_24e5_48d7_bf64_ea52dcf34a24_After([In] object sender, [In] EventArgs args)
@@ -256,16 +256,16 @@ namespace Melnoro.Script.Generated
     }
 
     /// <summary>
-    /// Panel 02 setter using gl. point_8ce0bc47 always follows, whether or not gl exists.
+    /// Panel 02 setter using sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement. point_8ce0bc47 always follows, whether or not sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement exists.
     /// </summary>
     public void point_364138e9_274f_4ac8_b12f_1e296f14c795_Set([In] object sender, [In] EventArgs args)
     {
       Diagram_0c2396725ebcdf843986125f1dc89544 Diagram_0c2396725ebcdf843986125f1dc89544 = this;
       localVar_CurrentCameraPosition = "CameraRose_Panel_02";
       _GlobalVariables_.EventArg1 = localVar_CurrentCameraPosition;
-      if (gl != null)
+      if (sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement != null)
       {
-        gl.Play(null);
+        sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement.Play(null);
         Diagram_0c2396725ebcdf843986125f1dc89544.point_8ce0bc47_c468_438a_bbe7_d97713ce442d_In(sender, null);
       }
       else
@@ -339,7 +339,7 @@ namespace Melnoro.Script.Generated
 
     public void point_19b8eb2d_370d_4969_80ea_d2b066bcbf46_In([In] object sender, [In] EventArgs args)
     {
-      flow_19b8eb2d_370d_4969_80ea_d2b066bcbf46_.In(ha);
+      flow_19b8eb2d_370d_4969_80ea_d2b066bcbf46_.In(sceneVar_Antique_Insert_Interaction);
     }
 
     /// <summary>
@@ -359,20 +359,20 @@ namespace Melnoro.Script.Generated
     }
 
     /// <summary>
-    /// The marker is set before ct plays, because the walk reads it when it starts. The photograph
-    /// use scene always follows, either after ct ends or at once when ct is missing.
+    /// The marker is set before sceneVar_Global_AutoWalkOnly plays, because the walk reads it when it starts. The photograph
+    /// use scene always follows, either after sceneVar_Global_AutoWalkOnly ends or at once when sceneVar_Global_AutoWalkOnly is missing.
     /// </summary>
     public void point_24313aae_b8f5_4ea9_8645_9997793a5baa_Set([In] object sender, [In] EventArgs args)
     {
       _GlobalVariables_.AutoWalkMarker = "EventMarker_EricaRoseBookShelfStand_SecondPerson";
-      if (ct != null)
+      if (sceneVar_Global_AutoWalkOnly != null)
       {
-        ct.Play(new SequenceEnded(point_be05a964_f34d_4a3c_b801_ca9d156d4c9b_After));
+        sceneVar_Global_AutoWalkOnly.Play(new SequenceEnded(point_be05a964_f34d_4a3c_b801_ca9d156d4c9b_After));
       }
       else
       {
         UnityEngine.Debug.Log("Play Sequence: null sequence");
-        // Without ct, the use scene plays directly, so the item is still applied even with no
+        // Without sceneVar_Global_AutoWalkOnly, the use scene plays directly, so the item is still applied even with no
         // walk.
         if (sceneVar_AntiqueShop_Interior_TalkEricaRose_Rose_UseItem_PhotographPiece != null)
         {
@@ -394,7 +394,7 @@ namespace Melnoro.Script.Generated
     }
 
     /// <summary>
-    /// Panel 03 setter using gl. EventArg1 is set before playing, and point_8ce0bc47 runs at once
+    /// Panel 03 setter using sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement. EventArg1 is set before playing, and point_8ce0bc47 runs at once
     /// after.
     /// </summary>
     public void point_451b06ac_a19c_4107_86eb_2cb62742a29a_Set([In] object sender, [In] EventArgs args)
@@ -402,9 +402,9 @@ namespace Melnoro.Script.Generated
       Diagram_0c2396725ebcdf843986125f1dc89544 Diagram_0c2396725ebcdf843986125f1dc89544 = this;
       localVar_CurrentCameraPosition = "CameraRose_Panel_03";
       _GlobalVariables_.EventArg1 = localVar_CurrentCameraPosition;
-      if (gl != null)
+      if (sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement != null)
       {
-        gl.Play(null);
+        sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement.Play(null);
         Diagram_0c2396725ebcdf843986125f1dc89544.point_8ce0bc47_c468_438a_bbe7_d97713ce442d_In(sender, null);
       }
       else
@@ -458,7 +458,7 @@ namespace Melnoro.Script.Generated
 
     public void point_48a65123_0189_40a0_86ed_f9643cedb2d9_In([In] object sender, [In] EventArgs args)
     {
-      flow_48a65123_0189_40a0_86ed_f9643cedb2d9_.In(ha);
+      flow_48a65123_0189_40a0_86ed_f9643cedb2d9_.In(sceneVar_Antique_Insert_Interaction);
     }
 
     public void point_21fe099f_bc07_4fc5_ad79_b1e40e0415a1_Wait([In] object sender, [In] EventArgs args)
@@ -511,7 +511,7 @@ namespace Melnoro.Script.Generated
     {
       flow_3d3d4916_1de6_4780_a048_643daed1b094_.Add(_GlobalVariables_.Friend_Rose, 1, ref _GlobalVariables_.Friend_Rose);
       // Set only after the friendship increase. From then on, both the walk-end path and the path
-      // without cs re-enter the vision through flow 78afc147 instead of playing the moment-alone
+      // without sceneVar_Global_AutoWalkOnly re-enter the vision through flow 78afc147 instead of playing the moment-alone
       // scene.
       localVar_BaoRegressionStarted = true;
     }
@@ -565,16 +565,16 @@ namespace Melnoro.Script.Generated
         if (sceneVar_AntiqueShop_Interior_TalkEricaRose_Rose_Regression != null)
         {
           // Each step's After handler starts the next step, so the order stays Rose_Regression,
-          // then db, then Tutorial_Regression, then HideCloseupExit. Reordering means changing
+          // then sceneVar_AntiqueShop_Interior_RoseRegression_Panel09Blur_Show, then Tutorial_Regression, then HideCloseupExit. Reordering means changing
           // both this cascade and the matching After handlers.
           sceneVar_AntiqueShop_Interior_TalkEricaRose_Rose_Regression.Play(new SequenceEnded(point_e9070bbb_6eb6_4ebd_aedd_981549e5bc0d_After));
         }
         else
         {
           UnityEngine.Debug.Log("Play Sequence: null sequence");
-          if (db != null)
+          if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel09Blur_Show != null)
           {
-            db.Play(new SequenceEnded(point_3ff59867_b609_4cdd_901d_36c04e5c26df_After));
+            sceneVar_AntiqueShop_Interior_RoseRegression_Panel09Blur_Show.Play(new SequenceEnded(point_3ff59867_b609_4cdd_901d_36c04e5c26df_After));
           }
           else
           {
@@ -657,14 +657,14 @@ namespace Melnoro.Script.Generated
 
     /// <summary>
     /// Resumes the opening chain after Rose_Regression ends. It repeats the fallbacks from the
-    /// first-time block so that a missing db or tutorial sequence still reaches point_46e6beb1.
+    /// first-time block so that a missing sceneVar_AntiqueShop_Interior_RoseRegression_Panel09Blur_Show or tutorial sequence still reaches point_46e6beb1.
     /// </summary>
     public void point_e9070bbb_6eb6_4ebd_aedd_981549e5bc0d_After([In] object sender, [In] EventArgs args)
     {
       Diagram_0c2396725ebcdf843986125f1dc89544 Diagram_0c2396725ebcdf843986125f1dc89544 = this;
-      if (db != null)
+      if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel09Blur_Show != null)
       {
-        db.Play(new SequenceEnded(point_3ff59867_b609_4cdd_901d_36c04e5c26df_After));
+        sceneVar_AntiqueShop_Interior_RoseRegression_Panel09Blur_Show.Play(new SequenceEnded(point_3ff59867_b609_4cdd_901d_36c04e5c26df_After));
       }
       else
       {

@@ -141,15 +141,15 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_62e7a093_5047_4573_b5b0_970b80220a6a_In([In] object sender, [In] System.EventArgs args)
 		{
-			if (gt != null)
+			if (sceneVar_AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges != null)
 			{
-				((Melnoro.Sequence.ISequence)gt).Play(null);
+				((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges).Play(null);
 				if (sceneVar_AntiqueShop_Interior_RoseRegression_ImageStrip_Hide != null)
 				{
 					((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_ImageStrip_Hide).Play(null);
-					if (gx != null)
+					if (sceneVar_AntiqueShop_Interior_Regression_DisableHotspots != null)
 					{
-						((Melnoro.Sequence.ISequence)gx).Play(null);
+						((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_Regression_DisableHotspots).Play(null);
 					}
 					else
 					{
@@ -159,9 +159,9 @@ namespace Melnoro.Script.Generated
 				else
 				{
 					Debug.Log("Play Sequence: null sequence");
-					if (gx != null)
+					if (sceneVar_AntiqueShop_Interior_Regression_DisableHotspots != null)
 					{
-						((Melnoro.Sequence.ISequence)gx).Play(null);
+						((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_Regression_DisableHotspots).Play(null);
 					}
 					else
 					{
@@ -175,9 +175,9 @@ namespace Melnoro.Script.Generated
 				if (sceneVar_AntiqueShop_Interior_RoseRegression_ImageStrip_Hide != null)
 				{
 					((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_ImageStrip_Hide).Play(null);
-					if (gx != null)
+					if (sceneVar_AntiqueShop_Interior_Regression_DisableHotspots != null)
 					{
-						((Melnoro.Sequence.ISequence)gx).Play(null);
+						((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_Regression_DisableHotspots).Play(null);
 					}
 					else
 					{
@@ -187,9 +187,9 @@ namespace Melnoro.Script.Generated
 				else
 				{
 					Debug.Log("Play Sequence: null sequence");
-					if (gx != null)
+					if (sceneVar_AntiqueShop_Interior_Regression_DisableHotspots != null)
 					{
-						((Melnoro.Sequence.ISequence)gx).Play(null);
+						((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_Regression_DisableHotspots).Play(null);
 					}
 					else
 					{
@@ -266,7 +266,7 @@ namespace Melnoro.Script.Generated
 
 		public void point_8470f6fa_6420_45d5_bc3a_2f08ddc13154_In([In] object sender, [In] System.EventArgs args)
 		{
-			flow_8470f6fa_6420_45d5_bc3a_2f08ddc13154_.In(fa);
+			flow_8470f6fa_6420_45d5_bc3a_2f08ddc13154_.In(sceneVar_Shelf_ProjectedFigurine_Interaction);
 		}
 
 		public void point_b4ab7a74_de5a_4e39_8054_a62498e8052a_In([In] object sender, [In] System.EventArgs args)
@@ -347,9 +347,9 @@ namespace Melnoro.Script.Generated
 			// The inset zoom flag is cleared before the sequence plays, so this step leaves it
 			// false even when no sequence is assigned.
 			localVar_InsetZoomedIn = false;
-			if (gi != null)
+			if (sceneVar_AntiqueShop_Interior_Regression_DisableHotspots != null)
 			{
-				((Melnoro.Sequence.ISequence)gi).Play(null);
+				((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_Regression_DisableHotspots).Play(null);
 			}
 			else
 			{
@@ -408,9 +408,9 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_174b0ffa_01d1_48ea_a49e_3ec229eb4ddc_In([In] object sender, [In] System.EventArgs args)
 		{
-			if (fu != null)
+			if (sceneVar_Global_SwitchToMainCam != null)
 			{
-				((Melnoro.Sequence.ISequence)fu).Play(null);
+				((Melnoro.Sequence.ISequence)sceneVar_Global_SwitchToMainCam).Play(null);
 			}
 			else
 			{
@@ -420,10 +420,10 @@ namespace Melnoro.Script.Generated
 
 		public void point_4e17ce75_9079_49ca_b00f_720264327863_In([In] object sender, [In] System.EventArgs args)
 		{
-			// This object is always disabled first. Then fa is enabled if the figurine is
-			// projected, otherwise ev is enabled, so exactly one of the two is switched on each
+			// This object is always disabled first. Then sceneVar_Shelf_ProjectedFigurine_Interaction is enabled if the figurine is
+			// projected, otherwise sceneVar_Shelf_EmptySpace_Interaction is enabled, so exactly one of the two is switched on each
 			// time.
-			flow_4e17ce75_9079_49ca_b00f_720264327863_.In(ex);
+			flow_4e17ce75_9079_49ca_b00f_720264327863_.In(sceneVar_RosePhoto_mesh01);
 			if (localVar_FigurineProjected)
 			{
 				point_8470f6fa_6420_45d5_bc3a_2f08ddc13154_In(sender, null);
@@ -436,7 +436,7 @@ namespace Melnoro.Script.Generated
 
 		public void point_b52bb8ff_4f8d_46f6_bf3d_4e61052790a7_In([In] object sender, [In] System.EventArgs args)
 		{
-			flow_b52bb8ff_4f8d_46f6_bf3d_4e61052790a7_.In(ev);
+			flow_b52bb8ff_4f8d_46f6_bf3d_4e61052790a7_.In(sceneVar_Shelf_EmptySpace_Interaction);
 		}
 
 		public void point_db1bac77_97fa_461a_bb91_454795b9552a_In([In] object sender, [In] System.EventArgs args)

@@ -12,7 +12,7 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 	}
 	public void point_faad9343_f95f_4f83_8715_8e5e2a7ad4e5_In([System.Runtime.InteropServices.In]System.Object sender, [System.Runtime.InteropServices.In]System.EventArgs args)
 	{
-		flow_faad9343_f95f_4f83_8715_8e5e2a7ad4e5_.In(ew);
+		flow_faad9343_f95f_4f83_8715_8e5e2a7ad4e5_.In(sceneVar_Shelf_RippedPhoto_Interaction);
 		point_4e17ce75_9079_49ca_b00f_720264327863_In(flow_faad9343_f95f_4f83_8715_8e5e2a7ad4e5_, null);
 	}
 	public void point_2ee57ca2_a1ec_4a51_84c6_d754a4e14aca_In([System.Runtime.InteropServices.In]System.Object sender, [System.Runtime.InteropServices.In]System.EventArgs args)
@@ -24,12 +24,12 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 		Melnoro.Gameplay.InventoryItemStatus switchVar_0 = _GlobalVariables_.RosePhotoPieceLeft.Status;
 		if (switchVar_0 == Melnoro.Gameplay.InventoryItemStatus.Open || switchVar_0 == Melnoro.Gameplay.InventoryItemStatus.Take)
 		{
-			if (fj != null)
+			if (sceneVar_HintBook_AddPage_Hint_AntiqueShop_11_UseSynergy != null)
 			{
-				fj.Play();
-				if (fl != null)
+				sceneVar_HintBook_AddPage_Hint_AntiqueShop_11_UseSynergy.Play();
+				if (sceneVar_HintBook_RemovePage_Hint_AntiqueShop_10_GetBothPics != null)
 				{
-					fl.Play();
+					sceneVar_HintBook_RemovePage_Hint_AntiqueShop_10_GetBothPics.Play();
 				}
 				else
 				{
@@ -39,9 +39,9 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
-				if (fl != null)
+				if (sceneVar_HintBook_RemovePage_Hint_AntiqueShop_10_GetBothPics != null)
 				{
-					fl.Play();
+					sceneVar_HintBook_RemovePage_Hint_AntiqueShop_10_GetBothPics.Play();
 				}
 				else
 				{
@@ -53,12 +53,12 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 		// those sequences does not make both pairs play.
 		if (switchVar_0 == Melnoro.Gameplay.InventoryItemStatus.Closed)
 		{
-			if (fi != null)
+			if (sceneVar_HintBook_AddPage_Hint_AntiqueShop_10_GetBothPics != null)
 			{
-				fi.Play();
-				if (fk != null)
+				sceneVar_HintBook_AddPage_Hint_AntiqueShop_10_GetBothPics.Play();
+				if (sceneVar_HintBook_RemovePage_Hint_AntiqueShop_09_GetOnePic != null)
 				{
-					fk.Play();
+					sceneVar_HintBook_RemovePage_Hint_AntiqueShop_09_GetOnePic.Play();
 				}
 				else
 				{
@@ -68,9 +68,9 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
-				if (fk != null)
+				if (sceneVar_HintBook_RemovePage_Hint_AntiqueShop_09_GetOnePic != null)
 				{
-					fk.Play();
+					sceneVar_HintBook_RemovePage_Hint_AntiqueShop_09_GetOnePic.Play();
 				}
 				else
 				{
@@ -233,7 +233,7 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 	}
 	public void point_30b0ac08_72f2_4ce3_a540_38275c42df95_In([System.Runtime.InteropServices.In]System.Object sender, [System.Runtime.InteropServices.In]System.EventArgs args)
 	{
-		flow_30b0ac08_72f2_4ce3_a540_38275c42df95_.In(ez);
+		flow_30b0ac08_72f2_4ce3_a540_38275c42df95_.In(sceneVar_Shelf_ProjectedFigurine_Interaction);
 	}
 	public void point_316c923a_e4a0_4dc6_87b6_deb3d9cdbda8_In([System.Runtime.InteropServices.In]System.Object sender, [System.Runtime.InteropServices.In]System.EventArgs args)
 	{
@@ -250,9 +250,9 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 			if (sceneVar_AntiqueShop_Interior_TalkErica_ProjectionCorrect != null)
 			{
 				sceneVar_AntiqueShop_Interior_TalkErica_ProjectionCorrect.Play();
-				if (fd != null)
+				if (sceneVar_HintBook_RemovePage_Hint_AntiqueShop_05_UseProjection != null)
 				{
-					fd.Play();
+					sceneVar_HintBook_RemovePage_Hint_AntiqueShop_05_UseProjection.Play();
 				}
 				else
 				{
@@ -276,9 +276,9 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
-				if (fd != null)
+				if (sceneVar_HintBook_RemovePage_Hint_AntiqueShop_05_UseProjection != null)
 				{
-					fd.Play();
+					sceneVar_HintBook_RemovePage_Hint_AntiqueShop_05_UseProjection.Play();
 				}
 				else
 				{
@@ -302,9 +302,9 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 		if (sceneVar_AntiqueShop_Interior_TalkErica_ProjectionCorrect != null)
 		{
 			sceneVar_AntiqueShop_Interior_TalkErica_ProjectionCorrect.Play();
-			if (fd != null)
+			if (sceneVar_HintBook_RemovePage_Hint_AntiqueShop_05_UseProjection != null)
 			{
-				fd.Play();
+				sceneVar_HintBook_RemovePage_Hint_AntiqueShop_05_UseProjection.Play();
 			}
 			else
 			{
@@ -326,9 +326,9 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 		else
 		{
 			UnityEngine.Debug.Log("Play Sequence: null sequence");
-			if (fd != null)
+			if (sceneVar_HintBook_RemovePage_Hint_AntiqueShop_05_UseProjection != null)
 			{
-				fd.Play();
+				sceneVar_HintBook_RemovePage_Hint_AntiqueShop_05_UseProjection.Play();
 			}
 			else
 			{
@@ -547,12 +547,12 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 				// run on a wrap.
 				if (switchVar_2 == 1)
 				{
-					if (ci != null)
+					if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide != null)
 					{
-						ci.Play();
-						if (cj != null)
+						sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide.Play();
+						if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null)
 						{
-							cj.Play();
+							sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play();
 							localVar_CorrectBook = false;
 						}
 						else
@@ -564,9 +564,9 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 					else
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
-						if (cj != null)
+						if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null)
 						{
-							cj.Play();
+							sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play();
 							localVar_CorrectBook = false;
 						}
 						else

@@ -159,10 +159,10 @@ namespace Melnoro.Script.Generated
 							}
 						}
 					}if(c91cc62b_b5c7_499f_b44e_87ece8389181 == 1) {
-						if(ci != null) {
-							ci.Play();
-							if(cj != null) {
-								cj.Play();
+						if(sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide != null) {
+							sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide.Play();
+							if(sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null) {
+								sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play();
 								localVar_CorrectBook = false;
 							}
 							else {
@@ -172,8 +172,8 @@ namespace Melnoro.Script.Generated
 						}
 						else {
 							Debug.Log("Play Sequence: null sequence");
-							if(cj != null) {
-								cj.Play();
+							if(sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null) {
+								sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play();
 								localVar_CorrectBook = false;
 							}
 							else {
@@ -197,8 +197,8 @@ namespace Melnoro.Script.Generated
 			// opposite.
 			if(localVar_DollFigurineClicked == true) {
 			localVar_DollFigurineClicked = false;
-				if(cw != null) {
-					cw.Play();
+				if(sceneVar_AntiqueShop_Interior_Panel01_DollFigurine_Inset_Hide != null) {
+					sceneVar_AntiqueShop_Interior_Panel01_DollFigurine_Inset_Hide.Play();
 				}
 				else {
 						Debug.Log("Play Sequence: null sequence");
@@ -220,8 +220,8 @@ namespace Melnoro.Script.Generated
 			// even when the sequence is null.
 			if(localVar_SoldiersFigureClicked == true) {
 			localVar_SoldiersFigureClicked = false;
-				if(cx != null) {
-					cx.Play();
+				if(sceneVar_AntiqueShop_Interior_Panel01_SoldierFigure_Inset_Hide != null) {
+					sceneVar_AntiqueShop_Interior_Panel01_SoldierFigure_Inset_Hide.Play();
 				}
 				else {
 						Debug.Log("Play Sequence: null sequence");
@@ -250,11 +250,11 @@ namespace Melnoro.Script.Generated
 				int var_6697e36a_b7b9_4968_8ce1_23167b47f2eb = localVar_FlagCounter;
 				if(var_6697e36a_b7b9_4968_8ce1_23167b47f2eb > 5) {
 					localVar_FlagCounter = 1;
-					// Wrapping hides Flag5 and plays cn, not Flag1_Show.
+					// Wrapping hides Flag5 and plays sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show, not Flag1_Show.
 					if(sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag5_Hide != null) {
 						sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag5_Hide.Play();
-						if(cn != null) {
-							cn.Play();
+						if(sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show != null) {
+							sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show.Play();
 							localVar_CorrectFlag = false;
 						}
 						else {
@@ -264,8 +264,8 @@ namespace Melnoro.Script.Generated
 					}
 					else {
 						Debug.Log("Play Sequence: null sequence");
-						if(cn != null) {
-							cn.Play();
+						if(sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show != null) {
+							sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show.Play();
 							localVar_CorrectFlag = false;
 						}
 						else {
@@ -547,8 +547,8 @@ namespace Melnoro.Script.Generated
 								}
 							}
 						}if(f8e5e047_5f9c_4fe3_aa22_c773b030aaf2 == 1) {
-							if(co != null) {
-								co.Play();
+							if(sceneVar_AntiqueShop_Interior_RoseRegression_Panel07_AntiqueInHand05_Show != null) {
+								sceneVar_AntiqueShop_Interior_RoseRegression_Panel07_AntiqueInHand05_Show.Play();
 								localVar_CorrectAntique = false;
 							}
 							else {

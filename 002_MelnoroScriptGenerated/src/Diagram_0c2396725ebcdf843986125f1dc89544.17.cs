@@ -45,7 +45,7 @@ namespace Melnoro.Script.Generated
 		public void point_bb4f7bb3_9670_408d_8f15_938e4977ab5c_In([InShared] object sender, [InShared] global::System.EventArgs args)
 		{
 			Diagram_0c2396725ebcdf843986125f1dc89544 that = this;
-			flow_bb4f7bb3_9670_408d_8f15_938e4977ab5c_.In(this.fn);
+			flow_bb4f7bb3_9670_408d_8f15_938e4977ab5c_.In(this.sceneVar_RoseDuvalier);
 			// Set before any sequence plays, so the flag is true even when both sequences below
 			// are null.
 			this.localVar_DrawIsOpen = true;
@@ -133,9 +133,9 @@ namespace Melnoro.Script.Generated
 				if (this.sceneVar_HintBook_AddPage_Hint_AntiqueShop_08_FindCorrectBook != null)
 				{
 					this.sceneVar_HintBook_AddPage_Hint_AntiqueShop_08_FindCorrectBook.Play(null);
-					if (this.ft != null)
+					if (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_07_TalkAboutBook != null)
 					{
-						this.ft.Play(null);
+						this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_07_TalkAboutBook.Play(null);
 						if (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_12_LookAtCounter != null)
 						{
 							this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_12_LookAtCounter.Play(null);
@@ -164,9 +164,9 @@ namespace Melnoro.Script.Generated
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
-					if (this.ft != null)
+					if (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_07_TalkAboutBook != null)
 					{
-						this.ft.Play(null);
+						this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_07_TalkAboutBook.Play(null);
 						if (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_12_LookAtCounter != null)
 						{
 							this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_12_LookAtCounter.Play(null);
@@ -203,12 +203,12 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_0c2396725ebcdf843986125f1dc89544 that = this;
 			// Only runs while Rose1 is selected; otherwise the click does nothing at all, not even
-			// the ds sequence.
+			// the sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show sequence.
 			if (this.localVar_Rose1Selected)
 			{
-				if (this.ds != null)
+				if (this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show != null)
 				{
-					this.ds.Play(null);
+					this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show.Play(null);
 					if (this.localVar_TriedBook)
 					{
 						// The counter is read once into conv0 and every test below uses that copy,
@@ -435,17 +435,17 @@ namespace Melnoro.Script.Generated
 									
 								}
 								
-								// A counter of 1 plays ci then cj. For a counter of 0 or below,
+								// A counter of 1 plays sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide then sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show. For a counter of 0 or below,
 								// none of the branches match: no book changes and CorrectBook
 								// keeps its previous value.
 								if (conv2 == 1)
 								{
-									if (this.ci != null)
+									if (this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide != null)
 									{
-										this.ci.Play(null);
-										if (this.cj != null)
+										this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide.Play(null);
+										if (this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null)
 										{
-											this.cj.Play(null);
+											this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play(null);
 											this.localVar_CorrectBook = false;
 										}
 										
@@ -460,9 +460,9 @@ namespace Melnoro.Script.Generated
 									else
 									{
 										UnityEngine.Debug.Log("Play Sequence: null sequence");
-										if (this.cj != null)
+										if (this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null)
 										{
-											this.cj.Play(null);
+											this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play(null);
 											this.localVar_CorrectBook = false;
 										}
 										
@@ -485,9 +485,9 @@ namespace Melnoro.Script.Generated
 						that.point_731fc40d_a4c9_4718_920c_42dafe3ca9ca_In(sender, null);
 					}
 					
-					else if (this.dt != null)
+					else if (this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null)
 					{
-						this.dt.Play(null);
+						this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play(null);
 					}
 					
 					else
@@ -497,8 +497,8 @@ namespace Melnoro.Script.Generated
 				
 				else
 				{
-					// Same book logic as the branch above; a missing ds is only logged, so a null
-					// ds never blocks the book cycle.
+					// Same book logic as the branch above; a missing sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show is only logged, so a null
+					// sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show never blocks the book cycle.
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					if (this.localVar_TriedBook)
 					{
@@ -706,12 +706,12 @@ namespace Melnoro.Script.Generated
 								
 								if (conv5 == 1)
 								{
-									if (this.ci != null)
+									if (this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide != null)
 									{
-										this.ci.Play(null);
-										if (this.cj != null)
+										this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide.Play(null);
+										if (this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null)
 										{
-											this.cj.Play(null);
+											this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play(null);
 											this.localVar_CorrectBook = false;
 										}
 										
@@ -726,9 +726,9 @@ namespace Melnoro.Script.Generated
 									else
 									{
 										UnityEngine.Debug.Log("Play Sequence: null sequence");
-										if (this.cj != null)
+										if (this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null)
 										{
-											this.cj.Play(null);
+											this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play(null);
 											this.localVar_CorrectBook = false;
 										}
 										
@@ -749,9 +749,9 @@ namespace Melnoro.Script.Generated
 						that.point_731fc40d_a4c9_4718_920c_42dafe3ca9ca_In(sender, null);
 					}
 					
-					else if (this.dt != null)
+					else if (this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null)
 					{
-						this.dt.Play(null);
+						this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play(null);
 					}
 					
 					else
@@ -768,7 +768,7 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_4bb44cf0_b4cd_4048_b47f_cac22cde9ac2_In([InShared] object sender, [InShared] global::System.EventArgs args)
 		{
-			// Both ch and CanTalkToRose become true on either path. With the look sequence
+			// Both localVar_CanAskRoseAboutBao_Thanh and CanTalkToRose become true on either path. With the look sequence
 			// present, this happens only after it finishes, so talking to Rose is not allowed
 			// mid-animation.
 			if (this.sceneVar_AntiqueShop_Interior_TalkErica_BaoThanh_Look != null)
@@ -777,7 +777,7 @@ namespace Melnoro.Script.Generated
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
-				this.ch = true;
+				this.localVar_CanAskRoseAboutBao_Thanh = true;
 				this.localVar_CanTalkToRose = true;
 			}
 			
@@ -790,7 +790,7 @@ namespace Melnoro.Script.Generated
 		{
 			// Must set the same two flags as the null path in the In method; if the two paths
 			// diverge, the conversation unlock would depend on whether the sequence exists.
-			this.ch = true;
+			this.localVar_CanAskRoseAboutBao_Thanh = true;
 			this.localVar_CanTalkToRose = true;
 		}
 

@@ -27,15 +27,15 @@ namespace Melnoro.Script.Generated
 				int switchstrategy4294967322 = this.localVar_ResponseCounter;
 				if ( switchstrategy4294967322 > 5)
 				{
-					// After the wrap, cp restores the first bubble
+					// After the wrap, sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show restores the first bubble
 					// instead of ReadMinds_Show. The flag is cleared either way.
 					this.localVar_ResponseCounter = 1;
 					// A missing sequence is only logged. The steps after it still run, so the
 					// state flags stay consistent with the counter.
 					if ( this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_Telekinesis_Hide != null ) {
 						this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_Telekinesis_Hide.Play( null );
-						if ( this.cp != null ) {
-							this.cp.Play( null );
+						if ( this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show != null ) {
+							this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show.Play( null );
 							this.localVar_CorrectResponse = false;
 						} else {
 							Debug.Log( "Play Sequence: null sequence" );
@@ -43,8 +43,8 @@ namespace Melnoro.Script.Generated
 						}
 					} else {
 						Debug.Log( "Play Sequence: null sequence" );
-						if ( this.cp != null ) {
-							this.cp.Play( null );
+						if ( this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show != null ) {
+							this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show.Play( null );
 							this.localVar_CorrectResponse = false;
 						} else {
 							Debug.Log( "Play Sequence: null sequence" );
@@ -340,10 +340,10 @@ namespace Melnoro.Script.Generated
 							// flag keeps its previous value.
 							if ( switchstrategy4294967296 == 1)
 							{
-								if ( this.ck != null ) {
-									this.ck.Play( null );
-									if ( this.cl != null ) {
-										this.cl.Play( null );
+								if ( this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Palmer_Hide != null ) {
+									this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Palmer_Hide.Play( null );
+									if ( this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show != null ) {
+										this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show.Play( null );
 										this.localVar_CorrectName = false;
 									} else {
 										Debug.Log( "Play Sequence: null sequence" );
@@ -351,16 +351,16 @@ namespace Melnoro.Script.Generated
 									}
 								} else {
 									Debug.Log( "Play Sequence: null sequence" );
-									if ( this.cl != null ) {
-										this.cl.Play( null );
+									if ( this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show != null ) {
+										this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show.Play( null );
 										this.localVar_CorrectName = false;
 									} else {
 										Debug.Log( "Play Sequence: null sequence" );
 										this.localVar_CorrectName = false;
 									}
 								}}}}}
-				else if ( this.du != null ) {
-					this.du.Play( null );
+				else if ( this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show != null ) {
+					this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show.Play( null );
 				} else {
 					Debug.Log( "Play Sequence: null sequence" );
 				}}}
@@ -474,8 +474,8 @@ namespace Melnoro.Script.Generated
 			var context = this;
 			if ( this.localVar_DollFigurineClicked )
 			{
-				if ( this.dw != null ) {
-					this.dw.Play( null );
+				if ( this.sceneVar_AntiqueShop_Interior_Panel01_DollFigurine_Inset_Show != null ) {
+					this.sceneVar_AntiqueShop_Interior_Panel01_DollFigurine_Inset_Show.Play( null );
 					context.point_c31ff5e4_97e7_4edb_bf83_7ca5ffac1388_In( sender, null );
 				} else {
 					Debug.Log( "Play Sequence: null sequence" );
@@ -551,8 +551,8 @@ namespace Melnoro.Script.Generated
 			var context = this;
 			if ( this.localVar_SoldiersFigureClicked )
 			{
-				if ( this.dv != null ) {
-					this.dv.Play( null );
+				if ( this.sceneVar_AntiqueShop_Interior_Panel01_SoldiersFigure_Insert_Show != null ) {
+					this.sceneVar_AntiqueShop_Interior_Panel01_SoldiersFigure_Insert_Show.Play( null );
 					context.point_354cc5af_b1cb_4dea_bf95_89b0a861f413_In( sender, null );
 				} else {
 					Debug.Log( "Play Sequence: null sequence" );
@@ -560,11 +560,11 @@ namespace Melnoro.Script.Generated
 				}}}
 
 		/// <summary>
-		/// Forwards the stored ef as it is at call time.
+		/// Forwards the stored sceneVar_Drawer_BookOfChuangTzu_Interaction as it is at call time.
 		/// </summary>
 		public void point_c524381c_8aad_4cd4_9016_1fe3eba2abd8_In( [In] object sender, [In] EventArgs args )
 		{
-			this.flow_c524381c_8aad_4cd4_9016_1fe3eba2abd8_.In( this.ef );
+			this.flow_c524381c_8aad_4cd4_9016_1fe3eba2abd8_.In( this.sceneVar_Drawer_BookOfChuangTzu_Interaction );
 		}
 
 	}

@@ -11,9 +11,9 @@ namespace Melnoro.Script.Generated
         public void point_a8c5925e_a897_4e17_a77a_34bf9d8658a8_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             if (localVar_FlatBallOpen) {
-                if(dx != null)
+                if(sceneVar_AntiqueShop_Interior_Panel04_FlatBall_Inset_Show != null)
                 {
-                    dx.Play(null); 
+                    sceneVar_AntiqueShop_Interior_Panel04_FlatBall_Inset_Show.Play(null); 
 }
                 else
                 {
@@ -65,12 +65,12 @@ localVar_TriedFlag = true;
             
             var go = this;
             if (localVar_BookClosed) {
-                if(eh != null)
+                if(sceneVar_AntiqueShop_Interior_Inset_Drawer_BookOpen != null)
                 {
                     // The seen-book step is passed as a completion callback, so it runs only after
                     // this sequence ends. The state change and the call below run straight away,
                     // without waiting.
-                    eh.Play((object _, System.EventArgs __) => go.point_87d08e78_9859_47a7_8f70_b0b6cf07e1fd_After(sender, null)); 
+                    sceneVar_AntiqueShop_Interior_Inset_Drawer_BookOpen.Play((object _, System.EventArgs __) => go.point_87d08e78_9859_47a7_8f70_b0b6cf07e1fd_After(sender, null)); 
 // The flag flips before the sequence finishes. A second click while it is still playing therefore
 // takes the closing branch.
 localVar_BookClosed = false;
@@ -100,9 +100,9 @@ localVar_BookClosed = false;
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
 // No sequence means no callback, so the seen flag and the follow-up play are done here directly.
 localVar_SeenBook = true;
-                if(ff != null)
+                if(sceneVar_HintBook_RemovePage_Hint_AntiqueShop_08_FindCorrectBook != null)
                 {
-                    ff.Play(null); 
+                    sceneVar_HintBook_RemovePage_Hint_AntiqueShop_08_FindCorrectBook.Play(null); 
 }
                 else
                 {
@@ -116,9 +116,9 @@ localVar_SeenBook = true;
             }//if End
             else
             {
-                if(eo != null)
+                if(sceneVar_AntiqueShop_Interior_Inset_Drawer_BookClose != null)
                 {
-                    eo.Play(null); 
+                    sceneVar_AntiqueShop_Interior_Inset_Drawer_BookClose.Play(null); 
 // As with opening, the state flips as soon as the sequence starts, not when it ends.
 localVar_BookClosed = true;
                 go.point_c524381c_8aad_4cd4_9016_1fe3eba2abd8_In(sender, null);
@@ -149,9 +149,9 @@ localVar_BookClosed = true;
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
 localVar_SeenBook = true;
-                if(ff != null)
+                if(sceneVar_HintBook_RemovePage_Hint_AntiqueShop_08_FindCorrectBook != null)
                 {
-                    ff.Play(null); 
+                    sceneVar_HintBook_RemovePage_Hint_AntiqueShop_08_FindCorrectBook.Play(null); 
 }
                 else
                 {
@@ -172,9 +172,9 @@ localVar_SeenBook = true;
         public void point_ed01a7ef_ff20_437c_9e42_f73df5c2ffdd_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
         localVar_SeenBook = true;
-                if(ff != null)
+                if(sceneVar_HintBook_RemovePage_Hint_AntiqueShop_08_FindCorrectBook != null)
                 {
-                    ff.Play(null); 
+                    sceneVar_HintBook_RemovePage_Hint_AntiqueShop_08_FindCorrectBook.Play(null); 
 }
                 else
                 {
@@ -187,7 +187,7 @@ localVar_SeenBook = true;
         public void point_b760e9e1_ceda_4d7d_93ce_1a64d73fa12c_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             
-            flow_b760e9e1_ceda_4d7d_93ce_1a64d73fa12c_.In(fs);
+            flow_b760e9e1_ceda_4d7d_93ce_1a64d73fa12c_.In(sceneVar_Drawer_BookOfChuangTzu_Interaction);
         }//point b760e9e1 ceda 4d7d 93ce 1a64d73fa12c In end
 
             
@@ -231,9 +231,9 @@ localVar_SeenBook = true;
         {
             
             if (localVar_BurntDollOpen) {
-                if(dy != null)
+                if(sceneVar_AntiqueShop_Interior_Panel04_BloodyDoll_Inset_Show != null)
                 {
-                    dy.Play(null); 
+                    sceneVar_AntiqueShop_Interior_Panel04_BloodyDoll_Inset_Show.Play(null); 
 }
                 else
                 {
@@ -268,9 +268,9 @@ localVar_SeenBook = true;
                 if(sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag5_Hide != null)
                 {
                     sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag5_Hide.Play(null); 
-if(cn != null)
+if(sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show != null)
                 {
-                    cn.Play(null); 
+                    sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show.Play(null); 
 localVar_CorrectFlag = false;
                 }
                 else
@@ -282,9 +282,9 @@ localVar_CorrectFlag = false;
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-if(cn != null)
+if(sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show != null)
                 {
-                    cn.Play(null); 
+                    sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show.Play(null); 
 localVar_CorrectFlag = false;
                 }
                 else
@@ -483,9 +483,9 @@ localVar_CorrectFlag = false;
                 if(sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag5_Hide != null)
                 {
                     sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag5_Hide.Play(null); 
-if(cn != null)
+if(sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show != null)
                 {
-                    cn.Play(null); 
+                    sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show.Play(null); 
 localVar_CorrectFlag = false;
                 }
                 else
@@ -497,9 +497,9 @@ localVar_CorrectFlag = false;
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-if(cn != null)
+if(sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show != null)
                 {
-                    cn.Play(null); 
+                    sceneVar_AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show.Play(null); 
 localVar_CorrectFlag = false;
                 }
                 else
@@ -739,9 +739,9 @@ localVar_CorrectFlag = false;
 if(sceneVar_HintBook_AddPage_Hint_AntiqueShop_11_UseSynergy != null)
                 {
                     sceneVar_HintBook_AddPage_Hint_AntiqueShop_11_UseSynergy.Play(null); 
-if(fg != null)
+if(sceneVar_HintBook_RemovePage_Hint_AntiqueShop_10_GetBothPics != null)
                 {
-                    fg.Play(null); 
+                    sceneVar_HintBook_RemovePage_Hint_AntiqueShop_10_GetBothPics.Play(null); 
 }
                 else
                 {
@@ -751,9 +751,9 @@ if(fg != null)
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-if(fg != null)
+if(sceneVar_HintBook_RemovePage_Hint_AntiqueShop_10_GetBothPics != null)
                 {
-                    fg.Play(null); 
+                    sceneVar_HintBook_RemovePage_Hint_AntiqueShop_10_GetBothPics.Play(null); 
 }
                 else
                 {
@@ -770,9 +770,9 @@ if(fg != null)
 					if(sceneVar_HintBook_AddPage_Hint_AntiqueShop_10_GetBothPics != null)
                 {
                     sceneVar_HintBook_AddPage_Hint_AntiqueShop_10_GetBothPics.Play(null); 
-if(fh != null)
+if(sceneVar_HintBook_RemovePage_Hint_AntiqueShop_09_GetOnePic != null)
                 {
-                    fh.Play(null); 
+                    sceneVar_HintBook_RemovePage_Hint_AntiqueShop_09_GetOnePic.Play(null); 
 }
                 else
                 {
@@ -782,9 +782,9 @@ if(fh != null)
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-if(fh != null)
+if(sceneVar_HintBook_RemovePage_Hint_AntiqueShop_09_GetOnePic != null)
                 {
-                    fh.Play(null); 
+                    sceneVar_HintBook_RemovePage_Hint_AntiqueShop_09_GetOnePic.Play(null); 
 }
                 else
                 {
@@ -844,7 +844,7 @@ go.point_4d52e614_983c_4c5b_a278_83b5ce48cfe0_In(sender, null);
         public void point_8f13219d_26e1_4c5b_aa5c_3cd6e596de77_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             
-            flow_8f13219d_26e1_4c5b_aa5c_3cd6e596de77_.In(fr);
+            flow_8f13219d_26e1_4c5b_aa5c_3cd6e596de77_.In(sceneVar_Shelf_Interaction);
         }//point 8f13219d 26e1 4c5b aa5c 3cd6e596de77 In end
 
             
@@ -855,7 +855,7 @@ go.point_4d52e614_983c_4c5b_a278_83b5ce48cfe0_In(sender, null);
         {
             
             var go = this;
-            flow_2ead472e_63e3_4558_a877_9930f93e060f_.In(fq);
+            flow_2ead472e_63e3_4558_a877_9930f93e060f_.In(sceneVar_Counter_Interaction);
         go.point_8f13219d_26e1_4c5b_aa5c_3cd6e596de77_In(flow_2ead472e_63e3_4558_a877_9930f93e060f_, null);
         }//point 2ead472e 63e3 4558 a877 9930f93e060f In end
 

@@ -131,17 +131,17 @@ namespace Melnoro.Script.Generated
             flow_4039c8bf_1041_4803_a265_0e2fe91a1191_.True();
             if(flow_4039c8bf_1041_4803_a265_0e2fe91a1191_.Out)
             {
-                // The success and failure paths run the same steps: play fc, call point_2ead472e,
-                // play fe, then return from "CheckRegressionSolved". Only the flow node's
+                // The success and failure paths run the same steps: play sceneVar_HintBook_RemovePage_Hint_AntiqueShop_02_LookAtAllMemories, call point_2ead472e,
+                // play sceneVar_HintBook_RemovePage_Hint_AntiqueShop_06_SpeechBubble, then return from "CheckRegressionSolved". Only the flow node's
                 // True/False call differs, so any change to one path must be mirrored in the
                 // other.
-                if((object) (this.fc) != null)
+                if((object) (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_02_LookAtAllMemories) != null)
                 {
-                    (this.fc).Play(null);
+                    (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_02_LookAtAllMemories).Play(null);
                  cpu.point_2ead472e_63e3_4558_a877_9930f93e060f_In(sender, null);
-                    if((object) (this.fe) != null)
+                    if((object) (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_06_SpeechBubble) != null)
                     {
-                        (this.fe).Play(null);
+                        (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_06_SpeechBubble).Play(null);
                      // ReturnFromSubroutine must name the same routine that point_bf29427c enters;
                      // a mismatched name would leave that routine unreturned.
                      if((object) Melnoro.LogicManager.LogicManager.InterfaceManager != null) {Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("CheckRegressionSolved");} else {UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");};
@@ -156,9 +156,9 @@ namespace Melnoro.Script.Generated
                 {
                     Debug.Log("Play Sequence: null sequence");
                  cpu.point_2ead472e_63e3_4558_a877_9930f93e060f_In(sender, null);
-                    if((object) (this.fe) != null)
+                    if((object) (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_06_SpeechBubble) != null)
                     {
-                        (this.fe).Play(null);
+                        (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_06_SpeechBubble).Play(null);
                      if((object) Melnoro.LogicManager.LogicManager.InterfaceManager != null) {Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("CheckRegressionSolved");} else {UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");};
                     }
                     else
@@ -177,13 +177,13 @@ namespace Melnoro.Script.Generated
             flow_4039c8bf_1041_4803_a265_0e2fe91a1191_.False();
             if(flow_4039c8bf_1041_4803_a265_0e2fe91a1191_.Out)
             {
-                if((object) (this.fc) != null)
+                if((object) (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_02_LookAtAllMemories) != null)
                 {
-                    (this.fc).Play(null);
+                    (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_02_LookAtAllMemories).Play(null);
                  cpu.point_2ead472e_63e3_4558_a877_9930f93e060f_In(sender, null);
-                    if((object) (this.fe) != null)
+                    if((object) (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_06_SpeechBubble) != null)
                     {
-                        (this.fe).Play(null);
+                        (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_06_SpeechBubble).Play(null);
                      if((object) Melnoro.LogicManager.LogicManager.InterfaceManager != null) {Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("CheckRegressionSolved");} else {UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");};
                     }
                     else
@@ -196,9 +196,9 @@ namespace Melnoro.Script.Generated
                 {
                     Debug.Log("Play Sequence: null sequence");
                  cpu.point_2ead472e_63e3_4558_a877_9930f93e060f_In(sender, null);
-                    if((object) (this.fe) != null)
+                    if((object) (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_06_SpeechBubble) != null)
                     {
-                        (this.fe).Play(null);
+                        (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_06_SpeechBubble).Play(null);
                      if((object) Melnoro.LogicManager.LogicManager.InterfaceManager != null) {Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("CheckRegressionSolved");} else {UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");};
                     }
                     else
@@ -212,9 +212,9 @@ namespace Melnoro.Script.Generated
     
         public void point_7268470f_d571_4ff1_967b_e26b81669856_In([In] object sender, [In] System.EventArgs args)
         {
-            // The flow node is fed fb before the hide sequence is played, so that order holds even
+            // The flow node is fed sceneVar_Shelf_ProjectedFigurine_Interaction before the hide sequence is played, so that order holds even
             // when the sequence is null.
-            this.flow_7268470f_d571_4ff1_967b_e26b81669856_.In(this.fb);
+            this.flow_7268470f_d571_4ff1_967b_e26b81669856_.In(this.sceneVar_Shelf_ProjectedFigurine_Interaction);
             if((object) (this.sceneVar_AntiqueShop_Interior_Inset_Shelf_AntiqueProjection_Hide) != null)
             {
                 (this.sceneVar_AntiqueShop_Interior_Inset_Shelf_AntiqueProjection_Hide).Play(null);
@@ -254,9 +254,9 @@ namespace Melnoro.Script.Generated
         public void point_74b103ba_e0f3_4424_bf1c_49fc6f49bb30_In([In] object sender, [In] System.EventArgs args)
         {
             var cpu = this;
-            if((object) (this.ej) != null)
+            if((object) (this.sceneVar_AntiqueShop_Interior_HideCloseupExit) != null)
             {
-                (this.ej).Play(null);
+                (this.sceneVar_AntiqueShop_Interior_HideCloseupExit).Play(null);
                 if((object) (this.sceneVar_AntiqueShop_Interior_ShowRoseShelfCounter) != null)
                 {
                     (this.sceneVar_AntiqueShop_Interior_ShowRoseShelfCounter).Play(point_329d31e0_ce15_4bd4_8627_7311b18c7ae7_After);
@@ -407,7 +407,7 @@ namespace Melnoro.Script.Generated
 
         public void point_82088c10_c078_4cde_97e8_84294570a9aa_In([In] object sender, [In] System.EventArgs args)
         {
-            this.flow_82088c10_c078_4cde_97e8_84294570a9aa_.In(this.fm);
+            this.flow_82088c10_c078_4cde_97e8_84294570a9aa_.In(this.sceneVar_RoseDuvalier);
         }
     
         public void point_7a669f4d_e9ca_461d_88ae_b86252aa69bb_In([In] object sender, [In] System.EventArgs args)
@@ -445,18 +445,18 @@ namespace Melnoro.Script.Generated
         }
     
         /// <summary>
-        /// The flow node that was just fed cu is passed on as the sender of the next point.
+        /// The flow node that was just fed sceneVar_RoseBloody_Insert_Interaction is passed on as the sender of the next point.
         /// </summary>
         public void point_ba76b641_f4f5_44d5_9be5_aee419a3c04e_In([In] object sender, [In] System.EventArgs args)
         {
             var cpu = this;
-            this.flow_ba76b641_f4f5_44d5_9be5_aee419a3c04e_.In(this.cu);
+            this.flow_ba76b641_f4f5_44d5_9be5_aee419a3c04e_.In(this.sceneVar_RoseBloody_Insert_Interaction);
          cpu.point_f58d3f1d_f702_447b_9c55_1111780aefbf_In(this.flow_ba76b641_f4f5_44d5_9be5_aee419a3c04e_, null);
         }
     
         public void point_f58d3f1d_f702_447b_9c55_1111780aefbf_In([In] object sender, [In] System.EventArgs args)
         {
-            this.flow_f58d3f1d_f702_447b_9c55_1111780aefbf_.In(this.de);
+            this.flow_f58d3f1d_f702_447b_9c55_1111780aefbf_.In(this.sceneVar_NameTag_Insert_Interaction);
         }
     
         /// <summary>

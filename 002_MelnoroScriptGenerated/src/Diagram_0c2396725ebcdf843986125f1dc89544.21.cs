@@ -281,13 +281,13 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 				if( az == 1 )
 				{
 
-					if( this.ck != null )
+					if( this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Palmer_Hide != null )
 					{
-						this.ck.Play(null);
+						this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Palmer_Hide.Play(null);
 
-						if( this.cl != null )
+						if( this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show != null )
 						{
-							this.cl.Play(null);
+							this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show.Play(null);
 
 							this.localVar_CorrectName = false;
 						}
@@ -302,9 +302,9 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-						if( this.cl != null )
+						if( this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show != null )
 						{
-							this.cl.Play(null);
+							this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show.Play(null);
 
 							this.localVar_CorrectName = false;
 						}
@@ -566,13 +566,13 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 				if( az == 1 )
 				{
 
-					if( this.ck != null )
+					if( this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Palmer_Hide != null )
 					{
-						this.ck.Play(null);
+						this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Palmer_Hide.Play(null);
 
-						if( this.cl != null )
+						if( this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show != null )
 						{
-							this.cl.Play(null);
+							this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show.Play(null);
 
 							this.localVar_CorrectName = false;
 						}
@@ -587,9 +587,9 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-						if( this.cl != null )
+						if( this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show != null )
 						{
-							this.cl.Play(null);
+							this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show.Play(null);
 
 							this.localVar_CorrectName = false;
 						}
@@ -701,9 +701,9 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 		[In]EventArgs args
 	)
 	{
-		if( this.cy != null )
+		if( this.sceneVar_AntiqueShop_Interior_TalkErica_Military_Look != null )
 		{
-			this.cy.Play(null);
+			this.sceneVar_AntiqueShop_Interior_TalkErica_Military_Look.Play(null);
 		}
 		else
 		{
@@ -989,9 +989,9 @@ public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context
 				if( az == 1 )
 				{
 
-					if( this.co != null )
+					if( this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel07_AntiqueInHand05_Show != null )
 					{
-						this.co.Play(null);
+						this.sceneVar_AntiqueShop_Interior_RoseRegression_Panel07_AntiqueInHand05_Show.Play(null);
 
 						this.localVar_CorrectAntique = false;
 					}

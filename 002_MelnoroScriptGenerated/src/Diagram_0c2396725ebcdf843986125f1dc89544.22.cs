@@ -201,11 +201,11 @@ namespace Melnoro.Script.Generated
                     }
                     if (decision9 == 1)
                     {
-                        // At counter 1 this branch plays only co and hides nothing. The wrap
+                        // At counter 1 this branch plays only sceneVar_AntiqueShop_Interior_RoseRegression_Panel07_AntiqueInHand05_Show and hides nothing. The wrap
                         // branch at 15 is what hides InHand04 when cycling round.
-                        if (co != null)
+                        if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel07_AntiqueInHand05_Show != null)
                         {
-                            co.Play(null);
+                            sceneVar_AntiqueShop_Interior_RoseRegression_Panel07_AntiqueInHand05_Show.Play(null);
                             localVar_CorrectAntique = false;
                         }
                         else
@@ -343,9 +343,9 @@ namespace Melnoro.Script.Generated
                 if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_Telekinesis_Hide != null)
                 {
                     sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_Telekinesis_Hide.Play(null);
-                    if (cp != null)
+                    if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show != null)
                     {
-                        cp.Play(null);
+                        sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show.Play(null);
                         localVar_CorrectResponse = false;
                     }
                     else
@@ -357,9 +357,9 @@ namespace Melnoro.Script.Generated
                 else
                 {
                     global::UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if (cp != null)
+                    if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show != null)
                     {
-                        cp.Play(null);
+                        sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show.Play(null);
                         localVar_CorrectResponse = false;
                     }
                     else
@@ -540,15 +540,15 @@ namespace Melnoro.Script.Generated
             var decision27 = localVar_ResponseCounter;
             if (decision27 > 5)
             {
-                // Wraps 6 back to 1. Telekinesis is hidden and cp is played in place of a direct
+                // Wraps 6 back to 1. Telekinesis is hidden and sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show is played in place of a direct
                 // ReadMinds show.
                 localVar_ResponseCounter = 1;
                 if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_Telekinesis_Hide != null)
                 {
                     sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_Telekinesis_Hide.Play(null);
-                    if (cp != null)
+                    if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show != null)
                     {
-                        cp.Play(null);
+                        sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show.Play(null);
                         localVar_CorrectResponse = false;
                     }
                     else
@@ -560,9 +560,9 @@ namespace Melnoro.Script.Generated
                 else
                 {
                     global::UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if (cp != null)
+                    if (sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show != null)
                     {
-                        cp.Play(null);
+                        sceneVar_AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show.Play(null);
                         localVar_CorrectResponse = false;
                     }
                     else

@@ -206,15 +206,15 @@ namespace Melnoro.Script.Generated
     }
     public void point_a7e76d07_920d_4ebe_b6ff_a664513d46e9_In([In]object sender, [In]EventArgs args)
     {
-      // Entry point shared by the button path and the end of the cv/dc chain.
-      flow_a7e76d07_920d_4ebe_b6ff_a664513d46e9_.In(dd);
+      // Entry point shared by the button path and the end of the sceneVar_Rose_Inset_Interaction/sceneVar_Book_Insert_Interaction chain.
+      flow_a7e76d07_920d_4ebe_b6ff_a664513d46e9_.In(sceneVar_Antique_Insert_Interaction);
     }
     public void point_cc310314_26b5_420a_8def_521b95c74399_In([In]object sender, [In]EventArgs args)
     {
       var diagram = this;
       // Every branch below sets localVar_Rose1Selected to true and calls the 9a603829 chain
       // exactly once, whichever of the four sequences are null. Each Play(null) passes no
-      // completion callback, so the book inset, antique inset, cm and RoseAntique05 sequences are
+      // completion callback, so the book inset, antique inset, sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show and RoseAntique05 sequences are
       // started one after another without waiting. The chain runs in the same call.
       if ((sceneVar_AntiqueShop_Interior_Panel01_Book_Inset_Show != null))
       {
@@ -227,10 +227,10 @@ namespace Melnoro.Script.Generated
         {
           // Invoke sequence AntiqueShop_Interior_Panel01_Antique_Inset_Show
           ((ISequence)sceneVar_AntiqueShop_Interior_Panel01_Antique_Inset_Show).Play(null);
-          if ((cm != null))
+          if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null))
           {
-            // Invoke sequence cm
-            ((ISequence)cm).Play(null);
+            // Invoke sequence sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show
+            ((ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show).Play(null);
             if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show != null))
             {
               // Invoke sequence AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show
@@ -262,10 +262,10 @@ namespace Melnoro.Script.Generated
         else
         {
           Debug.Log("Play Sequence: null sequence");
-          if ((cm != null))
+          if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null))
           {
-            // Invoke sequence cm
-            ((ISequence)cm).Play(null);
+            // Invoke sequence sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show
+            ((ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show).Play(null);
             if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show != null))
             {
               // Invoke sequence AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show
@@ -304,10 +304,10 @@ namespace Melnoro.Script.Generated
         {
           // Invoke sequence AntiqueShop_Interior_Panel01_Antique_Inset_Show
           ((ISequence)sceneVar_AntiqueShop_Interior_Panel01_Antique_Inset_Show).Play(null);
-          if ((cm != null))
+          if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null))
           {
-            // Invoke sequence cm
-            ((ISequence)cm).Play(null);
+            // Invoke sequence sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show
+            ((ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show).Play(null);
             if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show != null))
             {
               // Invoke sequence AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show
@@ -339,10 +339,10 @@ namespace Melnoro.Script.Generated
         else
         {
           Debug.Log("Play Sequence: null sequence");
-          if ((cm != null))
+          if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null))
           {
-            // Invoke sequence cm
-            ((ISequence)cm).Play(null);
+            // Invoke sequence sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show
+            ((ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show).Play(null);
             if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show != null))
             {
               // Invoke sequence AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show
@@ -374,19 +374,19 @@ namespace Melnoro.Script.Generated
       }
     }
     /// <summary>
-    /// First step of a fixed chain: cv, then dc, then dd through a7e76d07. Each step passes its own
+    /// First step of a fixed chain: sceneVar_Rose_Inset_Interaction, then sceneVar_Book_Insert_Interaction, then sceneVar_Antique_Insert_Interaction through a7e76d07. Each step passes its own
     /// flow node as sender to the next.
     /// </summary>
     public void point_9a603829_5464_4063_b1bf_16421a338fee_In([In]object sender, [In]EventArgs args)
     {
       var diagram = this;
-      flow_9a603829_5464_4063_b1bf_16421a338fee_.In(cv);
+      flow_9a603829_5464_4063_b1bf_16421a338fee_.In(sceneVar_Rose_Inset_Interaction);
       diagram.point_bb428f59_dc0b_4920_93a4_feec7d8b608a_In(flow_9a603829_5464_4063_b1bf_16421a338fee_, null);
     }
     public void point_bb428f59_dc0b_4920_93a4_feec7d8b608a_In([In]object sender, [In]EventArgs args)
     {
       var diagram = this;
-      flow_bb428f59_dc0b_4920_93a4_feec7d8b608a_.In(dc);
+      flow_bb428f59_dc0b_4920_93a4_feec7d8b608a_.In(sceneVar_Book_Insert_Interaction);
       diagram.point_a7e76d07_920d_4ebe_b6ff_a664513d46e9_In(flow_bb428f59_dc0b_4920_93a4_feec7d8b608a_, null);
     }
     /// <summary>
@@ -408,42 +408,42 @@ namespace Melnoro.Script.Generated
     }
     public void point_12c85f64_cf03_49a6_a543_dcffb20e9b18_In([In]object sender, [In]EventArgs args)
     {
-      // The last step of the df chain applies this flow to the exit button for the regression
+      // The last step of the sceneVar_ExitCloseupButton_Panel01_Antique chain applies this flow to the exit button for the regression
       // panels.
       flow_12c85f64_cf03_49a6_a543_dcffb20e9b18_.In(sceneVar_ExitCloseupButton_RoseRegressionPanels);
     }
     public void point_f3c3b87d_94d3_40fa_9f6b_70f4efef76e2_In([In]object sender, [In]EventArgs args)
     {
       var diagram = this;
-      flow_f3c3b87d_94d3_40fa_9f6b_70f4efef76e2_.In(dh);
+      flow_f3c3b87d_94d3_40fa_9f6b_70f4efef76e2_.In(sceneVar_ExitCloseupButton_Panel01_DollFigurine);
       diagram.point_1d7bd6ad_8f8d_46fa_b6b2_71560344bed8_In(flow_f3c3b87d_94d3_40fa_9f6b_70f4efef76e2_, null);
     }
     public void point_1d7bd6ad_8f8d_46fa_b6b2_71560344bed8_In([In]object sender, [In]EventArgs args)
     {
       var diagram = this;
-      flow_1d7bd6ad_8f8d_46fa_b6b2_71560344bed8_.In(di);
+      flow_1d7bd6ad_8f8d_46fa_b6b2_71560344bed8_.In(sceneVar_ExitCloseupButton_Panel01_SoldiersFigure);
       diagram.point_cdec71e1_8e95_45c7_8fa5_9ab02a70d8bd_In(flow_1d7bd6ad_8f8d_46fa_b6b2_71560344bed8_, null);
     }
     public void point_cdec71e1_8e95_45c7_8fa5_9ab02a70d8bd_In([In]object sender, [In]EventArgs args)
     {
       var diagram = this;
-      flow_cdec71e1_8e95_45c7_8fa5_9ab02a70d8bd_.In(dj);
+      flow_cdec71e1_8e95_45c7_8fa5_9ab02a70d8bd_.In(sceneVar_ExitCloseupButton_RegressionPages);
       diagram.point_12c85f64_cf03_49a6_a543_dcffb20e9b18_In(flow_cdec71e1_8e95_45c7_8fa5_9ab02a70d8bd_, null);
     }
     /// <summary>
-    /// Chain of steps: df, dg, dh, di, dj, and finally the exit close-up button flow. Each step
+    /// Chain of steps: sceneVar_ExitCloseupButton_Panel01_Antique, sceneVar_ExitCloseupButton_Panel01_Book, sceneVar_ExitCloseupButton_Panel01_DollFigurine, sceneVar_ExitCloseupButton_Panel01_SoldiersFigure, sceneVar_ExitCloseupButton_RegressionPages, and finally the exit close-up button flow. Each step
     /// hands its flow node on as sender, and the order here sets the order of the changes.
     /// </summary>
     public void point_d1cac8db_91d3_4adf_b156_2d0bbbbd670c_In([In]object sender, [In]EventArgs args)
     {
       var diagram = this;
-      flow_d1cac8db_91d3_4adf_b156_2d0bbbbd670c_.In(df);
+      flow_d1cac8db_91d3_4adf_b156_2d0bbbbd670c_.In(sceneVar_ExitCloseupButton_Panel01_Antique);
       diagram.point_532ae5e5_323b_46f5_b795_0feaf68e3d51_In(flow_d1cac8db_91d3_4adf_b156_2d0bbbbd670c_, null);
     }
     public void point_532ae5e5_323b_46f5_b795_0feaf68e3d51_In([In]object sender, [In]EventArgs args)
     {
       var diagram = this;
-      flow_532ae5e5_323b_46f5_b795_0feaf68e3d51_.In(dg);
+      flow_532ae5e5_323b_46f5_b795_0feaf68e3d51_.In(sceneVar_ExitCloseupButton_Panel01_Book);
       diagram.point_f3c3b87d_94d3_40fa_9f6b_70f4efef76e2_In(flow_532ae5e5_323b_46f5_b795_0feaf68e3d51_, null);
     }
     /// <summary>

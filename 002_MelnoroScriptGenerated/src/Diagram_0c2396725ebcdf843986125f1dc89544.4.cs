@@ -26,10 +26,10 @@ namespace Melnoro.Script.Generated
             saver.Save(typeof(Boolean), "CanAskRoseAboutPhrase", true, localVar_CanAskRoseAboutPhrase);
             saver.Save(typeof(Boolean), "RegressionCordeliaThoughts", true, localVar_RegressionCordeliaThoughts);
             saver.Save(typeof(Boolean), "CanAskRoseAboutFlag", true, localVar_CanAskRoseAboutFlag);
-            // The field is named ch, but its key is "CanAskRoseAboutBao-Thanh". Only the key links
+            // The key "CanAskRoseAboutBao-Thanh" keeps the hyphen the field name cannot hold. Only the key links
             // this line to the matching Load call, so keep the hyphenated key exactly as written
             // in both places even if the field is renamed.
-            saver.Save(typeof(Boolean), "CanAskRoseAboutBao-Thanh", true, ch);
+            saver.Save(typeof(Boolean), "CanAskRoseAboutBao-Thanh", true, localVar_CanAskRoseAboutBao_Thanh);
             // "CanAskRoseAboutExecuton" is the stored key as spelled. Correcting the spelling here
             // alone would break the pairing with Load for this value.
             saver.Save(typeof(Boolean), "CanAskRoseAboutExecuton", true, localVar_CanAskRoseAboutExecuton);
@@ -109,8 +109,8 @@ namespace Melnoro.Script.Generated
             localVar_RegressionCordeliaThoughts = (Boolean)loader.Load(typeof(Boolean), "RegressionCordeliaThoughts", true, localVar_RegressionCordeliaThoughts);
             localVar_CanAskRoseAboutFlag = (Boolean)loader.Load(typeof(Boolean), "CanAskRoseAboutFlag", true, localVar_CanAskRoseAboutFlag);
             // This must use the same key as the matching Save call, "CanAskRoseAboutBao-Thanh",
-            // not a key built from the field name ch.
-            ch = (Boolean)loader.Load(typeof(Boolean), "CanAskRoseAboutBao-Thanh", true, ch);
+            // not a key built from the field name localVar_CanAskRoseAboutBao_Thanh.
+            localVar_CanAskRoseAboutBao_Thanh = (Boolean)loader.Load(typeof(Boolean), "CanAskRoseAboutBao-Thanh", true, localVar_CanAskRoseAboutBao_Thanh);
             localVar_CanAskRoseAboutExecuton = (Boolean)loader.Load(typeof(Boolean), "CanAskRoseAboutExecuton", true, localVar_CanAskRoseAboutExecuton);
             localVar_SeenAntique = (Boolean)loader.Load(typeof(Boolean), "SeenAntique", true, localVar_SeenAntique);
             localVar_CanAskOtherTopics = (Boolean)loader.Load(typeof(Boolean), "CanAskOtherTopics", true, localVar_CanAskOtherTopics);

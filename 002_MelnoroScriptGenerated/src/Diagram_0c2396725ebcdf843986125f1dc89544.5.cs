@@ -46,9 +46,7 @@ namespace Melnoro.Script.Generated
 			sceneVar_AntiqueShop_Interior_TalkErica_Temple_Look_AfterKnowing = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkErica_Temple_Look_AfterKnowing");
 			sceneVar_AntiqueShop_Interior_TalkErica_Temple_Look_BeforeKnowing = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkErica_Temple_Look_BeforeKnowing");
 
-			// This field is bound by its own lookup of the name given here. Another field bound to
-			// the same name is a separate call, not a copy of this one.
-			cf = FindSceneObject ("Bao-Thanh_Insert_Interaction");
+			sceneVar_Bao_Thanh_Insert_Interaction = FindSceneObject ("Bao-Thanh_Insert_Interaction");
 
 			sceneVar_AntiqueShop_Interior_TalkErica_BaoThanh_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkErica_BaoThanh_Look");
 			sceneVar_Children_Insert_Interaction = FindSceneObject ("Children_Insert_Interaction");
@@ -91,14 +89,10 @@ namespace Melnoro.Script.Generated
 			sceneVar_Temple_Insert_Interaction = FindSceneObject ("Temple_Insert_Interaction");
 			sceneVar_Global_SwitchToMainCam = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
 
-			// This name is also bound to sceneVar_Global_SwitchToMainCam above. Each field holds
-			// the result of its own lookup.
-			cg = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
-
 			sceneVar_RoseOutside_Insert_Interaction = FindSceneObject ("RoseOutside_Insert_Interaction");
 			localVar_CanAskRoseAboutFlag = false;
 			// Resets to false along with the other ask flags around it.
-			ch = false;
+			localVar_CanAskRoseAboutBao_Thanh = false;
 			// The field name is spelled "Executon". Any code that reads or writes this flag must
 			// use that spelling exactly.
 			localVar_CanAskRoseAboutExecuton = false;
@@ -141,11 +135,6 @@ namespace Melnoro.Script.Generated
 			sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book03_Hide = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_Panel01_Book03_Hide");
 			sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book02_Hide = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_Panel01_Book02_Hide");
 
-			// These fields repeat lookups already made just above, by the same names, as separate
-			// calls.
-			ci = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide");
-			cj = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show");
-
 			sceneVar_Rose_Inset_Interaction = FindSceneObject ("Rose_Inset_Interaction");
 			sceneVar_AntiqueShop_Interior_Panel01_Book_Inset_Show = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Panel01_Book_Inset_Show");
 			sceneVar_AntiqueShop_Interior_Panel01_Antique_Inset_Show = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Panel01_Antique_Inset_Show");
@@ -183,9 +172,6 @@ namespace Melnoro.Script.Generated
 			sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Manderly_Hide = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Manderly_Hide");
 			sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Manderly_Show = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Manderly_Show");
 
-			ck = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Palmer_Hide");
-			cl = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show");
-
 			// Both counters start at 0. The antique-in-hand sequences are numbered 01 to 05, so
 			// that numbering does not begin at this counter's starting value.
 			localVar_AntiqueHandCounter = 0;
@@ -214,12 +200,8 @@ namespace Melnoro.Script.Generated
 			localVar_CorrectResponse = false;
 			localVar_CorrectBook = false;
 
-			cm = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show");
-
 			sceneVar_AntiqueShop_Interior_RoseRegression_Panel07_AntiqueInHand05_Hide = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_Panel07_AntiqueInHand05_Hide");
 			localVar_CorrectName = false;
-
-			cn = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_Panel03_Flag2_Show");
 
 			localVar_CorrectFlag = false;
 			sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show");
@@ -228,22 +210,10 @@ namespace Melnoro.Script.Generated
 			sceneVar_Shelf_EmptySpace_Interaction = FindSceneObject ("Shelf_EmptySpace_Interaction");
 			sceneVar_Shelf_ProjectedFigurine_Interaction = FindSceneObject ("Shelf_ProjectedFigurine_Interaction");
 
-			co = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_Panel07_AntiqueInHand05_Show");
-			cp = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_Panel05_WordBubble_ReadMinds_Show");
-
 			sceneVar_Cutscene_BaoThan = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cutscene_BaoThan");
 
-			// This is another lookup of "RoseDuvalier", separate from sceneVar_RoseDuvalier. The
-			// same name is looked up again later for several more fields.
-			cq = FindSceneObject ("RoseDuvalier");
-
-			cr = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeIn");
 			sceneVar_Global_AutoWalkOnly = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
 
-			// "Global_AutoWalkOnly" is looked up three times in a row: once for the sceneVar field
-			// and once each for these two fields.
-			cs = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-			ct = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
 			sceneVar_HintBook_AddPage_Hint_AntiqueShop_01_NeedRegression = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_AntiqueShop_01_NeedRegression");
 			sceneVar_HintBook_RemovePage_Hint_AntiqueShop_01_NeedRegression = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_01_NeedRegression");
 			sceneVar_HintBook_AddPage_Hint_AntiqueShop_02_LookAtAllMemories = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_AntiqueShop_02_LookAtAllMemories");
@@ -262,9 +232,6 @@ namespace Melnoro.Script.Generated
 			sceneVar_AntiqueShop_Interior_Inset_Drawer_BookClose = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Inset_Drawer_BookClose");
 			sceneVar_AntiqueShop_Interior_Inset_Drawer_BookOpen = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Inset_Drawer_BookOpen");
 
-			cu = FindSceneObject ("RoseBloody_Insert_Interaction");
-			cv = FindSceneObject ("Rose_Inset_Interaction");
-
 			// The "tried" flags and both Rose selection flags start false. After a reset, no
 			// regression piece counts as attempted and neither Rose inset counts as selected.
 			localVar_TriedFlag = false;
@@ -282,15 +249,10 @@ namespace Melnoro.Script.Generated
 			localVar_FlatBallOpen = false;
 			localVar_BurntDollOpen = false;
 
-			cw = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Panel01_DollFigurine_Inset_Hide");
-			cx = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Panel01_SoldierFigure_Inset_Hide");
-
 			localVar_DollFigurineClicked = false;
 			sceneVar_BaoThahnAndSoldiers = FindSceneObject ("BaoThahnAndSoldiers");
 			sceneVar_BaoThahnAndGuards = FindSceneObject ("BaoThahnAndGuards");
 			sceneVar_AntiqueShop_Interior_TalkErica_Execution_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkErica_Execution_Look");
-
-			cy = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkErica_Military_Look");
 
 			sceneVar_AntiqueShop_Interior_Regression_DisableHotspots = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Regression_DisableHotspots");
 			localVar_CanCheckShelf = false;
@@ -299,11 +261,7 @@ namespace Melnoro.Script.Generated
 			sceneVar_Tutorial_Regression = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Tutorial_Regression");
 
 			// Each hint page has an AddPage sequence and a RemovePage sequence, looked up
-			// separately. Several RemovePage names are bound to more than one field, and each
-			// binding is its own call.
-			cz = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-			da = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_01_NeedRegression");
-
+			// separately.
 			sceneVar_HintBook_RemovePage_Hint_AntiqueShop_02_LookAtAllMemories = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_02_LookAtAllMemories");
 			sceneVar_HintBook_RemovePage_Hint_AntiqueShop_03_LookUpFlag = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_03_LookUpFlag");
 			sceneVar_HintBook_RemovePage_Hint_AntiqueShop_04_AskForFigurine = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_04_AskForFigurine");
@@ -318,13 +276,6 @@ namespace Melnoro.Script.Generated
 			sceneVar_AntiqueShop_Interior_SwitchTo_CordeliaRegressionCam = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_SwitchTo_CordeliaRegressionCam");
 			sceneVar_AntiqueShop_Interior_RoseRegression_Panel09Blur_Show = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_Panel09Blur_Show");
 
-			// These fields repeat lookups of names that already have sceneVar fields. Each field
-			// holds the result of its own call.
-			db = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_Panel09Blur_Show");
-			dc = FindSceneObject ("Book_Insert_Interaction");
-			dd = FindSceneObject ("Antique_Insert_Interaction");
-			de = FindSceneObject ("NameTag_Insert_Interaction");
-
 			sceneVar_AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges");
 			sceneVar_AntiqueShop_Interior_ExitCloseupButton_HideAll = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_ExitCloseupButton_HideAll");
 			// The panel colliders are bound for panels 1 to 5 and 7 to 9. No Panel6 name is looked
@@ -338,16 +289,9 @@ namespace Melnoro.Script.Generated
 			sceneVar_Panel8MainCollider = FindSceneObject ("Panel8MainCollider");
 			sceneVar_Panel9MainCollider = FindSceneObject ("Panel9MainCollider");
 			sceneVar_ExitCloseupButton = FindSceneObject ("ExitCloseupButton");
-			df = FindSceneObject ("ExitCloseupButton_Panel01_Antique");
-			dg = FindSceneObject ("ExitCloseupButton_Panel01_Book");
-			dh = FindSceneObject ("ExitCloseupButton_Panel01_DollFigurine");
-			di = FindSceneObject ("ExitCloseupButton_Panel01_SoldiersFigure");
-			dj = FindSceneObject ("ExitCloseupButton_RegressionPages");
 			sceneVar_ExitCloseupButton_RoseRegressionPanels = FindSceneObject ("ExitCloseupButton_RoseRegressionPanels");
 			sceneVar_Tutorial_Synergy = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Tutorial_Synergy");
 			sceneVar_Geo_RoseRegression = FindSceneObject ("Geo_RoseRegression");
-
-			dk = FindSceneObject ("Geo_RoseRegression");
 
 			sceneVar_HintBook_AddPage_Hint_AntiqueShop_CordeliaIntroduction = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_AntiqueShop_CordeliaIntroduction");
 			sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicThingsBaoThanhSaid = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkEricaRose_TopicThingsBaoThanhSaid");
@@ -369,40 +313,18 @@ namespace Melnoro.Script.Generated
 			localVar_AskedAboutJohn = false;
 			sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicCordeliaThoughts = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkEricaRose_TopicCordeliaThoughts");
 
-			dl = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkEricaRose_TopicFigurine_AfterCheckingShelf_Part2");
-
 			// The shelf-checked flag starts false. The figurine topic has separate "first time"
 			// and "after checking shelf" sequences.
 			localVar_ShelfChecked = false;
 			sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicTag_Perpetual = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkEricaRose_TopicTag_Perpetual");
 
-			dm = FindSceneObject ("Geo_RoseRegression");
-			dn = FindSceneObject ("Shelf_Interaction");
-			dp = FindSceneObject ("Counter_Interaction");
-
-			dq = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkEricaRose_TopicFigurine_FirstTime");
-
-			dr = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_04_AskForFigurine");
-			ds = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show");
-
-			dt = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show");
-			du = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Byrne_Show");
 			// The inset-zoom flag starts false, meaning no inset is zoomed in after a reset.
 			localVar_InsetZoomedIn = false;
 
-			dv = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Panel01_SoldiersFigure_Insert_Show");
-			dw = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Panel01_DollFigurine_Inset_Show");
-			dx = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Panel04_FlatBall_Inset_Show");
-			dy = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Panel04_BloodyDoll_Inset_Show");
-			dz = FindSceneObject ("SoldiersFigure_FirstClick_Insert_Interaction");
-			ea = FindSceneObject ("DollFigurine_FirstClick_Insert_Interaction");
 			sceneVar_HintBook_AddPage_Hint_AntiqueShop_13_SecondRegression = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_AntiqueShop_13_SecondRegression");
 			sceneVar_HintBook_AddPage_Hint_AntiqueShop_12_LookAtCounter = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_AntiqueShop_12_LookAtCounter");
 			sceneVar_HintBook_AddPage_Hint_AntiqueShop_03_LookUpFlag = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_AntiqueShop_03_LookUpFlag");
-			eb = FindSceneObject ("Shelf_Interaction");
 			sceneVar_AntiqueShop_Interior_TalkErica_Shelf_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkErica_Shelf_Look");
-			ec = FindSceneObject ("Shelf_EmptySpace_Interaction");
-			ed = FindSceneObject ("Shelf_RippedPhoto_Interaction");
 			sceneVar_AntiqueShop_Interior_TalkErica_Relics_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkErica_Relics_Look");
 			sceneVar_AntiqueShop_Interior_TalkErica_EmptySpace_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkErica_EmptySpace_Look");
 			sceneVar_AntiqueShop_Interior_TalkErica_PhotographPiece_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkErica_PhotographPiece_Look");
@@ -413,13 +335,9 @@ namespace Melnoro.Script.Generated
 			sceneVar_Shelf_BurntFigurine_Interaction = FindSceneObject ("Shelf_BurntFigurine_Interaction");
 			sceneVar_AntiqueShop_Interior_TalkErica_ProjectionCorrect = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkErica_ProjectionCorrect");
 
-			ee = FindSceneObject ("Counter_Interaction");
-
 			sceneVar_AntiqueShop_Interior_TalkErica_Counter_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkErica_Counter_Look");
 
 			sceneVar_Drawer_AlchemyOfHappiness_Interaction = FindSceneObject ("Drawer_AlchemyOfHappiness_Interaction");
-
-			ef = FindSceneObject ("Drawer_BookOfChuangTzu_Interaction");
 
 			sceneVar_Drawer_TaoOfPhysics_Interaction = FindSceneObject ("Drawer_TaoOfPhysics_Interaction");
 			sceneVar_Drawer_TheProphet_Interaction = FindSceneObject ("Drawer_TheProphet_Interaction");
@@ -433,91 +351,37 @@ namespace Melnoro.Script.Generated
 			sceneVar_AntiqueShop_Interior_Inset_Shelf_ZoomIn = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Inset_Shelf_ZoomIn");
 			sceneVar_AntiqueShop_Interior_Inset_Drawer_ZoomIn = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Inset_Drawer_ZoomIn");
 
-			eg = FindSceneObject ("ExitCloseupButton");
-
 			sceneVar_AntiqueShop_Interior_Inset_Drawer_ZoomOut = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Inset_Drawer_ZoomOut");
 			sceneVar_AntiqueShop_Interior_Inset_Shelf_ZoomOut = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Inset_Shelf_ZoomOut");
 
-			eh = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Inset_Drawer_BookOpen");
 			sceneVar_AntiqueShop_Interior_ShowCloseupExit = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_ShowCloseupExit");
-			ei = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_ShowCloseupExit");
-			ej = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_HideCloseupExit");
 			sceneVar_AntiqueShop_Interior_ShowRoseShelfCounter = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_ShowRoseShelfCounter");
 			sceneVar_AntiqueShop_Interior_HideRoseShelfCounter = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_HideRoseShelfCounter");
-
-			ek = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_HideRoseShelfCounter");
 
 			sceneVar_Shelf_Relics1_Interaction = FindSceneObject ("Shelf_Relics1_Interaction");
 			sceneVar_Shelf_Relics2_Interaction = FindSceneObject ("Shelf_Relics2_Interaction");
 			sceneVar_Shelf_Relics3_Interaction = FindSceneObject ("Shelf_Relics3_Interaction");
 			sceneVar_Shelf_Relics4_Interaction = FindSceneObject ("Shelf_Relics4_Interaction");
-			el = FindSceneObject ("Shelf_TriangleRelic_Interaction");
 			localVar_SeenBook = false;
 
-			em = FindSceneObject ("Shelf_BurntFigurine_Interaction");
-			en = FindSceneObject ("Shelf_DeflatedBall_Interaction");
 			sceneVar_Shelf_GhostFigurine_Interaction = FindSceneObject ("Shelf_GhostFigurine_Interaction");
 
-			eo = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Inset_Drawer_BookClose");
-			ep = FindSceneObject ("Shelf_GhostFigurine_Interaction");
-			eq = FindSceneObject ("Shelf_Relics1_Interaction");
-			er = FindSceneObject ("Shelf_Relics2_Interaction");
-			es = FindSceneObject ("Shelf_Relics3_Interaction");
-			et = FindSceneObject ("Shelf_Relics4_Interaction");
-			eu = FindSceneObject ("Drawer_Photo_Interaction");
 			sceneVar_AntiqueShop_Interior_Inset_Drawer_TakePhoto = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Inset_Drawer_TakePhoto");
 			sceneVar_AntiqueShop_Interior_Inset_Shelf_AntiqueProjection_Show = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Inset_Shelf_AntiqueProjection_Show");
 
-			ev = FindSceneObject ("Shelf_EmptySpace_Interaction");
-			ew = FindSceneObject ("Shelf_RippedPhoto_Interaction");
-			ex = FindSceneObject ("RosePhoto_mesh01");
-			// "Shelf_ProjectedFigurine_Interaction" is looked up for the sceneVar field and then
-			// four more times, once per field. Each field gets its own call.
-			ey = FindSceneObject ("Shelf_ProjectedFigurine_Interaction");
-			ez = FindSceneObject ("Shelf_ProjectedFigurine_Interaction");
 			// The figurine-projected flag starts false. The projection has Show and Hide sequences
 			// bound nearby.
 			localVar_FigurineProjected = false;
 
-			fa = FindSceneObject ("Shelf_ProjectedFigurine_Interaction");
 			sceneVar_AntiqueShop_Interior_Inset_Shelf_AntiqueProjection_Hide = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Inset_Shelf_AntiqueProjection_Hide");
-			fb = FindSceneObject ("Shelf_ProjectedFigurine_Interaction");
-
-			fc = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_02_LookAtAllMemories");
-
-			fd = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_05_UseProjection");
-
-			fe = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_06_SpeechBubble");
 
 			sceneVar_HintBook_AddPage_Hint_AntiqueShop_08_FindCorrectBook = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_AntiqueShop_08_FindCorrectBook");
-
-			ff = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_08_FindCorrectBook");
 
 			sceneVar_HintBook_AddPage_Hint_AntiqueShop_10_GetBothPics = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_AntiqueShop_10_GetBothPics");
 			sceneVar_HintBook_AddPage_Hint_AntiqueShop_11_UseSynergy = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_AntiqueShop_11_UseSynergy");
 
-			fg = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_10_GetBothPics");
-			fh = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_09_GetOnePic");
-			fi = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_AntiqueShop_10_GetBothPics");
-			fj = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_AntiqueShop_11_UseSynergy");
-			fk = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_09_GetOnePic");
-			fl = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_10_GetBothPics");
-			// These three fields each make their own lookup of "RoseDuvalier".
-			fm = FindSceneObject ("RoseDuvalier");
-			fn = FindSceneObject ("RoseDuvalier");
-			fo = FindSceneObject ("RoseDuvalier");
-
-			fp = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkErica_ProjectionCorrect");
-
-			fq = FindSceneObject ("Counter_Interaction");
-
-			fr = FindSceneObject ("Shelf_Interaction");
-
-			fs = FindSceneObject ("Drawer_BookOfChuangTzu_Interaction");
-
 			sceneVar_HintBook_AddPage_Hint_AntiqueShop_05_UseProjection = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_AntiqueShop_05_UseProjection");
 
-			ft = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_07_TalkAboutBook");
 			sceneVar_HintBook_RemovePage_Hint_AntiqueShop_12_LookAtCounter = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_12_LookAtCounter");
 			sceneVar_AntiqueShop_Interior_TalkErica_Max_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkErica_Max_Look");
 			sceneVar_AntiqueShop_Interior_TalkErica_Cordelia_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkErica_Cordelia_Look");
@@ -542,19 +406,6 @@ namespace Melnoro.Script.Generated
 			sceneVar_AntiqueShop_Interior_TalkEricaRose_LastTime = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_TalkEricaRose_LastTime");
 			sceneVar_AntiqueShop_Interior_GoTo_FBIStation_DaviesOffice = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_GoTo_FBIStation_DaviesOffice");
 
-			fu = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
-
-			fv = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_01_NeedRegression");
-			fw = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_04_AskForFigurine");
-			fx = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_03_LookUpFlag");
-			fy = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_05_UseProjection");
-			fz = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_06_SpeechBubble");
-			ga = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_07_TalkAboutBook");
-			gb = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_08_FindCorrectBook");
-			gc = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_09_GetOnePic");
-			gd = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_10_GetBothPics");
-			ge = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_11_UseSynergy");
-			gf = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_02_LookAtAllMemories");
 			sceneVar_HintBook_RemovePage_Hint_AntiqueShop_13_SecondRegression = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_13_SecondRegression");
 			sceneVar_HintBook_RemovePage_Hint_AntiqueShop_CordeliaIntroduction = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_CordeliaIntroduction");
 			sceneVar_ImageStrip_Panel01_Interaction = FindSceneObject ("ImageStrip_Panel01_Interaction");
@@ -573,51 +424,21 @@ namespace Melnoro.Script.Generated
 			// panel 2 further down. No panel 5 or 6 strip name is looked up here.
 			sceneVar_ImageStrip_Panel09_Interaction = FindSceneObject ("ImageStrip_Panel09_Interaction");
 
-			gg = FindSceneObject ("ExitCloseupButton_RoseRegressionPanels");
-
 			sceneVar_ImageStrip_Panel02_Interaction = FindSceneObject ("ImageStrip_Panel02_Interaction");
-
-			gh = FindSceneObject ("Geo_RoseRegression");
-
-			gi = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Regression_DisableHotspots");
-
-			gj = FindSceneObject ("FlatBallExit_Insert_Interaction");
-			gk = FindSceneObject ("Panel1MainCollider");
-
-			gl = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_CameraMovement");
 
 			sceneVar_AntiqueShop_Interior_RoseRegression_ImageStrip_Show = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_ImageStrip_Show");
 			sceneVar_AntiqueShop_Interior_RoseRegression_ImageStrip_Hide = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_ImageStrip_Hide");
-			gm = FindSceneObject ("Panel3MainCollider");
-			gn = FindSceneObject ("Panel4MainCollider");
-			gp = FindSceneObject ("Panel7MainCollider");
-			gq = FindSceneObject ("Panel8MainCollider");
-			gr = FindSceneObject ("Panel9MainCollider");
-			gs = FindSceneObject ("Panel2MainCollider");
 			sceneVar_AntiqueShop_Interior_ZoomIntoPanelLayerChanges = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_ZoomIntoPanelLayerChanges");
-
-			gt = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges");
-
-			gu = FindSceneObject ("Geo_RoseRegression");
-
-			gv = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Panel01_Book_Inset_Show");
-
-			gw = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Panel01_Antique_Inset_Show");
 
 			// The name tag Show sequence has a separate SaveLoad variant, bound here next to the
 			// regular one.
 			sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Show_SaveLoad = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Show_SaveLoad");
-
-			gx = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Regression_DisableHotspots");
 
 			sceneVar_AntiqueShop_Interior_Regression_EnableHotspots = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Regression_EnableHotspots");
 			// The two Rose inset enable sequences are bound separately, numbered 1 and 2. Each
 			// selection has its own flag, reset above.
 			sceneVar_AntiqueShop_Interior_Enable_RoseInset1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Enable_RoseInset1");
 			sceneVar_AntiqueShop_Interior_Enable_RoseInset2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_Enable_RoseInset2");
-			gy = FindSceneObject ("NameTag_Insert_Interaction");
-			gz = FindSceneObject ("Book_Insert_Interaction");
-			ha = FindSceneObject ("Antique_Insert_Interaction");
 			sceneVar_Panel02_Click_PuzzlePanel = FindSceneObject ("Panel02_Click_PuzzlePanel");
 			sceneVar_Hover_ShelfRelics1 = FindSceneObject ("Hover_ShelfRelics1");
 			sceneVar_Hover_CabinetPanel02 = FindSceneObject ("Hover_CabinetPanel02");

@@ -133,8 +133,8 @@ namespace Melnoro.Script.Generated
 				return (T)(object)localVar_CanAskRoseAboutFlag;
 			}
 			// The key contains a hyphen and must be written with it by every caller. Its value
-			// lives in the field ch, not in a localVar_ field like the other variables, so a
-			// rename has to touch both the key and ch here and in Set.
+			// lives in localVar_CanAskRoseAboutBao_Thanh, with an underscore for the hyphen, so a
+			// rename has to touch both the key and localVar_CanAskRoseAboutBao_Thanh here and in Set.
 			if (name == "CanAskRoseAboutBao-Thanh")
 			{
 				if (type != typeof(System.Boolean))
@@ -142,7 +142,7 @@ namespace Melnoro.Script.Generated
 					VariableTypeMismatch("CanAskRoseAboutBao-Thanh", type, typeof(System.Boolean));
 					return default(T);
 				}
-				return (T)(object)ch;
+				return (T)(object)localVar_CanAskRoseAboutBao_Thanh;
 			}
 			// The key is spelled "Executon" and callers must use that exact spelling. A lookup
 			// spelled any other way falls through to VariableNotFound.
@@ -671,7 +671,7 @@ namespace Melnoro.Script.Generated
 				localVar_CanAskRoseAboutFlag = (System.Boolean)(object)value;
 				return;
 			}
-			// Writes to ch, the same field Get reads for this key. The key and the field must stay
+			// Writes to localVar_CanAskRoseAboutBao_Thanh, the same field Get reads for this key. The key and the field must stay
 			// paired in both methods.
 			if (name == "CanAskRoseAboutBao-Thanh")
 			{
@@ -680,7 +680,7 @@ namespace Melnoro.Script.Generated
 					VariableTypeMismatch("CanAskRoseAboutBao-Thanh", type, typeof(System.Boolean));
 					return;
 				}
-				ch = (System.Boolean)(object)value;
+				localVar_CanAskRoseAboutBao_Thanh = (System.Boolean)(object)value;
 				return;
 			}
 			if (name == "CanAskRoseAboutExecuton")
@@ -1121,14 +1121,14 @@ namespace Melnoro.Script.Generated
 #pragma warning restore 108
 		
 		/// <summary>
-		/// Plays fp with no end callback, so no further point in this flow runs when that sequence
-		/// finishes. If fp is null, only a log line is written and the flow stops here too.
+		/// Plays sceneVar_AntiqueShop_Interior_TalkErica_ProjectionCorrect with no end callback, so no further point in this flow runs when that sequence
+		/// finishes. If sceneVar_AntiqueShop_Interior_TalkErica_ProjectionCorrect is null, only a log line is written and the flow stops here too.
 		/// </summary>
 		public void point_3c536ea0_b837_4d63_a4e5_2ce9253a3322_In([In]object sender, [In]EventArgs args)
 		{
-			if (fp != null)
+			if (sceneVar_AntiqueShop_Interior_TalkErica_ProjectionCorrect != null)
 			{
-				fp.Play((SequenceEnded)null);
+				sceneVar_AntiqueShop_Interior_TalkErica_ProjectionCorrect.Play((SequenceEnded)null);
 			}
 			else
 			{

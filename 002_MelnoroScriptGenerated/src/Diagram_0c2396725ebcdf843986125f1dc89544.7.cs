@@ -100,9 +100,9 @@ namespace Melnoro.Script.Generated
             Diagram_0c2396725ebcdf843986125f1dc89544 self = this;
             localVar_CurrentCameraPosition = "CameraRose_Panel_01";
             _GlobalVariables_.EventArg1 = localVar_CurrentCameraPosition;
-            if (gl != null)
+            if (sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement != null)
             {
-                gl.Play(null);
+                sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement.Play(null);
                 self.point_8ce0bc47_c468_438a_bbe7_d97713ce442d_In(sender, null);
             }
             else
@@ -120,7 +120,7 @@ namespace Melnoro.Script.Generated
         public void point_8ce0bc47_c468_438a_bbe7_d97713ce442d_In([In] object sender, [In] EventArgs args)
         {
             Diagram_0c2396725ebcdf843986125f1dc89544 self = this;
-            flow_8ce0bc47_c468_438a_bbe7_d97713ce442d_.In(gk);
+            flow_8ce0bc47_c468_438a_bbe7_d97713ce442d_.In(sceneVar_Panel1MainCollider);
             localVar_InsetZoomedIn = true;
             self.point_afdd442b_6557_48d7_94a5_ad40dfa61434_In(sender, null);
             // The eight nested branches differ only in which of the three setup sequences exist.
@@ -585,19 +585,19 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_0f14cd8c_a01c_4ee5_a368_0cd912264cc3_In([In] object sender, [In] EventArgs args)
         {
-            if (gv != null)
+            if (sceneVar_AntiqueShop_Interior_Panel01_Book_Inset_Show != null)
             {
-                gv.Play(null);
-                if (gw != null)
-                    gw.Play(null);
+                sceneVar_AntiqueShop_Interior_Panel01_Book_Inset_Show.Play(null);
+                if (sceneVar_AntiqueShop_Interior_Panel01_Antique_Inset_Show != null)
+                    sceneVar_AntiqueShop_Interior_Panel01_Antique_Inset_Show.Play(null);
                 else
                     Debug.Log("Play Sequence: null sequence");
             }
             else
             {
                 Debug.Log("Play Sequence: null sequence");
-                if (gw != null)
-                    gw.Play(null);
+                if (sceneVar_AntiqueShop_Interior_Panel01_Antique_Inset_Show != null)
+                    sceneVar_AntiqueShop_Interior_Panel01_Antique_Inset_Show.Play(null);
                 else
                     Debug.Log("Play Sequence: null sequence");
             }

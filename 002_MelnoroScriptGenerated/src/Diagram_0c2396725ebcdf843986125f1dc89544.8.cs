@@ -125,7 +125,7 @@ namespace Melnoro.Script.Generated
         {
 			
 			// Always passes true. It is reached from every path that ends the first-time talk
-			// chain, whether or not cg exists.
+			// chain, whether or not sceneVar_Global_SwitchToMainCam exists.
 			flow_d09f66e5_400e_4dc6_b8f8_2df3ca4a61c7_.In(true);
 			
 		}
@@ -215,7 +215,7 @@ namespace Melnoro.Script.Generated
 		}
 
         /// <summary>
-        /// Starts the first-time talk, which is a chain of up to eight parts followed by cg and a
+        /// Starts the first-time talk, which is a chain of up to eight parts followed by sceneVar_Global_SwitchToMainCam and a
         /// fade. Each part plays with a callback to the handler that starts the next part. When a
         /// part is missing, this method falls through inline to the next present part, doing the
         /// same work that handler would have done. So the whole chain runs even if every sequence
@@ -285,28 +285,28 @@ namespace Melnoro.Script.Generated
 										}
 										else {
 											UnityEngine.Debug.Log("Play Sequence: null sequence");
-											// Set before cg plays, so the flag is already true
-											// when cg's completion handler runs. It is also true
-											// on the path where cg is missing.
+											// Set before sceneVar_Global_SwitchToMainCam plays, so the flag is already true
+											// when sceneVar_Global_SwitchToMainCam's completion handler runs. It is also true
+											// on the path where sceneVar_Global_SwitchToMainCam is missing.
 											localVar_RegressionRoseBao = true;
-											if( cg != null) {
-												cg.Play(point_da1d6b01_e5e2_44e0_a1f1_baaeddbe9dd2_After);
-												// Called right after cg starts, not after it ends,
-												// so it overlaps with cg playing.
+											if( sceneVar_Global_SwitchToMainCam != null) {
+												sceneVar_Global_SwitchToMainCam.Play(point_da1d6b01_e5e2_44e0_a1f1_baaeddbe9dd2_After);
+												// Called right after sceneVar_Global_SwitchToMainCam starts, not after it ends,
+												// so it overlaps with sceneVar_Global_SwitchToMainCam playing.
 												context.point_d09f66e5_400e_4dc6_b8f8_2df3ca4a61c7_In(sender, null);
 											}
 											else {
 												UnityEngine.Debug.Log("Play Sequence: null sequence");
-												// cg is missing, so the step is done here instead.
+												// sceneVar_Global_SwitchToMainCam is missing, so the step is done here instead.
 												// The fade then starts in its place, and its
-												// callback takes over from cg's.
+												// callback takes over from sceneVar_Global_SwitchToMainCam's.
 												context.point_d09f66e5_400e_4dc6_b8f8_2df3ca4a61c7_In(sender, null);
 												if( sceneVar_Global_FadeIn != null) {
 													sceneVar_Global_FadeIn.Play(point_731ef746_2522_474d_8280_bb5779ae4941_After);
 												}
 												else {
 													UnityEngine.Debug.Log("Play Sequence: null sequence");
-													// With both cg and the fade missing, this step is
+													// With both sceneVar_Global_SwitchToMainCam and the fade missing, this step is
 													// called directly, the same work the fade's
 													// completion handler would lead to.
 													context.point_3c5cfc6c_3eb9_416d_8f80_a2dd09a1fa49_In(sender, null);
@@ -393,11 +393,11 @@ namespace Melnoro.Script.Generated
 									}
 									else {
 										UnityEngine.Debug.Log("Play Sequence: null sequence");
-										// The flag is set before cg or the fade starts, matching
+										// The flag is set before sceneVar_Global_SwitchToMainCam or the fade starts, matching
 										// the other copies of this tail.
 										localVar_RegressionRoseBao = true;
-										if( cg != null) {
-											cg.Play(point_da1d6b01_e5e2_44e0_a1f1_baaeddbe9dd2_After);
+										if( sceneVar_Global_SwitchToMainCam != null) {
+											sceneVar_Global_SwitchToMainCam.Play(point_da1d6b01_e5e2_44e0_a1f1_baaeddbe9dd2_After);
 											context.point_d09f66e5_400e_4dc6_b8f8_2df3ca4a61c7_In(sender, null);
 										}
 										else {
@@ -470,10 +470,10 @@ namespace Melnoro.Script.Generated
 								else {
 									UnityEngine.Debug.Log("Play Sequence: null sequence");
 									// Same tail as in the other handlers: set the flag, then play
-									// cg, or the fade if cg is missing, or finish directly.
+									// sceneVar_Global_SwitchToMainCam, or the fade if sceneVar_Global_SwitchToMainCam is missing, or finish directly.
 									localVar_RegressionRoseBao = true;
-									if( cg != null) {
-										cg.Play(point_da1d6b01_e5e2_44e0_a1f1_baaeddbe9dd2_After);
+									if( sceneVar_Global_SwitchToMainCam != null) {
+										sceneVar_Global_SwitchToMainCam.Play(point_da1d6b01_e5e2_44e0_a1f1_baaeddbe9dd2_After);
 										context.point_d09f66e5_400e_4dc6_b8f8_2df3ca4a61c7_In(sender, null);
 									}
 									else {
@@ -540,8 +540,8 @@ namespace Melnoro.Script.Generated
 								// Reached when Parts 4 to 8 are all missing. The flag is still
 								// set, so skipping parts never skips the story state.
 								localVar_RegressionRoseBao = true;
-								if( cg != null) {
-									cg.Play(point_da1d6b01_e5e2_44e0_a1f1_baaeddbe9dd2_After);
+								if( sceneVar_Global_SwitchToMainCam != null) {
+									sceneVar_Global_SwitchToMainCam.Play(point_da1d6b01_e5e2_44e0_a1f1_baaeddbe9dd2_After);
 									context.point_d09f66e5_400e_4dc6_b8f8_2df3ca4a61c7_In(sender, null);
 								}
 								else {
@@ -598,16 +598,16 @@ namespace Melnoro.Script.Generated
 						}
 						else {
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
-							// Reached when Parts 5 to 8 are all missing. The flag is set before cg
+							// Reached when Parts 5 to 8 are all missing. The flag is set before sceneVar_Global_SwitchToMainCam
 							// or the fade starts.
 							localVar_RegressionRoseBao = true;
-							if( cg != null) {
-								cg.Play(point_da1d6b01_e5e2_44e0_a1f1_baaeddbe9dd2_After);
+							if( sceneVar_Global_SwitchToMainCam != null) {
+								sceneVar_Global_SwitchToMainCam.Play(point_da1d6b01_e5e2_44e0_a1f1_baaeddbe9dd2_After);
 								context.point_d09f66e5_400e_4dc6_b8f8_2df3ca4a61c7_In(sender, null);
 							}
 							else {
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
-								// Runs before the fade starts, as in the other copies where cg is
+								// Runs before the fade starts, as in the other copies where sceneVar_Global_SwitchToMainCam is
 								// missing.
 								context.point_d09f66e5_400e_4dc6_b8f8_2df3ca4a61c7_In(sender, null);
 								if( sceneVar_Global_FadeIn != null) {

@@ -4,7 +4,7 @@ using System;
 namespace Melnoro.Script.Generated {
 	public partial class Diagram_0c2396725ebcdf843986125f1dc89544 : Context {
 		/// <summary>
-		/// Entry of the first-talk chain: Part6, Part7, Part8, then cg, then fade-in, then
+		/// Entry of the first-talk chain: Part6, Part7, Part8, then sceneVar_Global_SwitchToMainCam, then fade-in, then
 		/// autosave. A null sequence is logged and skipped, so the chain still reaches the autosave
 		/// even if every sequence is unassigned.
 		/// </summary>
@@ -28,12 +28,12 @@ namespace Melnoro.Script.Generated {
 					else {
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						// Set only once all three talk parts have finished or been skipped. It is
-						// set before cg starts, so anything that cg triggers already sees it true.
+						// set before sceneVar_Global_SwitchToMainCam starts, so anything that sceneVar_Global_SwitchToMainCam triggers already sees it true.
 						this.localVar_RegressionRoseBao = true;
-						if (this.cg != null) {
-							// Only fade-in and autosave wait for cg to complete.
-							this.cg.Play(this.point_da1d6b01_e5e2_44e0_a1f1_baaeddbe9dd2_After);
-							// Runs as soon as cg starts, without waiting for it to finish. In the
+						if (this.sceneVar_Global_SwitchToMainCam != null) {
+							// Only fade-in and autosave wait for sceneVar_Global_SwitchToMainCam to complete.
+							this.sceneVar_Global_SwitchToMainCam.Play(this.point_da1d6b01_e5e2_44e0_a1f1_baaeddbe9dd2_After);
+							// Runs as soon as sceneVar_Global_SwitchToMainCam starts, without waiting for it to finish. In the
 							// null branch below it runs before the fade-in instead.
 							that.point_d09f66e5_400e_4dc6_b8f8_2df3ca4a61c7_In(sender, null);
 						}
@@ -69,8 +69,8 @@ namespace Melnoro.Script.Generated {
 				else {
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					this.localVar_RegressionRoseBao = true;
-					if (this.cg != null) {
-						this.cg.Play(this.point_da1d6b01_e5e2_44e0_a1f1_baaeddbe9dd2_After);
+					if (this.sceneVar_Global_SwitchToMainCam != null) {
+						this.sceneVar_Global_SwitchToMainCam.Play(this.point_da1d6b01_e5e2_44e0_a1f1_baaeddbe9dd2_After);
 						that.point_d09f66e5_400e_4dc6_b8f8_2df3ca4a61c7_In(sender, null);
 					}
 					else {
@@ -98,8 +98,8 @@ namespace Melnoro.Script.Generated {
 			else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				this.localVar_RegressionRoseBao = true;
-				if (this.cg != null) {
-					this.cg.Play(this.point_da1d6b01_e5e2_44e0_a1f1_baaeddbe9dd2_After);
+				if (this.sceneVar_Global_SwitchToMainCam != null) {
+					this.sceneVar_Global_SwitchToMainCam.Play(this.point_da1d6b01_e5e2_44e0_a1f1_baaeddbe9dd2_After);
 					that.point_d09f66e5_400e_4dc6_b8f8_2df3ca4a61c7_In(sender, null);
 				}
 				else {
@@ -116,14 +116,14 @@ namespace Melnoro.Script.Generated {
 			}
 		}
 		/// <summary>
-		/// Completion of Part8. From here the chain is always the flag, then cg, then fade-in, then
+		/// Completion of Part8. From here the chain is always the flag, then sceneVar_Global_SwitchToMainCam, then fade-in, then
 		/// autosave.
 		/// </summary>
 		public void point_c96f2d9a_7d95_4afa_b041_392d2babec67_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
 			var that = this;
 			this.localVar_RegressionRoseBao = true;
-			if (this.cg != null) {
-				this.cg.Play(this.point_da1d6b01_e5e2_44e0_a1f1_baaeddbe9dd2_After);
+			if (this.sceneVar_Global_SwitchToMainCam != null) {
+				this.sceneVar_Global_SwitchToMainCam.Play(this.point_da1d6b01_e5e2_44e0_a1f1_baaeddbe9dd2_After);
 				that.point_d09f66e5_400e_4dc6_b8f8_2df3ca4a61c7_In(sender, null);
 			}
 			else {
@@ -139,7 +139,7 @@ namespace Melnoro.Script.Generated {
 			}
 		}
 		/// <summary>
-		/// Completion of cg. Only the fade-in and autosave remain.
+		/// Completion of sceneVar_Global_SwitchToMainCam. Only the fade-in and autosave remain.
 		/// </summary>
 		public void point_da1d6b01_e5e2_44e0_a1f1_baaeddbe9dd2_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
 			var that = this;
@@ -162,7 +162,7 @@ namespace Melnoro.Script.Generated {
 			this.flow_3c5cfc6c_3eb9_416d_8f80_a2dd09a1fa49_.In();
 		}
 		/// <summary>
-		/// Step after the shelf zoom-in: passes false to the save toggle before the collider on fo
+		/// Step after the shelf zoom-in: passes false to the save toggle before the collider on sceneVar_RoseDuvalier
 		/// is disabled.
 		/// </summary>
 		public void point_2857e693_8a18_4a7c_8ed4_a134a010cdda_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
@@ -172,17 +172,17 @@ namespace Melnoro.Script.Generated {
 		}
 		public void point_29d6d3b8_35ce_473a_82b7_7b691a4d1161_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
 			var that = this;
-			flow_29d6d3b8_35ce_473a_82b7_7b691a4d1161_.In(this.fo);
+			flow_29d6d3b8_35ce_473a_82b7_7b691a4d1161_.In(this.sceneVar_RoseDuvalier);
 			// Set before the checks further down, so on this path they only fail if a flow called
 			// in between clears it.
 			_GlobalVariables_.AntiqueShop_Int_ShelfZoomedIn = true;
-			if (this.ei != null) {
-				// Played with no callback, so ek starts in the same frame rather than after ei.
-				this.ei.Play(null);
-				if (this.ek != null) {
-					// When ek exists, the hint page and projection steps run from its completion
+			if (this.sceneVar_AntiqueShop_Interior_ShowCloseupExit != null) {
+				// Played with no callback, so sceneVar_AntiqueShop_Interior_HideRoseShelfCounter starts in the same frame rather than after sceneVar_AntiqueShop_Interior_ShowCloseupExit.
+				this.sceneVar_AntiqueShop_Interior_ShowCloseupExit.Play(null);
+				if (this.sceneVar_AntiqueShop_Interior_HideRoseShelfCounter != null) {
+					// When sceneVar_AntiqueShop_Interior_HideRoseShelfCounter exists, the hint page and projection steps run from its completion
 					// callback instead.
-					this.ek.Play(this.point_8cc806b0_d846_45b0_8687_74c5bf3e1c6d_After);
+					this.sceneVar_AntiqueShop_Interior_HideRoseShelfCounter.Play(this.point_8cc806b0_d846_45b0_8687_74c5bf3e1c6d_After);
 				}
 				else {
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -209,8 +209,8 @@ namespace Melnoro.Script.Generated {
 			}
 			else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
-				if (this.ek != null) {
-					this.ek.Play(this.point_8cc806b0_d846_45b0_8687_74c5bf3e1c6d_After);
+				if (this.sceneVar_AntiqueShop_Interior_HideRoseShelfCounter != null) {
+					this.sceneVar_AntiqueShop_Interior_HideRoseShelfCounter.Play(this.point_8cc806b0_d846_45b0_8687_74c5bf3e1c6d_After);
 				}
 				else {
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -250,7 +250,7 @@ namespace Melnoro.Script.Generated {
 			that.point_2857e693_8a18_4a7c_8ed4_a134a010cdda_In(sender, null);
 		}
 		/// <summary>
-		/// Completion of ek. It repeats the hint-page and projection tail so both the ek and no-ek
+		/// Completion of sceneVar_AntiqueShop_Interior_HideRoseShelfCounter. It repeats the hint-page and projection tail so both the sceneVar_AntiqueShop_Interior_HideRoseShelfCounter and no-sceneVar_AntiqueShop_Interior_HideRoseShelfCounter
 		/// paths end the same way.
 		/// </summary>
 		public void point_8cc806b0_d846_45b0_8687_74c5bf3e1c6d_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
@@ -280,16 +280,16 @@ namespace Melnoro.Script.Generated {
 			this.flow_b48d6205_e49c_4b5b_b178_3d80a0b794f6_.In(this.sceneVar_Shelf_DeflatedBall_Interaction,this.sceneVar_Shelf_TriangleRelic_Interaction,this.sceneVar_Shelf_BurntFigurine_Interaction);
 		}
 		/// <summary>
-		/// The camera name is copied into EventArg1 before gl starts, so code reading EventArg1
-		/// during gl sees Panel_04.
+		/// The camera name is copied into EventArg1 before sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement starts, so code reading EventArg1
+		/// during sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement sees Panel_04.
 		/// </summary>
 		public void point_e9eb5b46_7a34_4622_88c9_195192fecc74_Set([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
 			var that = this;
 			this.localVar_CurrentCameraPosition = "CameraRose_Panel_04";
 			_GlobalVariables_.EventArg1= this.localVar_CurrentCameraPosition;
-			if (this.gl != null) {
-				// No completion callback, so the next step runs while gl is still playing.
-				this.gl.Play(null);
+			if (this.sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement != null) {
+				// No completion callback, so the next step runs while sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement is still playing.
+				this.sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement.Play(null);
 				that.point_8ce0bc47_c468_438a_bbe7_d97713ce442d_In(sender, null);
 			}
 			else {
@@ -328,10 +328,10 @@ namespace Melnoro.Script.Generated {
 			}
 		}
 		public void point_b6ae95f9_7355_4291_8785_6156c8a8a0e9_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
-			flow_b6ae95f9_7355_4291_8785_6156c8a8a0e9_.In(this.gj);
+			flow_b6ae95f9_7355_4291_8785_6156c8a8a0e9_.In(this.sceneVar_FlatBallExit_Insert_Interaction);
 		}
 		/// <summary>
-		/// The collider on gj is disabled only when the topic flow reports FirstTime.
+		/// The collider on sceneVar_FlatBallExit_Insert_Interaction is disabled only when the topic flow reports FirstTime.
 		/// </summary>
 		public void point_4877d3f8_0083_4d21_850a_5227319b86c0_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
 			var that = this;
@@ -349,26 +349,26 @@ namespace Melnoro.Script.Generated {
 			this.flow_8b0f5213_e5c3_4a3d_89ef_566ecec15978_.In("Look");
 		}
 		/// <summary>
-		/// Enables the collider on gz and then continues the chain with the flow as sender.
+		/// Enables the collider on sceneVar_Book_Insert_Interaction and then continues the chain with the flow as sender.
 		/// </summary>
 		public void point_219cb224_d479_4037_94d8_e5cc4dde3ede_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
 			var that = this;
-			flow_219cb224_d479_4037_94d8_e5cc4dde3ede_.In(gz);
+			flow_219cb224_d479_4037_94d8_e5cc4dde3ede_.In(sceneVar_Book_Insert_Interaction);
 			that.point_48a65123_0189_40a0_86ed_f9643cedb2d9_In(this.flow_219cb224_d479_4037_94d8_e5cc4dde3ede_, null);
 		}
 		/// <summary>
-		/// Disables the collider on gz and then continues the chain with the flow as sender.
+		/// Disables the collider on sceneVar_Book_Insert_Interaction and then continues the chain with the flow as sender.
 		/// </summary>
 		public void point_c61d1e0c_44da_4037_94ed_0c6ea9607c7f_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
 			var that = this;
-			flow_c61d1e0c_44da_4037_94ed_0c6ea9607c7f_.In(gz);
+			flow_c61d1e0c_44da_4037_94ed_0c6ea9607c7f_.In(sceneVar_Book_Insert_Interaction);
 			that.point_19b8eb2d_370d_4969_80ea_d2b066bcbf46_In(this.flow_c61d1e0c_44da_4037_94ed_0c6ea9607c7f_, null);
 		}
 		public void point_d837e977_2f79_4668_8451_a1a3e8534ba6_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
-			flow_d837e977_2f79_4668_8451_a1a3e8534ba6_.In(gy);
+			flow_d837e977_2f79_4668_8451_a1a3e8534ba6_.In(sceneVar_NameTag_Insert_Interaction);
 		}
 		public void point_6779ea0c_f95e_4749_9e17_712f33b9d93c_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
-			flow_6779ea0c_f95e_4749_9e17_712f33b9d93c_.In(gy);
+			flow_6779ea0c_f95e_4749_9e17_712f33b9d93c_.In(sceneVar_NameTag_Insert_Interaction);
 		}
 		/// <summary>
 		/// Passes false to the build flow, then proposes "Look" on the same chain.

@@ -394,7 +394,7 @@ namespace Melnoro.Script.Generated {
         /// </summary>
         public void point_27b5961e_583f_4d83_a67b_e6eb96daaec3_In([System.Runtime.InteropServices.InAttribute()] System.Object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
             Diagram_0c2396725ebcdf843986125f1dc89544 context = this;
-            context.flow_27b5961e_583f_4d83_a67b_e6eb96daaec3_.In(dk);
+            context.flow_27b5961e_583f_4d83_a67b_e6eb96daaec3_.In(sceneVar_Geo_RoseRegression);
             if ((sceneVar_AntiqueShop_Interior_RoseRegression_SmithFamilySetUp != null)) {
                 ((ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_SmithFamilySetUp).Play(point_05dc7678_57f8_4cd3_ad9e_22799f6c9d8b_After);
                 // These two steps run right after Play returns, while SmithFamilySetUp may still

@@ -42,7 +42,7 @@ namespace Melnoro.Script.Generated
         public bool localVar_KnowTemple;
         public Sequence sceneVar_AntiqueShop_Interior_TalkErica_Temple_Look_AfterKnowing;
         public Sequence sceneVar_AntiqueShop_Interior_TalkErica_Temple_Look_BeforeKnowing;
-        public UnityEngine.GameObject cf;
+        public UnityEngine.GameObject sceneVar_Bao_Thanh_Insert_Interaction;
         public Sequence sceneVar_AntiqueShop_Interior_TalkErica_BaoThanh_Look;
         public UnityEngine.GameObject sceneVar_Children_Insert_Interaction;
         /// <summary>
@@ -88,10 +88,9 @@ namespace Melnoro.Script.Generated
         public Sequence sceneVar_AntiqueShop_Interior_TalkErica_Rose_RegressionSecondTime;
         public UnityEngine.GameObject sceneVar_Temple_Insert_Interaction;
         public Sequence sceneVar_Global_SwitchToMainCam;
-        public Sequence cg;
         public UnityEngine.GameObject sceneVar_RoseOutside_Insert_Interaction;
         public bool localVar_CanAskRoseAboutFlag;
-        public bool ch;
+        public bool localVar_CanAskRoseAboutBao_Thanh;
         public bool localVar_CanAskRoseAboutExecuton;
         public UnityEngine.GameObject sceneVar_NameTag_Insert_Interaction;
         public bool localVar_SeenAntique;
@@ -131,8 +130,6 @@ namespace Melnoro.Script.Generated
         public Sequence sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book05_Hide;
         public Sequence sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book03_Hide;
         public Sequence sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book02_Hide;
-        public Sequence ci;
-        public Sequence cj;
         public UnityEngine.GameObject sceneVar_Rose_Inset_Interaction;
         public Sequence sceneVar_AntiqueShop_Interior_Panel01_Book_Inset_Show;
         public Sequence sceneVar_AntiqueShop_Interior_Panel01_Antique_Inset_Show;
@@ -173,8 +170,6 @@ namespace Melnoro.Script.Generated
         public Sequence sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Dewitt_Show;
         public Sequence sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Manderly_Hide;
         public Sequence sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Manderly_Show;
-        public Sequence ck;
-        public Sequence cl;
         /// <summary>
         /// localVar_AntiqueHandCounter and localVar_ResponseCounter both start at 0. The first
         /// pairs with the AntiqueInHand01 to 05 sequences. The second pairs with the five Panel05
@@ -208,24 +203,16 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public bool localVar_CorrectResponse;
         public bool localVar_CorrectBook;
-        public Sequence cm;
         public Sequence sceneVar_AntiqueShop_Interior_RoseRegression_Panel07_AntiqueInHand05_Hide;
         public bool localVar_CorrectName;
-        public Sequence cn;
         public bool localVar_CorrectFlag;
         public Sequence sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show;
         public bool localVar_CorrectAntique;
         public bool localVar_CanAskRoseAboutFigurine;
         public UnityEngine.GameObject sceneVar_Shelf_EmptySpace_Interaction;
         public UnityEngine.GameObject sceneVar_Shelf_ProjectedFigurine_Interaction;
-        public Sequence co;
-        public Sequence cp;
         public Sequence sceneVar_Cutscene_BaoThan;
-        public UnityEngine.GameObject cq;
-        public Sequence cr;
         public Sequence sceneVar_Global_AutoWalkOnly;
-        public Sequence cs;
-        public Sequence ct;
         public Sequence sceneVar_HintBook_AddPage_Hint_AntiqueShop_01_NeedRegression;
         public Sequence sceneVar_HintBook_RemovePage_Hint_AntiqueShop_01_NeedRegression;
         public Sequence sceneVar_HintBook_AddPage_Hint_AntiqueShop_02_LookAtAllMemories;
@@ -245,8 +232,6 @@ namespace Melnoro.Script.Generated
         public bool localVar_BookClosed;
         public Sequence sceneVar_AntiqueShop_Interior_Inset_Drawer_BookClose;
         public Sequence sceneVar_AntiqueShop_Interior_Inset_Drawer_BookOpen;
-        public UnityEngine.GameObject cu;
-        public UnityEngine.GameObject cv;
         /// <summary>
         /// The Tried flags start false. They go with the Correct flags above, one pair per
         /// regression panel: flag, response, antique, book and name.
@@ -272,20 +257,15 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public bool localVar_FlatBallOpen;
         public bool localVar_BurntDollOpen;
-        public Sequence cw;
-        public Sequence cx;
         public bool localVar_DollFigurineClicked;
         public UnityEngine.GameObject sceneVar_BaoThahnAndSoldiers;
         public UnityEngine.GameObject sceneVar_BaoThahnAndGuards;
         public Sequence sceneVar_AntiqueShop_Interior_TalkErica_Execution_Look;
-        public Sequence cy;
         public Sequence sceneVar_AntiqueShop_Interior_Regression_DisableHotspots;
         public bool localVar_CanCheckShelf;
         public UnityEngine.GameObject sceneVar_Counter_Interaction;
         public UnityEngine.GameObject sceneVar_Shelf_Interaction;
         public Sequence sceneVar_Tutorial_Regression;
-        public Sequence cz;
-        public Sequence da;
         /// <summary>
         /// Each hint page declared here as a RemovePage sequence has an AddPage counterpart
         /// elsewhere in this class. When renaming or adding a page, keep both halves of the pair.
@@ -303,10 +283,6 @@ namespace Melnoro.Script.Generated
         public UnityEngine.GameObject sceneVar_Drawer_BookOfChuangTzu_Interaction;
         public Sequence sceneVar_AntiqueShop_Interior_SwitchTo_CordeliaRegressionCam;
         public Sequence sceneVar_AntiqueShop_Interior_RoseRegression_Panel09Blur_Show;
-        public Sequence db;
-        public UnityEngine.GameObject dc;
-        public UnityEngine.GameObject dd;
-        public UnityEngine.GameObject de;
         public Sequence sceneVar_AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges;
         public Sequence sceneVar_AntiqueShop_Interior_ExitCloseupButton_HideAll;
         /// <summary>
@@ -323,15 +299,9 @@ namespace Melnoro.Script.Generated
         public UnityEngine.GameObject sceneVar_Panel8MainCollider;
         public UnityEngine.GameObject sceneVar_Panel9MainCollider;
         public UnityEngine.GameObject sceneVar_ExitCloseupButton;
-        public UnityEngine.GameObject df;
-        public UnityEngine.GameObject dg;
-        public UnityEngine.GameObject dh;
-        public UnityEngine.GameObject di;
-        public UnityEngine.GameObject dj;
         public UnityEngine.GameObject sceneVar_ExitCloseupButton_RoseRegressionPanels;
         public Sequence sceneVar_Tutorial_Synergy;
         public UnityEngine.GameObject sceneVar_Geo_RoseRegression;
-        public UnityEngine.GameObject dk;
         public Sequence sceneVar_HintBook_AddPage_Hint_AntiqueShop_CordeliaIntroduction;
         public Sequence sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicThingsBaoThanhSaid;
         public Sequence sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicTemple;
@@ -349,35 +319,17 @@ namespace Melnoro.Script.Generated
         public bool localVar_AskedAboutCordelia;
         public bool localVar_AskedAboutJohn;
         public Sequence sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicCordeliaThoughts;
-        public Sequence dl;
         public bool localVar_ShelfChecked;
         public Sequence sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicTag_Perpetual;
-        public UnityEngine.GameObject dm;
-        public UnityEngine.GameObject dn;
-        public UnityEngine.GameObject dp;
-        public Sequence dq;
-        public Sequence dr;
-        public Sequence ds;
-        public Sequence dt;
-        public Sequence du;
         /// <summary>
         /// localVar_InsetZoomedIn starts false, so the scene begins with no inset zoomed in. It
         /// goes with the Shelf and Drawer ZoomIn and ZoomOut sequences.
         /// </summary>
         public bool localVar_InsetZoomedIn;
-        public Sequence dv;
-        public Sequence dw;
-        public Sequence dx;
-        public Sequence dy;
-        public UnityEngine.GameObject dz;
-        public UnityEngine.GameObject ea;
         public Sequence sceneVar_HintBook_AddPage_Hint_AntiqueShop_13_SecondRegression;
         public Sequence sceneVar_HintBook_AddPage_Hint_AntiqueShop_12_LookAtCounter;
         public Sequence sceneVar_HintBook_AddPage_Hint_AntiqueShop_03_LookUpFlag;
-        public UnityEngine.GameObject eb;
         public Sequence sceneVar_AntiqueShop_Interior_TalkErica_Shelf_Look;
-        public UnityEngine.GameObject ec;
-        public UnityEngine.GameObject ed;
         public Sequence sceneVar_AntiqueShop_Interior_TalkErica_Relics_Look;
         public Sequence sceneVar_AntiqueShop_Interior_TalkErica_EmptySpace_Look;
         public Sequence sceneVar_AntiqueShop_Interior_TalkErica_PhotographPiece_Look;
@@ -386,10 +338,8 @@ namespace Melnoro.Script.Generated
         public UnityEngine.GameObject sceneVar_Shelf_DeflatedBall_Interaction;
         public UnityEngine.GameObject sceneVar_Shelf_BurntFigurine_Interaction;
         public Sequence sceneVar_AntiqueShop_Interior_TalkErica_ProjectionCorrect;
-        public UnityEngine.GameObject ee;
         public Sequence sceneVar_AntiqueShop_Interior_TalkErica_Counter_Look;
         public UnityEngine.GameObject sceneVar_Drawer_AlchemyOfHappiness_Interaction;
-        public UnityEngine.GameObject ef;
         public UnityEngine.GameObject sceneVar_Drawer_TaoOfPhysics_Interaction;
         public UnityEngine.GameObject sceneVar_Drawer_TheProphet_Interaction;
         /// <summary>
@@ -403,69 +353,29 @@ namespace Melnoro.Script.Generated
         public Sequence sceneVar_AntiqueShop_Interior_TalkErica_TheProphetBook_Hand;
         public Sequence sceneVar_AntiqueShop_Interior_Inset_Shelf_ZoomIn;
         public Sequence sceneVar_AntiqueShop_Interior_Inset_Drawer_ZoomIn;
-        public UnityEngine.GameObject eg;
         public Sequence sceneVar_AntiqueShop_Interior_Inset_Drawer_ZoomOut;
         public Sequence sceneVar_AntiqueShop_Interior_Inset_Shelf_ZoomOut;
-        public Sequence eh;
         public Sequence sceneVar_AntiqueShop_Interior_ShowCloseupExit;
-        public Sequence ei;
-        public Sequence ej;
         public Sequence sceneVar_AntiqueShop_Interior_ShowRoseShelfCounter;
         public Sequence sceneVar_AntiqueShop_Interior_HideRoseShelfCounter;
-        public Sequence ek;
         public UnityEngine.GameObject sceneVar_Shelf_Relics1_Interaction;
         public UnityEngine.GameObject sceneVar_Shelf_Relics2_Interaction;
         public UnityEngine.GameObject sceneVar_Shelf_Relics3_Interaction;
         public UnityEngine.GameObject sceneVar_Shelf_Relics4_Interaction;
-        public UnityEngine.GameObject el;
         public bool localVar_SeenBook;
-        public UnityEngine.GameObject em;
-        public UnityEngine.GameObject en;
         public UnityEngine.GameObject sceneVar_Shelf_GhostFigurine_Interaction;
-        public Sequence eo;
-        public UnityEngine.GameObject ep;
-        public UnityEngine.GameObject eq;
-        public UnityEngine.GameObject er;
-        public UnityEngine.GameObject es;
-        public UnityEngine.GameObject et;
-        public UnityEngine.GameObject eu;
         public Sequence sceneVar_AntiqueShop_Interior_Inset_Drawer_TakePhoto;
         public Sequence sceneVar_AntiqueShop_Interior_Inset_Shelf_AntiqueProjection_Show;
-        public UnityEngine.GameObject ev;
-        public UnityEngine.GameObject ew;
-        public UnityEngine.GameObject ex;
-        public UnityEngine.GameObject ey;
-        public UnityEngine.GameObject ez;
         /// <summary>
         /// localVar_FigurineProjected starts false. It goes with the AntiqueProjection show/hide
         /// sequences and the projection listener nodes.
         /// </summary>
         public bool localVar_FigurineProjected;
-        public UnityEngine.GameObject fa;
         public Sequence sceneVar_AntiqueShop_Interior_Inset_Shelf_AntiqueProjection_Hide;
-        public UnityEngine.GameObject fb;
-        public Sequence fc;
-        public Sequence fd;
-        public Sequence fe;
         public Sequence sceneVar_HintBook_AddPage_Hint_AntiqueShop_08_FindCorrectBook;
-        public Sequence ff;
         public Sequence sceneVar_HintBook_AddPage_Hint_AntiqueShop_10_GetBothPics;
         public Sequence sceneVar_HintBook_AddPage_Hint_AntiqueShop_11_UseSynergy;
-        public Sequence fg;
-        public Sequence fh;
-        public Sequence fi;
-        public Sequence fj;
-        public Sequence fk;
-        public Sequence fl;
-        public UnityEngine.GameObject fm;
-        public UnityEngine.GameObject fn;
-        public UnityEngine.GameObject fo;
-        public Sequence fp;
-        public UnityEngine.GameObject fq;
-        public UnityEngine.GameObject fr;
-        public UnityEngine.GameObject fs;
         public Sequence sceneVar_HintBook_AddPage_Hint_AntiqueShop_05_UseProjection;
-        public Sequence ft;
         public Sequence sceneVar_HintBook_RemovePage_Hint_AntiqueShop_12_LookAtCounter;
         public Sequence sceneVar_AntiqueShop_Interior_TalkErica_Max_Look;
         public Sequence sceneVar_AntiqueShop_Interior_TalkErica_Cordelia_Look;
@@ -491,18 +401,6 @@ namespace Melnoro.Script.Generated
         public UnityEngine.GameObject sceneVar_Skorobeus_Interaction;
         public Sequence sceneVar_AntiqueShop_Interior_TalkEricaRose_LastTime;
         public Sequence sceneVar_AntiqueShop_Interior_GoTo_FBIStation_DaviesOffice;
-        public Sequence fu;
-        public Sequence fv;
-        public Sequence fw;
-        public Sequence fx;
-        public Sequence fy;
-        public Sequence fz;
-        public Sequence ga;
-        public Sequence gb;
-        public Sequence gc;
-        public Sequence gd;
-        public Sequence ge;
-        public Sequence gf;
         public Sequence sceneVar_HintBook_RemovePage_Hint_AntiqueShop_13_SecondRegression;
         public Sequence sceneVar_HintBook_RemovePage_Hint_AntiqueShop_CordeliaIntroduction;
         public UnityEngine.GameObject sceneVar_ImageStrip_Panel01_Interaction;
@@ -519,39 +417,19 @@ namespace Melnoro.Script.Generated
         public UnityEngine.GameObject sceneVar_ImageStrip_Panel07_Interaction;
         public UnityEngine.GameObject sceneVar_ImageStrip_Panel08_Interaction;
         public UnityEngine.GameObject sceneVar_ImageStrip_Panel09_Interaction;
-        public UnityEngine.GameObject gg;
         public UnityEngine.GameObject sceneVar_ImageStrip_Panel02_Interaction;
-        public UnityEngine.GameObject gh;
-        public Sequence gi;
-        public UnityEngine.GameObject gj;
-        public UnityEngine.GameObject gk;
-        public Sequence gl;
         public Sequence sceneVar_AntiqueShop_Interior_RoseRegression_ImageStrip_Show;
         public Sequence sceneVar_AntiqueShop_Interior_RoseRegression_ImageStrip_Hide;
-        public UnityEngine.GameObject gm;
-        public UnityEngine.GameObject gn;
-        public UnityEngine.GameObject gp;
-        public UnityEngine.GameObject gq;
-        public UnityEngine.GameObject gr;
-        public UnityEngine.GameObject gs;
         public Sequence sceneVar_AntiqueShop_Interior_ZoomIntoPanelLayerChanges;
-        public Sequence gt;
-        public UnityEngine.GameObject gu;
-        public Sequence gv;
-        public Sequence gw;
         /// <summary>
         /// NameTag_Show_SaveLoad is a separate sequence from NameTag_Show. It is declared beside
         /// the LoadCheck event nodes, so the name tag is shown through a different path when the
         /// state comes from a save.
         /// </summary>
         public Sequence sceneVar_AntiqueShop_Interior_RoseRegression_Panel04_NameTag_Show_SaveLoad;
-        public Sequence gx;
         public Sequence sceneVar_AntiqueShop_Interior_Regression_EnableHotspots;
         public Sequence sceneVar_AntiqueShop_Interior_Enable_RoseInset1;
         public Sequence sceneVar_AntiqueShop_Interior_Enable_RoseInset2;
-        public UnityEngine.GameObject gy;
-        public UnityEngine.GameObject gz;
-        public UnityEngine.GameObject ha;
         public UnityEngine.GameObject sceneVar_Panel02_Click_PuzzlePanel;
         public UnityEngine.GameObject sceneVar_Hover_ShelfRelics1;
         public UnityEngine.GameObject sceneVar_Hover_CabinetPanel02;
