@@ -27,7 +27,7 @@ namespace Melnoro.Script.Generated
                 localVar_KeithShot = true;
                 if ((object)sceneVar_Cemetery_TombInterior_McAdamsShootsKeith != null)
                 {
-                    ((ISequence)sceneVar_Cemetery_TombInterior_McAdamsShootsKeith).Play(point_55a0b0a2_3e93_41d1_9665_c4152eef2d73_After);
+                    sceneVar_Cemetery_TombInterior_McAdamsShootsKeith.Play(point_55a0b0a2_3e93_41d1_9665_c4152eef2d73_After);
                 }
                 else
                 {
@@ -38,7 +38,7 @@ namespace Melnoro.Script.Generated
                     context_.point_4c33120a_483e_422d_a038_589c742ab053_In(sender, null);
                     if ((object)sceneVar_Cemetery_TombInterior_KeithInjuredRunsOff_Part1 != null)
                     {
-                        ((ISequence)sceneVar_Cemetery_TombInterior_KeithInjuredRunsOff_Part1).Play(point_4326f0ea_860c_4699_8930_c9fb560028b3_After);
+                        sceneVar_Cemetery_TombInterior_KeithInjuredRunsOff_Part1.Play(point_4326f0ea_860c_4699_8930_c9fb560028b3_After);
                     }
                     else
                     {
@@ -47,7 +47,7 @@ namespace Melnoro.Script.Generated
                         // is the same order as point_4326f0ea..._After.
                         if ((object)sceneVar_Cemetery_TombInterior_TalkErica_CordeliaShootMcAdams_Start != null)
                         {
-                            ((ISequence)sceneVar_Cemetery_TombInterior_TalkErica_CordeliaShootMcAdams_Start).Play(point_0c5fcc00_1611_426c_93fb_b5a8f26a4b0f_After);
+                            sceneVar_Cemetery_TombInterior_TalkErica_CordeliaShootMcAdams_Start.Play(point_0c5fcc00_1611_426c_93fb_b5a8f26a4b0f_After);
                         }
                         else
                         {
@@ -62,7 +62,7 @@ namespace Melnoro.Script.Generated
                             {
                                 if ((object)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaDidntTrustCordelia != null)
                                 {
-                                    ((ISequence)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaDidntTrustCordelia).Play(point_92ee791c_a138_406f_831f_95f20c1fb39f_After);
+                                    sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaDidntTrustCordelia.Play(point_92ee791c_a138_406f_831f_95f20c1fb39f_After);
                                 }
                                 else
                                 {
@@ -74,7 +74,7 @@ namespace Melnoro.Script.Generated
                             }
                             else if ((object)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaTrustedCordelia != null)
                             {
-                                ((ISequence)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaTrustedCordelia).Play(point_f0cf710a_13ba_4d04_95a8_a450bb16f906_After);
+                                sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaTrustedCordelia.Play(point_f0cf710a_13ba_4d04_95a8_a450bb16f906_After);
                             }
                             else
                             {
@@ -88,7 +88,7 @@ namespace Melnoro.Script.Generated
                             // chained after it.
                             if ((object)sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1 != null)
                             {
-                                ((ISequence)sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1).Play(null);
+                                sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1.Play(null);
                             }
                             else
                             {
@@ -112,7 +112,7 @@ namespace Melnoro.Script.Generated
                     localVar_KeithShot = true;
                     if ((object)sceneVar_Cemetery_TombInterior_McAdamsShootsKeith != null)
                     {
-                        ((ISequence)sceneVar_Cemetery_TombInterior_McAdamsShootsKeith).Play(point_55a0b0a2_3e93_41d1_9665_c4152eef2d73_After);
+                        sceneVar_Cemetery_TombInterior_McAdamsShootsKeith.Play(point_55a0b0a2_3e93_41d1_9665_c4152eef2d73_After);
                     }
                     else
                     {
@@ -120,14 +120,14 @@ namespace Melnoro.Script.Generated
                         context_.point_4c33120a_483e_422d_a038_589c742ab053_In(sender, null);
                         if ((object)sceneVar_Cemetery_TombInterior_KeithInjuredRunsOff_Part1 != null)
                         {
-                            ((ISequence)sceneVar_Cemetery_TombInterior_KeithInjuredRunsOff_Part1).Play(point_4326f0ea_860c_4699_8930_c9fb560028b3_After);
+                            sceneVar_Cemetery_TombInterior_KeithInjuredRunsOff_Part1.Play(point_4326f0ea_860c_4699_8930_c9fb560028b3_After);
                         }
                         else
                         {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                             if ((object)sceneVar_Cemetery_TombInterior_TalkErica_CordeliaShootMcAdams_Start != null)
                             {
-                                ((ISequence)sceneVar_Cemetery_TombInterior_TalkErica_CordeliaShootMcAdams_Start).Play(point_0c5fcc00_1611_426c_93fb_b5a8f26a4b0f_After);
+                                sceneVar_Cemetery_TombInterior_TalkErica_CordeliaShootMcAdams_Start.Play(point_0c5fcc00_1611_426c_93fb_b5a8f26a4b0f_After);
                             }
                             else
                             {
@@ -137,7 +137,7 @@ namespace Melnoro.Script.Generated
                                 {
                                     if ((object)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaDidntTrustCordelia != null)
                                     {
-                                        ((ISequence)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaDidntTrustCordelia).Play(point_92ee791c_a138_406f_831f_95f20c1fb39f_After);
+                                        sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaDidntTrustCordelia.Play(point_92ee791c_a138_406f_831f_95f20c1fb39f_After);
                                     }
                                     else
                                     {
@@ -147,7 +147,7 @@ namespace Melnoro.Script.Generated
                                 }
                                 else if ((object)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaTrustedCordelia != null)
                                 {
-                                    ((ISequence)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaTrustedCordelia).Play(point_f0cf710a_13ba_4d04_95a8_a450bb16f906_After);
+                                    sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaTrustedCordelia.Play(point_f0cf710a_13ba_4d04_95a8_a450bb16f906_After);
                                 }
                                 else
                                 {
@@ -156,7 +156,7 @@ namespace Melnoro.Script.Generated
                                 }
                                 if ((object)sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1 != null)
                                 {
-                                    ((ISequence)sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1).Play(null);
+                                    sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1.Play(null);
                                 }
                                 else
                                 {
@@ -176,7 +176,7 @@ namespace Melnoro.Script.Generated
                     context_.point_9deadd62_63d4_499b_9318_f88927752a4f_In(sender, null);
                     if ((object)sceneVar_Cemetery_TombInterior_KeithStruggleNoises != null)
                     {
-                        ((ISequence)sceneVar_Cemetery_TombInterior_KeithStruggleNoises).Play(point_528fd406_4602_40ab_bbbc_4436eaacb15a_After);
+                        sceneVar_Cemetery_TombInterior_KeithStruggleNoises.Play(point_528fd406_4602_40ab_bbbc_4436eaacb15a_After);
                     }
                     else
                     {
@@ -208,14 +208,14 @@ namespace Melnoro.Script.Generated
             context_.point_4c33120a_483e_422d_a038_589c742ab053_In(sender, null);
             if ((object)sceneVar_Cemetery_TombInterior_KeithInjuredRunsOff_Part1 != null)
             {
-                ((ISequence)sceneVar_Cemetery_TombInterior_KeithInjuredRunsOff_Part1).Play(point_4326f0ea_860c_4699_8930_c9fb560028b3_After);
+                sceneVar_Cemetery_TombInterior_KeithInjuredRunsOff_Part1.Play(point_4326f0ea_860c_4699_8930_c9fb560028b3_After);
             }
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 if ((object)sceneVar_Cemetery_TombInterior_TalkErica_CordeliaShootMcAdams_Start != null)
                 {
-                    ((ISequence)sceneVar_Cemetery_TombInterior_TalkErica_CordeliaShootMcAdams_Start).Play(point_0c5fcc00_1611_426c_93fb_b5a8f26a4b0f_After);
+                    sceneVar_Cemetery_TombInterior_TalkErica_CordeliaShootMcAdams_Start.Play(point_0c5fcc00_1611_426c_93fb_b5a8f26a4b0f_After);
                 }
                 else
                 {
@@ -225,7 +225,7 @@ namespace Melnoro.Script.Generated
                     {
                         if ((object)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaDidntTrustCordelia != null)
                         {
-                            ((ISequence)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaDidntTrustCordelia).Play(point_92ee791c_a138_406f_831f_95f20c1fb39f_After);
+                            sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaDidntTrustCordelia.Play(point_92ee791c_a138_406f_831f_95f20c1fb39f_After);
                         }
                         else
                         {
@@ -235,7 +235,7 @@ namespace Melnoro.Script.Generated
                     }
                     else if ((object)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaTrustedCordelia != null)
                     {
-                        ((ISequence)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaTrustedCordelia).Play(point_f0cf710a_13ba_4d04_95a8_a450bb16f906_After);
+                        sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaTrustedCordelia.Play(point_f0cf710a_13ba_4d04_95a8_a450bb16f906_After);
                     }
                     else
                     {
@@ -244,7 +244,7 @@ namespace Melnoro.Script.Generated
                     }
                     if ((object)sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1 != null)
                     {
-                        ((ISequence)sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1).Play(null);
+                        sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1.Play(null);
                     }
                     else
                     {
@@ -263,7 +263,7 @@ namespace Melnoro.Script.Generated
             Diagram_5ae52d3f74733bb45b190998dc7f7315 context_ = this;
             if ((object)sceneVar_Cemetery_TombInterior_TalkErica_CordeliaShootMcAdams_Start != null)
             {
-                ((ISequence)sceneVar_Cemetery_TombInterior_TalkErica_CordeliaShootMcAdams_Start).Play(point_0c5fcc00_1611_426c_93fb_b5a8f26a4b0f_After);
+                sceneVar_Cemetery_TombInterior_TalkErica_CordeliaShootMcAdams_Start.Play(point_0c5fcc00_1611_426c_93fb_b5a8f26a4b0f_After);
             }
             else
             {
@@ -273,7 +273,7 @@ namespace Melnoro.Script.Generated
                 {
                     if ((object)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaDidntTrustCordelia != null)
                     {
-                        ((ISequence)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaDidntTrustCordelia).Play(point_92ee791c_a138_406f_831f_95f20c1fb39f_After);
+                        sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaDidntTrustCordelia.Play(point_92ee791c_a138_406f_831f_95f20c1fb39f_After);
                     }
                     else
                     {
@@ -283,7 +283,7 @@ namespace Melnoro.Script.Generated
                 }
                 else if ((object)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaTrustedCordelia != null)
                 {
-                    ((ISequence)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaTrustedCordelia).Play(point_f0cf710a_13ba_4d04_95a8_a450bb16f906_After);
+                    sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaTrustedCordelia.Play(point_f0cf710a_13ba_4d04_95a8_a450bb16f906_After);
                 }
                 else
                 {
@@ -292,7 +292,7 @@ namespace Melnoro.Script.Generated
                 }
                 if ((object)sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1 != null)
                 {
-                    ((ISequence)sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1).Play(null);
+                    sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1.Play(null);
                 }
                 else
                 {
@@ -315,7 +315,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((object)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaDidntTrustCordelia != null)
                 {
-                    ((ISequence)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaDidntTrustCordelia).Play(point_92ee791c_a138_406f_831f_95f20c1fb39f_After);
+                    sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaDidntTrustCordelia.Play(point_92ee791c_a138_406f_831f_95f20c1fb39f_After);
                 }
                 else
                 {
@@ -325,7 +325,7 @@ namespace Melnoro.Script.Generated
             }
             else if ((object)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaTrustedCordelia != null)
             {
-                ((ISequence)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaTrustedCordelia).Play(point_f0cf710a_13ba_4d04_95a8_a450bb16f906_After);
+                sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaTrustedCordelia.Play(point_f0cf710a_13ba_4d04_95a8_a450bb16f906_After);
             }
             else
             {
@@ -336,7 +336,7 @@ namespace Melnoro.Script.Generated
             // or not its cutscene existed.
             if ((object)sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1 != null)
             {
-                ((ISequence)sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1).Play(null);
+                sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1.Play(null);
             }
             else
             {
@@ -386,7 +386,7 @@ namespace Melnoro.Script.Generated
         {
             if ((object)sceneVar_Global_FadeOut != null)
             {
-                ((ISequence)sceneVar_Global_FadeOut).Play(point_e8ae39f2_960b_4efc_97be_b66c1d5bde75_After);
+                sceneVar_Global_FadeOut.Play(point_e8ae39f2_960b_4efc_97be_b66c1d5bde75_After);
             }
             else
             {
@@ -398,16 +398,16 @@ namespace Melnoro.Script.Generated
                 // null. All are played with a null callback, so none waits for the one before it.
                 if ((object)sceneVar_Cemetery_TombInterior_GoTo_GameOver != null)
                 {
-                    ((ISequence)sceneVar_Cemetery_TombInterior_GoTo_GameOver).Play(null);
+                    sceneVar_Cemetery_TombInterior_GoTo_GameOver.Play(null);
                     if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow != null)
                     {
-                        ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow).Play(null);
+                        sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow.Play(null);
                         if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                         {
-                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever).Play(null);
+                            sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
                             if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                             {
-                                ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
+                                sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                             }
                             else
                             {
@@ -419,7 +419,7 @@ namespace Melnoro.Script.Generated
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                             if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                             {
-                                ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
+                                sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                             }
                             else
                             {
@@ -432,10 +432,10 @@ namespace Melnoro.Script.Generated
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                         {
-                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever).Play(null);
+                            sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
                             if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                             {
-                                ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
+                                sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                             }
                             else
                             {
@@ -447,7 +447,7 @@ namespace Melnoro.Script.Generated
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                             if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                             {
-                                ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
+                                sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                             }
                             else
                             {
@@ -461,13 +461,13 @@ namespace Melnoro.Script.Generated
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow != null)
                     {
-                        ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow).Play(null);
+                        sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow.Play(null);
                         if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                         {
-                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever).Play(null);
+                            sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
                             if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                             {
-                                ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
+                                sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                             }
                             else
                             {
@@ -479,7 +479,7 @@ namespace Melnoro.Script.Generated
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                             if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                             {
-                                ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
+                                sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                             }
                             else
                             {
@@ -492,10 +492,10 @@ namespace Melnoro.Script.Generated
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                         {
-                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever).Play(null);
+                            sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
                             if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                             {
-                                ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
+                                sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                             }
                             else
                             {
@@ -507,7 +507,7 @@ namespace Melnoro.Script.Generated
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                             if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                             {
-                                ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
+                                sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                             }
                             else
                             {
@@ -528,16 +528,16 @@ namespace Melnoro.Script.Generated
             _GlobalVariables_.GameOverScreen_DeathMesssageString = "TombLegLockKeithWhileNotDistracted";
             if ((object)sceneVar_Cemetery_TombInterior_GoTo_GameOver != null)
             {
-                ((ISequence)sceneVar_Cemetery_TombInterior_GoTo_GameOver).Play(null);
+                sceneVar_Cemetery_TombInterior_GoTo_GameOver.Play(null);
                 if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow != null)
                 {
-                    ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow).Play(null);
+                    sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow.Play(null);
                     if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                     {
-                        ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever).Play(null);
+                        sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
                         if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                         {
-                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
+                            sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                         }
                         else
                         {
@@ -549,7 +549,7 @@ namespace Melnoro.Script.Generated
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                         {
-                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
+                            sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                         }
                         else
                         {
@@ -562,10 +562,10 @@ namespace Melnoro.Script.Generated
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                     {
-                        ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever).Play(null);
+                        sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
                         if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                         {
-                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
+                            sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                         }
                         else
                         {
@@ -577,7 +577,7 @@ namespace Melnoro.Script.Generated
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                         {
-                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
+                            sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                         }
                         else
                         {
@@ -591,13 +591,13 @@ namespace Melnoro.Script.Generated
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow != null)
                 {
-                    ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow).Play(null);
+                    sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow.Play(null);
                     if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                     {
-                        ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever).Play(null);
+                        sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
                         if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                         {
-                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
+                            sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                         }
                         else
                         {
@@ -609,7 +609,7 @@ namespace Melnoro.Script.Generated
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                         {
-                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
+                            sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                         }
                         else
                         {
@@ -622,10 +622,10 @@ namespace Melnoro.Script.Generated
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                     {
-                        ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever).Play(null);
+                        sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
                         if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                         {
-                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
+                            sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                         }
                         else
                         {
@@ -637,7 +637,7 @@ namespace Melnoro.Script.Generated
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                         {
-                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
+                            sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                         }
                         else
                         {
@@ -661,13 +661,13 @@ namespace Melnoro.Script.Generated
         {
             if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow != null)
             {
-                ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow).Play(null);
+                sceneVar_HintBook_RemovePage_Hint_TombInterior_01_DadNow.Play(null);
                 if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                 {
-                    ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever).Play(null);
+                    sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
                     if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                     {
-                        ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
+                        sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                     }
                     else
                     {
@@ -679,7 +679,7 @@ namespace Melnoro.Script.Generated
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                     {
-                        ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
+                        sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                     }
                     else
                     {
@@ -692,10 +692,10 @@ namespace Melnoro.Script.Generated
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever != null)
                 {
-                    ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever).Play(null);
+                    sceneVar_HintBook_RemovePage_Hint_TombInterior_02_PullLever.Play(null);
                     if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                     {
-                        ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
+                        sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                     }
                     else
                     {
@@ -707,7 +707,7 @@ namespace Melnoro.Script.Generated
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if ((object)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever != null)
                     {
-                        ((ISequence)sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever).Play(null);
+                        sceneVar_HintBook_RemovePage_Hint_TombInterior_01_PullLever.Play(null);
                     }
                     else
                     {

@@ -32,7 +32,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 			// ConditionalSequenceCall, 8335985, sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot_Part1
 			if (sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot_Part1 != null)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot_Part1).Play(point_c220f3a6_1258_4d55_80b9_64f2fae27933_After);
+				sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot_Part1.Play(point_c220f3a6_1258_4d55_80b9_64f2fae27933_After);
 			}
 			else
 			{
@@ -42,7 +42,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 				// ConditionalSequenceCall, 6547624, sceneVar_Cemetery_TombInterior_CordeliaReleasesErica
 				if (sceneVar_Cemetery_TombInterior_CordeliaReleasesErica != null)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_CordeliaReleasesErica).Play(point_db5c7a5d_ed5f_429a_8fbb_040b182527a4_After);
+					sceneVar_Cemetery_TombInterior_CordeliaReleasesErica.Play(point_db5c7a5d_ed5f_429a_8fbb_040b182527a4_After);
 					
 					// Resolve Hint, 8372696, 1
 					point_24490822_6ce8_4241_8593_111e668a6a14_In(sender, null);
@@ -58,7 +58,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 					// ConditionalSequenceCall, 1692625, sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot
 					if (sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot != null)
 					{
-						((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot).Play(point_cffd482b_6ab2_440d_a65f_40f07ef68316_After);
+						sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot.Play(point_cffd482b_6ab2_440d_a65f_40f07ef68316_After);
 					}
 					else
 					{
@@ -84,7 +84,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 			// ConditionalSequenceCall, 6034241, sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1
 			if (sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1 != null)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1).Play(point_5ca22600_b018_48d7_af2f_9ac17443f729_After);
+				sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1.Play(point_5ca22600_b018_48d7_af2f_9ac17443f729_After);
 			}
 			else
 			{
@@ -94,7 +94,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 				// ConditionalSequenceCall, 3495908, sceneVar_Cemetery_TombInterior_CordeliaReleasesErica
 				if (sceneVar_Cemetery_TombInterior_CordeliaReleasesErica != null)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_CordeliaReleasesErica).Play(point_2b19b1c1_255e_42ab_8907_fd1d7664f32a_After);
+					sceneVar_Cemetery_TombInterior_CordeliaReleasesErica.Play(point_2b19b1c1_255e_42ab_8907_fd1d7664f32a_After);
 					
 					// Clear Hints, 6597839, 1
 					point_0f97d585_f613_41d6_867b_db09dbf64ad7_In(sender, null);
@@ -108,7 +108,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 					// ConditionalSequenceCall, 7058007, sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1B_CheckMcAdams
 					if (sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1B_CheckMcAdams != null)
 					{
-						((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1B_CheckMcAdams).Play(point_d5ecad46_4ebc_4ad5_a55c_7e0c56800b6b_After);
+						sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1B_CheckMcAdams.Play(point_d5ecad46_4ebc_4ad5_a55c_7e0c56800b6b_After);
 					}
 					else
 					{
@@ -116,7 +116,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 						// ConditionalSequenceCall, 2283633, sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part2
 						if (sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part2 != null)
 						{
-							((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part2).Play(point_9383b004_e2f7_4acb_a55b_0f520951c028_After);
+							sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part2.Play(point_9383b004_e2f7_4acb_a55b_0f520951c028_After);
 						}
 						else
 						{
@@ -156,7 +156,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 		// ConditionalSequenceCall, 6547624, sceneVar_Cemetery_TombInterior_CordeliaReleasesErica
 		if (sceneVar_Cemetery_TombInterior_CordeliaReleasesErica != null)
 		{
-			((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_CordeliaReleasesErica).Play(point_db5c7a5d_ed5f_429a_8fbb_040b182527a4_After);
+			sceneVar_Cemetery_TombInterior_CordeliaReleasesErica.Play(point_db5c7a5d_ed5f_429a_8fbb_040b182527a4_After);
 			
 			// Resolve Hint, 8372696, 1
 			currentDiagram.point_24490822_6ce8_4241_8593_111e668a6a14_In(sender, null);
@@ -170,7 +170,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 			// ConditionalSequenceCall, 1692625, sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot
 			if (sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot != null)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot).Play(point_cffd482b_6ab2_440d_a65f_40f07ef68316_After);
+				sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot.Play(point_cffd482b_6ab2_440d_a65f_40f07ef68316_After);
 			}
 			else
 			{
@@ -193,7 +193,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 		// ConditionalSequenceCall, 1692625, sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot
 		if (sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot != null)
 		{
-			((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot).Play(point_cffd482b_6ab2_440d_a65f_40f07ef68316_After);
+			sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot.Play(point_cffd482b_6ab2_440d_a65f_40f07ef68316_After);
 		}
 		else
 		{
@@ -266,7 +266,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 		// ConditionalSequenceCall, 3495908, sceneVar_Cemetery_TombInterior_CordeliaReleasesErica
 		if (sceneVar_Cemetery_TombInterior_CordeliaReleasesErica != null)
 		{
-			((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_CordeliaReleasesErica).Play(point_2b19b1c1_255e_42ab_8907_fd1d7664f32a_After);
+			sceneVar_Cemetery_TombInterior_CordeliaReleasesErica.Play(point_2b19b1c1_255e_42ab_8907_fd1d7664f32a_After);
 			
 			// Clear Hints, 6597839, 1
 			currentDiagram.point_0f97d585_f613_41d6_867b_db09dbf64ad7_In(sender, null);
@@ -280,7 +280,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 			// ConditionalSequenceCall, 7058007, sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1B_CheckMcAdams
 			if (sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1B_CheckMcAdams != null)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1B_CheckMcAdams).Play(point_d5ecad46_4ebc_4ad5_a55c_7e0c56800b6b_After);
+				sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1B_CheckMcAdams.Play(point_d5ecad46_4ebc_4ad5_a55c_7e0c56800b6b_After);
 			}
 			else
 			{
@@ -288,7 +288,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 				// ConditionalSequenceCall, 2283633, sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part2
 				if (sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part2 != null)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part2).Play(point_9383b004_e2f7_4acb_a55b_0f520951c028_After);
+					sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part2.Play(point_9383b004_e2f7_4acb_a55b_0f520951c028_After);
 				}
 				else
 				{
@@ -312,7 +312,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 		// ConditionalSequenceCall, 7058007, sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1B_CheckMcAdams
 		if (sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1B_CheckMcAdams != null)
 		{
-			((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1B_CheckMcAdams).Play(point_d5ecad46_4ebc_4ad5_a55c_7e0c56800b6b_After);
+			sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1B_CheckMcAdams.Play(point_d5ecad46_4ebc_4ad5_a55c_7e0c56800b6b_After);
 		}
 		else
 		{
@@ -320,7 +320,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 			// ConditionalSequenceCall, 2283633, sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part2
 			if (sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part2 != null)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part2).Play(point_9383b004_e2f7_4acb_a55b_0f520951c028_After);
+				sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part2.Play(point_9383b004_e2f7_4acb_a55b_0f520951c028_After);
 			}
 			else
 			{
@@ -343,7 +343,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 		// ConditionalSequenceCall, 2283633, sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part2
 		if (sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part2 != null)
 		{
-			((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part2).Play(point_9383b004_e2f7_4acb_a55b_0f520951c028_After);
+			sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part2.Play(point_9383b004_e2f7_4acb_a55b_0f520951c028_After);
 		}
 		else
 		{
@@ -431,7 +431,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 			// ConditionalSequenceCall, 110800, sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaDidntTrustCordelia
 			if (sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaDidntTrustCordelia != null)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaDidntTrustCordelia).Play(point_92ee791c_a138_406f_831f_95f20c1fb39f_After);
+				sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaDidntTrustCordelia.Play(point_92ee791c_a138_406f_831f_95f20c1fb39f_After);
 			}
 			else
 			{
@@ -445,7 +445,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 			// ConditionalSequenceCall, 26217, sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaTrustedCordelia
 			if (sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaTrustedCordelia != null)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaTrustedCordelia).Play(point_f0cf710a_13ba_4d04_95a8_a450bb16f906_After);
+				sceneVar_Cemetery_TombInterior_TalkEricaCordelia_EricaTrustedCordelia.Play(point_f0cf710a_13ba_4d04_95a8_a450bb16f906_After);
 			}
 			else
 			{
@@ -478,7 +478,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 		// ConditionalSequenceCall, 3596421, sceneVar_Cemetery_TombInterior_TalkEricaCordelia_TopicHeCouldntHaveKnown
 		if (sceneVar_Cemetery_TombInterior_TalkEricaCordelia_TopicHeCouldntHaveKnown != null)
 		{
-			((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_TopicHeCouldntHaveKnown).Play(point_e391eb68_247a_41c6_ab03_2a7b923904c7_After);
+			sceneVar_Cemetery_TombInterior_TalkEricaCordelia_TopicHeCouldntHaveKnown.Play(point_e391eb68_247a_41c6_ab03_2a7b923904c7_After);
 			
 			// Subtract, 3114807, _GlobalVariables_, Friend_Cordelia, 30, 1, ReturnToDialogue
 			point_3335306e_cbab_46d4_a1ef_0d6b78d8e88b_Subtract(sender, null);
@@ -501,7 +501,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 				// ConditionalSequenceCall, 2728462, sceneVar_Cemetery_TombInterior_TalkCordeliaMcAdams_CantChange
 				if (sceneVar_Cemetery_TombInterior_TalkCordeliaMcAdams_CantChange != null)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkCordeliaMcAdams_CantChange).Play(point_93a86de4_eae0_49cf_84e1_c10f4bb4fb0b_After);
+					sceneVar_Cemetery_TombInterior_TalkCordeliaMcAdams_CantChange.Play(point_93a86de4_eae0_49cf_84e1_c10f4bb4fb0b_After);
 					
 					// Add, 7465216, _GlobalVariables_, Friend_Cordelia, 30, 1, ReturnToDialogue
 					point_a735f995_ffc9_4285_93e8_46a553e5c9ca_Add(sender, null);
@@ -524,7 +524,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 				// ConditionalSequenceCall, 0673774, sceneVar_Cemetery_TombInterior_TalkCordeliaMcAdams_CantChange_DidntTrustErica
 				if (sceneVar_Cemetery_TombInterior_TalkCordeliaMcAdams_CantChange_DidntTrustErica != null)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkCordeliaMcAdams_CantChange_DidntTrustErica).Play(point_fa47820f_8a89_4bef_a590_cc2c02ea5e5c_After);
+					sceneVar_Cemetery_TombInterior_TalkCordeliaMcAdams_CantChange_DidntTrustErica.Play(point_fa47820f_8a89_4bef_a590_cc2c02ea5e5c_After);
 					
 					// Subtract, 1174269, _GlobalVariables_, Friend_Cordelia, 30, 1, ReturnToDialogue
 					point_8e3a1d91_0355_4449_9355_42b463280deb_Subtract(sender, null);
@@ -562,7 +562,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 			// ConditionalSequenceCall, 2728462, sceneVar_Cemetery_TombInterior_TalkCordeliaMcAdams_CantChange
 			if (sceneVar_Cemetery_TombInterior_TalkCordeliaMcAdams_CantChange != null)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkCordeliaMcAdams_CantChange).Play(point_93a86de4_eae0_49cf_84e1_c10f4bb4fb0b_After);
+				sceneVar_Cemetery_TombInterior_TalkCordeliaMcAdams_CantChange.Play(point_93a86de4_eae0_49cf_84e1_c10f4bb4fb0b_After);
 				
 				// Add, 7465216, _GlobalVariables_, Friend_Cordelia, 30, 1, ReturnToDialogue
 				currentDiagram.point_a735f995_ffc9_4285_93e8_46a553e5c9ca_Add(sender, null);
@@ -584,7 +584,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 			// ConditionalSequenceCall, 0673774, sceneVar_Cemetery_TombInterior_TalkCordeliaMcAdams_CantChange_DidntTrustErica
 			if (sceneVar_Cemetery_TombInterior_TalkCordeliaMcAdams_CantChange_DidntTrustErica != null)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkCordeliaMcAdams_CantChange_DidntTrustErica).Play(point_fa47820f_8a89_4bef_a590_cc2c02ea5e5c_After);
+				sceneVar_Cemetery_TombInterior_TalkCordeliaMcAdams_CantChange_DidntTrustErica.Play(point_fa47820f_8a89_4bef_a590_cc2c02ea5e5c_After);
 				
 				// Subtract, 1174269, _GlobalVariables_, Friend_Cordelia, 30, 1, ReturnToDialogue
 				currentDiagram.point_8e3a1d91_0355_4449_9355_42b463280deb_Subtract(sender, null);
@@ -629,7 +629,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 		// ConditionalSequenceCall, 0716935, sceneVar_Cemetery_TombInterior_TalkEricaCordelia_TopicDidntDoHisJob
 		if (sceneVar_Cemetery_TombInterior_TalkEricaCordelia_TopicDidntDoHisJob != null)
 		{
-			((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_TopicDidntDoHisJob).Play(point_6df9872e_c842_431a_b652_b5d6fd44f4bb_After);
+			sceneVar_Cemetery_TombInterior_TalkEricaCordelia_TopicDidntDoHisJob.Play(point_6df9872e_c842_431a_b652_b5d6fd44f4bb_After);
 			
 			// Add, 5656181, _GlobalVariables_, Friend_Cordelia, 30, 1, ReturnToDialogue
 			point_daf2fc3d_ac6a_4c52_90e2_718f2a7c0e54_Add(sender, null);
@@ -683,7 +683,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 		// ConditionalSequenceCall, 2435693, sceneVar_Cemetery_TombInterior_TalkEricaCordelia_TopicYourConscience
 		if (sceneVar_Cemetery_TombInterior_TalkEricaCordelia_TopicYourConscience != null)
 		{
-			((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaCordelia_TopicYourConscience).Play(point_a1eb06d7_c23b_4df1_9e55_2580dc76fd99_After);
+			sceneVar_Cemetery_TombInterior_TalkEricaCordelia_TopicYourConscience.Play(point_a1eb06d7_c23b_4df1_9e55_2580dc76fd99_After);
 			
 			// Add, 1541147, _GlobalVariables_, Friend_Cordelia, 30, 1, ReturnToDialogue
 			currentDiagram.point_a457ae7e_fba0_4711_819e_b5b799246962_Add(sender, null);
@@ -709,7 +709,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 				// ConditionalSequenceCall, 2376277, sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot_Part1
 				if (sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot_Part1 != null)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot_Part1).Play(point_c220f3a6_1258_4d55_80b9_64f2fae27933_After);
+					sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot_Part1.Play(point_c220f3a6_1258_4d55_80b9_64f2fae27933_After);
 				}
 				else
 				{
@@ -717,7 +717,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 					// ConditionalSequenceCall, 6547624, sceneVar_Cemetery_TombInterior_CordeliaReleasesErica
 					if (sceneVar_Cemetery_TombInterior_CordeliaReleasesErica != null)
 					{
-						((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_CordeliaReleasesErica).Play(point_db5c7a5d_ed5f_429a_8fbb_040b182527a4_After);
+						sceneVar_Cemetery_TombInterior_CordeliaReleasesErica.Play(point_db5c7a5d_ed5f_429a_8fbb_040b182527a4_After);
 						
 						// Resolve Hint, 8372696, 1
 						currentDiagram.point_24490822_6ce8_4241_8593_111e668a6a14_In(sender, null);
@@ -731,7 +731,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 						// ConditionalSequenceCall, 1692625, sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot
 						if (sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot != null)
 						{
-							((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot).Play(point_cffd482b_6ab2_440d_a65f_40f07ef68316_After);
+							sceneVar_Cemetery_TombInterior_TalkEricaMcAdams_CordeliaDoesntShoot.Play(point_cffd482b_6ab2_440d_a65f_40f07ef68316_After);
 						}
 						else
 						{
@@ -755,7 +755,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 				// ConditionalSequenceCall, 9936490, sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1
 				if (sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1 != null)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1).Play(point_5ca22600_b018_48d7_af2f_9ac17443f729_After);
+					sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1.Play(point_5ca22600_b018_48d7_af2f_9ac17443f729_After);
 				}
 				else
 				{
@@ -763,7 +763,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 					// ConditionalSequenceCall, 3495908, sceneVar_Cemetery_TombInterior_CordeliaReleasesErica
 					if (sceneVar_Cemetery_TombInterior_CordeliaReleasesErica != null)
 					{
-						((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_CordeliaReleasesErica).Play(point_2b19b1c1_255e_42ab_8907_fd1d7664f32a_After);
+						sceneVar_Cemetery_TombInterior_CordeliaReleasesErica.Play(point_2b19b1c1_255e_42ab_8907_fd1d7664f32a_After);
 						
 						// Clear Hints, 6597839, 1
 						currentDiagram.point_0f97d585_f613_41d6_867b_db09dbf64ad7_In(sender, null);
@@ -777,7 +777,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 						// ConditionalSequenceCall, 7058007, sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1B_CheckMcAdams
 						if (sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1B_CheckMcAdams != null)
 						{
-							((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1B_CheckMcAdams).Play(point_d5ecad46_4ebc_4ad5_a55c_7e0c56800b6b_After);
+							sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part1B_CheckMcAdams.Play(point_d5ecad46_4ebc_4ad5_a55c_7e0c56800b6b_After);
 						}
 						else
 						{
@@ -785,7 +785,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 							// ConditionalSequenceCall, 2283633, sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part2
 							if (sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part2 != null)
 							{
-								((Melnoro.Sequence.ISequence)sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part2).Play(point_9383b004_e2f7_4acb_a55b_0f520951c028_After);
+								sceneVar_Cemetery_TombInterior_TalkEricaBrian_CordeliaShootsMcAdams_Part2.Play(point_9383b004_e2f7_4acb_a55b_0f520951c028_After);
 							}
 							else
 							{
