@@ -20,7 +20,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 		
 		// _GlobalVariables_, Friend_Cordelia, 30, Greater
 		int _temp_persistent_int_byte_605c43ec;
-		_temp_persistent_int_byte_605c43ec = (int) _GlobalVariables_.Friend_Cordelia;
+		_temp_persistent_int_byte_605c43ec = _GlobalVariables_.Friend_Cordelia;
 		// The score is read once into a local, so both branch tests below use the same value. The
 		// > 5 and <= 5 tests cover every value, so exactly one branch runs. For example, a score
 		// of 6 spares the prisoner and a score of 5 shoots him.
@@ -495,7 +495,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 			int _temp_persistent_int_byte_605c43bb;
 			// This reads Friend_McAdams, not Friend_Cordelia, so the subtraction above does not
 			// affect which branch is taken.
-			_temp_persistent_int_byte_605c43bb = (int) _GlobalVariables_.Friend_McAdams;
+			_temp_persistent_int_byte_605c43bb = _GlobalVariables_.Friend_McAdams;
 			if (_temp_persistent_int_byte_605c43bb > 5)
 			{
 				// ConditionalSequenceCall, 2728462, sceneVar_Cemetery_TombInterior_TalkCordeliaMcAdams_CantChange
@@ -556,7 +556,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 		
 		// _GlobalVariables_, Friend_McAdams, 23, Greater
 		int _temp_persistent_int_byte_605c43bb;
-		_temp_persistent_int_byte_605c43bb = (int) _GlobalVariables_.Friend_McAdams;
+		_temp_persistent_int_byte_605c43bb = _GlobalVariables_.Friend_McAdams;
 		if (_temp_persistent_int_byte_605c43bb > 5)
 		{
 			// ConditionalSequenceCall, 2728462, sceneVar_Cemetery_TombInterior_TalkCordeliaMcAdams_CantChange
@@ -698,7 +698,7 @@ public partial class Diagram_5ae52d3f74733bb45b190998dc7f7315 : Context
 			
 			// _GlobalVariables_, Friend_Cordelia, 30, Greater
 			int _temp_persistent_int_byte_605c43c8;
-			_temp_persistent_int_byte_605c43c8 = (int) _GlobalVariables_.Friend_Cordelia;
+			_temp_persistent_int_byte_605c43c8 = _GlobalVariables_.Friend_Cordelia;
 			// This uses the same > 5 threshold as the main decision, so the two places agree on
 			// the outcome.
 			if (_temp_persistent_int_byte_605c43c8 > 5)

@@ -109,7 +109,7 @@ namespace Melnoro.Script.Generated
     {
       if (sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1 != null)
       {
-        sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1.Play((Melnoro.Sequence.SequenceEnded) null);
+        sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1.Play(null);
       }
       else
       {
@@ -190,7 +190,7 @@ namespace Melnoro.Script.Generated
       _GlobalVariables_.Cemetery_TombInterior_DadSaved = true;
       if (sceneVar_Cemetery_TombInterior_GoToCineIntro != null)
       {
-        sceneVar_Cemetery_TombInterior_GoToCineIntro.Play((Melnoro.Sequence.SequenceEnded) null);
+        sceneVar_Cemetery_TombInterior_GoToCineIntro.Play(null);
         // Friend_Current is cleared on both the found and the missing sequence paths, so the
         // current friend is never carried into the next scene.
         _GlobalVariables_.Friend_Current = null;
@@ -296,7 +296,7 @@ namespace Melnoro.Script.Generated
     {
       if (sceneVar_Cemetery_TombInterior_TalkCordelia_Erica_Look != null)
       {
-        sceneVar_Cemetery_TombInterior_TalkCordelia_Erica_Look.Play((Melnoro.Sequence.SequenceEnded) null);
+        sceneVar_Cemetery_TombInterior_TalkCordelia_Erica_Look.Play(null);
       }
       else
       {
@@ -308,7 +308,7 @@ namespace Melnoro.Script.Generated
     {
       if (sceneVar_Cemetery_TombInterior_TalkCordelia_Keith_Look != null)
       {
-        sceneVar_Cemetery_TombInterior_TalkCordelia_Keith_Look.Play((Melnoro.Sequence.SequenceEnded) null);
+        sceneVar_Cemetery_TombInterior_TalkCordelia_Keith_Look.Play(null);
       }
       else
       {
@@ -330,7 +330,7 @@ namespace Melnoro.Script.Generated
     {
       if (sceneVar_Cemetery_TombInterior_TalkCordelia_Keith_UseItem_Gun != null)
       {
-        sceneVar_Cemetery_TombInterior_TalkCordelia_Keith_UseItem_Gun.Play((Melnoro.Sequence.SequenceEnded) null);
+        sceneVar_Cemetery_TombInterior_TalkCordelia_Keith_UseItem_Gun.Play(null);
       }
       else
       {
