@@ -62,7 +62,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicCordeliaPsion != null)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicCordeliaPsion).Play(point_70bc8cb9_55b3_46ca_be83_d1a1d66436fe_After);
+				sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicCordeliaPsion.Play(point_70bc8cb9_55b3_46ca_be83_d1a1d66436fe_After);
 			}
 			else
 			{
@@ -104,7 +104,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (sceneVar_AntiqueShop_Interior_TalkErica_PhotographPiece_Look != null)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_TalkErica_PhotographPiece_Look).Play(null);
+				sceneVar_AntiqueShop_Interior_TalkErica_PhotographPiece_Look.Play(null);
 			}
 			else
 			{
@@ -143,13 +143,13 @@ namespace Melnoro.Script.Generated
 		{
 			if (sceneVar_AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges != null)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges).Play(null);
+				sceneVar_AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges.Play(null);
 				if (sceneVar_AntiqueShop_Interior_RoseRegression_ImageStrip_Hide != null)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_ImageStrip_Hide).Play(null);
+					sceneVar_AntiqueShop_Interior_RoseRegression_ImageStrip_Hide.Play(null);
 					if (sceneVar_AntiqueShop_Interior_Regression_DisableHotspots != null)
 					{
-						((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_Regression_DisableHotspots).Play(null);
+						sceneVar_AntiqueShop_Interior_Regression_DisableHotspots.Play(null);
 					}
 					else
 					{
@@ -161,7 +161,7 @@ namespace Melnoro.Script.Generated
 					Debug.Log("Play Sequence: null sequence");
 					if (sceneVar_AntiqueShop_Interior_Regression_DisableHotspots != null)
 					{
-						((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_Regression_DisableHotspots).Play(null);
+						sceneVar_AntiqueShop_Interior_Regression_DisableHotspots.Play(null);
 					}
 					else
 					{
@@ -174,10 +174,10 @@ namespace Melnoro.Script.Generated
 				Debug.Log("Play Sequence: null sequence");
 				if (sceneVar_AntiqueShop_Interior_RoseRegression_ImageStrip_Hide != null)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_ImageStrip_Hide).Play(null);
+					sceneVar_AntiqueShop_Interior_RoseRegression_ImageStrip_Hide.Play(null);
 					if (sceneVar_AntiqueShop_Interior_Regression_DisableHotspots != null)
 					{
-						((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_Regression_DisableHotspots).Play(null);
+						sceneVar_AntiqueShop_Interior_Regression_DisableHotspots.Play(null);
 					}
 					else
 					{
@@ -189,7 +189,7 @@ namespace Melnoro.Script.Generated
 					Debug.Log("Play Sequence: null sequence");
 					if (sceneVar_AntiqueShop_Interior_Regression_DisableHotspots != null)
 					{
-						((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_Regression_DisableHotspots).Play(null);
+						sceneVar_AntiqueShop_Interior_Regression_DisableHotspots.Play(null);
 					}
 					else
 					{
@@ -222,7 +222,7 @@ namespace Melnoro.Script.Generated
 			// sequence is assigned.
 			if (sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicJohnDanger != null)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicJohnDanger).Play(point_8b4c8ac0_0657_45c3_a8ac_eb568a4788a0_After);
+				sceneVar_AntiqueShop_Interior_TalkEricaRose_TopicJohnDanger.Play(point_8b4c8ac0_0657_45c3_a8ac_eb568a4788a0_After);
 			}
 			else
 			{
@@ -283,10 +283,10 @@ namespace Melnoro.Script.Generated
 		{
 			if (sceneVar_AntiqueShop_Interior_ExitCloseupButton_HideAll != null)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_ExitCloseupButton_HideAll).Play(null);
+				sceneVar_AntiqueShop_Interior_ExitCloseupButton_HideAll.Play(null);
 				if (sceneVar_AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges != null)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges).Play(null);
+					sceneVar_AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges.Play(null);
 					point_f31aec23_63b6_4c8d_835b_34521bd77462_In(sender, null);
 				}
 				else
@@ -300,7 +300,7 @@ namespace Melnoro.Script.Generated
 				Debug.Log("Play Sequence: null sequence");
 				if (sceneVar_AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges != null)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges).Play(null);
+					sceneVar_AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges.Play(null);
 					point_f31aec23_63b6_4c8d_835b_34521bd77462_In(sender, null);
 				}
 				else
@@ -327,7 +327,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_AntiqueShop_Interior_TalkErica_Rose_RegressionSecondTime != null)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_TalkErica_Rose_RegressionSecondTime).Play(null);
+					sceneVar_AntiqueShop_Interior_TalkErica_Rose_RegressionSecondTime.Play(null);
 				}
 				else
 				{
@@ -349,7 +349,7 @@ namespace Melnoro.Script.Generated
 			localVar_InsetZoomedIn = false;
 			if (sceneVar_AntiqueShop_Interior_Regression_DisableHotspots != null)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_Regression_DisableHotspots).Play(null);
+				sceneVar_AntiqueShop_Interior_Regression_DisableHotspots.Play(null);
 			}
 			else
 			{
@@ -366,10 +366,10 @@ namespace Melnoro.Script.Generated
 		{
 			if (sceneVar_AntiqueShop_Interior_TalkErica_Skorobeus_Look != null)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_AntiqueShop_Interior_TalkErica_Skorobeus_Look).Play(point_c098f244_e42b_4192_8a44_88d28f1dc9e4_After);
+				sceneVar_AntiqueShop_Interior_TalkErica_Skorobeus_Look.Play(point_c098f244_e42b_4192_8a44_88d28f1dc9e4_After);
 				if (sceneVar_HintBook_RemovePage_Hint_AntiqueShop_13_SecondRegression != null)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_AntiqueShop_13_SecondRegression).Play(null);
+					sceneVar_HintBook_RemovePage_Hint_AntiqueShop_13_SecondRegression.Play(null);
 				}
 				else
 				{
@@ -381,7 +381,7 @@ namespace Melnoro.Script.Generated
 				Debug.Log("Play Sequence: null sequence");
 				if (sceneVar_HintBook_RemovePage_Hint_AntiqueShop_13_SecondRegression != null)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_AntiqueShop_13_SecondRegression).Play(null);
+					sceneVar_HintBook_RemovePage_Hint_AntiqueShop_13_SecondRegression.Play(null);
 				}
 				else
 				{
@@ -410,7 +410,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (sceneVar_Global_SwitchToMainCam != null)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_Global_SwitchToMainCam).Play(null);
+				sceneVar_Global_SwitchToMainCam.Play(null);
 			}
 			else
 			{

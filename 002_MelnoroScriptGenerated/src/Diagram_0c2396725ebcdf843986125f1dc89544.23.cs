@@ -40,7 +40,7 @@ namespace Melnoro.Script.Generated
         if ((sceneVar_Tutorial_Synergy != null))
         {
           // Invoke sequence Tutorial_Synergy
-          ((ISequence)sceneVar_Tutorial_Synergy).Play(null);
+          sceneVar_Tutorial_Synergy.Play(null);
         }
         else
         {
@@ -67,7 +67,7 @@ namespace Melnoro.Script.Generated
         if ((sceneVar_AntiqueShop_Interior_SwitchTo_CordeliaRegressionCam != null))
         {
           // Invoke sequence AntiqueShop_Interior_SwitchTo_CordeliaRegressionCam
-          ((ISequence)sceneVar_AntiqueShop_Interior_SwitchTo_CordeliaRegressionCam).Play(null);
+          sceneVar_AntiqueShop_Interior_SwitchTo_CordeliaRegressionCam.Play(null);
         }
         else
         {
@@ -82,7 +82,7 @@ namespace Melnoro.Script.Generated
         if ((sceneVar_Global_SwitchToMainCam != null))
         {
           // Invoke sequence Global_SwitchToMainCam
-          ((ISequence)sceneVar_Global_SwitchToMainCam).Play((s1, e1) =>
+          sceneVar_Global_SwitchToMainCam.Play((s1, e1) =>
           {
             diagram.point_ac45f43c_d1e1_49f3_a079_5c5ef4143173_After(s1, e1);
           });
@@ -161,7 +161,7 @@ namespace Melnoro.Script.Generated
       if ((sceneVar_AntiqueShop_Interior_Panel01_Antique_Inset_Hide != null))
       {
         // Invoke sequence AntiqueShop_Interior_Panel01_Antique_Inset_Hide
-        ((ISequence)sceneVar_AntiqueShop_Interior_Panel01_Antique_Inset_Hide).Play(null);
+        sceneVar_AntiqueShop_Interior_Panel01_Antique_Inset_Hide.Play(null);
       }
       else
       {
@@ -173,7 +173,7 @@ namespace Melnoro.Script.Generated
       if ((sceneVar_AntiqueShop_Interior_Panel01_Book_Inset_Hide != null))
       {
         // Invoke sequence AntiqueShop_Interior_Panel01_Book_Inset_Hide
-        ((ISequence)sceneVar_AntiqueShop_Interior_Panel01_Book_Inset_Hide).Play(null);
+        sceneVar_AntiqueShop_Interior_Panel01_Book_Inset_Hide.Play(null);
       }
       else
       {
@@ -185,7 +185,7 @@ namespace Melnoro.Script.Generated
       if ((sceneVar_AntiqueShop_Interior_Panel01_DollFigurine_Inset_Hide != null))
       {
         // Invoke sequence AntiqueShop_Interior_Panel01_DollFigurine_Inset_Hide
-        ((ISequence)sceneVar_AntiqueShop_Interior_Panel01_DollFigurine_Inset_Hide).Play(null);
+        sceneVar_AntiqueShop_Interior_Panel01_DollFigurine_Inset_Hide.Play(null);
       }
       else
       {
@@ -197,7 +197,7 @@ namespace Melnoro.Script.Generated
       if ((sceneVar_AntiqueShop_Interior_Panel01_SoldierFigure_Inset_Hide != null))
       {
         // Invoke sequence AntiqueShop_Interior_Panel01_SoldierFigure_Inset_Hide
-        ((ISequence)sceneVar_AntiqueShop_Interior_Panel01_SoldierFigure_Inset_Hide).Play(null);
+        sceneVar_AntiqueShop_Interior_Panel01_SoldierFigure_Inset_Hide.Play(null);
       }
       else
       {
@@ -219,22 +219,22 @@ namespace Melnoro.Script.Generated
       if ((sceneVar_AntiqueShop_Interior_Panel01_Book_Inset_Show != null))
       {
         // Invoke sequence AntiqueShop_Interior_Panel01_Book_Inset_Show
-        ((ISequence)sceneVar_AntiqueShop_Interior_Panel01_Book_Inset_Show).Play(null);
+        sceneVar_AntiqueShop_Interior_Panel01_Book_Inset_Show.Play(null);
         // The flag is set right after the book inset starts, before the other sequences. Nothing
         // in this method waits for a sequence to finish.
         localVar_Rose1Selected = true;
         if ((sceneVar_AntiqueShop_Interior_Panel01_Antique_Inset_Show != null))
         {
           // Invoke sequence AntiqueShop_Interior_Panel01_Antique_Inset_Show
-          ((ISequence)sceneVar_AntiqueShop_Interior_Panel01_Antique_Inset_Show).Play(null);
+          sceneVar_AntiqueShop_Interior_Panel01_Antique_Inset_Show.Play(null);
           if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null))
           {
             // Invoke sequence sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show
-            ((ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show).Play(null);
+            sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play(null);
             if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show != null))
             {
               // Invoke sequence AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show
-              ((ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show).Play(null);
+              sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show.Play(null);
               diagram.point_9a603829_5464_4063_b1bf_16421a338fee_In(sender, null);
             }
             else
@@ -249,7 +249,7 @@ namespace Melnoro.Script.Generated
             if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show != null))
             {
               // Invoke sequence AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show
-              ((ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show).Play(null);
+              sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show.Play(null);
               diagram.point_9a603829_5464_4063_b1bf_16421a338fee_In(sender, null);
             }
             else
@@ -265,11 +265,11 @@ namespace Melnoro.Script.Generated
           if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null))
           {
             // Invoke sequence sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show
-            ((ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show).Play(null);
+            sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play(null);
             if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show != null))
             {
               // Invoke sequence AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show
-              ((ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show).Play(null);
+              sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show.Play(null);
               diagram.point_9a603829_5464_4063_b1bf_16421a338fee_In(sender, null);
             }
             else
@@ -284,7 +284,7 @@ namespace Melnoro.Script.Generated
             if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show != null))
             {
               // Invoke sequence AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show
-              ((ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show).Play(null);
+              sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show.Play(null);
               diagram.point_9a603829_5464_4063_b1bf_16421a338fee_In(sender, null);
             }
             else
@@ -303,15 +303,15 @@ namespace Melnoro.Script.Generated
         if ((sceneVar_AntiqueShop_Interior_Panel01_Antique_Inset_Show != null))
         {
           // Invoke sequence AntiqueShop_Interior_Panel01_Antique_Inset_Show
-          ((ISequence)sceneVar_AntiqueShop_Interior_Panel01_Antique_Inset_Show).Play(null);
+          sceneVar_AntiqueShop_Interior_Panel01_Antique_Inset_Show.Play(null);
           if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null))
           {
             // Invoke sequence sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show
-            ((ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show).Play(null);
+            sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play(null);
             if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show != null))
             {
               // Invoke sequence AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show
-              ((ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show).Play(null);
+              sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show.Play(null);
               diagram.point_9a603829_5464_4063_b1bf_16421a338fee_In(sender, null);
             }
             else
@@ -326,7 +326,7 @@ namespace Melnoro.Script.Generated
             if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show != null))
             {
               // Invoke sequence AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show
-              ((ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show).Play(null);
+              sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show.Play(null);
               diagram.point_9a603829_5464_4063_b1bf_16421a338fee_In(sender, null);
             }
             else
@@ -342,11 +342,11 @@ namespace Melnoro.Script.Generated
           if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show != null))
           {
             // Invoke sequence sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show
-            ((ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show).Play(null);
+            sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_Book01_Show.Play(null);
             if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show != null))
             {
               // Invoke sequence AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show
-              ((ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show).Play(null);
+              sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show.Play(null);
               diagram.point_9a603829_5464_4063_b1bf_16421a338fee_In(sender, null);
             }
             else
@@ -361,7 +361,7 @@ namespace Melnoro.Script.Generated
             if ((sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show != null))
             {
               // Invoke sequence AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show
-              ((ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show).Play(null);
+              sceneVar_AntiqueShop_Interior_RoseRegression_Panel01_RoseAntique05_Show.Play(null);
               diagram.point_9a603829_5464_4063_b1bf_16421a338fee_In(sender, null);
             }
             else
@@ -461,7 +461,7 @@ namespace Melnoro.Script.Generated
       _GlobalVariables_.EventArg1 = localVar_CurrentCameraPosition;
       if ((sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement_Instant != null))
       {
-        ((ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement_Instant).Play(null);
+        sceneVar_AntiqueShop_Interior_RoseRegression_CameraMovement_Instant.Play(null);
       }
       else
       {

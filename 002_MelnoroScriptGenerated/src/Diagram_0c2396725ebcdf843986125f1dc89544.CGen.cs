@@ -12,14 +12,14 @@ namespace Melnoro.Script.Generated {
         public void point_3ff59867_b609_4cdd_901d_36c04e5c26df_After([System.Runtime.InteropServices.InAttribute()] System.Object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
             Diagram_0c2396725ebcdf843986125f1dc89544 context = this;
             if ((sceneVar_Tutorial_Regression != null)) {
-                ((ISequence)sceneVar_Tutorial_Regression).Play(point_f37f548e_f25f_44ed_9b1a_9d91736ce15a_After);
+                sceneVar_Tutorial_Regression.Play(point_f37f548e_f25f_44ed_9b1a_9d91736ce15a_After);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 // This fallback repeats the f37f548e completion handler inline. The closeup exit
                 // is hidden, then the regression check runs.
                 if ((sceneVar_AntiqueShop_Interior_HideCloseupExit != null)) {
-                    ((ISequence)sceneVar_AntiqueShop_Interior_HideCloseupExit).Play(null);
+                    sceneVar_AntiqueShop_Interior_HideCloseupExit.Play(null);
                     context.point_46e6beb1_3fc4_4ec6_9255_6ea4a4e38f69_In(sender, null);
                 }
                 else {
@@ -36,7 +36,7 @@ namespace Melnoro.Script.Generated {
         public void point_f37f548e_f25f_44ed_9b1a_9d91736ce15a_After([System.Runtime.InteropServices.InAttribute()] System.Object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
             Diagram_0c2396725ebcdf843986125f1dc89544 context = this;
             if ((sceneVar_AntiqueShop_Interior_HideCloseupExit != null)) {
-                ((ISequence)sceneVar_AntiqueShop_Interior_HideCloseupExit).Play(null);
+                sceneVar_AntiqueShop_Interior_HideCloseupExit.Play(null);
                 context.point_46e6beb1_3fc4_4ec6_9255_6ea4a4e38f69_In(sender, null);
             }
             else {
@@ -61,7 +61,7 @@ namespace Melnoro.Script.Generated {
         public void point_3303be41_03f5_43c2_95b8_a53b001f6a0c_After([System.Runtime.InteropServices.InAttribute()] System.Object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
             Diagram_0c2396725ebcdf843986125f1dc89544 context = this;
             if ((sceneVar_AntiqueShop_Interior_HideCloseupExit != null)) {
-                ((ISequence)sceneVar_AntiqueShop_Interior_HideCloseupExit).Play(null);
+                sceneVar_AntiqueShop_Interior_HideCloseupExit.Play(null);
                 context.point_46e6beb1_3fc4_4ec6_9255_6ea4a4e38f69_In(sender, null);
             }
             else {
@@ -96,13 +96,13 @@ namespace Melnoro.Script.Generated {
         public void point_7fce48cd_3868_4db6_89b1_1011c06c5444_In([System.Runtime.InteropServices.InAttribute()] System.Object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
             Diagram_0c2396725ebcdf843986125f1dc89544 context = this;
             if ((sceneVar_AntiqueShop_Interior_ZoomIntoPanelLayerChanges != null)) {
-                ((ISequence)sceneVar_AntiqueShop_Interior_ZoomIntoPanelLayerChanges).Play(null);
+                sceneVar_AntiqueShop_Interior_ZoomIntoPanelLayerChanges.Play(null);
                 // These sequences get a null callback, so the next one starts as soon as Play
                 // returns, not when the previous one finishes.
                 if ((sceneVar_AntiqueShop_Interior_RoseRegression_ImageStrip_Show != null)) {
-                    ((ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_ImageStrip_Show).Play(null);
+                    sceneVar_AntiqueShop_Interior_RoseRegression_ImageStrip_Show.Play(null);
                     if ((sceneVar_AntiqueShop_Interior_Regression_EnableHotspots != null)) {
-                        ((ISequence)sceneVar_AntiqueShop_Interior_Regression_EnableHotspots).Play(null);
+                        sceneVar_AntiqueShop_Interior_Regression_EnableHotspots.Play(null);
                         // Rose 1 is always handled before rose 2. A rose that is already selected
                         // goes to its own handler instead of enabling its inset, so its inset is
                         // never replayed.
@@ -110,7 +110,7 @@ namespace Melnoro.Script.Generated {
                             context.point_219cb224_d479_4037_94d8_e5cc4dde3ede_In(sender, null);
                         }
                         else if ((sceneVar_AntiqueShop_Interior_Enable_RoseInset1 != null)) {
-                            ((ISequence)sceneVar_AntiqueShop_Interior_Enable_RoseInset1).Play(null);
+                            sceneVar_AntiqueShop_Interior_Enable_RoseInset1.Play(null);
                             context.point_c61d1e0c_44da_4037_94ed_0c6ea9607c7f_In(sender, null);
                         }
                         else {
@@ -123,7 +123,7 @@ namespace Melnoro.Script.Generated {
                             context.point_d837e977_2f79_4668_8451_a1a3e8534ba6_In(sender, null);
                         }
                         else if ((sceneVar_AntiqueShop_Interior_Enable_RoseInset2 != null)) {
-                            ((ISequence)sceneVar_AntiqueShop_Interior_Enable_RoseInset2).Play(null);
+                            sceneVar_AntiqueShop_Interior_Enable_RoseInset2.Play(null);
                             context.point_6779ea0c_f95e_4749_9e17_712f33b9d93c_In(sender, null);
                         }
                         else {
@@ -137,7 +137,7 @@ namespace Melnoro.Script.Generated {
                             context.point_219cb224_d479_4037_94d8_e5cc4dde3ede_In(sender, null);
                         }
                         else if ((sceneVar_AntiqueShop_Interior_Enable_RoseInset1 != null)) {
-                            ((ISequence)sceneVar_AntiqueShop_Interior_Enable_RoseInset1).Play(null);
+                            sceneVar_AntiqueShop_Interior_Enable_RoseInset1.Play(null);
                             context.point_c61d1e0c_44da_4037_94ed_0c6ea9607c7f_In(sender, null);
                         }
                         else {
@@ -148,7 +148,7 @@ namespace Melnoro.Script.Generated {
                             context.point_d837e977_2f79_4668_8451_a1a3e8534ba6_In(sender, null);
                         }
                         else if ((sceneVar_AntiqueShop_Interior_Enable_RoseInset2 != null)) {
-                            ((ISequence)sceneVar_AntiqueShop_Interior_Enable_RoseInset2).Play(null);
+                            sceneVar_AntiqueShop_Interior_Enable_RoseInset2.Play(null);
                             context.point_6779ea0c_f95e_4749_9e17_712f33b9d93c_In(sender, null);
                         }
                         else {
@@ -160,12 +160,12 @@ namespace Melnoro.Script.Generated {
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if ((sceneVar_AntiqueShop_Interior_Regression_EnableHotspots != null)) {
-                        ((ISequence)sceneVar_AntiqueShop_Interior_Regression_EnableHotspots).Play(null);
+                        sceneVar_AntiqueShop_Interior_Regression_EnableHotspots.Play(null);
                         if (localVar_Rose1Selected) {
                             context.point_219cb224_d479_4037_94d8_e5cc4dde3ede_In(sender, null);
                         }
                         else if ((sceneVar_AntiqueShop_Interior_Enable_RoseInset1 != null)) {
-                            ((ISequence)sceneVar_AntiqueShop_Interior_Enable_RoseInset1).Play(null);
+                            sceneVar_AntiqueShop_Interior_Enable_RoseInset1.Play(null);
                             context.point_c61d1e0c_44da_4037_94ed_0c6ea9607c7f_In(sender, null);
                         }
                         else {
@@ -176,7 +176,7 @@ namespace Melnoro.Script.Generated {
                             context.point_d837e977_2f79_4668_8451_a1a3e8534ba6_In(sender, null);
                         }
                         else if ((sceneVar_AntiqueShop_Interior_Enable_RoseInset2 != null)) {
-                            ((ISequence)sceneVar_AntiqueShop_Interior_Enable_RoseInset2).Play(null);
+                            sceneVar_AntiqueShop_Interior_Enable_RoseInset2.Play(null);
                             context.point_6779ea0c_f95e_4749_9e17_712f33b9d93c_In(sender, null);
                         }
                         else {
@@ -190,7 +190,7 @@ namespace Melnoro.Script.Generated {
                             context.point_219cb224_d479_4037_94d8_e5cc4dde3ede_In(sender, null);
                         }
                         else if ((sceneVar_AntiqueShop_Interior_Enable_RoseInset1 != null)) {
-                            ((ISequence)sceneVar_AntiqueShop_Interior_Enable_RoseInset1).Play(null);
+                            sceneVar_AntiqueShop_Interior_Enable_RoseInset1.Play(null);
                             context.point_c61d1e0c_44da_4037_94ed_0c6ea9607c7f_In(sender, null);
                         }
                         else {
@@ -201,7 +201,7 @@ namespace Melnoro.Script.Generated {
                             context.point_d837e977_2f79_4668_8451_a1a3e8534ba6_In(sender, null);
                         }
                         else if ((sceneVar_AntiqueShop_Interior_Enable_RoseInset2 != null)) {
-                            ((ISequence)sceneVar_AntiqueShop_Interior_Enable_RoseInset2).Play(null);
+                            sceneVar_AntiqueShop_Interior_Enable_RoseInset2.Play(null);
                             context.point_6779ea0c_f95e_4749_9e17_712f33b9d93c_In(sender, null);
                         }
                         else {
@@ -214,14 +214,14 @@ namespace Melnoro.Script.Generated {
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 if ((sceneVar_AntiqueShop_Interior_RoseRegression_ImageStrip_Show != null)) {
-                    ((ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_ImageStrip_Show).Play(null);
+                    sceneVar_AntiqueShop_Interior_RoseRegression_ImageStrip_Show.Play(null);
                     if ((sceneVar_AntiqueShop_Interior_Regression_EnableHotspots != null)) {
-                        ((ISequence)sceneVar_AntiqueShop_Interior_Regression_EnableHotspots).Play(null);
+                        sceneVar_AntiqueShop_Interior_Regression_EnableHotspots.Play(null);
                         if (localVar_Rose1Selected) {
                             context.point_219cb224_d479_4037_94d8_e5cc4dde3ede_In(sender, null);
                         }
                         else if ((sceneVar_AntiqueShop_Interior_Enable_RoseInset1 != null)) {
-                            ((ISequence)sceneVar_AntiqueShop_Interior_Enable_RoseInset1).Play(null);
+                            sceneVar_AntiqueShop_Interior_Enable_RoseInset1.Play(null);
                             context.point_c61d1e0c_44da_4037_94ed_0c6ea9607c7f_In(sender, null);
                         }
                         else {
@@ -232,7 +232,7 @@ namespace Melnoro.Script.Generated {
                             context.point_d837e977_2f79_4668_8451_a1a3e8534ba6_In(sender, null);
                         }
                         else if ((sceneVar_AntiqueShop_Interior_Enable_RoseInset2 != null)) {
-                            ((ISequence)sceneVar_AntiqueShop_Interior_Enable_RoseInset2).Play(null);
+                            sceneVar_AntiqueShop_Interior_Enable_RoseInset2.Play(null);
                             context.point_6779ea0c_f95e_4749_9e17_712f33b9d93c_In(sender, null);
                         }
                         else {
@@ -246,7 +246,7 @@ namespace Melnoro.Script.Generated {
                             context.point_219cb224_d479_4037_94d8_e5cc4dde3ede_In(sender, null);
                         }
                         else if ((sceneVar_AntiqueShop_Interior_Enable_RoseInset1 != null)) {
-                            ((ISequence)sceneVar_AntiqueShop_Interior_Enable_RoseInset1).Play(null);
+                            sceneVar_AntiqueShop_Interior_Enable_RoseInset1.Play(null);
                             context.point_c61d1e0c_44da_4037_94ed_0c6ea9607c7f_In(sender, null);
                         }
                         else {
@@ -257,7 +257,7 @@ namespace Melnoro.Script.Generated {
                             context.point_d837e977_2f79_4668_8451_a1a3e8534ba6_In(sender, null);
                         }
                         else if ((sceneVar_AntiqueShop_Interior_Enable_RoseInset2 != null)) {
-                            ((ISequence)sceneVar_AntiqueShop_Interior_Enable_RoseInset2).Play(null);
+                            sceneVar_AntiqueShop_Interior_Enable_RoseInset2.Play(null);
                             context.point_6779ea0c_f95e_4749_9e17_712f33b9d93c_In(sender, null);
                         }
                         else {
@@ -269,12 +269,12 @@ namespace Melnoro.Script.Generated {
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if ((sceneVar_AntiqueShop_Interior_Regression_EnableHotspots != null)) {
-                        ((ISequence)sceneVar_AntiqueShop_Interior_Regression_EnableHotspots).Play(null);
+                        sceneVar_AntiqueShop_Interior_Regression_EnableHotspots.Play(null);
                         if (localVar_Rose1Selected) {
                             context.point_219cb224_d479_4037_94d8_e5cc4dde3ede_In(sender, null);
                         }
                         else if ((sceneVar_AntiqueShop_Interior_Enable_RoseInset1 != null)) {
-                            ((ISequence)sceneVar_AntiqueShop_Interior_Enable_RoseInset1).Play(null);
+                            sceneVar_AntiqueShop_Interior_Enable_RoseInset1.Play(null);
                             context.point_c61d1e0c_44da_4037_94ed_0c6ea9607c7f_In(sender, null);
                         }
                         else {
@@ -285,7 +285,7 @@ namespace Melnoro.Script.Generated {
                             context.point_d837e977_2f79_4668_8451_a1a3e8534ba6_In(sender, null);
                         }
                         else if ((sceneVar_AntiqueShop_Interior_Enable_RoseInset2 != null)) {
-                            ((ISequence)sceneVar_AntiqueShop_Interior_Enable_RoseInset2).Play(null);
+                            sceneVar_AntiqueShop_Interior_Enable_RoseInset2.Play(null);
                             context.point_6779ea0c_f95e_4749_9e17_712f33b9d93c_In(sender, null);
                         }
                         else {
@@ -299,7 +299,7 @@ namespace Melnoro.Script.Generated {
                             context.point_219cb224_d479_4037_94d8_e5cc4dde3ede_In(sender, null);
                         }
                         else if ((sceneVar_AntiqueShop_Interior_Enable_RoseInset1 != null)) {
-                            ((ISequence)sceneVar_AntiqueShop_Interior_Enable_RoseInset1).Play(null);
+                            sceneVar_AntiqueShop_Interior_Enable_RoseInset1.Play(null);
                             context.point_c61d1e0c_44da_4037_94ed_0c6ea9607c7f_In(sender, null);
                         }
                         else {
@@ -310,7 +310,7 @@ namespace Melnoro.Script.Generated {
                             context.point_d837e977_2f79_4668_8451_a1a3e8534ba6_In(sender, null);
                         }
                         else if ((sceneVar_AntiqueShop_Interior_Enable_RoseInset2 != null)) {
-                            ((ISequence)sceneVar_AntiqueShop_Interior_Enable_RoseInset2).Play(null);
+                            sceneVar_AntiqueShop_Interior_Enable_RoseInset2.Play(null);
                             context.point_6779ea0c_f95e_4749_9e17_712f33b9d93c_In(sender, null);
                         }
                         else {
@@ -339,7 +339,7 @@ namespace Melnoro.Script.Generated {
                 return;
             }
             if ((sceneVar_AntiqueShop_Interior_TalkEricaBaoRose_RegressionSolved != null)) {
-                ((ISequence)sceneVar_AntiqueShop_Interior_TalkEricaBaoRose_RegressionSolved).Play(point_d7603acc_c79d_4f1b_9cfb_3eb580d88560_After);
+                sceneVar_AntiqueShop_Interior_TalkEricaBaoRose_RegressionSolved.Play(point_d7603acc_c79d_4f1b_9cfb_3eb580d88560_After);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -364,7 +364,7 @@ namespace Melnoro.Script.Generated {
                 // completion callback after the walk. With the sequence missing, it runs
                 // immediately.
                 if ((sceneVar_Global_AutoWalkOnly != null)) {
-                    ((ISequence)sceneVar_Global_AutoWalkOnly).Play(point_6eae4404_fdba_4245_9ca6_d3845810f388_After);
+                    sceneVar_Global_AutoWalkOnly.Play(point_6eae4404_fdba_4245_9ca6_d3845810f388_After);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -396,7 +396,7 @@ namespace Melnoro.Script.Generated {
             Diagram_0c2396725ebcdf843986125f1dc89544 context = this;
             context.flow_27b5961e_583f_4d83_a67b_e6eb96daaec3_.In(sceneVar_Geo_RoseRegression);
             if ((sceneVar_AntiqueShop_Interior_RoseRegression_SmithFamilySetUp != null)) {
-                ((ISequence)sceneVar_AntiqueShop_Interior_RoseRegression_SmithFamilySetUp).Play(point_05dc7678_57f8_4cd3_ad9e_22799f6c9d8b_After);
+                sceneVar_AntiqueShop_Interior_RoseRegression_SmithFamilySetUp.Play(point_05dc7678_57f8_4cd3_ad9e_22799f6c9d8b_After);
                 // These two steps run right after Play returns, while SmithFamilySetUp may still
                 // be running, not from its completion callback.
                 context.point_da2904f1_df45_4312_b35b_1554e9272a68_In(sender, null);
@@ -410,9 +410,9 @@ namespace Melnoro.Script.Generated {
                 // missing sequence only skips its visual, and f31aec23 is reached in all four
                 // combinations.
                 if ((sceneVar_AntiqueShop_Interior_ExitCloseupButton_HideAll != null)) {
-                    ((ISequence)sceneVar_AntiqueShop_Interior_ExitCloseupButton_HideAll).Play(null);
+                    sceneVar_AntiqueShop_Interior_ExitCloseupButton_HideAll.Play(null);
                     if ((sceneVar_AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges != null)) {
-                        ((ISequence)sceneVar_AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges).Play(null);
+                        sceneVar_AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges.Play(null);
                         context.point_f31aec23_63b6_4c8d_835b_34521bd77462_In(sender, null);
                     }
                     else {
@@ -423,7 +423,7 @@ namespace Melnoro.Script.Generated {
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if ((sceneVar_AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges != null)) {
-                        ((ISequence)sceneVar_AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges).Play(null);
+                        sceneVar_AntiqueShop_Interior_ZoomOutOfPanels_LayerChanges.Play(null);
                         context.point_f31aec23_63b6_4c8d_835b_34521bd77462_In(sender, null);
                     }
                     else {
