@@ -144,12 +144,12 @@ namespace Melnoro.Script.Generated
                         (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_06_SpeechBubble).Play(null);
                      // ReturnFromSubroutine must name the same routine that point_bf29427c enters;
                      // a mismatched name would leave that routine unreturned.
-                     if((object) Melnoro.LogicManager.LogicManager.InterfaceManager != null) {Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("CheckRegressionSolved");} else {UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");};
+                     if(Melnoro.LogicManager.LogicManager.InterfaceManager != null) {Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("CheckRegressionSolved");} else {UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");};
                     }
                     else
                     {
                         Debug.Log("Play Sequence: null sequence");
-                     if((object) Melnoro.LogicManager.LogicManager.InterfaceManager != null) {Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("CheckRegressionSolved");} else {UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");};
+                     if(Melnoro.LogicManager.LogicManager.InterfaceManager != null) {Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("CheckRegressionSolved");} else {UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");};
                     }
                 }
                 else
@@ -159,12 +159,12 @@ namespace Melnoro.Script.Generated
                     if((object) (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_06_SpeechBubble) != null)
                     {
                         (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_06_SpeechBubble).Play(null);
-                     if((object) Melnoro.LogicManager.LogicManager.InterfaceManager != null) {Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("CheckRegressionSolved");} else {UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");};
+                     if(Melnoro.LogicManager.LogicManager.InterfaceManager != null) {Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("CheckRegressionSolved");} else {UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");};
                     }
                     else
                     {
                         Debug.Log("Play Sequence: null sequence");
-                     if((object) Melnoro.LogicManager.LogicManager.InterfaceManager != null) {Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("CheckRegressionSolved");} else {UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");};
+                     if(Melnoro.LogicManager.LogicManager.InterfaceManager != null) {Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("CheckRegressionSolved");} else {UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");};
                     }
                 }
             }
@@ -184,12 +184,12 @@ namespace Melnoro.Script.Generated
                     if((object) (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_06_SpeechBubble) != null)
                     {
                         (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_06_SpeechBubble).Play(null);
-                     if((object) Melnoro.LogicManager.LogicManager.InterfaceManager != null) {Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("CheckRegressionSolved");} else {UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");};
+                     if(Melnoro.LogicManager.LogicManager.InterfaceManager != null) {Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("CheckRegressionSolved");} else {UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");};
                     }
                     else
                     {
                         Debug.Log("Play Sequence: null sequence");
-                     if((object) Melnoro.LogicManager.LogicManager.InterfaceManager != null) {Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("CheckRegressionSolved");} else {UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");};
+                     if(Melnoro.LogicManager.LogicManager.InterfaceManager != null) {Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("CheckRegressionSolved");} else {UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");};
                     }
                 }
                 else
@@ -199,12 +199,12 @@ namespace Melnoro.Script.Generated
                     if((object) (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_06_SpeechBubble) != null)
                     {
                         (this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_06_SpeechBubble).Play(null);
-                     if((object) Melnoro.LogicManager.LogicManager.InterfaceManager != null) {Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("CheckRegressionSolved");} else {UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");};
+                     if(Melnoro.LogicManager.LogicManager.InterfaceManager != null) {Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("CheckRegressionSolved");} else {UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");};
                     }
                     else
                     {
                         Debug.Log("Play Sequence: null sequence");
-                     if((object) Melnoro.LogicManager.LogicManager.InterfaceManager != null) {Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("CheckRegressionSolved");} else {UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");};
+                     if(Melnoro.LogicManager.LogicManager.InterfaceManager != null) {Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("CheckRegressionSolved");} else {UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");};
                     }
                 }
             }

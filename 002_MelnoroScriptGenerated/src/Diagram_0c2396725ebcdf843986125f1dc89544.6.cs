@@ -1128,7 +1128,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (sceneVar_AntiqueShop_Interior_TalkErica_ProjectionCorrect != null)
 			{
-				sceneVar_AntiqueShop_Interior_TalkErica_ProjectionCorrect.Play((SequenceEnded)null);
+				sceneVar_AntiqueShop_Interior_TalkErica_ProjectionCorrect.Play(null);
 			}
 			else
 			{
