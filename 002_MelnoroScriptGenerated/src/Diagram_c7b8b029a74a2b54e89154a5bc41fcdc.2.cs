@@ -66,7 +66,7 @@ namespace Melnoro.Script.Generated
                         , "8e37e90e-1a73-4fde-a41d-470940350b06");
             flow_d251e96c_36d0_4d24_a559_7a3f2d90620b_ = new PosScriptAw_Build();
             flow_e4f950e0_5c64_4976_98a2_57a6cc34dbca_ = new PosScriptAw_Build();
-            flow_37fde8a4_ecc3_4407_9659_82e99ba68128_ = AddComponent<PosScriptEvent_HoverGameObject>(go, wh);
+            flow_37fde8a4_ecc3_4407_9659_82e99ba68128_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Car_Interaction);
             ((PosClickableObject)(flow_37fde8a4_ecc3_4407_9659_82e99ba68128_)).SetDiagramName("LakeHouse_Ext");
             flow_124abccb_3f81_4aa6_8125_e6864dd66144_ = new PosScriptAw_Propose();
             flow_c35ad26d_a469_4a83_a680_7e7ebc73de78_ = new PosScriptTopic_FirstHello(((Context)(this))
@@ -157,11 +157,12 @@ namespace Melnoro.Script.Generated
             flow_1615f1f5_ee9a_49f5_b32d_8e0b076a9649_ = new PosScriptAw_Propose();
             flow_46c0c6c6_ccae_4b3b_b268_f3a53ae3c9c5_ = new PosScriptSeq_Wait();
             flow_a873086c_8097_4a2d_b55b_bdf2d13b1d3c_ = new PosScriptAw_Build();
-            // The object wb carries two components, a pre-cognition listener and a hover target
-            // (line 151). Removing either one leaves the other working on its own.
-            flow_f559b159_3dc2_437d_b5bf_8891c5092121_ = AddComponent<PosScriptCognition_PreCognitionListener>(go, wb);
+            // The object sceneVar_CarTrunkPowderInCorner_Interaction carries two components, a
+            // pre-cognition listener and a hover target (line 151). Removing either one leaves the
+            // other working on its own.
+            flow_f559b159_3dc2_437d_b5bf_8891c5092121_ = AddComponent<PosScriptCognition_PreCognitionListener>(go, sceneVar_CarTrunkPowderInCorner_Interaction);
             ((PosClickableObject)(flow_f559b159_3dc2_437d_b5bf_8891c5092121_)).SetDiagramName("LakeHouse_Ext");
-            flow_d42a55ea_6b5d_410d_b608_8f49d4a7dcdd_ = AddComponent<PosScriptEvent_HoverGameObject>(go, wb);
+            flow_d42a55ea_6b5d_410d_b608_8f49d4a7dcdd_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_CarTrunkPowderInCorner_Interaction);
             ((PosClickableObject)(flow_d42a55ea_6b5d_410d_b608_8f49d4a7dcdd_)).SetDiagramName("LakeHouse_Ext");
             flow_7213ca53_1a38_4459_b596_9d93150b25b5_ = new PosScriptCon_AndBools();
             flow_a33b2f10_ee01_4b41_87ba_73cdd5c7f35e_ = new PosScriptAw_Propose();
@@ -174,9 +175,10 @@ namespace Melnoro.Script.Generated
             flow_386c2450_a423_4ae6_932a_6f5b30345bc9_ = new PosScriptMeta_DisableCollider();
             flow_8b8b4209_c5cb_45d3_b7ac_4bdffe0c63f2_ = new PosScriptCon_AndBools();
             flow_a5554c8d_1453_45d7_a634_7a6dbfe91fb6_ = new PosScriptAw_Propose();
-            // The object vx also carries both a hover target and a pre-cognition listener (line
-            // 172). That mirrors the pair on wb.
-            flow_34522df4_8132_440b_bf83_643f4a767096_ = AddComponent<PosScriptEvent_HoverGameObject>(go, vx);
+            // The object sceneVar_CarTrunkPackOfDrugs_Interaction also carries both a hover target
+            // and a pre-cognition listener (line 172). That mirrors the pair on
+            // sceneVar_CarTrunkPowderInCorner_Interaction.
+            flow_34522df4_8132_440b_bf83_643f4a767096_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_CarTrunkPackOfDrugs_Interaction);
             ((PosClickableObject)(flow_34522df4_8132_440b_bf83_643f4a767096_)).SetDiagramName("LakeHouse_Ext");
             flow_fe4c4aab_6028_41d9_aa3e_62b159d8e0c6_ = new PosScriptAw_Build();
             flow_e8e3081e_549c_4151_a46b_fc31aba57157_ = new PosScriptMeta_DisableCollider();
@@ -184,7 +186,7 @@ namespace Melnoro.Script.Generated
             flow_75ea053b_c415_4a66_8dac_c60f462e5db6_ = new PosScriptAw_Propose();
             flow_d953e8b1_27bc_4ec7_9faa_ee28c490696e_ = new PosScriptCon_AndBools();
             flow_78173a45_b01f_410e_b1ef_91b1ab090005_ = new PosScriptCognition_SetPreCognition();
-            flow_480d24b9_e6d9_44dc_807f_37130b542365_ = AddComponent<PosScriptCognition_PreCognitionListener>(go, vx);
+            flow_480d24b9_e6d9_44dc_807f_37130b542365_ = AddComponent<PosScriptCognition_PreCognitionListener>(go, sceneVar_CarTrunkPackOfDrugs_Interaction);
             ((PosClickableObject)(flow_480d24b9_e6d9_44dc_807f_37130b542365_)).SetDiagramName("LakeHouse_Ext");
             flow_00acabce_addb_4ab9_baa4_c7dc1066b233_ = new PosScriptCon_AndBools();
             flow_06f31bb8_78a8_41fb_a20f_477d00a2a295_ = new PosScriptMainMenu_SetSaveEnabled();
@@ -271,8 +273,9 @@ namespace Melnoro.Script.Generated
             flow_a33b2f10_ee01_4b41_87ba_73cdd5c7f35e_.Triggered += point_6d945972_fd72_46d3_bb54_f40a3e4cfd50_In;
             flow_46c0c6c6_ccae_4b3b_b268_f3a53ae3c9c5_.Triggered += point_7c87b8eb_400d_42ec_8c83_c2a083f2923a_In;
             flow_a56ff8e3_f6a5_4bcf_b3bf_2495b935aaf5_.After += point_9bc10d40_ef94_46ea_9d9f_d666f9b6f013_In;
-            // The wb hover feeds both the AND node (line 238) and the enable-collider point. The
-            // vx hover also reaches that same enable point (line 243).
+            // The sceneVar_CarTrunkPowderInCorner_Interaction hover feeds both the AND node (line
+            // 238) and the enable-collider point. The sceneVar_CarTrunkPackOfDrugs_Interaction hover
+            // also reaches that same enable point (line 243).
             flow_d42a55ea_6b5d_410d_b608_8f49d4a7dcdd_.Out += point_b133d1d6_c2e3_4f16_9dec_b303c471cd2b_In;
             flow_34522df4_8132_440b_bf83_643f4a767096_.Out += point_b133d1d6_c2e3_4f16_9dec_b303c471cd2b_In;
             flow_a5554c8d_1453_45d7_a634_7a6dbfe91fb6_.Triggered += point_855a883b_2abd_415c_b4b7_f0162fd72430_In;

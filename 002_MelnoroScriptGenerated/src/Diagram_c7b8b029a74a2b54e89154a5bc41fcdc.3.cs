@@ -82,10 +82,6 @@ namespace Melnoro.Script.Generated
             sceneVar_LakeHouse_Ext_GoTo_LakeHouseInt = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_GoTo_LakeHouseInt");
             sceneVar_LakeHouse_Ext_TalkCordelia_House_Look = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkCordelia_House_Look");
             sceneVar_Lakehouse_Interaction = FindSceneObject("Lakehouse_Interaction");
-            // Several short-named fields are bound to the same names as existing sceneVar fields.
-            // Each such field does its own lookup, so they refer to the same scene objects only as
-            // far as the lookup returns the same instance for a name.
-            vp = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_GoTo_LakeHouseInt");
             localVar_AlreadyVistedExt = false;
             sceneVar_LakeHouse_Ext_EnterThroughWindows = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_EnterThroughWindows");
             sceneVar_LakeHouse_Ext_ExitThroughDoor = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_ExitThroughDoor");
@@ -93,21 +89,11 @@ namespace Melnoro.Script.Generated
             sceneVar_LakeHouse_Ext_TalkCordelia_Door_UseItem_Keys = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkCordelia_Door_UseItem_Keys");
             sceneVar_LakeHouse_Ext_TalkCordelia_Window_Hand_WindowUnLocked = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkCordelia_Window_Hand_WindowUnLocked");
             sceneVar_Global_AutoWalk_EricaCordy = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalk_EricaCordy");
-            // Three fields in a row look up the same auto-walk sequence. Each is a separate lookup
-            // call, not a copy of the one before.
-            vq = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalk_EricaCordy");
-            vr = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalk_EricaCordy");
-            vs = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalk_EricaCordy");
             sceneVar_Car_Interaction = FindSceneObject("Car_Interaction");
-            vt = FindSceneObject("Lakehouse_Interaction");
             sceneVar_CarTrunkPackOfDrugs_Interaction = FindSceneObject("CarTrunkPackOfDrugs_Interaction");
             localVar_WindowOpen = false;
             sceneVar_CarTrunkPowderInCorner_Interaction = FindSceneObject("CarTrunkPowderInCorner_Interaction");
             sceneVar_LakeHouse_Ext_DestroyBroom = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_DestroyBroom");
-            // Three separate lookups of the same destroy-broom sequence.
-            vu = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_DestroyBroom");
-            vv = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_DestroyBroom");
-            vw = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_DestroyBroom");
             sceneVar_HintBook_AddPage_Hint_Lakehouse_Ext_01_EnterHouse = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_Lakehouse_Ext_01_EnterHouse");
             sceneVar_HintBook_RemovePage_Hint_Lakehouse_Ext_01_EnterHouse = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_Lakehouse_Ext_01_EnterHouse");
             sceneVar_HintBook_AddPage_Hint_Lakehouse_Ext_03_TryDoorNoKeys = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_Lakehouse_Ext_03_TryDoorNoKeys");
@@ -128,9 +114,6 @@ namespace Melnoro.Script.Generated
             sceneVar_LakeHouse_Ext_TalkCordelia_Powder_Hand = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkCordelia_Powder_Hand");
             sceneVar_LakeHouse_Ext_TalkCordelia_Drugs_Look = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkCordelia_Drugs_Look");
             sceneVar_LakeHouse_Ext_TalkCordelia_Drugs_Hand = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkCordelia_Drugs_Hand");
-            // This rebinds the trunk drug-pack interaction that is already held in another field.
-            // The same name is looked up again further down for several other short-named fields.
-            vx = FindSceneObject("CarTrunkPackOfDrugs_Interaction");
             localVar_Garbage1Moved = false;
             localVar_TrunkZoomedIn = false;
             sceneVar_LakeHouse_Ext_TalkCordelia_CarTrunk_Exit = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkCordelia_CarTrunk_Exit");
@@ -138,27 +121,17 @@ namespace Melnoro.Script.Generated
             sceneVar_ExitCloseupButton = FindSceneObject("ExitCloseupButton");
             sceneVar_CarTrunkGarbage3_Interaction = FindSceneObject("CarTrunkGarbage3_Interaction");
             sceneVar_CarTrunkGarbage2_Interaction = FindSceneObject("CarTrunkGarbage2_Interaction");
-            vy = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkCordelia_Garbage_Look");
             sceneVar_LakeHouse_Ext_TalkCordelia_WrongGarbage2_Hand = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkCordelia_WrongGarbage2_Hand");
             sceneVar_LakeHouse_Ext_TalkCordelia_WrongGarbage3_Hand = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkCordelia_WrongGarbage3_Hand");
             sceneVar_LakeHouse_Ext_TalkCordelia_Garbage_Hand_GunTaken = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkCordelia_Garbage_Hand_GunTaken");
             sceneVar_LakeHouse_Ext_TalkCordelia_Garbage_Hand_GunNotTaken = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkCordelia_Garbage_Hand_GunNotTaken");
-            // Two more fields bound to the gun-taken garbage sequence, which is already held by
-            // the sceneVar field just above.
-            vz = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkCordelia_Garbage_Hand_GunTaken");
-            wa = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkCordelia_Garbage_Hand_GunTaken");
             localVar_LatchRemoved = false;
-            wb = FindSceneObject("CarTrunkPowderInCorner_Interaction");
             localVar_Garbage3Moved = false;
             localVar_Garbage2Moved = false;
-            wc = FindSceneObject("CarTrunkPackOfDrugs_Interaction");
-            wd = FindSceneObject("CarTrunkPowderInCorner_Interaction");
             sceneVar_LakeHouse_Ext_CarTrunk_OpenFail = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_CarTrunk_OpenFail");
             sceneVar_Cutscene_DrugsPrecog = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cutscene_DrugsPrecog");
             sceneVar_LakeHouse_Ext_DestroyGun = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_DestroyGun");
-            we = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_DestroyGun");
             sceneVar_General_Walking_Enable = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
-            wf = FindSceneObject("CarTrunkGun_Interaction");
             sceneVar_HintBook_AddPage_Hint_Lakehouse_Ext_02_TryCarNoKeys = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_Lakehouse_Ext_02_TryCarNoKeys");
             sceneVar_HintBook_AddPage_Hint_Lakehouse_Ext_05_UncoverGun = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_Lakehouse_Ext_05_UncoverGun");
             sceneVar_HintBook_RemovePage_Hint_Lakehouse_Ext_05_UncoverGun = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_Lakehouse_Ext_05_UncoverGun");
@@ -169,40 +142,15 @@ namespace Melnoro.Script.Generated
             sceneVar_HintBook_AddPage_Hint_Lakehouse_Ext_08_GetDrugs = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_Lakehouse_Ext_08_GetDrugs");
             sceneVar_HintBook_RemovePage_Hint_Lakehouse_Int_05_UnlockCar = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_Lakehouse_Int_05_UnlockCar");
             sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith");
-            wg = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith");
-            wh = FindSceneObject("Car_Interaction");
             localVar_PowderPrecogged = false;
             sceneVar_LakeHouse_Ext_Garbage3Moved = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_Garbage3Moved");
             sceneVar_LakeHouse_Ext_Garbage2Moved = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_Garbage2Moved");
-            // This run binds the trunk garbage, gun and drug interactions several more times each
-            // by name. Changing one of these names means updating every line that uses it.
-            wi = FindSceneObject("CarTrunkPackOfDrugs_Interaction");
-            wj = FindSceneObject("CarTrunkGarbage2_Interaction");
-            wk = FindSceneObject("CarTrunkGarbage3_Interaction");
-            wl = FindSceneObject("CarTrunkGarbage3_Interaction");
-            wm = FindSceneObject("CarTrunkGarbage2_Interaction");
-            wn = FindSceneObject("CarTrunkGun_Interaction");
-            wo = FindSceneObject("CarTrunkGun_Interaction");
-            wp = FindSceneObject("CarTrunkGun_Interaction");
-            wq = FindSceneObject("CarTrunkGarbage_Interaction");
-            wr = FindSceneObject("CarTrunkGarbage_Interaction");
-            ws = FindSceneObject("CarTrunkGarbage_Interaction");
-            wt = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalk_EricaCordy");
             sceneVar_LakeHouse_Ext_TalkCordelia_Car_UseItem_KeithsKeys_Perpetual = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkCordelia_Car_UseItem_KeithsKeys_Perpetual");
-            wu = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalk_EricaCordy");
-            wv = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkCordelia_Car_UseItem_KeithsKeys_Perpetual");
             sceneVar_LakeHouse_Ext_Newspaper_PutDown = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_Newspaper_PutDown");
             localVar_PaperLifted = false;
-            ww = FindSceneObject("CarTrunkGarbage_Interaction");
-            wx = FindSceneObject("CarTrunkGun_Interaction");
             sceneVar_LakeHouse_Ext_Newspaper_RaiseInstant = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_Newspaper_RaiseInstant");
-            wy = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_Newspaper_RaiseInstant");
             sceneVar_LakeHouse_Ext_LatchOpen = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_LatchOpen");
-            wz = FindSceneObject("CarTrunkPowderInCorner_Interaction");
-            xa = FindSceneObject("CarTrunkPowderInCorner_Interaction");
-            xb = FindSceneObject("CarTrunkPackOfDrugs_Interaction");
             sceneVar_HintBook_AddPage_Hint_Lakehouse_Ext_07_CogOnCar = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_Lakehouse_Ext_07_CogOnCar");
-            xc = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_Newspaper_RaiseInstant");
             sceneVar_LakeHouse_Ext_TalkEricaCordelia_FirstTime = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkEricaCordelia_FirstTime");
             sceneVar_LakeHouse_Ext_TalkEricaCordelia_Towel_PostCog = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkEricaCordelia_Towel_PostCog");
             sceneVar_LakeHouse_Ext_TalkEricaCordelia_WhatsItGoingToBe = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkEricaCordelia_WhatsItGoingToBe");
@@ -215,9 +163,6 @@ namespace Melnoro.Script.Generated
             sceneVar_LakeHouse_Ext_GoTo_LakehouseInt_NoFade = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_GoTo_LakehouseInt_NoFade");
             sceneVar_LakeHouse_Ext_TalkEricaCordelia_FirstTime_Intro = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkEricaCordelia_FirstTime_Intro");
             sceneVar_LakeHouse_Ext_TalkEricaCordelia_FirstTime_Intro_B = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkEricaCordelia_FirstTime_Intro_B");
-            xd = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
-            xe = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
-            xf = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
             sceneVar_LakeHouse_Ext_DestroyCar = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_DestroyCar");
             sceneVar_LakeHouse_Ext_CarInteractionsDone = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_CarInteractionsDone");
             sceneVar_LakeHouse_Ext_TalkCordelia_Broom_Hand_Taken = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Ext_TalkCordelia_Broom_Hand_Taken");

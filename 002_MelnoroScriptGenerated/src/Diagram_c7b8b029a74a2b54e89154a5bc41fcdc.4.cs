@@ -138,9 +138,10 @@ namespace Melnoro.Script.Generated
 		public void point_318cb76d_6d0b_4636_bdf1_08a301b9432f_In([In] object sender, [In] EventArgs args)
 		{
 			// This runs the intro chain: Walking_Disable, Intro_EricaEnter, Intro_B,
-			// FirstTime_Intro, FirstTime, FirstTime_Part2, then xe. A step with a callback hands
-			// the rest of the chain to its After handler. When a step's sequence is null, the rest
-			// of the chain is inlined here, so skipping a missing step never stalls the chain.
+			// FirstTime_Intro, FirstTime, FirstTime_Part2, then Walking_Disable again. A step with a
+			// callback hands the rest of the chain to its After handler. When a step's sequence is
+			// null, the rest of the chain is inlined here, so skipping a missing step never stalls
+			// the chain.
 			if (sceneVar_General_Walking_Disable != null)
 			{
 				// No callback is given here, so the next step starts at once and does not wait for
@@ -177,9 +178,9 @@ namespace Melnoro.Script.Generated
 								else
 								{
 									UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
-									if (xe != null)
+									if (sceneVar_General_Walking_Disable != null)
 									{
-										xe.Play((SequenceEnded)null);
+										sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
 									}
 									else
 									{
@@ -217,9 +218,9 @@ namespace Melnoro.Script.Generated
 								else
 								{
 									UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
-									if (xe != null)
+									if (sceneVar_General_Walking_Disable != null)
 									{
-										xe.Play((SequenceEnded)null);
+										sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
 									}
 									else
 									{
@@ -266,9 +267,9 @@ namespace Melnoro.Script.Generated
 								else
 								{
 									UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
-									if (xe != null)
+									if (sceneVar_General_Walking_Disable != null)
 									{
-										xe.Play((SequenceEnded)null);
+										sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
 									}
 									else
 									{
@@ -303,9 +304,9 @@ namespace Melnoro.Script.Generated
 								else
 								{
 									UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
-									if (xe != null)
+									if (sceneVar_General_Walking_Disable != null)
 									{
-										xe.Play((SequenceEnded)null);
+										sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
 									}
 									else
 									{
@@ -350,9 +351,9 @@ namespace Melnoro.Script.Generated
 						else
 						{
 							UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
-							if (xe != null)
+							if (sceneVar_General_Walking_Disable != null)
 							{
-								xe.Play((SequenceEnded)null);
+								sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
 							}
 							else
 							{
@@ -387,9 +388,9 @@ namespace Melnoro.Script.Generated
 						else
 						{
 							UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
-							if (xe != null)
+							if (sceneVar_General_Walking_Disable != null)
 							{
-								xe.Play((SequenceEnded)null);
+								sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
 							}
 							else
 							{
@@ -419,9 +420,9 @@ namespace Melnoro.Script.Generated
 				else
 				{
 					UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
-					if (xe != null)
+					if (sceneVar_General_Walking_Disable != null)
 					{
-						xe.Play((SequenceEnded)null);
+						sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
 					}
 					else
 					{
@@ -445,9 +446,9 @@ namespace Melnoro.Script.Generated
 			else
 			{
 				UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
-				if (xe != null)
+				if (sceneVar_General_Walking_Disable != null)
 				{
-					xe.Play((SequenceEnded)null);
+					sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
 				}
 				else
 				{
@@ -460,10 +461,11 @@ namespace Melnoro.Script.Generated
 		// endpoint After (TalkEricaCordelia_FirstTime_Part2) Start
 		public void point_b0be28ba_5267_46e0_9954_ecdc5c6c522e_After([In] object sender, [In] EventArgs args)
 		{
-			// xe is the last step of the chain, so it needs no callback.
-			if (xe != null)
+			// sceneVar_General_Walking_Disable is the last step of the chain, so it needs no
+			// callback.
+			if (sceneVar_General_Walking_Disable != null)
 			{
-				xe.Play((SequenceEnded)null);
+				sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
 			}
 			else
 			{
@@ -505,11 +507,11 @@ namespace Melnoro.Script.Generated
 				// The flag is set before the sequence plays, so a second request while the raise
 				// is running takes the already-lifted branch.
 				localVar_PaperLifted = true;
-				if (wy != null)
+				if (sceneVar_LakeHouse_Ext_Newspaper_RaiseInstant != null)
 				{
 					// The return to the caller is deferred to the After handler, so the caller
 					// resumes only once the raise has finished.
-					wy.Play(point_a879194d_9e07_4ba3_8f61_9ee24a0e7e53_After);
+					sceneVar_LakeHouse_Ext_Newspaper_RaiseInstant.Play(point_a879194d_9e07_4ba3_8f61_9ee24a0e7e53_After);
 				}
 				else
 				{
@@ -585,8 +587,9 @@ namespace Melnoro.Script.Generated
 		// endpoint In (SaveLoad) Start
 		public void point_5fac04eb_9690_457a_831c_fe66335cb761_In([In] object sender, [In] EventArgs args)
 		{
-			// Whether or not the save/load sequence exists, Friend_Hide is cleared before xd
-			// plays. The null branch repeats the After handler inline.
+			// Whether or not the save/load sequence exists, Friend_Hide is cleared before
+			// sceneVar_General_Walking_Disable plays. The null branch repeats the After handler
+			// inline.
 			if (sceneVar_LakeHouse_Ext_TalkEricaCordelia_Towel_PostCog_SaveLoad != null)
 			{
 				sceneVar_LakeHouse_Ext_TalkEricaCordelia_Towel_PostCog_SaveLoad.Play(point_5fac04eb_9690_457a_831c_fe66335cb761_After);
@@ -595,9 +598,9 @@ namespace Melnoro.Script.Generated
 			{
 				UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 				_GlobalVariables_.Friend_Hide = false;
-				if (xd != null)
+				if (sceneVar_General_Walking_Disable != null)
 				{
-					xd.Play((SequenceEnded)null);
+					sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
 				}
 				else
 				{
@@ -610,9 +613,9 @@ namespace Melnoro.Script.Generated
 		public void point_5fac04eb_9690_457a_831c_fe66335cb761_After([In] object sender, [In] EventArgs args)
 		{
 			_GlobalVariables_.Friend_Hide = false;
-			if (xd != null)
+			if (sceneVar_General_Walking_Disable != null)
 			{
-				xd.Play((SequenceEnded)null);
+				sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
 			}
 			else
 			{

@@ -40,20 +40,20 @@ namespace Melnoro.Script.Generated {
 						Debug.Log("Play Sequence: null sequence");
 						if (sceneVar_LakeHouse_Ext_TalkEricaCordelia_WhatsItGoingToBe != null) {
 							sceneVar_LakeHouse_Ext_TalkEricaCordelia_WhatsItGoingToBe.Play(point_5f087b72_d9c2_447f_a3f0_4237fc303de2_After);
-							// This wait point and xf start right away, beside the talk, not after
-							// it; only the move indoors is held back until the talk's After
-							// callback.
+							// This wait point and sceneVar_General_Walking_Enable start right
+							// away, beside the talk, not after it; only the move indoors is held
+							// back until the talk's After callback.
 							that.point_0ada8f06_5189_4b59_bc63_b7fc1ddf253c_Wait(sender, null);
-							if (xf != null) {
-								xf.Play();
+							if (sceneVar_General_Walking_Enable != null) {
+								sceneVar_General_Walking_Enable.Play();
 							} else {
 								Debug.Log("Play Sequence: null sequence");
 							}
 						} else {
 							Debug.Log("Play Sequence: null sequence");
 							that.point_0ada8f06_5189_4b59_bc63_b7fc1ddf253c_Wait(sender, null);
-							if (xf != null) {
-								xf.Play();
+							if (sceneVar_General_Walking_Enable != null) {
+								sceneVar_General_Walking_Enable.Play();
 							} else {
 								Debug.Log("Play Sequence: null sequence");
 							}
@@ -81,16 +81,16 @@ namespace Melnoro.Script.Generated {
 				if (sceneVar_LakeHouse_Ext_TalkEricaCordelia_WhatsItGoingToBe != null) {
 					sceneVar_LakeHouse_Ext_TalkEricaCordelia_WhatsItGoingToBe.Play(point_5f087b72_d9c2_447f_a3f0_4237fc303de2_After);
 					that.point_0ada8f06_5189_4b59_bc63_b7fc1ddf253c_Wait(sender, null);
-					if (xf != null) {
-						xf.Play();
+					if (sceneVar_General_Walking_Enable != null) {
+						sceneVar_General_Walking_Enable.Play();
 					} else {
 						Debug.Log("Play Sequence: null sequence");
 					}
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 					that.point_0ada8f06_5189_4b59_bc63_b7fc1ddf253c_Wait(sender, null);
-					if (xf != null) {
-						xf.Play();
+					if (sceneVar_General_Walking_Enable != null) {
+						sceneVar_General_Walking_Enable.Play();
 					} else {
 						Debug.Log("Play Sequence: null sequence");
 					}
@@ -112,16 +112,16 @@ namespace Melnoro.Script.Generated {
 			if (sceneVar_LakeHouse_Ext_TalkEricaCordelia_WhatsItGoingToBe != null) {
 				sceneVar_LakeHouse_Ext_TalkEricaCordelia_WhatsItGoingToBe.Play(point_5f087b72_d9c2_447f_a3f0_4237fc303de2_After);
 				that.point_0ada8f06_5189_4b59_bc63_b7fc1ddf253c_Wait(sender, null);
-				if (xf != null) {
-					xf.Play();
+				if (sceneVar_General_Walking_Enable != null) {
+					sceneVar_General_Walking_Enable.Play();
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 				that.point_0ada8f06_5189_4b59_bc63_b7fc1ddf253c_Wait(sender, null);
-				if (xf != null) {
-					xf.Play();
+				if (sceneVar_General_Walking_Enable != null) {
+					sceneVar_General_Walking_Enable.Play();
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}
@@ -147,12 +147,12 @@ namespace Melnoro.Script.Generated {
 		}
 
 		public void point_397de2b3_5c0d_4337_b91f_9714c606ff25_In([In] object sender, [In] EventArgs args) {
-			flow_397de2b3_5c0d_4337_b91f_9714c606ff25_.In(wx);
+			flow_397de2b3_5c0d_4337_b91f_9714c606ff25_.In(sceneVar_CarTrunkGun_Interaction);
 		}
 
 		public void point_f00b66b5_061a_4625_9c5e_60f4c4f4a568_In([In] object sender, [In] EventArgs args) {
 			Diagram_c7b8b029a74a2b54e89154a5bc41fcdc that = this;
-			flow_f00b66b5_061a_4625_9c5e_60f4c4f4a568_.In(ww);
+			flow_f00b66b5_061a_4625_9c5e_60f4c4f4a568_.In(sceneVar_CarTrunkGarbage_Interaction);
 			that.point_397de2b3_5c0d_4337_b91f_9714c606ff25_In(flow_f00b66b5_061a_4625_9c5e_60f4c4f4a568_, null);
 		}
 
@@ -332,8 +332,9 @@ namespace Melnoro.Script.Generated {
 
 		/// <summary>
 		/// Opening the door once it is unlocked clears the through-the-window flag, so the house is
-		/// entered by the door. The unlock sequence is followed by vp and then, if the key is Out,
-		/// by the no-keys hint check. Before unlocking, only the locked-door talk plays.
+		/// entered by the door. The unlock sequence is followed by
+		/// sceneVar_LakeHouse_Ext_GoTo_LakeHouseInt and then, if the key is Out, by the no-keys hint
+		/// check. Before unlocking, only the locked-door talk plays.
 		/// </summary>
 		public void point_8602dabe_4aaa_443a_8993_7c62cbab0e96_In([In] object sender, [In] EventArgs args) {
 			Diagram_c7b8b029a74a2b54e89154a5bc41fcdc that = this;
@@ -343,8 +344,8 @@ namespace Melnoro.Script.Generated {
 					sceneVar_LakeHouse_Ext_TalkCordelia_Door_Open_AfterUnlocking.Play(point_0082c728_9d10_4c95_a24c_96d301511236_After);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
-					if (vp != null) {
-						vp.Play();
+					if (sceneVar_LakeHouse_Ext_GoTo_LakeHouseInt != null) {
+						sceneVar_LakeHouse_Ext_GoTo_LakeHouseInt.Play();
 						InventoryItemStatus iis;
 						switch (iis = _GlobalVariables_.LakeHouseKey.Status) {
 						case InventoryItemStatus.Out:
@@ -372,12 +373,12 @@ namespace Melnoro.Script.Generated {
 
 		/// <summary>
 		/// Shared with the null-sequence path above. The hint is checked against the key status
-		/// after vp starts, not after vp ends.
+		/// after sceneVar_LakeHouse_Ext_GoTo_LakeHouseInt starts, not after it ends.
 		/// </summary>
 		public void point_0082c728_9d10_4c95_a24c_96d301511236_After([In] object sender, [In] EventArgs args) {
 			Diagram_c7b8b029a74a2b54e89154a5bc41fcdc that = this;
-			if (vp != null) {
-				vp.Play();
+			if (sceneVar_LakeHouse_Ext_GoTo_LakeHouseInt != null) {
+				sceneVar_LakeHouse_Ext_GoTo_LakeHouseInt.Play();
 				InventoryItemStatus iis;
 				switch (iis = _GlobalVariables_.LakeHouseKey.Status) {
 				case InventoryItemStatus.Out:
@@ -449,15 +450,16 @@ namespace Melnoro.Script.Generated {
 		}
 
 		/// <summary>
-		/// With the car unlocked, wu plays and then the perpetual keys talk. localVar_TrunkZoomedIn
-		/// is set and the point that sends false is called after either step, so the trunk handler
-		/// above stops reacting. With the car locked, the fail path below runs.
+		/// With the car unlocked, sceneVar_Global_AutoWalk_EricaCordy plays and then the perpetual
+		/// keys talk. localVar_TrunkZoomedIn is set and the point that sends false is called after
+		/// either step, so the trunk handler above stops reacting. With the car locked, the fail
+		/// path below runs.
 		/// </summary>
 		public void point_bd95102a_6146_44e7_8c43_e11faa6a8d47_In([In] object sender, [In] EventArgs args) {
 			Diagram_c7b8b029a74a2b54e89154a5bc41fcdc that = this;
 			if (localVar_CarUnlocked) {
-				if (wu != null) {
-					wu.Play(point_9b57a06e_e64e_4cd4_850f_58a0100d9b8b_After);
+				if (sceneVar_Global_AutoWalk_EricaCordy != null) {
+					sceneVar_Global_AutoWalk_EricaCordy.Play(point_9b57a06e_e64e_4cd4_850f_58a0100d9b8b_After);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 					if (sceneVar_LakeHouse_Ext_TalkCordelia_Car_UseItem_KeithsKeys_Perpetual != null) {

@@ -63,7 +63,8 @@ namespace Melnoro.Script.Generated
       public void point_985a40a0_404c_4376_b967_87b2727c68db_In ([In] object sender, [In] EventArgs args) {
          flow_985a40a0_404c_4376_b967_87b2727c68db_.In();
          // FirstTime picks the one-off reaction: the first pass plays the keys cutscene and
-         // updates the hint book. Every later pass falls to Otherwise and only plays wv.
+         // updates the hint book. Every later pass falls to Otherwise and only plays
+         // sceneVar_LakeHouse_Ext_TalkCordelia_Car_UseItem_KeithsKeys_Perpetual.
          if (flow_985a40a0_404c_4376_b967_87b2727c68db_.FirstTime) {
             if (this.sceneVar_LakeHouse_Ext_TalkCordelia_Car_UseItem_KeithsKeys != null) {
                this.sceneVar_LakeHouse_Ext_TalkCordelia_Car_UseItem_KeithsKeys.Play(this.point_e86ad4be_430e_4081_b8c8_4eba51000b34_After);
@@ -122,8 +123,8 @@ namespace Melnoro.Script.Generated
          // FirstTime and Otherwise are tested separately rather than with else, so whichever the
          // flow reports on this pass decides the branch.
          if (flow_985a40a0_404c_4376_b967_87b2727c68db_.Otherwise) {
-            if (this.wv != null) {
-               this.wv.Play(null);
+            if (this.sceneVar_LakeHouse_Ext_TalkCordelia_Car_UseItem_KeithsKeys_Perpetual != null) {
+               this.sceneVar_LakeHouse_Ext_TalkCordelia_Car_UseItem_KeithsKeys_Perpetual.Play(null);
             }
             else {
                Debug.Log("Play Sequence: null sequence");
@@ -182,7 +183,7 @@ namespace Melnoro.Script.Generated
 
       /* point_0a5eae6f_f3ea_4506_b654_2b925c292f94 In */
       public void point_0a5eae6f_f3ea_4506_b654_2b925c292f94_In ([In] object sender, [In] EventArgs args) {
-         flow_0a5eae6f_f3ea_4506_b654_2b925c292f94_.In(wq);
+         flow_0a5eae6f_f3ea_4506_b654_2b925c292f94_.In(sceneVar_CarTrunkGarbage_Interaction);
       }
 
       /* point_258dba8e_05c3_44b5_a17b_7736d82e0062 In */
@@ -204,7 +205,7 @@ namespace Melnoro.Script.Generated
 
       /* point_4b1bb838_aaec_469f_9eaa_095df4a5cd40 In */
       public void point_4b1bb838_aaec_469f_9eaa_095df4a5cd40_In ([In] object sender, [In] EventArgs args) {
-         flow_4b1bb838_aaec_469f_9eaa_095df4a5cd40_.In(wl);
+         flow_4b1bb838_aaec_469f_9eaa_095df4a5cd40_.In(sceneVar_CarTrunkGarbage3_Interaction);
       }
 
       /* point_6faf00a1_88f0_4d64_a253_8e768f56eeec Set */
@@ -217,23 +218,23 @@ namespace Melnoro.Script.Generated
          localVar_TrunkZoomedIn = true;
          // The flow is reset with false before the trunk sequence starts.
          this.point_415cc628_5a77_4e06_bd91_059455dea595_In(sender, null);
-         // The auto-walk marker is assigned before wt starts, so it is already in place whenever
-         // that sequence runs.
+         // The auto-walk marker is assigned before sceneVar_Global_AutoWalk_EricaCordy starts, so
+         // it is already in place whenever that sequence runs.
          _GlobalVariables_.AutoWalkMarker = "EventMarker_OpenTrunk";
-         if (this.wt != null) {
-            this.wt.Play(this.point_fe5adda8_de38_4e55_8211_032a40eebb6b_After);
+         if (this.sceneVar_Global_AutoWalk_EricaCordy != null) {
+            this.sceneVar_Global_AutoWalk_EricaCordy.Play(this.point_fe5adda8_de38_4e55_8211_032a40eebb6b_After);
          }
          else {
             Debug.Log("Play Sequence: null sequence");
-            // Without wt, the trunk outcome runs straight away so the keys reaction and hint-book
-            // updates still happen.
+            // Without sceneVar_Global_AutoWalk_EricaCordy, the trunk outcome runs straight away so
+            // the keys reaction and hint-book updates still happen.
             this.point_985a40a0_404c_4376_b967_87b2727c68db_In(sender, null);
          }
       }
       /* point_fe5adda8_de38_4e55_8211_032a40eebb6b After */
       public void point_fe5adda8_de38_4e55_8211_032a40eebb6b_After ([In] object sender, [In] EventArgs args) {
-         // Continues the trunk opening once wt has finished, so the keys reaction never overlaps
-         // it.
+         // Continues the trunk opening once sceneVar_Global_AutoWalk_EricaCordy has finished, so
+         // the keys reaction never overlaps it.
          this.point_985a40a0_404c_4376_b967_87b2727c68db_In(sender, null);
       }
 
@@ -285,12 +286,13 @@ namespace Melnoro.Script.Generated
       public void point_88e0dd08_186a_4314_be19_337384bebc16_In ([In] object sender, [In] EventArgs args) {
          if (this.sceneVar_LakeHouse_Ext_Garbage3Moved != null) {
             this.sceneVar_LakeHouse_Ext_Garbage3Moved.Play(null);
-            // point_4b1bb838_aaec_469f_9eaa_095df4a5cd40_In and wa run on both branches, so a
+            // point_4b1bb838_aaec_469f_9eaa_095df4a5cd40_In and
+            // sceneVar_LakeHouse_Ext_TalkCordelia_Garbage_Hand_GunTaken run on both branches, so a
             // missing move sequence never blocks them. They start right after the move sequence,
             // not after it completes.
             this.point_4b1bb838_aaec_469f_9eaa_095df4a5cd40_In(sender, null);
-            if (this.wa != null) {
-               this.wa.Play(null);
+            if (this.sceneVar_LakeHouse_Ext_TalkCordelia_Garbage_Hand_GunTaken != null) {
+               this.sceneVar_LakeHouse_Ext_TalkCordelia_Garbage_Hand_GunTaken.Play(null);
             }
             else {
                Debug.Log("Play Sequence: null sequence");
@@ -299,8 +301,8 @@ namespace Melnoro.Script.Generated
          else {
             Debug.Log("Play Sequence: null sequence");
             this.point_4b1bb838_aaec_469f_9eaa_095df4a5cd40_In(sender, null);
-            if (this.wa != null) {
-               this.wa.Play(null);
+            if (this.sceneVar_LakeHouse_Ext_TalkCordelia_Garbage_Hand_GunTaken != null) {
+               this.sceneVar_LakeHouse_Ext_TalkCordelia_Garbage_Hand_GunTaken.Play(null);
             }
             else {
                Debug.Log("Play Sequence: null sequence");
@@ -310,12 +312,13 @@ namespace Melnoro.Script.Generated
 
       /* point_86d59ed5_eb87_46d8_b17a_d45bf9580729 Set */
       public void point_86d59ed5_eb87_46d8_b17a_d45bf9580729_Set ([In] object sender, [In] EventArgs args) {
-         // A successful window open first walks to its marker through vq. The outcome is then
-         // handled in point_fc335606_82dd_44b0_95d1_9941935ea064_After, or inline below if vq is
+         // A successful window open first walks to its marker through
+         // sceneVar_Global_AutoWalk_EricaCordy. The outcome is then handled in
+         // point_fc335606_82dd_44b0_95d1_9941935ea064_After, or inline below if that sequence is
          // missing.
          _GlobalVariables_.AutoWalkMarker = "EventMarker_CordeliaWindowOpenSuccess";
-         if (this.vq != null) {
-            this.vq.Play(this.point_fc335606_82dd_44b0_95d1_9941935ea064_After);
+         if (this.sceneVar_Global_AutoWalk_EricaCordy != null) {
+            this.sceneVar_Global_AutoWalk_EricaCordy.Play(this.point_fc335606_82dd_44b0_95d1_9941935ea064_After);
          }
          else {
             Debug.Log("Play Sequence: null sequence");
@@ -413,8 +416,9 @@ namespace Melnoro.Script.Generated
 
       /* point_b32c68f4_7ca4_4e26_aaf7_43c04c09d3aa In */
       public void point_b32c68f4_7ca4_4e26_aaf7_43c04c09d3aa_In ([In] object sender, [In] EventArgs args) {
-         // The flow takes wp first, then passes itself on as sender to the handler that feeds wq.
-         flow_b32c68f4_7ca4_4e26_aaf7_43c04c09d3aa_.In(wp);
+         // The flow takes sceneVar_CarTrunkGun_Interaction first, then passes itself on as sender
+         // to the handler that feeds sceneVar_CarTrunkGarbage_Interaction.
+         flow_b32c68f4_7ca4_4e26_aaf7_43c04c09d3aa_.In(sceneVar_CarTrunkGun_Interaction);
          this.point_0a5eae6f_f3ea_4506_b654_2b925c292f94_In(flow_b32c68f4_7ca4_4e26_aaf7_43c04c09d3aa_, null);
       }
 
@@ -430,8 +434,8 @@ namespace Melnoro.Script.Generated
 
       /* point_e0ebde76_f5f5_46a5_ad34_510c8c804816 In */
       public void point_e0ebde76_f5f5_46a5_ad34_510c8c804816_In ([In] object sender, [In] EventArgs args) {
-         if (this.vy != null) {
-            this.vy.Play(null);
+         if (this.sceneVar_LakeHouse_Ext_TalkCordelia_Garbage_Look != null) {
+            this.sceneVar_LakeHouse_Ext_TalkCordelia_Garbage_Look.Play(null);
          }
          else {
             Debug.Log("Play Sequence: null sequence");
@@ -440,7 +444,7 @@ namespace Melnoro.Script.Generated
 
       /* point_ea05afce_2e82_46e1_a61f_50ab91e55fdc In */
       public void point_ea05afce_2e82_46e1_a61f_50ab91e55fdc_In ([In] object sender, [In] EventArgs args) {
-         flow_ea05afce_2e82_46e1_a61f_50ab91e55fdc_.In(wm);
+         flow_ea05afce_2e82_46e1_a61f_50ab91e55fdc_.In(sceneVar_CarTrunkGarbage2_Interaction);
       }
 
       /* point_ec304f9f_a68f_4ee2_88c9_7bf1f32b0cb9 In */
@@ -460,8 +464,8 @@ namespace Melnoro.Script.Generated
          // This is the second failure marker. Both failure paths end on the same window-locked
          // line and differ only in the walk marker and the walk sequence.
          _GlobalVariables_.AutoWalkMarker = "EventMarker_CordeliaWindowOpenFail_2";
-         if (this.vs != null) {
-            this.vs.Play(this.point_793c3b08_5539_4f97_883a_c195400aae67_After);
+         if (this.sceneVar_Global_AutoWalk_EricaCordy != null) {
+            this.sceneVar_Global_AutoWalk_EricaCordy.Play(this.point_793c3b08_5539_4f97_883a_c195400aae67_After);
          }
          else {
             Debug.Log("Play Sequence: null sequence");
@@ -475,7 +479,8 @@ namespace Melnoro.Script.Generated
       }
       /* point_793c3b08_5539_4f97_883a_c195400aae67 After */
       public void point_793c3b08_5539_4f97_883a_c195400aae67_After ([In] object sender, [In] EventArgs args) {
-         // Runs after vs has finished, so the locked line does not overlap the walk.
+         // Runs after sceneVar_Global_AutoWalk_EricaCordy has finished, so the locked line does
+         // not overlap the walk.
          if (this.sceneVar_LakeHouse_Ext_TalkCordelia_Window_Hand_WindowLocked != null) {
             this.sceneVar_LakeHouse_Ext_TalkCordelia_Window_Hand_WindowLocked.Play(null);
          }
@@ -500,7 +505,7 @@ namespace Melnoro.Script.Generated
 
       /* point_bd843f41_5771_448e_a39b_a28307e4cc41 Set */
       public void point_bd843f41_5771_448e_a39b_a28307e4cc41_Set ([In] object sender, [In] EventArgs args) {
-         // This is the first failure marker. It uses the shared auto-walk sequence rather than vs.
+         // This is the first failure marker. It walks there with the shared auto-walk sequence.
          _GlobalVariables_.AutoWalkMarker = "EventMarker_CordeliaWindowOpenFail_1";
          if (this.sceneVar_Global_AutoWalk_EricaCordy != null) {
             this.sceneVar_Global_AutoWalk_EricaCordy.Play(this.point_54741660_ce67_4221_af11_0535c497546a_After);
@@ -532,20 +537,21 @@ namespace Melnoro.Script.Generated
       public void point_fc10c782_49f7_40b3_8358_e8e699bf8855_In ([In] object sender, [In] EventArgs args) {
          if (this.sceneVar_LakeHouse_Ext_Garbage2Moved != null) {
             this.sceneVar_LakeHouse_Ext_Garbage2Moved.Play(null);
-            if (this.vz != null) {
-               this.vz.Play(null);
+            if (this.sceneVar_LakeHouse_Ext_TalkCordelia_Garbage_Hand_GunTaken != null) {
+               this.sceneVar_LakeHouse_Ext_TalkCordelia_Garbage_Hand_GunTaken.Play(null);
             }
             else {
                Debug.Log("Play Sequence: null sequence");
             }
-            // This runs on both branches after vz is started. It does not wait for the move
-            // sequence or vz to complete.
+            // This runs on both branches after
+            // sceneVar_LakeHouse_Ext_TalkCordelia_Garbage_Hand_GunTaken is started. It does not wait
+            // for the move sequence or that talk to complete.
             this.point_ea05afce_2e82_46e1_a61f_50ab91e55fdc_In(sender, null);
          }
          else {
             Debug.Log("Play Sequence: null sequence");
-            if (this.vz != null) {
-               this.vz.Play(null);
+            if (this.sceneVar_LakeHouse_Ext_TalkCordelia_Garbage_Hand_GunTaken != null) {
+               this.sceneVar_LakeHouse_Ext_TalkCordelia_Garbage_Hand_GunTaken.Play(null);
             }
             else {
                Debug.Log("Play Sequence: null sequence");

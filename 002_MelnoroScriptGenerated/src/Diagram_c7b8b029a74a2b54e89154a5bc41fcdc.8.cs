@@ -322,7 +322,7 @@ namespace Melnoro.Script.Generated
         
         public void point_66bdd079_391a_4470_843b_0bd62605c406_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
-            flow_66bdd079_391a_4470_843b_0bd62605c406_.In(wb);
+            flow_66bdd079_391a_4470_843b_0bd62605c406_.In(sceneVar_CarTrunkPowderInCorner_Interaction);
         }
         
         public void point_78a229b7_11c4_4466_bff1_a916b4abf708_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
@@ -411,7 +411,7 @@ namespace Melnoro.Script.Generated
         public void point_84ba8a68_b5d2_4b72_a53b_4850705beffa_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             Diagram_c7b8b029a74a2b54e89154a5bc41fcdc diagram = this;
-            flow_84ba8a68_b5d2_4b72_a53b_4850705beffa_.In(wc);
+            flow_84ba8a68_b5d2_4b72_a53b_4850705beffa_.In(sceneVar_CarTrunkPackOfDrugs_Interaction);
             diagram.point_b994b660_6838_4bf5_b687_6242ceb1d9cc_In(flow_84ba8a68_b5d2_4b72_a53b_4850705beffa_, null);
         }
         
@@ -422,7 +422,7 @@ namespace Melnoro.Script.Generated
         public void point_b994b660_6838_4bf5_b687_6242ceb1d9cc_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             Diagram_c7b8b029a74a2b54e89154a5bc41fcdc diagram = this;
-            flow_b994b660_6838_4bf5_b687_6242ceb1d9cc_.In(wd);
+            flow_b994b660_6838_4bf5_b687_6242ceb1d9cc_.In(sceneVar_CarTrunkPowderInCorner_Interaction);
             localVar_LatchRemoved = true;
             diagram.point_7c87b8eb_400d_42ec_8c83_c2a083f2923a_In(sender, null);
         }
@@ -430,9 +430,9 @@ namespace Melnoro.Script.Generated
         public void point_7c87b8eb_400d_42ec_8c83_c2a083f2923a_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             Diagram_c7b8b029a74a2b54e89154a5bc41fcdc diagram = this;
-            flow_7c87b8eb_400d_42ec_8c83_c2a083f2923a_.In(xa);
-            // Goes on to xb only when the flow sets its Out flag. Otherwise the chain stops here,
-            // with the latch already marked as removed.
+            flow_7c87b8eb_400d_42ec_8c83_c2a083f2923a_.In(sceneVar_CarTrunkPowderInCorner_Interaction);
+            // Goes on to sceneVar_CarTrunkPackOfDrugs_Interaction only when the flow sets its Out
+            // flag. Otherwise the chain stops here, with the latch already marked as removed.
             if (flow_7c87b8eb_400d_42ec_8c83_c2a083f2923a_.Out)
             {
                 diagram.point_4cd633d3_9bd1_4134_a12c_e55db329c2dc_In(flow_7c87b8eb_400d_42ec_8c83_c2a083f2923a_, null);
@@ -441,7 +441,7 @@ namespace Melnoro.Script.Generated
         
         public void point_4cd633d3_9bd1_4134_a12c_e55db329c2dc_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
-            flow_4cd633d3_9bd1_4134_a12c_e55db329c2dc_.In(xb);
+            flow_4cd633d3_9bd1_4134_a12c_e55db329c2dc_.In(sceneVar_CarTrunkPackOfDrugs_Interaction);
         }
         
         /// <summary>
@@ -461,7 +461,7 @@ namespace Melnoro.Script.Generated
         
         public void point_386c2450_a423_4ae6_932a_6f5b30345bc9_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
-            flow_386c2450_a423_4ae6_932a_6f5b30345bc9_.In(wo);
+            flow_386c2450_a423_4ae6_932a_6f5b30345bc9_.In(sceneVar_CarTrunkGun_Interaction);
         }
         
         public void point_a56ff8e3_f6a5_4bcf_b3bf_2495b935aaf5_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
@@ -472,7 +472,7 @@ namespace Melnoro.Script.Generated
         public void point_b133d1d6_c2e3_4f16_9dec_b303c471cd2b_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             Diagram_c7b8b029a74a2b54e89154a5bc41fcdc diagram = this;
-            flow_b133d1d6_c2e3_4f16_9dec_b303c471cd2b_.In(wr);
+            flow_b133d1d6_c2e3_4f16_9dec_b303c471cd2b_.In(sceneVar_CarTrunkGarbage_Interaction);
             diagram.point_a56ff8e3_f6a5_4bcf_b3bf_2495b935aaf5_In(flow_b133d1d6_c2e3_4f16_9dec_b303c471cd2b_, null);
         }
         
@@ -543,12 +543,13 @@ namespace Melnoro.Script.Generated
         
         public void point_e8e3081e_549c_4151_a46b_fc31aba57157_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
-            flow_e8e3081e_549c_4151_a46b_fc31aba57157_.In(wi);
+            flow_e8e3081e_549c_4151_a46b_fc31aba57157_.In(sceneVar_CarTrunkPackOfDrugs_Interaction);
         }
         
         /// <summary>
         /// Runs when the drugs are taken. Page 08 is removed first, then the gun is checked. The
-        /// confrontation sequence wg plays only when the gun is Taken and the trap is set.
+        /// confrontation sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith
+        /// plays only when the gun is Taken and the trap is set.
         /// </summary>
         public void point_ebe0704c_0420_47a3_9e41_ac08da936384_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
@@ -564,12 +565,13 @@ namespace Melnoro.Script.Generated
                 if (((status == Melnoro.Gameplay.InventoryItemStatus.Taken) 
                             && _GlobalVariables_.Lakehouse_LivingRoom_TrapIsSet))
                 {
-                    if ((wg != null))
+                    if ((sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith != null))
                     {
-                        // point_e8e3081e runs only on this path, either after wg ends or at once
-                        // if wg is missing. Taking the drugs without the gun and the trap skips
-                        // it.
-                        wg.Play(this.point_d46e5bce_a291_4ea7_af54_81b320efbf29_After);
+                        // point_e8e3081e runs only on this path, either after
+                        // sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith ends or at
+                        // once if it is missing. Taking the drugs without the gun and the trap
+                        // skips it.
+                        sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith.Play(this.point_d46e5bce_a291_4ea7_af54_81b320efbf29_After);
                     }
                     else
                     {
@@ -585,9 +587,9 @@ namespace Melnoro.Script.Generated
                 if (((status == Melnoro.Gameplay.InventoryItemStatus.Taken) 
                             && _GlobalVariables_.Lakehouse_LivingRoom_TrapIsSet))
                 {
-                    if ((wg != null))
+                    if ((sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith != null))
                     {
-                        wg.Play(this.point_d46e5bce_a291_4ea7_af54_81b320efbf29_After);
+                        sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith.Play(this.point_d46e5bce_a291_4ea7_af54_81b320efbf29_After);
                     }
                     else
                     {
@@ -667,7 +669,7 @@ namespace Melnoro.Script.Generated
         
         public void point_78173a45_b01f_410e_b1ef_91b1ab090005_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
-            flow_78173a45_b01f_410e_b1ef_91b1ab090005_.In(vx);
+            flow_78173a45_b01f_410e_b1ef_91b1ab090005_.In(sceneVar_CarTrunkPackOfDrugs_Interaction);
         }
     }
 }

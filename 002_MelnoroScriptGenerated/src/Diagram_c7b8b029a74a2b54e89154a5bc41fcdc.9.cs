@@ -146,9 +146,9 @@ namespace Melnoro.Script.Generated
 			{
 			case InventoryItemStatus.SeenAndInteractedWith:
 			case InventoryItemStatus.New:
-				if(vw != null)
+				if(sceneVar_LakeHouse_Ext_DestroyBroom != null)
 				{
-					vw.Play(null);
+					sceneVar_LakeHouse_Ext_DestroyBroom.Play(null);
 				}
 				else
 				{
@@ -226,10 +226,11 @@ namespace Melnoro.Script.Generated
 			{
 			case InventoryItemStatus.New:
 				// The gun sequence can play twice for one entry: a status of New matches both this
-				// switch and the next one, so `we` is started once from each.
-				if(we != null)
+				// switch and the next one, so `sceneVar_LakeHouse_Ext_DestroyGun` is started once
+				// from each.
+				if(sceneVar_LakeHouse_Ext_DestroyGun != null)
 				{
-					we.Play(null);
+					sceneVar_LakeHouse_Ext_DestroyGun.Play(null);
 				}
 				else
 				{
@@ -241,9 +242,9 @@ namespace Melnoro.Script.Generated
 			{
 			case InventoryItemStatus.SeenAndInteractedWith:
 			case InventoryItemStatus.New:
-				if(we != null)
+				if(sceneVar_LakeHouse_Ext_DestroyGun != null)
 				{
-					we.Play(null);
+					sceneVar_LakeHouse_Ext_DestroyGun.Play(null);
 				}
 				else
 				{
@@ -343,13 +344,13 @@ namespace Melnoro.Script.Generated
 			[In] System.Object sender,
 			[In] System.EventArgs args)
 		{
-			// `xc` plays only once the paper has been lifted; with no sequence assigned, the call
-			// is logged and skipped.
+			// `sceneVar_LakeHouse_Ext_Newspaper_RaiseInstant` plays only once the paper has been
+			// lifted; with no sequence assigned, the call is logged and skipped.
 			if(localVar_PaperLifted)
 			{
-				if(xc != null)
+				if(sceneVar_LakeHouse_Ext_Newspaper_RaiseInstant != null)
 				{
-					xc.Play(null);
+					sceneVar_LakeHouse_Ext_Newspaper_RaiseInstant.Play(null);
 				}
 				else
 				{

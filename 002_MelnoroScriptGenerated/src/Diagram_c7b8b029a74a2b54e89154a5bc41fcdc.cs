@@ -57,8 +57,6 @@ namespace Melnoro.Script.Generated
         
         public GameObject sceneVar_Lakehouse_Interaction;
         
-        public Sequence vp;
-        
         /// <summary>
         /// Starts false, so a fresh context behaves as a first visit to the exterior until this
         /// flag is set.
@@ -77,15 +75,7 @@ namespace Melnoro.Script.Generated
         
         public Sequence sceneVar_Global_AutoWalk_EricaCordy;
         
-        public Sequence vq;
-        
-        public Sequence vr;
-        
-        public Sequence vs;
-        
         public GameObject sceneVar_Car_Interaction;
-        
-        public GameObject vt;
         
         public GameObject sceneVar_CarTrunkPackOfDrugs_Interaction;
         
@@ -98,12 +88,6 @@ namespace Melnoro.Script.Generated
         public GameObject sceneVar_CarTrunkPowderInCorner_Interaction;
         
         public Sequence sceneVar_LakeHouse_Ext_DestroyBroom;
-        
-        public Sequence vu;
-        
-        public Sequence vv;
-        
-        public Sequence vw;
         
         /// <summary>
         /// Hint pages come as AddPage/RemovePage sequence pairs keyed by the same hint name. Some
@@ -152,8 +136,6 @@ namespace Melnoro.Script.Generated
         
         public Sequence sceneVar_LakeHouse_Ext_TalkCordelia_Drugs_Hand;
         
-        public GameObject vx;
-        
         /// <summary>
         /// Garbage1Moved, Garbage2Moved and Garbage3Moved are separate flags, one per trunk garbage
         /// item. Each must be tracked on its own, since nothing here ties one to another.
@@ -177,8 +159,6 @@ namespace Melnoro.Script.Generated
         
         public GameObject sceneVar_CarTrunkGarbage2_Interaction;
         
-        public Sequence vy;
-        
         public Sequence sceneVar_LakeHouse_Ext_TalkCordelia_WrongGarbage2_Hand;
         
         public Sequence sceneVar_LakeHouse_Ext_TalkCordelia_WrongGarbage3_Hand;
@@ -187,24 +167,14 @@ namespace Melnoro.Script.Generated
         
         public Sequence sceneVar_LakeHouse_Ext_TalkCordelia_Garbage_Hand_GunNotTaken;
         
-        public Sequence vz;
-        
-        public Sequence wa;
-        
         /// <summary>
         /// Starts false, so the latch is in place until this flag is set.
         /// </summary>
         public Boolean localVar_LatchRemoved;
         
-        public GameObject wb;
-        
         public Boolean localVar_Garbage3Moved;
         
         public Boolean localVar_Garbage2Moved;
-        
-        public GameObject wc;
-        
-        public GameObject wd;
         
         public Sequence sceneVar_LakeHouse_Ext_CarTrunk_OpenFail;
         
@@ -212,11 +182,7 @@ namespace Melnoro.Script.Generated
         
         public Sequence sceneVar_LakeHouse_Ext_DestroyGun;
         
-        public Sequence we;
-        
         public Sequence sceneVar_General_Walking_Enable;
-        
-        public GameObject wf;
         
         public Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Ext_02_TryCarNoKeys;
         
@@ -238,10 +204,6 @@ namespace Melnoro.Script.Generated
         
         public Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith;
         
-        public Sequence wg;
-        
-        public GameObject wh;
-        
         /// <summary>
         /// Starts false, so the powder vision counts as not yet seen on a new context.
         /// </summary>
@@ -251,35 +213,7 @@ namespace Melnoro.Script.Generated
         
         public Sequence sceneVar_LakeHouse_Ext_Garbage2Moved;
         
-        public GameObject wi;
-        
-        public GameObject wj;
-        
-        public GameObject wk;
-        
-        public GameObject wl;
-        
-        public GameObject wm;
-        
-        public GameObject wn;
-        
-        public GameObject wo;
-        
-        public GameObject wp;
-        
-        public GameObject wq;
-        
-        public GameObject wr;
-        
-        public GameObject ws;
-        
-        public Sequence wt;
-        
         public Sequence sceneVar_LakeHouse_Ext_TalkCordelia_Car_UseItem_KeithsKeys_Perpetual;
-        
-        public Sequence wu;
-        
-        public Sequence wv;
         
         public Sequence sceneVar_LakeHouse_Ext_Newspaper_PutDown;
         
@@ -289,25 +223,11 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public Boolean localVar_PaperLifted;
         
-        public GameObject ww;
-        
-        public GameObject wx;
-        
         public Sequence sceneVar_LakeHouse_Ext_Newspaper_RaiseInstant;
-        
-        public Sequence wy;
         
         public Sequence sceneVar_LakeHouse_Ext_LatchOpen;
         
-        public GameObject wz;
-        
-        public GameObject xa;
-        
-        public GameObject xb;
-        
         public Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Ext_07_CogOnCar;
-        
-        public Sequence xc;
         
         public Sequence sceneVar_LakeHouse_Ext_TalkEricaCordelia_FirstTime;
         
@@ -332,12 +252,6 @@ namespace Melnoro.Script.Generated
         public Sequence sceneVar_LakeHouse_Ext_TalkEricaCordelia_FirstTime_Intro;
         
         public Sequence sceneVar_LakeHouse_Ext_TalkEricaCordelia_FirstTime_Intro_B;
-        
-        public Sequence xd;
-        
-        public Sequence xe;
-        
-        public Sequence xf;
         
         /// <summary>
         /// Flow step fields follow. Each one's type is a PosScript step kind, such as subroutine
