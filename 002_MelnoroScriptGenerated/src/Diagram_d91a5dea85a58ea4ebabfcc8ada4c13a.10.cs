@@ -178,7 +178,7 @@ namespace Melnoro.Script.Generated {
         }
         
         public void point_96113880_c6a8_4e7a_9ad8_c759e8c2d79d_In([In] object sender, [In] System.EventArgs args) {
-            flow_96113880_c6a8_4e7a_9ad8_c759e8c2d79d_.In(yd);
+            flow_96113880_c6a8_4e7a_9ad8_c759e8c2d79d_.In(sceneVar_WireAttachedToDesk_Interaction);
         }
         
         public void point_97c169ee_0543_4759_a013_624969c1221b_In([In] object sender, [In] System.EventArgs args) {
@@ -285,7 +285,7 @@ namespace Melnoro.Script.Generated {
         }
         
         public void point_c4ae9cbd_b720_494a_abe5_72f3241f4130_In([In] object sender, [In] System.EventArgs args) {
-            flow_c4ae9cbd_b720_494a_abe5_72f3241f4130_.In(aaz);
+            flow_c4ae9cbd_b720_494a_abe5_72f3241f4130_.In(sceneVar_KeithSeesCordeliaTrigger);
         }
         
         public void point_72022269_9cd9_4187_8dd3_1768703e4f00_In([In] object sender, [In] System.EventArgs args) {
@@ -297,9 +297,10 @@ namespace Melnoro.Script.Generated {
         }
         
         /// <summary>
-        /// Three outcomes: not knowing about the figurine plays aah; knowing but without the
-        /// combined magnifying glass and figurine plays the "hasn't used figurine" line; only with
-        /// both does the razor-blade sequence play.
+        /// Three cases: not knowing about the figurine plays the razor-blade sequence
+        /// sceneVar_LakeHouse_LivingRoom_TalkErica_PicSenator_UseItem_Razorblade; knowing but
+        /// without the combined magnifying glass and figurine plays the "hasn't used figurine"
+        /// line; with both, the razor-blade sequence plays too.
         /// </summary>
         public void point_2d74bf73_3195_4ffb_bf18_4c34d1410a38_In([In] object sender, [In] System.EventArgs args) {
             if (_GlobalVariables_.LakeHouse_Basement_KnowAboutMaxFigurine) {
@@ -321,8 +322,8 @@ namespace Melnoro.Script.Generated {
                 }
             }
             else {
-                if ((aah != null)) {
-                    aah.Play(null);
+                if ((sceneVar_LakeHouse_LivingRoom_TalkErica_PicSenator_UseItem_Razorblade != null)) {
+                    sceneVar_LakeHouse_LivingRoom_TalkErica_PicSenator_UseItem_Razorblade.Play(null);
                 }
                 else {
                     Debug.Log("Play Sequence: null sequence");
@@ -374,8 +375,8 @@ namespace Melnoro.Script.Generated {
         }
         
         public void point_ee1721a5_cc88_462e_aae1_19ad81cfc4e6_In([In] object sender, [In] System.EventArgs args) {
-            if ((aah != null)) {
-                aah.Play(null);
+            if ((sceneVar_LakeHouse_LivingRoom_TalkErica_PicSenator_UseItem_Razorblade != null)) {
+                sceneVar_LakeHouse_LivingRoom_TalkErica_PicSenator_UseItem_Razorblade.Play(null);
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
@@ -420,17 +421,18 @@ namespace Melnoro.Script.Generated {
         }
         
         /// <summary>
-        /// zw goes to this node, then zx to the next one, and only after that is
+        /// sceneVar_SenatorPictureBulge_Interaction goes to this node, then
+        /// sceneVar_SenatorPicture_Interaction to the next one, and only after that is
         /// localVar_FramePickedUp set.
         /// </summary>
         public void point_b0b797c3_0d32_4449_ba64_87336faebf4c_In([In] object sender, [In] System.EventArgs args) {
             Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a context = this;
-            flow_b0b797c3_0d32_4449_ba64_87336faebf4c_.In(zw);
+            flow_b0b797c3_0d32_4449_ba64_87336faebf4c_.In(sceneVar_SenatorPictureBulge_Interaction);
             context.point_461eb393_14e5_482e_a280_14c4a00f5d3c_In(flow_b0b797c3_0d32_4449_ba64_87336faebf4c_, null);
         }
         
         public void point_461eb393_14e5_482e_a280_14c4a00f5d3c_In([In] object sender, [In] System.EventArgs args) {
-            flow_461eb393_14e5_482e_a280_14c4a00f5d3c_.In(zx);
+            flow_461eb393_14e5_482e_a280_14c4a00f5d3c_.In(sceneVar_SenatorPicture_Interaction);
             localVar_FramePickedUp = true;
         }
         
@@ -464,10 +466,11 @@ namespace Melnoro.Script.Generated {
                 }
             }
             else {
-                if ((aau != null)) {
-                    // If aau plays, its callback chains the photo-hand sequence and
-                    // point_914aa9b1; otherwise the same chain runs inline below.
-                    aau.Play(new SequenceEnded(point_793d6df5_56e9_46d4_b99c_de27d59f920a_After));
+                if ((sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_PicSenator_UseItem_Figurine_AfterRead != null)) {
+                    // If sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_PicSenator_UseItem_Figurine_AfterRead
+                    // plays, its callback chains the photo-hand sequence and point_914aa9b1;
+                    // otherwise the same chain runs inline below.
+                    sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_PicSenator_UseItem_Figurine_AfterRead.Play(new SequenceEnded(point_793d6df5_56e9_46d4_b99c_de27d59f920a_After));
                 }
                 else {
                     Debug.Log("Play Sequence: null sequence");
@@ -491,7 +494,9 @@ namespace Melnoro.Script.Generated {
         }
         
         /// <summary>
-        /// Completion callback of aau; same steps as the inline fallback in point_57153236.
+        /// Completion callback of
+        /// sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_PicSenator_UseItem_Figurine_AfterRead;
+        /// same steps as the inline fallback in point_57153236.
         /// </summary>
         public void point_793d6df5_56e9_46d4_b99c_de27d59f920a_After([In] object sender, [In] System.EventArgs args) {
             Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a context = this;

@@ -171,41 +171,42 @@ namespace Melnoro.Script.Generated
 		}
 
 		/// <summary>
-		/// The steps run in a fixed order, each handing its flow on as the sender: zo, zp, zq, zr,
-		/// zs, zt, and then the CabinetOpen sequence.
+		/// The steps run in a fixed order, each handing its flow on as the sender: the medicine
+		/// cabinet's EmptyCup, Razor, Alcohol, MagGlass, MedKit and ToothBrush interactions
+		/// (sceneVar_MedicineCabinet_*_Interaction), and then the CabinetOpen sequence.
 		/// </summary>
 		public void point_dade1792_adcf_4d0c_aaf0_c2180b0bfca8_In( [In] object sender = default(object), [In] EventArgs args = default(EventArgs) )
 		{
 			var var_d91a5dea85a58ea4ebabfcc8ada4c13a = this;
-			flow_dade1792_adcf_4d0c_aaf0_c2180b0bfca8_.In(zo);
+			flow_dade1792_adcf_4d0c_aaf0_c2180b0bfca8_.In(sceneVar_MedicineCabinet_EmptyCup_Interaction);
 			var_d91a5dea85a58ea4ebabfcc8ada4c13a.point_425308bd_5741_4352_b7f2_1e10b76a9c52_In(flow_dade1792_adcf_4d0c_aaf0_c2180b0bfca8_, null);
 		}
 
 		public void point_425308bd_5741_4352_b7f2_1e10b76a9c52_In( [In] object sender = default(object), [In] EventArgs args = default(EventArgs) )
 		{
 			var var_d91a5dea85a58ea4ebabfcc8ada4c13a = this;
-			flow_425308bd_5741_4352_b7f2_1e10b76a9c52_.In(zp);
+			flow_425308bd_5741_4352_b7f2_1e10b76a9c52_.In(sceneVar_MedicineCabinet_Razor_Interaction);
 			var_d91a5dea85a58ea4ebabfcc8ada4c13a.point_cd652cc3_15f1_4972_9aa4_1c51fdc589d4_In(flow_425308bd_5741_4352_b7f2_1e10b76a9c52_, null);
 		}
 
 		public void point_cd652cc3_15f1_4972_9aa4_1c51fdc589d4_In( [In] object sender = default(object), [In] EventArgs args = default(EventArgs) )
 		{
 			var var_d91a5dea85a58ea4ebabfcc8ada4c13a = this;
-			flow_cd652cc3_15f1_4972_9aa4_1c51fdc589d4_.In(zq);
+			flow_cd652cc3_15f1_4972_9aa4_1c51fdc589d4_.In(sceneVar_MedicineCabinet_Alcohol_Interaction);
 			var_d91a5dea85a58ea4ebabfcc8ada4c13a.point_43bb6ade_ef9b_4613_9f5d_417a2c297019_In(flow_cd652cc3_15f1_4972_9aa4_1c51fdc589d4_, null);
 		}
 
 		public void point_43bb6ade_ef9b_4613_9f5d_417a2c297019_In( [In] object sender = default(object), [In] EventArgs args = default(EventArgs) )
 		{
 			var var_d91a5dea85a58ea4ebabfcc8ada4c13a = this;
-			flow_43bb6ade_ef9b_4613_9f5d_417a2c297019_.In(zr);
+			flow_43bb6ade_ef9b_4613_9f5d_417a2c297019_.In(sceneVar_MedicineCabinet_MagGlass_Interaction);
 			var_d91a5dea85a58ea4ebabfcc8ada4c13a.point_d53e483a_759c_4055_a6e3_fec2a4a0face_In(flow_43bb6ade_ef9b_4613_9f5d_417a2c297019_, null);
 		}
 
 		public void point_d53e483a_759c_4055_a6e3_fec2a4a0face_In( [In] object sender = default(object), [In] EventArgs args = default(EventArgs) )
 		{
 			var var_d91a5dea85a58ea4ebabfcc8ada4c13a = this;
-			flow_d53e483a_759c_4055_a6e3_fec2a4a0face_.In(zs);
+			flow_d53e483a_759c_4055_a6e3_fec2a4a0face_.In(sceneVar_MedicineCabinet_MedKit_Interaction);
 			var_d91a5dea85a58ea4ebabfcc8ada4c13a.point_dd185b6e_ed6c_4e7c_a35d_c1855c0f7f4c_In(flow_d53e483a_759c_4055_a6e3_fec2a4a0face_, null);
 		}
 
@@ -215,7 +216,7 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_dd185b6e_ed6c_4e7c_a35d_c1855c0f7f4c_In( [In] object sender = default(object), [In] EventArgs args = default(EventArgs) )
 		{
-			flow_dd185b6e_ed6c_4e7c_a35d_c1855c0f7f4c_.In(zt);
+			flow_dd185b6e_ed6c_4e7c_a35d_c1855c0f7f4c_.In(sceneVar_MedicineCabinet_ToothBrush_Interaction);
 			if(sceneVar_LakeHouse_LivingRoom_CabinetOpen != null) {
 				sceneVar_LakeHouse_LivingRoom_CabinetOpen.Play();
 			}
@@ -302,8 +303,8 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_bcd82112_033f_4ed5_bb2f_1c27cbcb5c7a_In( [In] object sender = default(object), [In] EventArgs args = default(EventArgs) )
 		{
-			if(zb != null) {
-				zb.Play(point_bcd82112_033f_4ed5_bb2f_1c27cbcb5c7a_After);
+			if(sceneVar_LakeHouse_LivingRoom_CordyWalkToKeys != null) {
+				sceneVar_LakeHouse_LivingRoom_CordyWalkToKeys.Play(point_bcd82112_033f_4ed5_bb2f_1c27cbcb5c7a_After);
 			}
 			else {
 				Debug.Log("Play Sequence: null sequence");
@@ -384,7 +385,7 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_2579f141_0a75_4dbb_a0b3_f4b6e1816861_In( [In] object sender = default(object), [In] EventArgs args = default(EventArgs) )
 		{
-			flow_2579f141_0a75_4dbb_a0b3_f4b6e1816861_.In(ys);
+			flow_2579f141_0a75_4dbb_a0b3_f4b6e1816861_.In(sceneVar_KeithSeesCordeliaTrigger);
 			if(sceneVar_HintBook_RemovePage_Hint_Lakehouse_Int_02_GetHoodieHaveBroom != null) {
 				sceneVar_HintBook_RemovePage_Hint_Lakehouse_Int_02_GetHoodieHaveBroom.Play();
 				if(sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_03_SearchHoodie != null) {
@@ -414,7 +415,7 @@ namespace Melnoro.Script.Generated
 		public void point_8875874d_b671_42a5_90c4_abef6f6b724c_In( [In] object sender = default(object), [In] EventArgs args = default(EventArgs) )
 		{
 			var var_d91a5dea85a58ea4ebabfcc8ada4c13a = this;
-			flow_8875874d_b671_42a5_90c4_abef6f6b724c_.In(yp);
+			flow_8875874d_b671_42a5_90c4_abef6f6b724c_.In(sceneVar_KeithSeesCordeliaTrigger);
 			// The marker is set before the auto-walk sequence is played. If these two lines were
 			// swapped, the walk would read whatever marker was left over from earlier.
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_UseItemBroom";

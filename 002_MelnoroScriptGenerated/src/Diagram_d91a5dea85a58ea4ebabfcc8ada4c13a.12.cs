@@ -292,9 +292,9 @@ namespace Melnoro.Script.Generated
 			Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a _this = this;
 			if (_GlobalVariables_.InAct1 == true) 
 			{
-				if (yy!=null) 
+				if (sceneVar_LakeHouse_LivingRoom_HideKeithTrigger!=null) 
 				{
-					((ISequence)yy).Play(new Melnoro.Sequence.SequenceEnded(point_7be6cdb0_25d3_4188_ad6c_801568aa041b_After));
+					((ISequence)sceneVar_LakeHouse_LivingRoom_HideKeithTrigger).Play(new Melnoro.Sequence.SequenceEnded(point_7be6cdb0_25d3_4188_ad6c_801568aa041b_After));
 				}
 				else 
 				{
@@ -358,16 +358,16 @@ namespace Melnoro.Script.Generated
 						_GlobalVariables_.LakeHouse_LivingRoom_CordeliaHasPrecoggedBathroom_Act1 = true;
 						if (_GlobalVariables_.LakeHouse_Ext_EnterHouseThroughWindow == true) 
 						{
-							if (yv!=null) 
+							if (sceneVar_LakeHouse_LivingRoom_WalkToWindow!=null) 
 							{
-								((ISequence)yv).Play(new Melnoro.Sequence.SequenceEnded(point_a04ef248_131f_4478_8bc6_b7a3558d16e7_After));
+								((ISequence)sceneVar_LakeHouse_LivingRoom_WalkToWindow).Play(new Melnoro.Sequence.SequenceEnded(point_a04ef248_131f_4478_8bc6_b7a3558d16e7_After));
 							}
 							else 
 							{
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
-								if (yx!=null) 
+								if (sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger!=null) 
 								{
-									((ISequence)yx).Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
+									((ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
 								}
 								else 
 								{
@@ -379,16 +379,16 @@ namespace Melnoro.Script.Generated
 
 						}
 						else {
-							if (yw!=null) 
+							if (sceneVar_LakeHouse_LivingRoom_WalkToDoor!=null) 
 							{
-								((ISequence)yw).Play(new Melnoro.Sequence.SequenceEnded(point_b9fd1bc2_464b_4078_b612_73feb88d65f0_After));
+								((ISequence)sceneVar_LakeHouse_LivingRoom_WalkToDoor).Play(new Melnoro.Sequence.SequenceEnded(point_b9fd1bc2_464b_4078_b612_73feb88d65f0_After));
 							}
 							else 
 							{
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
-								if (yx!=null) 
+								if (sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger!=null) 
 								{
-									((ISequence)yx).Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
+									((ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
 								}
 								else 
 								{
@@ -474,16 +474,16 @@ namespace Melnoro.Script.Generated
 				_GlobalVariables_.LakeHouse_LivingRoom_CordeliaHasPrecoggedBathroom_Act1 = true;
 				if (_GlobalVariables_.LakeHouse_Ext_EnterHouseThroughWindow == true) 
 				{
-					if (yv!=null) 
+					if (sceneVar_LakeHouse_LivingRoom_WalkToWindow!=null) 
 					{
-						((ISequence)yv).Play(new Melnoro.Sequence.SequenceEnded(point_a04ef248_131f_4478_8bc6_b7a3558d16e7_After));
+						((ISequence)sceneVar_LakeHouse_LivingRoom_WalkToWindow).Play(new Melnoro.Sequence.SequenceEnded(point_a04ef248_131f_4478_8bc6_b7a3558d16e7_After));
 					}
 					else 
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
-						if (yx!=null) 
+						if (sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger!=null) 
 						{
-							((ISequence)yx).Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
+							((ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
 						}
 						else 
 						{
@@ -495,16 +495,16 @@ namespace Melnoro.Script.Generated
 
 				}
 				else {
-					if (yw!=null) 
+					if (sceneVar_LakeHouse_LivingRoom_WalkToDoor!=null) 
 					{
-						((ISequence)yw).Play(new Melnoro.Sequence.SequenceEnded(point_b9fd1bc2_464b_4078_b612_73feb88d65f0_After));
+						((ISequence)sceneVar_LakeHouse_LivingRoom_WalkToDoor).Play(new Melnoro.Sequence.SequenceEnded(point_b9fd1bc2_464b_4078_b612_73feb88d65f0_After));
 					}
 					else 
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
-						if (yx!=null) 
+						if (sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger!=null) 
 						{
-							((ISequence)yx).Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
+							((ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
 						}
 						else 
 						{
@@ -579,16 +579,16 @@ namespace Melnoro.Script.Generated
 			_GlobalVariables_.LakeHouse_LivingRoom_CordeliaHasPrecoggedBathroom_Act1 = true;
 			if (_GlobalVariables_.LakeHouse_Ext_EnterHouseThroughWindow == true) 
 			{
-				if (yv!=null) 
+				if (sceneVar_LakeHouse_LivingRoom_WalkToWindow!=null) 
 				{
-					((ISequence)yv).Play(new Melnoro.Sequence.SequenceEnded(point_a04ef248_131f_4478_8bc6_b7a3558d16e7_After));
+					((ISequence)sceneVar_LakeHouse_LivingRoom_WalkToWindow).Play(new Melnoro.Sequence.SequenceEnded(point_a04ef248_131f_4478_8bc6_b7a3558d16e7_After));
 				}
 				else 
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
-					if (yx!=null) 
+					if (sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger!=null) 
 					{
-						((ISequence)yx).Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
+						((ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
 					}
 					else 
 					{
@@ -600,16 +600,16 @@ namespace Melnoro.Script.Generated
 
 			}
 			else {
-				if (yw!=null) 
+				if (sceneVar_LakeHouse_LivingRoom_WalkToDoor!=null) 
 				{
-					((ISequence)yw).Play(new Melnoro.Sequence.SequenceEnded(point_b9fd1bc2_464b_4078_b612_73feb88d65f0_After));
+					((ISequence)sceneVar_LakeHouse_LivingRoom_WalkToDoor).Play(new Melnoro.Sequence.SequenceEnded(point_b9fd1bc2_464b_4078_b612_73feb88d65f0_After));
 				}
 				else 
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
-					if (yx!=null) 
+					if (sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger!=null) 
 					{
-						((ISequence)yx).Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
+						((ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
 					}
 					else 
 					{
@@ -630,9 +630,9 @@ namespace Melnoro.Script.Generated
 		{
 
 			Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a _this = this;
-			if (yx!=null) 
+			if (sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger!=null) 
 			{
-				((ISequence)yx).Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
+				((ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
 			}
 			else 
 			{

@@ -345,8 +345,8 @@ namespace Melnoro.Script.Generated
         public void point_b9fd1bc2_464b_4078_b612_73feb88d65f0_After([In]object sender,[In]System.EventArgs args)
         {
             Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a ctx = this;
-            if (yx != null) {
-                yx.Play(point_99b80484_a982_43c8_97cb_68251e89a43d_After);
+            if (sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger != null) {
+                sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(point_99b80484_a982_43c8_97cb_68251e89a43d_After);
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
@@ -516,12 +516,12 @@ namespace Melnoro.Script.Generated
         }
         
         /// <summary>
-        /// The flow receives yh, and then the GetWire page is replaced by the
-        /// SetUpWire page. The add runs even when the remove sequence is missing.
+        /// The flow receives sceneVar_Worktable_Interaction, and then the GetWire page is replaced
+        /// by the SetUpWire page. The add runs even when the remove sequence is missing.
         /// </summary>
         public void point_679a64f3_869d_4e34_8058_a7db3aaee086_In([In]object sender,[In]System.EventArgs args)
         {
-            flow_679a64f3_869d_4e34_8058_a7db3aaee086_.In(yh);
+            flow_679a64f3_869d_4e34_8058_a7db3aaee086_.In(sceneVar_Worktable_Interaction);
             if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Int_08_GetWire != null) {
                 sceneVar_HintBook_RemovePage_Hint_Lakehouse_Int_08_GetWire.Play();
                 if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_09_SetUpWire != null) {

@@ -179,11 +179,12 @@ namespace Melnoro.Script.Generated
             // not taken here. Otherwise the take-key chain starts at once.
             if(_GlobalVariables_.LakeHouse_Ext_EnterHouseThroughWindow)
             {
-                // After the first walk into Keith's view, the shorter sequence xi plays instead of
-                // the walk to the keys. This method reads the flag but never sets it.
+                // After the first walk into Keith's view, the shorter sequence
+                // sceneVar_LakeHouse_LivingRoom_TalkCordelia_TooFar plays instead of the walk to
+                // the keys. This method reads the flag but never sets it.
                 if(localVar_WalkedIntoKeithViewOnce)
                 {
-                    if(xi != null) xi.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    if(sceneVar_LakeHouse_LivingRoom_TalkCordelia_TooFar != null) sceneVar_LakeHouse_LivingRoom_TalkCordelia_TooFar.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
                 else
                 {
@@ -209,11 +210,12 @@ namespace Melnoro.Script.Generated
         public void point_024419cd_03d8_4b61_b6fd_263e08daf940_In
             ([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            // The cup handling runs whether or not zf exists. Only the zf playback itself is
-            // skipped when it is null.
-            if(zf != null)
+            // The cup handling runs whether or not
+            // sceneVar_LakeHouse_LivingRoom_TalkErica_MedicineCabinetRazorOrCup_Hand exists. Only
+            // its playback itself is skipped when it is null.
+            if(sceneVar_LakeHouse_LivingRoom_TalkErica_MedicineCabinetRazorOrCup_Hand != null)
             {
-                zf.Play(null);
+                sceneVar_LakeHouse_LivingRoom_TalkErica_MedicineCabinetRazorOrCup_Hand.Play(null);
                 point_17a6d7a8_149c_4d87_a741_eb636ab4d064_In(sender, null);
                 return;
             }
@@ -354,12 +356,12 @@ namespace Melnoro.Script.Generated
             ([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             // Walking to the door works only in Act 1. If the player entered through the window,
-            // xj plays in place of the walk.
+            // sceneVar_LakeHouse_LivingRoom_TalkCordelia_TooFar plays in place of the walk.
             if(_GlobalVariables_.InAct1)
             {
                 if(_GlobalVariables_.LakeHouse_Ext_EnterHouseThroughWindow)
                 {
-                    if(xj != null) xj.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    if(sceneVar_LakeHouse_LivingRoom_TalkCordelia_TooFar != null) sceneVar_LakeHouse_LivingRoom_TalkCordelia_TooFar.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
                 else
                 {
@@ -407,7 +409,7 @@ namespace Melnoro.Script.Generated
         public void point_198676b5_bd30_4134_a8df_476b179a33d8_In
             ([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            if(xg != null) xg.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
+            if(sceneVar_LakeHouse_LivingRoom_GoTo_LakeHouse_Ext != null) sceneVar_LakeHouse_LivingRoom_GoTo_LakeHouse_Ext.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
         }
 
         public void point_4069d764_fbee_44a4_b304_29f0d4e803f0_Wait
@@ -420,7 +422,7 @@ namespace Melnoro.Script.Generated
             ([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             // This is the mirror of the door handler: the window walk plays only after a window
-            // entry. Otherwise xj plays.
+            // entry. Otherwise sceneVar_LakeHouse_LivingRoom_TalkCordelia_TooFar plays.
             if(_GlobalVariables_.InAct1)
             {
                 if(_GlobalVariables_.LakeHouse_Ext_EnterHouseThroughWindow)
@@ -436,7 +438,7 @@ namespace Melnoro.Script.Generated
                 }
                 else
                 {
-                    if(xj != null) xj.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    if(sceneVar_LakeHouse_LivingRoom_TalkCordelia_TooFar != null) sceneVar_LakeHouse_LivingRoom_TalkCordelia_TooFar.Play(null); else UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
             }
         }
@@ -456,9 +458,10 @@ namespace Melnoro.Script.Generated
         public void point_b1d2b0d5_325e_4efa_9d32_aad6232c3514_In
             ([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            // Chain of item hand-offs: xv, then xw, then the wire. Each step passes its own flow
-            // node as sender to the next.
-            flow_b1d2b0d5_325e_4efa_9d32_aad6232c3514_.In(xw);
+            // Chain of item hand-offs: sceneVar_WireAttachedToDesk_Interaction, then
+            // sceneVar_TightWire_Interaction, then the wire. Each step passes its own flow node as
+            // sender to the next.
+            flow_b1d2b0d5_325e_4efa_9d32_aad6232c3514_.In(sceneVar_TightWire_Interaction);
             point_00f6ba9a_f666_4531_9f1d_7cfef78b9991_In(flow_b1d2b0d5_325e_4efa_9d32_aad6232c3514_, null);
         }
 
@@ -474,7 +477,7 @@ namespace Melnoro.Script.Generated
         public void point_3653e161_84a2_44ea_8689_fe37df8787fc_In
             ([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            flow_3653e161_84a2_44ea_8689_fe37df8787fc_.In(xv);
+            flow_3653e161_84a2_44ea_8689_fe37df8787fc_.In(sceneVar_WireAttachedToDesk_Interaction);
             point_b1d2b0d5_325e_4efa_9d32_aad6232c3514_In(flow_3653e161_84a2_44ea_8689_fe37df8787fc_, null);
         }
 

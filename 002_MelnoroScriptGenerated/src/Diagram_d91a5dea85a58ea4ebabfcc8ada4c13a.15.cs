@@ -7,7 +7,8 @@ namespace Melnoro.Script.Generated
     public partial class Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a : Context
     {
         /// <summary>
-        /// Cabinet wire use. After a window entry only xk plays; the tie happens only otherwise.
+        /// Cabinet wire use. After a window entry only
+        /// sceneVar_LakeHouse_LivingRoom_TalkCordelia_TooFar plays; the tie happens only otherwise.
         /// The tie is skipped once the wire is on the cabinet, so repeating the action does
         /// nothing.
         /// </summary>
@@ -18,16 +19,16 @@ namespace Melnoro.Script.Generated
             {
                 if(!localVar_WireAttachedToCabinet)
                 {
-                    // The marker is set before yz plays, so the sequence can read where to walk
-                    // the player.
+                    // The marker is set before sceneVar_Global_AutoWalk_EricaCordy plays, so the
+                    // sequence can read where to walk the player.
                     _GlobalVariables_.AutoWalkMarker = "EventMarker_UseItemWireCabinet";
-                    // If yz is missing, the continuation is called directly so the tie still
-                    // happens without the clip.
-                    if (yz != null) { yz.Play(point_666fc22e_4df2_4a5d_84ec_b47675bcf765_After); } else { Debug.Log("Play Sequence: null sequence"); diagram.point_666fc22e_4df2_4a5d_84ec_b47675bcf765_After(sender, null); }
+                    // If sceneVar_Global_AutoWalk_EricaCordy is missing, the continuation is called
+                    // directly so the tie still happens without the clip.
+                    if (sceneVar_Global_AutoWalk_EricaCordy != null) { sceneVar_Global_AutoWalk_EricaCordy.Play(point_666fc22e_4df2_4a5d_84ec_b47675bcf765_After); } else { Debug.Log("Play Sequence: null sequence"); diagram.point_666fc22e_4df2_4a5d_84ec_b47675bcf765_After(sender, null); }
                 }
             } else
             {
-                if (xk != null) { xk.Play(); } else { Debug.Log("Play Sequence: null sequence"); }
+                if (sceneVar_LakeHouse_LivingRoom_TalkCordelia_TooFar != null) { sceneVar_LakeHouse_LivingRoom_TalkCordelia_TooFar.Play(); } else { Debug.Log("Play Sequence: null sequence"); }
             }
         }
 
@@ -63,15 +64,16 @@ namespace Melnoro.Script.Generated
                         diagram.point_3653e161_84a2_44ea_8689_fe37df8787fc_In(sender, null);
                         _GlobalVariables_.Lakehouse_LivingRoom_TrapIsSet = true;
 
-                        // yk plays only when the trap is set and both the gun and the bag of drugs
-                        // are Collected. Either item in any other status skips it silently.
+                        // sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith plays only
+                        // when the trap is set and both the gun and the bag of drugs are Collected.
+                        // Either item in any other status skips it silently.
                         var guninInventoryStatus = _GlobalVariables_.KeithsGun.Status;
                         if (guninInventoryStatus == Melnoro.Gameplay.InventoryItemStatus.Collected)
                         {
                             var bagOfDrugsInventoryStatus = _GlobalVariables_.BagOfDrugs.Status;
                             if (bagOfDrugsInventoryStatus == Melnoro.Gameplay.InventoryItemStatus.Collected)
                             {
-                                if (yk != null)  { yk.Play(); } else { Debug.Log("Play Sequence: null sequence"); }
+                                if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith != null)  { sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith.Play(); } else { Debug.Log("Play Sequence: null sequence"); }
                             }
                         }
                         
@@ -111,7 +113,7 @@ namespace Melnoro.Script.Generated
                             var bagOfDrugsInventoryStatus = _GlobalVariables_.BagOfDrugs.Status;
                             if (bagOfDrugsInventoryStatus == Melnoro.Gameplay.InventoryItemStatus.Collected)
                             {
-                                if (yk != null)  { yk.Play(); } else { Debug.Log("Play Sequence: null sequence"); }
+                                if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith != null)  { sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith.Play(); } else { Debug.Log("Play Sequence: null sequence"); }
                             }
                         }
                         
@@ -146,14 +148,15 @@ namespace Melnoro.Script.Generated
                     var bagOfDrugsInventoryStatus = _GlobalVariables_.BagOfDrugs.Status;
                     if (bagOfDrugsInventoryStatus == Melnoro.Gameplay.InventoryItemStatus.Collected)
                     {
-                        if (yk != null)  { yk.Play(); } else { Debug.Log("Play Sequence: null sequence"); }
+                        if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith != null)  { sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith.Play(); } else { Debug.Log("Play Sequence: null sequence"); }
                     }
                 }
                         
             }
             else
             {
-                // The other end is not tied yet, so point_c2702b7c hands xt to its flow.
+                // The other end is not tied yet, so point_c2702b7c hands
+                // sceneVar_WireAttachedToCabinet_Interaction to its flow.
                 diagram.point_c2702b7c_d2c7_4285_94b6_63c596b3d912_In(sender, null);
             }
                     
@@ -161,7 +164,7 @@ namespace Melnoro.Script.Generated
 
         public void point_c2702b7c_d2c7_4285_94b6_63c596b3d912_In([In] object sender, [In] EventArgs args)
         {
-            flow_c2702b7c_d2c7_4285_94b6_63c596b3d912_.In(xt);
+            flow_c2702b7c_d2c7_4285_94b6_63c596b3d912_.In(sceneVar_WireAttachedToCabinet_Interaction);
         }
 
         /// <summary>
@@ -186,7 +189,7 @@ namespace Melnoro.Script.Generated
                     var bagOfDrugsInventoryStatus = _GlobalVariables_.BagOfDrugs.Status;
                     if (bagOfDrugsInventoryStatus == Melnoro.Gameplay.InventoryItemStatus.Collected)
                     {
-                        if (yk != null)  { yk.Play(); } else { Debug.Log("Play Sequence: null sequence"); }
+                        if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith != null)  { sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith.Play(); } else { Debug.Log("Play Sequence: null sequence"); }
                     }
                 }
                         
@@ -276,8 +279,9 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Desk wire use. The window condition matches the cabinet handler: after a
-        /// window entry only xk plays, and the tie happens only otherwise.
+        /// Desk wire use. The window condition matches the cabinet handler: after a window entry
+        /// only sceneVar_LakeHouse_LivingRoom_TalkCordelia_TooFar plays, and the tie happens only
+        /// otherwise.
         /// </summary>
         public void point_9d4940a9_306e_4362_a3c0_c3c16fa101c3_In([In] object sender, [In] EventArgs args)
         {
@@ -285,16 +289,17 @@ namespace Melnoro.Script.Generated
 
             if (_GlobalVariables_.LakeHouse_Ext_EnterHouseThroughWindow)
             {
-                if (xk != null)  { xk.Play(); } else { Debug.Log("Play Sequence: null sequence"); }
+                if (sceneVar_LakeHouse_LivingRoom_TalkCordelia_TooFar != null)  { sceneVar_LakeHouse_LivingRoom_TalkCordelia_TooFar.Play(); } else { Debug.Log("Play Sequence: null sequence"); }
             }
             else
             {
                 if (!localVar_WireAttachedToDesk)
                 {
-                    // Set before za plays, as on the cabinet side.
+                    // Set before sceneVar_Global_AutoWalk_EricaCordy plays, as on the cabinet side.
                     _GlobalVariables_.AutoWalkMarker = "EventMarker_UseItemWireTable";
-                    // A missing za falls through to the continuation so the tie still happens.
-                    if (za != null) { za.Play(point_e07ad0c2_6cd9_469a_88f5_46ad690db5b6_After); } else { Debug.Log("Play Sequence: null sequence"); diagram.point_e07ad0c2_6cd9_469a_88f5_46ad690db5b6_After(sender, null); }
+                    // A missing sceneVar_Global_AutoWalk_EricaCordy falls through to the
+                    // continuation so the tie still happens.
+                    if (sceneVar_Global_AutoWalk_EricaCordy != null) { sceneVar_Global_AutoWalk_EricaCordy.Play(point_e07ad0c2_6cd9_469a_88f5_46ad690db5b6_After); } else { Debug.Log("Play Sequence: null sequence"); diagram.point_e07ad0c2_6cd9_469a_88f5_46ad690db5b6_After(sender, null); }
                 }
             }
         }
@@ -323,7 +328,8 @@ namespace Melnoro.Script.Generated
                     {
                         localVar_IsTrapSet = true;
                         // Unlike the cabinet path, no point_3653e161 call happens here. Desk
-                        // completion instead goes through point_78a34f42 after the yk check.
+                        // completion instead goes through point_78a34f42 after the
+                        // sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith check.
                         _GlobalVariables_.Lakehouse_LivingRoom_TrapIsSet = true;
 
                         var guninInventoryStatus = _GlobalVariables_.KeithsGun.Status;
@@ -332,17 +338,21 @@ namespace Melnoro.Script.Generated
                             var bagOfDrugsInventoryStatus = _GlobalVariables_.BagOfDrugs.Status;
                             if (bagOfDrugsInventoryStatus == Melnoro.Gameplay.InventoryItemStatus.Collected)
                             {
-                                if (yk != null)  { yk.Play(); } else { Debug.Log("Play Sequence: null sequence"); }
+                                if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith != null)  { sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith.Play(); } else { Debug.Log("Play Sequence: null sequence"); }
                             }
                         }
 
-                        // This runs after the optional yk play, so the xx flow, the xy flow, the
-                        // wire flow and the hint removal follow the item clip.
+                        // This runs after the optional
+                        // sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith play, so
+                        // the sceneVar_WireAttachedToCabinet_Interaction flow, the
+                        // sceneVar_TightWire_Interaction flow, the wire flow and the hint removal
+                        // follow the item clip.
                         diagram.point_78a34f42_587c_4c8f_918f_a3ecfbc899ee_In(sender, null);
                     }
                     else
                     {
-                        // Only the desk end is tied, so xu goes to the desk-only follow-up flow.
+                        // Only the desk end is tied, so sceneVar_WireAttachedToDesk_Interaction
+                        // goes to the desk-only follow-up flow.
                         diagram.point_b3c73168_0e9e_4dc0_b09c_c54316d7c7b7_In(sender, null);
                     }
                 }
@@ -370,7 +380,7 @@ namespace Melnoro.Script.Generated
                             var bagOfDrugsInventoryStatus = _GlobalVariables_.BagOfDrugs.Status;
                             if (bagOfDrugsInventoryStatus == Melnoro.Gameplay.InventoryItemStatus.Collected)
                             {
-                                if (yk != null)  { yk.Play(); } else { Debug.Log("Play Sequence: null sequence"); }
+                                if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith != null)  { sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith.Play(); } else { Debug.Log("Play Sequence: null sequence"); }
                             }
                         }
 
@@ -406,7 +416,7 @@ namespace Melnoro.Script.Generated
                     var bagOfDrugsInventoryStatus = _GlobalVariables_.BagOfDrugs.Status;
                     if (bagOfDrugsInventoryStatus == Melnoro.Gameplay.InventoryItemStatus.Collected)
                     {
-                        if (yk != null)  { yk.Play(); } else { Debug.Log("Play Sequence: null sequence"); }
+                        if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith != null)  { sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith.Play(); } else { Debug.Log("Play Sequence: null sequence"); }
                     }
                 }
 
@@ -419,19 +429,19 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// This is a chain. xx goes in first, then point_4a794824 runs with this flow as its
-        /// sender.
+        /// This is a chain. sceneVar_WireAttachedToCabinet_Interaction goes in first, then
+        /// point_4a794824 runs with this flow as its sender.
         /// </summary>
         public void point_78a34f42_587c_4c8f_918f_a3ecfbc899ee_In([In] object sender, [In] EventArgs args)
         {
             var diagram = this;
-            flow_78a34f42_587c_4c8f_918f_a3ecfbc899ee_.In(xx);
+            flow_78a34f42_587c_4c8f_918f_a3ecfbc899ee_.In(sceneVar_WireAttachedToCabinet_Interaction);
             diagram.point_4a794824_a921_4721_a3c3_c388784b8e1e_In(flow_78a34f42_587c_4c8f_918f_a3ecfbc899ee_, null);
         }
 
         public void point_b3c73168_0e9e_4dc0_b09c_c54316d7c7b7_In([In] object sender, [In] EventArgs args)
         {
-            flow_b3c73168_0e9e_4dc0_b09c_c54316d7c7b7_.In(xu);
+            flow_b3c73168_0e9e_4dc0_b09c_c54316d7c7b7_.In(sceneVar_WireAttachedToDesk_Interaction);
         }
 
         /// <summary>
@@ -454,7 +464,7 @@ namespace Melnoro.Script.Generated
                     var bagOfDrugsInventoryStatus = _GlobalVariables_.BagOfDrugs.Status;
                     if (bagOfDrugsInventoryStatus == Melnoro.Gameplay.InventoryItemStatus.Collected)
                     {
-                        if (yk != null)  { yk.Play(); } else { Debug.Log("Play Sequence: null sequence"); }
+                        if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith != null)  { sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith.Play(); } else { Debug.Log("Play Sequence: null sequence"); }
                     }
                 }
                         
@@ -468,13 +478,13 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// The next link after point_78a34f42. xy goes to its flow, then the wire and hint step
-        /// runs.
+        /// The next link after point_78a34f42. sceneVar_TightWire_Interaction goes to its flow,
+        /// then the wire and hint step runs.
         /// </summary>
         public void point_4a794824_a921_4721_a3c3_c388784b8e1e_In([In] object sender, [In] EventArgs args)
         {
             var diagram = this;
-            flow_4a794824_a921_4721_a3c3_c388784b8e1e_.In(xy);
+            flow_4a794824_a921_4721_a3c3_c388784b8e1e_.In(sceneVar_TightWire_Interaction);
             diagram.point_daf41b84_4b3a_409e_84c7_b93594c7faf2_In(flow_4a794824_a921_4721_a3c3_c388784b8e1e_, null);
         }
 

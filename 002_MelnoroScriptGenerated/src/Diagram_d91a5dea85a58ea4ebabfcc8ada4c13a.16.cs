@@ -48,8 +48,8 @@ namespace Melnoro.Script.Generated
 
 		public void point_1694ebb2_5e0b_4d02_abd5_7f9167506e37_In([In] object sender, [In] EventArgs args)
 		{
-			if ((object)xl != null)
-				((Melnoro.Sequence.ISequence)xl).Play(null);
+			if ((object)sceneVar_LakeHouse_LivingRoom_TalkCordelia_WireAttachedToCabinet_Look != null)
+				((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_WireAttachedToCabinet_Look).Play(null);
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 		}
@@ -83,8 +83,8 @@ namespace Melnoro.Script.Generated
 
 		public void point_b818d95e_6ec6_43f9_9bde_2d64e129f3a8_In([In] object sender, [In] EventArgs args)
 		{
-			if ((object)xm != null)
-				((Melnoro.Sequence.ISequence)xm).Play(null);
+			if ((object)sceneVar_LakeHouse_LivingRoom_TalkCordelia_WireAttachedToDesk_Look != null)
+				((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_WireAttachedToDesk_Look).Play(null);
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 		}

@@ -239,9 +239,9 @@ namespace Melnoro.Script.Generated
         public void point_9b2ffa8a_ce42_4a48_b05d_7230d7190fb3_In([In]object sender, [In]EventArgs args)
         {
             flow_9b2ffa8a_ce42_4a48_b05d_7230d7190fb3_.In(sceneVar_KeithSeesCordeliaTrigger);
-            if ((object)yo != null)
+            if ((object)sceneVar_LakeHouse_LivingRoom_HideKeithTrigger != null)
             {
-                ((Melnoro.Sequence.ISequence)yo).Play(null);
+                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_HideKeithTrigger).Play(null);
             }
             else
             {
@@ -464,9 +464,9 @@ namespace Melnoro.Script.Generated
                     // clear the shelf-zoom flag, zoom out, then take the figurine step.
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     localVar_ShelfZoomedIn = false;
-                    if ((object)aab != null)
+                    if ((object)sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut != null)
                     {
-                        ((Melnoro.Sequence.ISequence)aab).Play(null);
+                        ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut).Play(null);
                     }
                     else
                     {
@@ -486,9 +486,9 @@ namespace Melnoro.Script.Generated
         {
             var __context = this;
             localVar_ShelfZoomedIn = false;
-            if ((object)aab != null)
+            if ((object)sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut != null)
             {
-                ((Melnoro.Sequence.ISequence)aab).Play(null);
+                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut).Play(null);
             }
             else
             {
@@ -500,9 +500,9 @@ namespace Melnoro.Script.Generated
 
         public void point_320d2f5b_d1aa_4d99_b205_db1d57812c13_In([In]object sender, [In]EventArgs args)
         {
-            if ((object)zz != null)
+            if ((object)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_Look_Act3 != null)
             {
-                ((Melnoro.Sequence.ISequence)zz).Play(null);
+                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_Look_Act3).Play(null);
             }
             else
             {
@@ -520,7 +520,7 @@ namespace Melnoro.Script.Generated
 
         public void point_e69c943c_01e3_4dd5_a46c_c1b1b7569ec4_In([In]object sender, [In]EventArgs args)
         {
-            flow_e69c943c_01e3_4dd5_a46c_c1b1b7569ec4_.In(aad);
+            flow_e69c943c_01e3_4dd5_a46c_c1b1b7569ec4_.In(sceneVar_BathroomAct3_Interaction);
             
         }
 
@@ -587,9 +587,9 @@ namespace Melnoro.Script.Generated
 
         public void point_ef7740cd_feaf_4ef5_b06a_0ce34d28e03b_In([In]object sender, [In]EventArgs args)
         {
-            if ((object)zy != null)
+            if ((object)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_Hand_Act3 != null)
             {
-                ((Melnoro.Sequence.ISequence)zy).Play(null);
+                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_Hand_Act3).Play(null);
             }
             else
             {
@@ -636,9 +636,9 @@ namespace Melnoro.Script.Generated
             {
                 if (_GlobalVariables_.LakeHouse_Ext_EnterHouseThroughWindow)
                 {
-                    if ((object)zc != null)
+                    if ((object)sceneVar_LakeHouse_LivingRoom_CordeliaWindowExit_SetUp != null)
                     {
-                        ((Melnoro.Sequence.ISequence)zc).Play(null);
+                        ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_CordeliaWindowExit_SetUp).Play(null);
                     }
                     else
                     {
@@ -647,9 +647,9 @@ namespace Melnoro.Script.Generated
                 }
                 else
                 {
-                    if ((object)zd != null)
+                    if ((object)sceneVar_LakeHouse_LivingRoom_CordeliaFrontdoorExit_SetUp != null)
                     {
-                        ((Melnoro.Sequence.ISequence)zd).Play(null);
+                        ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_CordeliaFrontdoorExit_SetUp).Play(null);
                     }
                     else
                     {

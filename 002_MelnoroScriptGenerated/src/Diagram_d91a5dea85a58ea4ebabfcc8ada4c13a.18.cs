@@ -43,12 +43,12 @@ namespace Melnoro.Script.Generated
 			}
 		public void point_8f785e53_b369_4acb_a319_c8cbf29179ed_In([In] object sender, [In] System.EventArgs args)
 		{
-			flow_8f785e53_b369_4acb_a319_c8cbf29179ed_.In((UnityEngine.GameObject)aam);
+			flow_8f785e53_b369_4acb_a319_c8cbf29179ed_.In((UnityEngine.GameObject)sceneVar_SenatorPicture_Interaction);
 			}
 		public void point_bc425723_558d_4f20_b7e0_723f12b88de9_In([In] object sender, [In] System.EventArgs args)
 		{
 				var diagram = this;
-			flow_bc425723_558d_4f20_b7e0_723f12b88de9_.In((UnityEngine.GameObject)aan);
+			flow_bc425723_558d_4f20_b7e0_723f12b88de9_.In((UnityEngine.GameObject)sceneVar_SenatorPictureBulge_Interaction);
 			diagram.point_8f785e53_b369_4acb_a319_c8cbf29179ed_In(flow_bc425723_558d_4f20_b7e0_723f12b88de9_, null);
 			}
 		public void point_85de8184_f1a7_42d0_a9dd_fdb518a8e37a_In([In] object sender, [In] System.EventArgs args)
@@ -232,23 +232,23 @@ namespace Melnoro.Script.Generated
 		public void point_db7bdded_ab8d_47fc_8c9e_a5d095cb02a7_In([In] object sender, [In] System.EventArgs args)
 		{
 				var diagram = this;
-			flow_db7bdded_ab8d_47fc_8c9e_a5d095cb02a7_.In((UnityEngine.GameObject)aaj);
+			flow_db7bdded_ab8d_47fc_8c9e_a5d095cb02a7_.In((UnityEngine.GameObject)sceneVar_Cordelia);
 			diagram.point_2ff39caf_ad3c_46a7_ad30_088fcab8f183_In(flow_db7bdded_ab8d_47fc_8c9e_a5d095cb02a7_, null);
 			}
 		public void point_2ff39caf_ad3c_46a7_ad30_088fcab8f183_In([In] object sender, [In] System.EventArgs args)
 		{
-			flow_2ff39caf_ad3c_46a7_ad30_088fcab8f183_.In((UnityEngine.GameObject)aak);
+			flow_2ff39caf_ad3c_46a7_ad30_088fcab8f183_.In((UnityEngine.GameObject)sceneVar_Erica);
 			}
 		public void point_05639cce_b200_4be4_9d51_3551056913ee_In([In] object sender, [In] System.EventArgs args)
 		{
 				var diagram = this;
-			flow_05639cce_b200_4be4_9d51_3551056913ee_.In((UnityEngine.GameObject)aae);
+			flow_05639cce_b200_4be4_9d51_3551056913ee_.In((UnityEngine.GameObject)sceneVar_Basement_Interaction);
 			diagram.point_e6922c42_cbf1_4511_bf24_d4fdd35cda09_In(flow_05639cce_b200_4be4_9d51_3551056913ee_, null);
 			}
 		public void point_e6922c42_cbf1_4511_bf24_d4fdd35cda09_In([In] object sender, [In] System.EventArgs args)
 		{
 				var diagram = this;
-			flow_e6922c42_cbf1_4511_bf24_d4fdd35cda09_.In((UnityEngine.GameObject)aag);
+			flow_e6922c42_cbf1_4511_bf24_d4fdd35cda09_.In((UnityEngine.GameObject)sceneVar_Fireplace_Interaction);
 			diagram.point_2782929d_7d1b_4362_a509_47ad8f06e03e_In(flow_e6922c42_cbf1_4511_bf24_d4fdd35cda09_, null);
 			}
 		/// <summary>
@@ -259,35 +259,35 @@ namespace Melnoro.Script.Generated
 		public void point_2782929d_7d1b_4362_a509_47ad8f06e03e_In([In] object sender, [In] System.EventArgs args)
 		{
 				var diagram = this;
-			flow_2782929d_7d1b_4362_a509_47ad8f06e03e_.In((UnityEngine.GameObject)aaf);
+			flow_2782929d_7d1b_4362_a509_47ad8f06e03e_.In((UnityEngine.GameObject)sceneVar_Shelf_Interaction);
 			diagram.point_db7bdded_ab8d_47fc_8c9e_a5d095cb02a7_In(flow_2782929d_7d1b_4362_a509_47ad8f06e03e_, null);
 			}
 		public void point_89816444_2a49_4eda_b92b_4edfeb352430_In([In] object sender, [In] System.EventArgs args)
 		{
-			flow_89816444_2a49_4eda_b92b_4edfeb352430_.In((UnityEngine.GameObject)aak);
+			flow_89816444_2a49_4eda_b92b_4edfeb352430_.In((UnityEngine.GameObject)sceneVar_Erica);
 			}
 		public void point_7b532ddc_937f_421e_9ba4_9e1b502fc75a_In([In] object sender, [In] System.EventArgs args)
 		{
 				var diagram = this;
-			flow_7b532ddc_937f_421e_9ba4_9e1b502fc75a_.In((UnityEngine.GameObject)aae);
+			flow_7b532ddc_937f_421e_9ba4_9e1b502fc75a_.In((UnityEngine.GameObject)sceneVar_Basement_Interaction);
 			diagram.point_337f7e62_e6db_43d3_89ff_fb48fcd23f49_In(flow_7b532ddc_937f_421e_9ba4_9e1b502fc75a_, null);
 			}
 		public void point_337f7e62_e6db_43d3_89ff_fb48fcd23f49_In([In] object sender, [In] System.EventArgs args)
 		{
 				var diagram = this;
-			flow_337f7e62_e6db_43d3_89ff_fb48fcd23f49_.In((UnityEngine.GameObject)aag);
+			flow_337f7e62_e6db_43d3_89ff_fb48fcd23f49_.In((UnityEngine.GameObject)sceneVar_Fireplace_Interaction);
 			diagram.point_9b02b91a_ef1b_46ab_9237_97c95fc8f9c6_In(flow_337f7e62_e6db_43d3_89ff_fb48fcd23f49_, null);
 			}
 		public void point_9b02b91a_ef1b_46ab_9237_97c95fc8f9c6_In([In] object sender, [In] System.EventArgs args)
 		{
 				var diagram = this;
-			flow_9b02b91a_ef1b_46ab_9237_97c95fc8f9c6_.In((UnityEngine.GameObject)aaf);
+			flow_9b02b91a_ef1b_46ab_9237_97c95fc8f9c6_.In((UnityEngine.GameObject)sceneVar_Shelf_Interaction);
 			diagram.point_9da9547f_5bd4_4ba8_adb6_0dc073d96685_In(flow_9b02b91a_ef1b_46ab_9237_97c95fc8f9c6_, null);
 			}
 		public void point_9da9547f_5bd4_4ba8_adb6_0dc073d96685_In([In] object sender, [In] System.EventArgs args)
 		{
 				var diagram = this;
-			flow_9da9547f_5bd4_4ba8_adb6_0dc073d96685_.In((UnityEngine.GameObject)aaj);
+			flow_9da9547f_5bd4_4ba8_adb6_0dc073d96685_.In((UnityEngine.GameObject)sceneVar_Cordelia);
 			diagram.point_89816444_2a49_4eda_b92b_4edfeb352430_In(flow_9da9547f_5bd4_4ba8_adb6_0dc073d96685_, null);
 			}
 		public void point_25105edd_4d87_44e8_8c7e_b7130910bbec_In([In] object sender, [In] System.EventArgs args)
@@ -299,25 +299,25 @@ namespace Melnoro.Script.Generated
 		public void point_96460e53_6035_4f37_b533_962b7df6ffca_In([In] object sender, [In] System.EventArgs args)
 		{
 				var diagram = this;
-			flow_96460e53_6035_4f37_b533_962b7df6ffca_.In((UnityEngine.GameObject)zl);
+			flow_96460e53_6035_4f37_b533_962b7df6ffca_.In((UnityEngine.GameObject)sceneVar_MedicineCabinet_Alcohol_Interaction);
 			diagram.point_fad4a6ed_f23f_4ac1_8c7e_13f5e54090e2_In(flow_96460e53_6035_4f37_b533_962b7df6ffca_, null);
 			}
 		public void point_93b9b99b_1868_4c02_9893_fdd0b908d273_In([In] object sender, [In] System.EventArgs args)
 		{
 				var diagram = this;
-			flow_93b9b99b_1868_4c02_9893_fdd0b908d273_.In((UnityEngine.GameObject)zm);
+			flow_93b9b99b_1868_4c02_9893_fdd0b908d273_.In((UnityEngine.GameObject)sceneVar_MedicineCabinet_MedKit_Interaction);
 			diagram.point_45145330_f5b9_4366_bc5a_3f58f5ac19ad_In(flow_93b9b99b_1868_4c02_9893_fdd0b908d273_, null);
 			}
 		public void point_45145330_f5b9_4366_bc5a_3f58f5ac19ad_In([In] object sender, [In] System.EventArgs args)
 		{
 				var diagram = this;
-			flow_45145330_f5b9_4366_bc5a_3f58f5ac19ad_.In((UnityEngine.GameObject)zn);
+			flow_45145330_f5b9_4366_bc5a_3f58f5ac19ad_.In((UnityEngine.GameObject)sceneVar_MedicineCabinet_ToothBrush_Interaction);
 			diagram.point_c6bd055a_62c5_48fd_bf4b_6b82baab88e6_In(flow_45145330_f5b9_4366_bc5a_3f58f5ac19ad_, null);
 			}
 		public void point_9076815e_f951_49ba_8fab_21d0d66dbe74_In([In] object sender, [In] System.EventArgs args)
 		{
 				var diagram = this;
-			flow_9076815e_f951_49ba_8fab_21d0d66dbe74_.In((UnityEngine.GameObject)zk);
+			flow_9076815e_f951_49ba_8fab_21d0d66dbe74_.In((UnityEngine.GameObject)sceneVar_MedicineCabinet_MagGlass_Interaction);
 			diagram.point_25105edd_4d87_44e8_8c7e_b7130910bbec_In(flow_9076815e_f951_49ba_8fab_21d0d66dbe74_, null);
 			}
 		public void point_fad4a6ed_f23f_4ac1_8c7e_13f5e54090e2_In([In] object sender, [In] System.EventArgs args)
@@ -328,7 +328,7 @@ namespace Melnoro.Script.Generated
 			}
 		public void point_c6bd055a_62c5_48fd_bf4b_6b82baab88e6_In([In] object sender, [In] System.EventArgs args)
 		{
-			flow_c6bd055a_62c5_48fd_bf4b_6b82baab88e6_.In((UnityEngine.GameObject)aai);
+			flow_c6bd055a_62c5_48fd_bf4b_6b82baab88e6_.In((UnityEngine.GameObject)sceneVar_MedicineCabinet_Interaction);
 			}
 		public void point_4bcbe8d9_e191_4833_a614_9c1ee2a3e244_Wait([In] object sender, [In] System.EventArgs args)
 		{
@@ -337,13 +337,13 @@ namespace Melnoro.Script.Generated
 		public void point_bad275a5_5523_4712_b368_f3701d79f273_In([In] object sender, [In] System.EventArgs args)
 		{
 				var diagram = this;
-			flow_bad275a5_5523_4712_b368_f3701d79f273_.In((UnityEngine.GameObject)aao);
+			flow_bad275a5_5523_4712_b368_f3701d79f273_.In((UnityEngine.GameObject)sceneVar_WireAttachedToCabinet_Interaction);
 			diagram.point_27bc7cb6_4da0_4fa3_8387_fd0c29c1bd5a_In(flow_bad275a5_5523_4712_b368_f3701d79f273_, null);
 			}
 		public void point_27bc7cb6_4da0_4fa3_8387_fd0c29c1bd5a_In([In] object sender, [In] System.EventArgs args)
 		{
 				var diagram = this;
-			flow_27bc7cb6_4da0_4fa3_8387_fd0c29c1bd5a_.In((UnityEngine.GameObject)aap);
+			flow_27bc7cb6_4da0_4fa3_8387_fd0c29c1bd5a_.In((UnityEngine.GameObject)sceneVar_WireAttachedToDesk_Interaction);
 			diagram.point_8d958e34_6d71_4aa6_958d_d1ddefee98e6_In(flow_27bc7cb6_4da0_4fa3_8387_fd0c29c1bd5a_, null);
 			}
 		public void point_8d958e34_6d71_4aa6_958d_d1ddefee98e6_In([In] object sender, [In] System.EventArgs args)
@@ -354,7 +354,7 @@ namespace Melnoro.Script.Generated
 			}
 		public void point_b7157ac3_2b45_4f20_a32f_0821c6f87e02_In([In] object sender, [In] System.EventArgs args)
 		{
-			flow_b7157ac3_2b45_4f20_a32f_0821c6f87e02_.In((UnityEngine.GameObject)aaq);
+			flow_b7157ac3_2b45_4f20_a32f_0821c6f87e02_.In((UnityEngine.GameObject)sceneVar_CarKey_Interaction);
 			}
 		public void point_9ff679d4_7ebd_470d_89a2_2b339931c007_Out([In] object sender, [In] System.EventArgs args)
 		{

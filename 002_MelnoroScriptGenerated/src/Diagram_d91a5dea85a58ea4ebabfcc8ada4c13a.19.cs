@@ -269,12 +269,12 @@ namespace Melnoro.Script.Generated
             // for null on its own, so one missing still lets the other play.
             if(point0 == InventoryItemStatus.NotCollected || point0 == InventoryItemStatus.Collected) /* Point3 script */
             {
-                if(yt != null)
+                if(sceneVar_LakeHouse_LivingRoom_DestroyHoodie != null)
                 {
-                    yt.Play(null);
-                    if(yu != null)
+                    sceneVar_LakeHouse_LivingRoom_DestroyHoodie.Play(null);
+                    if(sceneVar_LakeHouse_LivingRoom_DestroyHoodieTop != null)
                     {
-                        yu.Play(null);
+                        sceneVar_LakeHouse_LivingRoom_DestroyHoodieTop.Play(null);
                     }
                     else
                     {
@@ -284,9 +284,9 @@ namespace Melnoro.Script.Generated
                 else
                 {
                     Debug.Log("Play Sequence: null sequence");
-                    if(yu != null)
+                    if(sceneVar_LakeHouse_LivingRoom_DestroyHoodieTop != null)
                     {
-                        yu.Play(null);
+                        sceneVar_LakeHouse_LivingRoom_DestroyHoodieTop.Play(null);
                     }
                     else
                     {

@@ -370,15 +370,15 @@ namespace Melnoro.Script.Generated {
             this.flow_e69c943c_01e3_4dd5_a46c_c1b1b7569ec4_ = new PosScriptCognition_SetPostCognition();
             this.flow_9de34b16_a91c_488b_b97f_49b7760d4cad_ = new PosScriptMeta_QuantumProxyLeft();
             this.flow_45a54dd9_039b_4581_820d_a761c20bad0a_ = new PosScriptAw_Build();
-            this.flow_57881502_9185_432e_95d3_f5fb739eecc3_ = (PosScriptEvent_HoverGameObject)(object)this.AddComponent<PosScriptEvent_HoverGameObject>(go, aaa);
+            this.flow_57881502_9185_432e_95d3_f5fb739eecc3_ = (PosScriptEvent_HoverGameObject)(object)this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_BathroomAct3_Interaction);
             ((PosClickableObject)this.flow_57881502_9185_432e_95d3_f5fb739eecc3_).SetDiagramName("LakeHouse_LivingRoom");
             this.flow_688bd069_3e49_42b4_b43d_190ea0013da5_ = new PosScriptAw_Propose();
             this.flow_59ff211d_7133_48a8_8956_1182da2203bf_ = new PosScriptMeta_QuantumProxyLeft();
             this.flow_7ce5dde7_db97_472c_94c1_5d9049b34d2e_ = new PosScriptMainMenu_SetSaveEnabled();
-            // This is the second AddComponent call with aaa,
+            // This is the second AddComponent call with sceneVar_BathroomAct3_Interaction,
             // this time for a PostCognitionListener. The hover node for the same variable is
             // created just above.
-            this.flow_f63aef28_0fa4_44f6_ac31_e692800393ad_ = (PosScriptCognition_PostCognitionListener)(object)this.AddComponent<PosScriptCognition_PostCognitionListener>(go, aaa);
+            this.flow_f63aef28_0fa4_44f6_ac31_e692800393ad_ = (PosScriptCognition_PostCognitionListener)(object)this.AddComponent<PosScriptCognition_PostCognitionListener>(go, sceneVar_BathroomAct3_Interaction);
             ((PosClickableObject)this.flow_f63aef28_0fa4_44f6_ac31_e692800393ad_).SetDiagramName("LakeHouse_LivingRoom");
             this.flow_17374b8f_d28c_48aa_9e52_0022343d4fb1_ = new PosScriptEvent_LoadCheck();
             this.flow_bc603091_cebe_45c9_b8b8_bb7b1e38693a_ = new PosScriptAw_Build();

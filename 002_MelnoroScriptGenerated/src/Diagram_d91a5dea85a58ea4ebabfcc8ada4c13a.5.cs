@@ -28,10 +28,6 @@ namespace Melnoro.Script.Generated {
             sceneVar_FrontDoorExit_Interaction = FindSceneObject("FrontDoorExit_Interaction");
             sceneVar_WindowExit_Interaction = FindSceneObject("WindowExit_Interaction");
             sceneVar_LakeHouse_LivingRoom_GoTo_LakeHouse_Ext = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_GoTo_LakeHouse_Ext");
-            // Uses the same name as sceneVar_LakeHouse_LivingRoom_GoTo_LakeHouse_Ext, so both
-            // fields end up holding the result of the same lookup. If that name changes, change
-            // both strings or the two fields will point at different things.
-            xg = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_GoTo_LakeHouse_Ext");
             sceneVar_LakeHouse_LivingRoom_TalkCordelia_Fireplace_Look_Act1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_Fireplace_Look_Act1");
             sceneVar_Cabinet_Interaction = FindSceneObject("Cabinet_Interaction");
             sceneVar_TVDesk_Interaction = FindSceneObject("TVDesk_Interaction");
@@ -46,13 +42,6 @@ namespace Melnoro.Script.Generated {
             localVar_WireAttachedToDesk = false;
             sceneVar_LakeHouse_LivingRoom_TalkCordelia_WireAttachedToDesk_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_WireAttachedToDesk_Look");
             sceneVar_LakeHouse_LivingRoom_TalkCordelia_TooFar = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_TooFar");
-            // xh, xi, xj and xk all look up the same name as
-            // sceneVar_LakeHouse_LivingRoom_TalkCordelia_TooFar. All five must keep the same
-            // string to stay in step.
-            xh = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_TooFar");
-            xi = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_TooFar");
-            xj = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_TooFar");
-            xk = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_TooFar");
             // This is the only flag here that starts true; every other local flag starts false. It
             // reads as "the next floor step is the first one".
             localVar_SteppedOnFloorFirstTime = true;
@@ -64,45 +53,13 @@ namespace Melnoro.Script.Generated {
             sceneVar_LakeHouse_LivingRoom_CordeliaFrontdoorExit_SetUp = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_CordeliaFrontdoorExit_SetUp");
             sceneVar_LakeHouse_LivingRoom_CordeliaWindowExit_SetUp = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_CordeliaWindowExit_SetUp");
             sceneVar_LakeHouse_LivingRoom_HandTable_GetItem_Wire = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_HandTable_GetItem_Wire");
-            // xl and xm repeat the names used for the two WireAttachedTo..._Look sequences above,
-            // so they resolve to the same sequences.
-            xl = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_WireAttachedToCabinet_Look");
-            xm = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_WireAttachedToDesk_Look");
             sceneVar_TightWire_Interaction = FindSceneObject("TightWire_Interaction");
-            // From here to xy, each field repeats one of three names:
-            // WireAttachedToCabinet_Interaction, WireAttachedToDesk_Interaction or
-            // TightWire_Interaction. Every field sharing a name gets the same lookup result. Keep
-            // the strings in step with the sceneVar_ fields that use them.
-            xn = FindSceneObject("WireAttachedToCabinet_Interaction");
-            xo = FindSceneObject("WireAttachedToDesk_Interaction");
-            xp = FindSceneObject("TightWire_Interaction");
-            xq = FindSceneObject("TightWire_Interaction");
-            xr = FindSceneObject("WireAttachedToDesk_Interaction");
-            xs = FindSceneObject("WireAttachedToCabinet_Interaction");
-            xt = FindSceneObject("WireAttachedToCabinet_Interaction");
-            xu = FindSceneObject("WireAttachedToDesk_Interaction");
-            xv = FindSceneObject("WireAttachedToDesk_Interaction");
-            xw = FindSceneObject("TightWire_Interaction");
-            xx = FindSceneObject("WireAttachedToCabinet_Interaction");
-            xy = FindSceneObject("TightWire_Interaction");
             sceneVar_FamilyPicture_Interaction = FindSceneObject("FamilyPicture_Interaction");
             sceneVar_SenatorPicture_Interaction = FindSceneObject("SenatorPicture_Interaction");
             sceneVar_SenatorPictureBulge_Interaction = FindSceneObject("SenatorPictureBulge_Interaction");
-            // xz through ye repeat the names of the window exit, cabinet, TV desk and wire
-            // interactions that are already bound above.
-            xz = FindSceneObject("WindowExit_Interaction");
-            ya = FindSceneObject("Cabinet_Interaction");
-            yb = FindSceneObject("TVDesk_Interaction");
-            yc = FindSceneObject("TightWire_Interaction");
-            yd = FindSceneObject("WireAttachedToDesk_Interaction");
-            ye = FindSceneObject("WireAttachedToCabinet_Interaction");
             sceneVar_BathroomAct3_Interaction = FindSceneObject("BathroomAct3_Interaction");
-            // Uses the same name as sceneVar_Bathroom_Interaction, not BathroomAct3_Interaction.
-            // The two bathroom interactions are separate names.
-            yf = FindSceneObject("Bathroom_Interaction");
             sceneVar_LakeHouse_LivingRoom_WalkToDoor = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_WalkToDoor");
             sceneVar_LakeHouse_LivingRoom_WalkToWindow = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_WalkToWindow");
-            yg = FindSceneObject("FrontDoorExit_Interaction");
             sceneVar_LakeHouse_LivingRoom_TalkCordelia_Floor_StepFirstTime = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_Floor_StepFirstTime");
             sceneVar_LakeHouse_LivingRoom_GoTo_GameOver = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_GoTo_GameOver");
             sceneVar_KeithSeesCordeliaTrigger = FindSceneObject("KeithSeesCordeliaTrigger");
@@ -119,14 +76,8 @@ namespace Melnoro.Script.Generated {
             sceneVar_Shelf_Interaction = FindSceneObject("Shelf_Interaction");
             sceneVar_LakeHouse_LivingRoom_TalkCordelia_Table_Look_AfterPreCogBathroom = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_Table_Look_AfterPreCogBathroom");
             sceneVar_LakeHouse_LivingRoom_CordyWalkToKeys = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_CordyWalkToKeys");
-            yh = FindSceneObject("Worktable_Interaction");
-            yi = FindSceneObject("Worktable_Interaction");
             sceneVar_Coil = FindSceneObject("Coil");
             sceneVar_LakeHouse_LivingRoom_Destroy_CarKey = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_Destroy_CarKey");
-            // Uses the same name as sceneVar_LakeHouse_LivingRoom_Destroy_CarKey. This is a
-            // different sequence from sceneVar_LakeHouse_LivingRoom_DestroyKey, whose name has no
-            // underscore before "Key".
-            yj = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_Destroy_CarKey");
             sceneVar_Global_CordeliaCollider_On = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_CordeliaCollider_On");
             sceneVar_Global_EricaCollider_Off = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_EricaCollider_Off");
             sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_01_GetBroomForHoodie = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_Lakehouse_Int_01_GetBroomForHoodie");
@@ -142,9 +93,6 @@ namespace Melnoro.Script.Generated {
             sceneVar_HintBook_RemovePage_Hint_Lakehouse_Int_07_NeedToSubdueKeith = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_Lakehouse_Int_07_NeedToSubdueKeith");
             sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith");
             sceneVar_HintBook_RemovePage_Hint_Lakehouse_Int_09_SetUpWire = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_Lakehouse_Int_09_SetUpWire");
-            // Uses the same name as the AddPage sequence for hint 10 just above, not the
-            // RemovePage one bound later.
-            yk = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith");
             sceneVar_HintBook_RemovePage_Hint_Lakehouse_Int_08_GetWire = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_Lakehouse_Int_08_GetWire");
             sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_09_SetUpWire = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_Lakehouse_Int_09_SetUpWire");
             sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_08_GetWire = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_Lakehouse_Int_08_GetWire");
@@ -152,55 +100,27 @@ namespace Melnoro.Script.Generated {
             sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseWire = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseWire");
             sceneVar_Cordelia = FindSceneObject("Cordelia");
             sceneVar_Erica = FindSceneObject("Erica");
-            // yl and ym repeat the character names, as zi, aaj, aak and aal do further down. All
-            // fields that share a name hold the same object.
-            yl = FindSceneObject("Cordelia");
-            ym = FindSceneObject("Erica");
             sceneVar_LakeHouse_LivingRoom_StopCordeliaWalk = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_StopCordeliaWalk");
             sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_PreCog_CordeliaDoor = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_Bathroom_PreCog_CordeliaDoor");
             // Starts false on every reset, so fire state is not carried over by this method. It is
             // set again only by whatever code changes it after the reset.
             localVar_FireExtinguished = false;
-            yn = FindSceneObject("Fireplace_Interaction");
             sceneVar_LakeHouse_LivingRoom_Saveload_FireDoused = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_Saveload_FireDoused");
-            // yo repeats the HideKeithTrigger name, and so do yy and aaw later. ys, yp and aaz
-            // likewise repeat KeithSeesCordeliaTrigger.
-            yo = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_HideKeithTrigger");
             sceneVar_LakeHouse_LivingRoom_KeithHearsCordelia = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_KeithHearsCordelia");
             sceneVar_LakeHouse_LivingRoom_StepOnFloorSecondTime = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_StepOnFloorSecondTime");
             sceneVar_Global_AutoWalk_EricaCordy = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalk_EricaCordy");
-            yp = FindSceneObject("KeithSeesCordeliaTrigger");
             sceneVar_LakeHouse_LivingRoom_DestroyHoodieTop = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_DestroyHoodieTop");
             sceneVar_LakeHouse_LivingRoom_DestroyHoodie = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_DestroyHoodie");
-            // yq, yr and yu all use the DestroyHoodieTop name, while yt uses DestroyHoodie. The
-            // two names differ only by "Top", so check the suffix when editing.
-            yq = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_DestroyHoodieTop");
-            yr = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_DestroyHoodieTop");
-            ys = FindSceneObject("KeithSeesCordeliaTrigger");
             sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_Wire_AfterThrow");
             sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow_TV = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_Wire_AfterThrow_TV");
             sceneVar_LakeHouse_LivingRoom_Wire_AfterTie = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_Wire_AfterTie");
             sceneVar_LakeHouse_LivingRoom_TalkCordelia_TVDesk_UseItem_Wire_OtherSideTied = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_TVDesk_UseItem_Wire_OtherSideTied");
             sceneVar_LakeHouse_LivingRoom_TalkCordelia_Cabinet_UseItem_Wire_OtherSideTied = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_Cabinet_UseItem_Wire_OtherSideTied");
-            yt = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_DestroyHoodie");
-            yu = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_DestroyHoodieTop");
-            // yv through zd repeat names already bound to sceneVar_ fields above: the walk,
-            // trigger, auto-walk, keys and exit setup sequences. za and yz share the same name.
-            yv = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_WalkToWindow");
-            yw = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_WalkToDoor");
-            yx = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_PlaceKeithTrigger");
-            yy = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_HideKeithTrigger");
-            yz = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalk_EricaCordy");
-            za = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalk_EricaCordy");
-            zb = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_CordyWalkToKeys");
-            zc = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_CordeliaWindowExit_SetUp");
-            zd = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_CordeliaFrontdoorExit_SetUp");
             sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_EnterFirstTime = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkEricaCordelia_EnterFirstTime");
             sceneVar_LakeHouse_LivingRoom_TalkErica_Fireplace_Hand = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkErica_Fireplace_Hand");
             sceneVar_LakeHouse_LivingRoom_TalkErica_Fireplace_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkErica_Fireplace_Look");
             sceneVar_LakeHouse_LivingRoom_TalkCordelia_Fireplace_Hand = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_Fireplace_Hand");
             sceneVar_LakeHouse_LivingRoom_TalkCordelia_Fireplace_Look_Act3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_Fireplace_Look_Act3");
-            ze = FindSceneObject("SenatorPicture_Interaction");
             sceneVar_LakeHouse_LivingRoom_TalkErica_PicSenator_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkErica_PicSenator_Look");
             sceneVar_LakeHouse_LivingRoom_TalkCordelia_PicSenator_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_PicSenator_Look");
             sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_PicSenator_UseItem_Figurine_AfterRead = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkEricaCordelia_PicSenator_UseItem_Figurine_AfterRead");
@@ -226,10 +146,7 @@ namespace Melnoro.Script.Generated {
             sceneVar_LakeHouse_LivingRoom_TalkErica_MedicineCabinetRazorOrCup_Hand = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkErica_MedicineCabinetRazorOrCup_Hand");
             sceneVar_LakeHouse_LivingRoom_TalkErica_MedicineCabinetSink_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkErica_MedicineCabinetSink_Look");
             sceneVar_LakeHouse_LivingRoom_TalkErica_MedicineCabinetToothbrush_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkErica_MedicineCabinetToothbrush_Look");
-            // Repeats the RazorOrCup_Hand name bound just above.
-            zf = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkErica_MedicineCabinetRazorOrCup_Hand");
             sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_Fireplace_UseItem_WaterCup = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkEricaCordelia_Fireplace_UseItem_WaterCup");
-            zg = FindSceneObject("FamilyPicture_Interaction");
             sceneVar_LakeHouse_LivingRoom_TalkCordelia_FamilyPhoto_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_FamilyPhoto_Look");
             sceneVar_LakeHouse_LivingRoom_TalkErica_FamilyPhoto_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkErica_FamilyPhoto_Look");
             sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_PicSenator_Hand = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkEricaCordelia_PicSenator_Hand");
@@ -238,40 +155,16 @@ namespace Melnoro.Script.Generated {
             sceneVar_LakeHouse_LivingRoom_TalkCordelia_PicSenatorBulge_UseRazor_BeforeRead = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_PicSenatorBulge_UseRazor_BeforeRead");
             sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_BeforeBasement = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkEricaCordelia_BeforeBasement");
             sceneVar_LakeHouse_LivingRoom_TalkErica_MedicineCabinetAlcohol_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkErica_MedicineCabinetAlcohol_Look");
-            zh = FindSceneObject("SenatorPictureBulge_Interaction");
-            zi = FindSceneObject("Cordelia");
             sceneVar_LakeHouse_LivingRoom_BathroomInset_ZoomIn = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_BathroomInset_ZoomIn");
             sceneVar_LakeHouse_LivingRoom_BathroomInset_ZoomOut = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_BathroomInset_ZoomOut");
             sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_PictureShelfInset_ZoomOut");
-            zj = FindSceneObject("Shelf_Interaction");
             // Both zoom flags start false, matching a scene that has not yet opened either inset.
             localVar_ShelfZoomedIn = false;
             localVar_MedicineCabinetZoomedIn = false;
             sceneVar_ExitCloseupButton = FindSceneObject("ExitCloseupButton");
             sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomIn = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_PictureShelfInset_ZoomIn");
-            // zk through zv cycle the medicine cabinet item names three times. Each group of
-            // fields sharing a name resolves to the same object.
-            zk = FindSceneObject("MedicineCabinet_MagGlass_Interaction");
             sceneVar_MedicineCabinet_EmptyCup_Interaction = FindSceneObject("MedicineCabinet_EmptyCup_Interaction");
-            zl = FindSceneObject("MedicineCabinet_Alcohol_Interaction");
             sceneVar_MedicineCabinet_Razor_Interaction = FindSceneObject("MedicineCabinet_Razor_Interaction");
-            zm = FindSceneObject("MedicineCabinet_MedKit_Interaction");
-            zn = FindSceneObject("MedicineCabinet_ToothBrush_Interaction");
-            zo = FindSceneObject("MedicineCabinet_EmptyCup_Interaction");
-            zp = FindSceneObject("MedicineCabinet_Razor_Interaction");
-            zq = FindSceneObject("MedicineCabinet_Alcohol_Interaction");
-            zr = FindSceneObject("MedicineCabinet_MagGlass_Interaction");
-            zs = FindSceneObject("MedicineCabinet_MedKit_Interaction");
-            zt = FindSceneObject("MedicineCabinet_ToothBrush_Interaction");
-            zu = FindSceneObject("MedicineCabinet_Razor_Interaction");
-            zv = FindSceneObject("MedicineCabinet_EmptyCup_Interaction");
-            zw = FindSceneObject("SenatorPictureBulge_Interaction");
-            zx = FindSceneObject("SenatorPicture_Interaction");
-            // zy and zz repeat the Act3 bathroom Hand and Look names, and aaa repeats
-            // BathroomAct3_Interaction.
-            zy = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_Bathroom_Hand_Act3");
-            zz = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_Bathroom_Look_Act3");
-            aaa = FindSceneObject("BathroomAct3_Interaction");
             // The basement-ready, frame-picked-up, can-put-out-fire and figurine-found flags all
             // start false on reset.
             localVar_ReadyForBasement = false;
@@ -281,17 +174,8 @@ namespace Melnoro.Script.Generated {
             sceneVar_LakeHouse_LivingRoom_Destroy_Cup = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_Destroy_Cup");
             sceneVar_LakeHouse_LivingRoom_Destroy_Razor = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_Destroy_Razor");
             sceneVar_LakeHouse_LivingRoom_EricaCordelia_EnterFromBasement = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_EricaCordelia_EnterFromBasement");
-            // Repeats the PictureShelfInset_ZoomOut name. aab and
-            // sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut hold the same lookup.
-            aab = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_PictureShelfInset_ZoomOut");
             sceneVar_LakeHouse_LivingRoom_FillCup = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_FillCup");
             sceneVar_MedicineCabinet_Faucet_Interaction = FindSceneObject("MedicineCabinet_Faucet_Interaction");
-            // aac through aag repeat interaction names bound earlier in this method.
-            aac = FindSceneObject("MedicineCabinet_Interaction");
-            aad = FindSceneObject("BathroomAct3_Interaction");
-            aae = FindSceneObject("Basement_Interaction");
-            aaf = FindSceneObject("Shelf_Interaction");
-            aag = FindSceneObject("Fireplace_Interaction");
             sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_Fireplace_Look_Act3_AfterFirstFigure = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkEricaCordelia_Fireplace_Look_Act3_AfterFirstFigure");
             localVar_CanPutOutFire = false;
             sceneVar_LakeHouse_LivingRoom_CabinetOpen = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_CabinetOpen");
@@ -307,9 +191,6 @@ namespace Melnoro.Script.Generated {
             sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_14_CutPhoto = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_Lakehouse_Basement_14_CutPhoto");
             sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_15_HaveErica = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_Lakehouse_Basement_15_HaveErica");
             sceneVar_LakeHouse_LivingRoom_TalkCordelia_Fireplace_UseWater_DoesntKnowMaxFigurine = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_Fireplace_UseWater_DoesntKnowMaxFigurine");
-            // Repeats the name bound to
-            // sceneVar_LakeHouse_LivingRoom_TalkErica_PicSenator_UseItem_Razorblade.
-            aah = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkErica_PicSenator_UseItem_Razorblade");
             sceneVar_LakeHouse_LivingRoom_TalkCordeliaErica_PicSenator_UseRazor_HasntUsedFigurine = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordeliaErica_PicSenator_UseRazor_HasntUsedFigurine");
             // The names on this line and the two Basement_..._Look lines further down start with
             // LakeHouse_Basement rather than LakeHouse_LivingRoom, yet they are resolved through
@@ -317,39 +198,23 @@ namespace Melnoro.Script.Generated {
             sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicBeenInBasement = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Basement_TalkEricaCordelia_TopicBeenInBasement");
             sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicFireplace = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkEricaCordelia_TopicFireplace");
             sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicHaveAllFigurines = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkEricaCordelia_TopicHaveAllFigurines");
-            aai = FindSceneObject("MedicineCabinet_Interaction");
-            aaj = FindSceneObject("Cordelia");
-            aak = FindSceneObject("Erica");
             sceneVar_LakeHouse_LivingRoom_DestroyMagGlass = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_DestroyMagGlass");
             sceneVar_LakeHouse_LivingRoom_TalkErica_MedicineCabinet_PostCog_A = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkErica_MedicineCabinet_PostCog_A");
             sceneVar_Global_AutoWalkOnly = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_PreCog_CordeliaDoor2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_Bathroom_PreCog_CordeliaDoor2");
-            aal = FindSceneObject("Erica");
             sceneVar_LakeHouse_Basement_TalkCordelia_Erica_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Basement_TalkCordelia_Erica_Look");
             sceneVar_LakeHouse_Basement_TalkErica_Cordelia_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_Basement_TalkErica_Cordelia_Look");
             localVar_LakeHouse_LivingRoom_FoundMaxFigurine = false;
             sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicMaxFigurine = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkEricaCordelia_TopicMaxFigurine");
             sceneVar_General_Walking_Disable = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
             sceneVar_General_Walking_Enable = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
-            // aam, aan, aas and aat repeat the two senator picture names. aar repeats the
-            // fireplace name, and aao, aap and aaq repeat the wire and car key names.
-            aam = FindSceneObject("SenatorPicture_Interaction");
-            aan = FindSceneObject("SenatorPictureBulge_Interaction");
             sceneVar_LakeHouse_LivingRoom_SaveFrame = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_SaveFrame");
-            aao = FindSceneObject("WireAttachedToCabinet_Interaction");
-            aap = FindSceneObject("WireAttachedToDesk_Interaction");
-            aaq = FindSceneObject("CarKey_Interaction");
             sceneVar_KeithsCarKeysMesh = FindSceneObject("KeithsCarKeysMesh");
-            aar = FindSceneObject("Fireplace_Interaction");
-            aas = FindSceneObject("SenatorPictureBulge_Interaction");
-            aat = FindSceneObject("SenatorPicture_Interaction");
             sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_Fireplace_UseItem_WaterCup_CordeliaWalk = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkEricaCordelia_Fireplace_UseItem_WaterCup_CordeliaWalk");
             sceneVar_LakeHouse_LivingRoom_HideAct1BathroomInt = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_HideAct1BathroomInt");
             // Starts false here even though the name carries the Basement prefix. Each reset of
             // this scene clears it.
             localVar_LakeHouse_Basement_FiguredOutAaronLight = false;
-            // Repeats the Figurine_AfterRead sequence name.
-            aau = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkEricaCordelia_PicSenator_UseItem_Figurine_AfterRead");
             sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseItem_Gun_NotReady = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseItem_Gun_NotReady");
             sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_TopicIHateYou = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordeliaKeith_TopicIHateYou");
             sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_TopicTryToForgiveYou = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordeliaKeith_TopicTryToForgiveYou");
@@ -364,22 +229,14 @@ namespace Melnoro.Script.Generated {
             sceneVar_LakeHouse_LivingRoom_TalkCordelia_TopicHalfTheBrother = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_TopicHalfTheBrother");
             sceneVar_LakeHouse_LivingRoom_TalkKeith_MoreStepsBack = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkKeith_MoreStepsBack");
             sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_MoreStepsForward = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordeliaKeith_MoreStepsForward");
-            // Repeats the GoTo_GameOver name, so aav and
-            // sceneVar_LakeHouse_LivingRoom_GoTo_GameOver hold the same lookup.
-            aav = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_GoTo_GameOver");
             sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_FirstTime = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordeliaKeith_FirstTime");
             sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseItem_Gun_Ready = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseItem_Gun_Ready");
             sceneVar_LakeHouse_LivingRoom_GoTo_AntiqueShop = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_GoTo_AntiqueShop");
             sceneVar_Cutscene_CemeteryScene = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cutscene_CemeteryScene");
             sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_ComeHere_No = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordeliaKeith_ComeHere_No");
             sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_ComeHere_Cordy = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_TalkCordeliaKeith_ComeHere_Cordy");
-            aaw = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("LakeHouse_LivingRoom_HideKeithTrigger");
             sceneVar_Cutscene_OpeningCredits = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cutscene_OpeningCredits");
-            // aax and aay repeat the walking disable and enable names bound earlier.
-            aax = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
-            aay = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
             sceneVar_HintBook_RemovePage_Hint_Lakehouse_Int_10_ConfrontKeith = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_Lakehouse_Int_10_ConfrontKeith");
-            aaz = FindSceneObject("KeithSeesCordeliaTrigger");
             // This name starts with Abandoned_Warehouse_Ext rather than this scene's prefix. It is
             // still looked up here in the same way as the others.
             sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Ext_PlayExtraTrack1");

@@ -446,7 +446,7 @@ namespace Melnoro.Script.Generated
 
             // After the flow runs, the next point is always called, with no condition on what the
             // flow did.
-            flow_ee821c12_6ebc_479c_acb0_44189c1fb4bc_.In(aac);
+            flow_ee821c12_6ebc_479c_acb0_44189c1fb4bc_.In(sceneVar_MedicineCabinet_Interaction);
             self.point_dade1792_adcf_4d0c_aaf0_c2180b0bfca8_In(flow_ee821c12_6ebc_479c_acb0_44189c1fb4bc_, null);
         }
 
@@ -519,7 +519,7 @@ namespace Melnoro.Script.Generated
             Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a self = this;
 
             // The first flow's result feeds the Coil flow. The two calls must stay in this order.
-            flow_c098d152_2a6f_44a0_88e3_b730622063cf_.In(yi);
+            flow_c098d152_2a6f_44a0_88e3_b730622063cf_.In(sceneVar_Worktable_Interaction);
             self.point_adfe0431_673e_438a_bb8e_78630f19242b_In(flow_c098d152_2a6f_44a0_88e3_b730622063cf_, null);
         }
 
@@ -578,12 +578,13 @@ namespace Melnoro.Script.Generated
                     if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Int_10_ConfrontKeith != null)
                     {
                         ((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Int_10_ConfrontKeith).Play(null);
-                        // The flag is set before aaw plays, so anything that reads LureKeith
-                        // during that cutscene already sees true.
+                        // The flag is set before sceneVar_LakeHouse_LivingRoom_HideKeithTrigger
+                        // plays, so anything that reads LureKeith during that cutscene already sees
+                        // true.
                         localVar_LureKeith = true;
-                        if (aaw != null)
+                        if (sceneVar_LakeHouse_LivingRoom_HideKeithTrigger != null)
                         {
-                            ((Melnoro.Sequence.ISequence)aaw).Play(point_2cef2a6f_9a9b_4e09_8a57_c157d49ff59d_After);
+                            ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_HideKeithTrigger).Play(point_2cef2a6f_9a9b_4e09_8a57_c157d49ff59d_After);
                         }
                         else 
                         {
@@ -591,9 +592,9 @@ namespace Melnoro.Script.Generated
                             // The LureKeith flow step runs before the music and dialogue sequences
                             // start, in both this inline path and the callback path.
                             self.point_10ff429e_053f_4247_8590_fab4dd0760f4_In(sender, null);
-                            if (aax != null)
+                            if (sceneVar_General_Walking_Disable != null)
                             {
-                                ((Melnoro.Sequence.ISequence)aax).Play(null);
+                                ((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Disable).Play(null);
                             }
                             else 
                             {
@@ -632,17 +633,17 @@ namespace Melnoro.Script.Generated
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         localVar_LureKeith = true;
-                        if (aaw != null)
+                        if (sceneVar_LakeHouse_LivingRoom_HideKeithTrigger != null)
                         {
-                            ((Melnoro.Sequence.ISequence)aaw).Play(point_2cef2a6f_9a9b_4e09_8a57_c157d49ff59d_After);
+                            ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_HideKeithTrigger).Play(point_2cef2a6f_9a9b_4e09_8a57_c157d49ff59d_After);
                         }
                         else 
                         {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                             self.point_10ff429e_053f_4247_8590_fab4dd0760f4_In(sender, null);
-                            if (aax != null)
+                            if (sceneVar_General_Walking_Disable != null)
                             {
-                                ((Melnoro.Sequence.ISequence)aax).Play(null);
+                                ((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Disable).Play(null);
                             }
                             else 
                             {
@@ -707,8 +708,9 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Completion callback for aax's predecessor, aaw. Its body must stay identical to the
-        /// inline fallback in point_e1833508.
+        /// Completion callback for sceneVar_LakeHouse_LivingRoom_HideKeithTrigger, the step before
+        /// sceneVar_General_Walking_Disable. Its body must stay identical to the inline fallback in
+        /// point_e1833508.
         /// </summary>
         public void point_2cef2a6f_9a9b_4e09_8a57_c157d49ff59d_After(
             [System.Runtime.InteropServices.In]
@@ -720,9 +722,9 @@ namespace Melnoro.Script.Generated
             Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a self = this;
 
             self.point_10ff429e_053f_4247_8590_fab4dd0760f4_In(sender, null);
-            if (aax != null)
+            if (sceneVar_General_Walking_Disable != null)
             {
-                ((Melnoro.Sequence.ISequence)aax).Play(null);
+                ((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Disable).Play(null);
             }
             else 
             {
@@ -898,7 +900,7 @@ namespace Melnoro.Script.Generated
              System.EventArgs args
         )
         {
-            flow_9791dad8_2a41_4784_9ff0_a17c93c67c8a_.In(xp);
+            flow_9791dad8_2a41_4784_9ff0_a17c93c67c8a_.In(sceneVar_TightWire_Interaction);
             // The flag is set after the flow runs, so the flow still sees the old value during
             // this call.
             localVar_SteppedOnFloorFirstTime = true;

@@ -11,9 +11,9 @@ namespace Melnoro.Script.Generated
     {
         #region HotspotInteractions
         /// <summary>
-        /// Chain entry: pushes the Act 3 bathroom interaction, then the yf value, then the shelf
-        /// interaction into their flow nodes in that fixed order, each step handing its flow node
-        /// on as the sender of the next.
+        /// Chain entry: pushes the Act 3 bathroom interaction, then sceneVar_Bathroom_Interaction,
+        /// then the shelf interaction into their flow nodes in that fixed order, each step handing
+        /// its flow node on as the sender of the next.
         /// </summary>
         public void point_b968b37c_37a0_499e_82d1_1d3163ee036a_In([In]object sender, [In]EventArgs args)
         {
@@ -23,9 +23,9 @@ namespace Melnoro.Script.Generated
 
         public void point_56ebeab0_9cd8_4e18_81a0_e25b0e25bbb9_In([In]object sender, [In]EventArgs args)
         {
-            // The field yf is passed as it stands; this step only forwards it and then continues
-            // the chain at the shelf step.
-            flow_56ebeab0_9cd8_4e18_81a0_e25b0e25bbb9_.In(this.yf);
+            // The field sceneVar_Bathroom_Interaction is passed as it stands; this step only
+            // forwards it and then continues the chain at the shelf step.
+            flow_56ebeab0_9cd8_4e18_81a0_e25b0e25bbb9_.In(this.sceneVar_Bathroom_Interaction);
             this.point_c16f9c30_d7d6_4f3c_aa23_f3da0288ad18_In(this.flow_56ebeab0_9cd8_4e18_81a0_e25b0e25bbb9_, null);
         }
 
@@ -47,9 +47,9 @@ namespace Melnoro.Script.Generated
             {
                 // Every sequence play in this class is guarded the same way: a missing sequence is
                 // logged and skipped rather than throwing, so the rest of the chain still runs.
-                if ((object) this.yr != null)
+                if ((object) this.sceneVar_LakeHouse_LivingRoom_DestroyHoodieTop != null)
                 {
-                    this.yr.Play();
+                    this.sceneVar_LakeHouse_LivingRoom_DestroyHoodieTop.Play();
                 }
                 else
                 {
@@ -60,13 +60,14 @@ namespace Melnoro.Script.Generated
             // before the keys and trap checks below.
             this.point_21149559_ccc2_4ba8_8900_18a3db048618_In(this.flow_c16f9c30_d7d6_4f3c_aa23_f3da0288ad18_, null);
             Melnoro.Gameplay.InventoryItemStatus keysStatus = (_GlobalVariables_.KeithsKeys).Status;
-            // When the keys are spawned in the world this check plays yj; when they are held the
-            // check below plays it. Either way yj is played once.
+            // When the keys are spawned in the world this check plays
+            // sceneVar_LakeHouse_LivingRoom_Destroy_CarKey; when they are held the check below
+            // plays it. Either way sceneVar_LakeHouse_LivingRoom_Destroy_CarKey is played once.
             if (keysStatus == Melnoro.Gameplay.InventoryItemStatus.WorldSpawned)
             {
-                if ((object) this.yj != null)
+                if ((object) this.sceneVar_LakeHouse_LivingRoom_Destroy_CarKey != null)
                 {
-                    this.yj.Play();
+                    this.sceneVar_LakeHouse_LivingRoom_Destroy_CarKey.Play();
                 }
                 else
                 {
@@ -75,9 +76,9 @@ namespace Melnoro.Script.Generated
             }
             if (keysStatus == Melnoro.Gameplay.InventoryItemStatus.Held)
             {
-                if ((object) this.yj != null)
+                if ((object) this.sceneVar_LakeHouse_LivingRoom_Destroy_CarKey != null)
                 {
-                    this.yj.Play();
+                    this.sceneVar_LakeHouse_LivingRoom_Destroy_CarKey.Play();
                 }
                 else
                 {
@@ -88,7 +89,9 @@ namespace Melnoro.Script.Generated
             // the keys check.
             if (_GlobalVariables_.InAct1)
             {
-                // With the trap set, the xs and xr steps both run and the xq step is skipped.
+                // With the trap set, the sceneVar_WireAttachedToCabinet_Interaction and
+                // sceneVar_WireAttachedToDesk_Interaction steps both run and the
+                // sceneVar_TightWire_Interaction step is skipped.
                 if (localVar_IsTrapSet)
                 {
                     this.point_81eb2a93_0808_4ea0_9fd6_f7a59318b41a_In(sender, null);
@@ -97,8 +100,10 @@ namespace Melnoro.Script.Generated
                 else
                 {
                     // With the trap not set, each wire that is not attached runs its own step and
-                    // then the xq step. If neither wire is attached, xs, xr and xq all run, in
-                    // that order, with xq running twice.
+                    // then the sceneVar_TightWire_Interaction step. If neither wire is attached,
+                    // sceneVar_WireAttachedToCabinet_Interaction,
+                    // sceneVar_WireAttachedToDesk_Interaction and sceneVar_TightWire_Interaction
+                    // all run, in that order, with sceneVar_TightWire_Interaction running twice.
                     if (!localVar_WireAttachedToCabinet)
                     {
                         this.point_81eb2a93_0808_4ea0_9fd6_f7a59318b41a_In(sender, null);
@@ -139,30 +144,32 @@ namespace Melnoro.Script.Generated
 
         public void point_81eb2a93_0808_4ea0_9fd6_f7a59318b41a_In([In]object sender, [In]EventArgs args)
         {
-            flow_81eb2a93_0808_4ea0_9fd6_f7a59318b41a_.In(this.xs);
+            flow_81eb2a93_0808_4ea0_9fd6_f7a59318b41a_.In(this.sceneVar_WireAttachedToCabinet_Interaction);
         }
 
         public void point_21668246_0677_4c67_b03b_4c3773679c15_In([In]object sender, [In]EventArgs args)
         {
-            flow_21668246_0677_4c67_b03b_4c3773679c15_.In(this.xr);
+            flow_21668246_0677_4c67_b03b_4c3773679c15_.In(this.sceneVar_WireAttachedToDesk_Interaction);
         }
 
         public void point_07d66487_7de6_4fe3_8c69_5257fc51ca1c_In([In]object sender, [In]EventArgs args)
         {
-            flow_07d66487_7de6_4fe3_8c69_5257fc51ca1c_.In(this.xq);
+            flow_07d66487_7de6_4fe3_8c69_5257fc51ca1c_.In(this.sceneVar_TightWire_Interaction);
         }
 
         public void point_f67101ec_5523_4dbf_a9cc_d2db19bc6367_In([In]object sender, [In]EventArgs args)
         {
-            flow_f67101ec_5523_4dbf_a9cc_d2db19bc6367_.In(this.aat);
+            flow_f67101ec_5523_4dbf_a9cc_d2db19bc6367_.In(this.sceneVar_SenatorPicture_Interaction);
         }
 
         /// <summary>
-        /// Passes aas, then hands on to the step that passes aat, so aas is always set before aat.
+        /// Passes sceneVar_SenatorPictureBulge_Interaction, then hands on to the step that passes
+        /// sceneVar_SenatorPicture_Interaction, so sceneVar_SenatorPictureBulge_Interaction is
+        /// always set before sceneVar_SenatorPicture_Interaction.
         /// </summary>
         public void point_f604100b_eb0e_48e3_9ae4_e64faf358f79_In([In]object sender, [In]EventArgs args)
         {
-            flow_f604100b_eb0e_48e3_9ae4_e64faf358f79_.In(this.aas);
+            flow_f604100b_eb0e_48e3_9ae4_e64faf358f79_.In(this.sceneVar_SenatorPictureBulge_Interaction);
             this.point_f67101ec_5523_4dbf_a9cc_d2db19bc6367_In(this.flow_f604100b_eb0e_48e3_9ae4_e64faf358f79_, null);
         }
 
@@ -182,14 +189,16 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// When the frame has been picked up, the save-frame sequence plays and then aas and aat
-        /// are pushed. The follow-on runs whether or not the sequence is present, so a missing
-        /// sequence does not block progress.
+        /// When the frame has been picked up, the save-frame sequence plays and then
+        /// sceneVar_SenatorPictureBulge_Interaction and sceneVar_SenatorPicture_Interaction are
+        /// pushed. The follow-on runs whether or not the sequence is present, so a missing sequence
+        /// does not block progress.
         /// </summary>
         public void point_28f0f499_1ede_49fd_b347_ec13d1620375_In([In]object sender, [In]EventArgs args)
         {
-            // When the frame has not been picked up, the same aas and aat pair is pushed, but
-            // without the save-frame sequence.
+            // When the frame has not been picked up, the same
+            // sceneVar_SenatorPictureBulge_Interaction and sceneVar_SenatorPicture_Interaction pair
+            // is pushed, but without the save-frame sequence.
             if (localVar_FramePickedUp)
             {
                 if ((object) this.sceneVar_LakeHouse_LivingRoom_SaveFrame != null)
@@ -211,7 +220,7 @@ namespace Melnoro.Script.Generated
 
         public void point_0afeb185_e49e_46e5_a079_236dfc149257_In([In]object sender, [In]EventArgs args)
         {
-            flow_0afeb185_e49e_46e5_a079_236dfc149257_.In(this.aas);
+            flow_0afeb185_e49e_46e5_a079_236dfc149257_.In(this.sceneVar_SenatorPictureBulge_Interaction);
             this.point_449ffe49_061d_4546_9bb9_4029e1a8d83a_In(this.flow_0afeb185_e49e_46e5_a079_236dfc149257_, null);
         }
 
@@ -302,20 +311,22 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Forwards xo for the desk-wire case, then marks the floor as stepped on.
+        /// Forwards sceneVar_WireAttachedToDesk_Interaction for the desk-wire case, then marks the
+        /// floor as stepped on.
         /// </summary>
         public void point_c4a991a6_c4c1_40ed_9ab6_f4c555d07d09_In([In]object sender, [In]EventArgs args)
         {
-            flow_c4a991a6_c4c1_40ed_9ab6_f4c555d07d09_.In(xo);
+            flow_c4a991a6_c4c1_40ed_9ab6_f4c555d07d09_.In(sceneVar_WireAttachedToDesk_Interaction);
             localVar_SteppedOnFloorFirstTime = true;
         }
 
         /// <summary>
-        /// Forwards xn for the cabinet-wire case, then marks the floor as stepped on.
+        /// Forwards sceneVar_WireAttachedToCabinet_Interaction for the cabinet-wire case, then
+        /// marks the floor as stepped on.
         /// </summary>
         public void point_f2ce20ca_2ac7_4d63_aeb8_6a04466bf64f_In([In]object sender, [In]EventArgs args)
         {
-            flow_f2ce20ca_2ac7_4d63_aeb8_6a04466bf64f_.In(xn);
+            flow_f2ce20ca_2ac7_4d63_aeb8_6a04466bf64f_.In(sceneVar_WireAttachedToCabinet_Interaction);
             localVar_SteppedOnFloorFirstTime = true;
         }
 
@@ -326,28 +337,29 @@ namespace Melnoro.Script.Generated
 
         public void point_449ffe49_061d_4546_9bb9_4029e1a8d83a_In([In]object sender, [In]EventArgs args)
         {
-            flow_449ffe49_061d_4546_9bb9_4029e1a8d83a_.In(aat);
+            flow_449ffe49_061d_4546_9bb9_4029e1a8d83a_.In(sceneVar_SenatorPicture_Interaction);
         }
 
         /// <summary>
-        /// Chain: xz, yg, the bathroom interaction, yf, the shelf interaction, then a split into
-        /// two branches.
+        /// Chain: sceneVar_WindowExit_Interaction, sceneVar_FrontDoorExit_Interaction, the bathroom
+        /// interaction, sceneVar_Bathroom_Interaction, the shelf interaction, then a split into two
+        /// branches.
         /// </summary>
         public void point_55372315_b7d0_4b9f_9c5e_23f11ae90f93_In([In]object sender, [In]EventArgs args)
         {
-            flow_55372315_b7d0_4b9f_9c5e_23f11ae90f93_.In(this.xz);
+            flow_55372315_b7d0_4b9f_9c5e_23f11ae90f93_.In(this.sceneVar_WindowExit_Interaction);
             this.point_5d1545f2_924d_42b8_8da8_16e77e4a1aef_In(this.flow_55372315_b7d0_4b9f_9c5e_23f11ae90f93_, null);
         }
 
         public void point_5d1545f2_924d_42b8_8da8_16e77e4a1aef_In([In]object sender, [In]EventArgs args)
         {
-            flow_5d1545f2_924d_42b8_8da8_16e77e4a1aef_.In(yg);
+            flow_5d1545f2_924d_42b8_8da8_16e77e4a1aef_.In(sceneVar_FrontDoorExit_Interaction);
             this.point_1b0076f1_8e3d_4268_8cba_586e0626ff8e_In(this.flow_5d1545f2_924d_42b8_8da8_16e77e4a1aef_, null);
         }
 
         /// <summary>
         /// Entry for the picture chain: family picture, senator picture, senator picture bulge, and
-        /// then on into the xz chain.
+        /// then on into the sceneVar_WindowExit_Interaction chain.
         /// </summary>
         public void point_200fc8c2_2a19_4665_9728_46724cb40f10_In([In]object sender, [In]EventArgs args)
         {
@@ -363,13 +375,13 @@ namespace Melnoro.Script.Generated
 
         public void point_40e30ecb_8d8e_4c5c_afeb_4e5a4b22cfb6_In([In]object sender, [In]EventArgs args)
         {
-            flow_40e30ecb_8d8e_4c5c_afeb_4e5a4b22cfb6_.In(yi);
+            flow_40e30ecb_8d8e_4c5c_afeb_4e5a4b22cfb6_.In(sceneVar_Worktable_Interaction);
             this.point_12259a26_01d7_4178_8601_fd895c17866c_In(this.flow_40e30ecb_8d8e_4c5c_afeb_4e5a4b22cfb6_, null);
         }
 
         public void point_12259a26_01d7_4178_8601_fd895c17866c_In([In]object sender, [In]EventArgs args)
         {
-            flow_12259a26_01d7_4178_8601_fd895c17866c_.In(ya);
+            flow_12259a26_01d7_4178_8601_fd895c17866c_.In(sceneVar_Cabinet_Interaction);
             this.point_122acf3a_1f4e_4abf_a3d8_77cd1cb6d465_In(this.flow_12259a26_01d7_4178_8601_fd895c17866c_, null);
         }
 
@@ -381,7 +393,7 @@ namespace Melnoro.Script.Generated
 
         public void point_f4396601_e62a_48cd_bc95_721981c81d7a_In([In]object sender, [In]EventArgs args)
         {
-            flow_f4396601_e62a_48cd_bc95_721981c81d7a_.In(yf);
+            flow_f4396601_e62a_48cd_bc95_721981c81d7a_.In(sceneVar_Bathroom_Interaction);
             this.point_5bac287b_fa2b_488e_984d_6187cd1c769e_In(this.flow_f4396601_e62a_48cd_bc95_721981c81d7a_, null);
         }
 
@@ -392,13 +404,15 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Forwards yb, then plays the destroy-hoodie sequence with a completion callback, so that
-        /// yq starts only after that sequence ends. If the sequence is missing, yq is played at
-        /// once so the chain is not left stalled.
+        /// Forwards sceneVar_TVDesk_Interaction, then plays the destroy-hoodie sequence with a
+        /// completion callback, so that sceneVar_LakeHouse_LivingRoom_DestroyHoodieTop starts only
+        /// after that sequence ends. If the sequence is missing,
+        /// sceneVar_LakeHouse_LivingRoom_DestroyHoodieTop is played at once so the chain is not
+        /// left stalled.
         /// </summary>
         public void point_122acf3a_1f4e_4abf_a3d8_77cd1cb6d465_In([In]object sender, [In]EventArgs args)
         {
-            flow_122acf3a_1f4e_4abf_a3d8_77cd1cb6d465_.In(yb);
+            flow_122acf3a_1f4e_4abf_a3d8_77cd1cb6d465_.In(sceneVar_TVDesk_Interaction);
             if ((object) this.sceneVar_LakeHouse_LivingRoom_DestroyHoodie != null)
             {
                 this.sceneVar_LakeHouse_LivingRoom_DestroyHoodie.Play(this.point_ceab5e00_bbf5_486e_b2e8_00efb079e170_After);
@@ -406,9 +420,9 @@ namespace Melnoro.Script.Generated
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if ((object) this.yq != null)
+                if ((object) this.sceneVar_LakeHouse_LivingRoom_DestroyHoodieTop != null)
                 {
-                    this.yq.Play();
+                    this.sceneVar_LakeHouse_LivingRoom_DestroyHoodieTop.Play();
                 }
                 else
                 {
@@ -418,13 +432,14 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Completion callback for the destroy-hoodie sequence; it plays yq.
+        /// Completion callback for the destroy-hoodie sequence; it plays
+        /// sceneVar_LakeHouse_LivingRoom_DestroyHoodieTop.
         /// </summary>
         public void point_ceab5e00_bbf5_486e_b2e8_00efb079e170_After([In]object sender, [In]EventArgs args)
         {
-            if ((object) this.yq != null)
+            if ((object) this.sceneVar_LakeHouse_LivingRoom_DestroyHoodieTop != null)
             {
-                this.yq.Play();
+                this.sceneVar_LakeHouse_LivingRoom_DestroyHoodieTop.Play();
             }
             else
             {
@@ -432,8 +447,9 @@ namespace Melnoro.Script.Generated
             }
         }
         /// <summary>
-        /// Sends the shelf interaction on to two branches, run in this order: first the yi, ya, yb
-        /// and hoodie chain, then the coil step.
+        /// Sends the shelf interaction on to two branches, run in this order: first the
+        /// sceneVar_Worktable_Interaction, sceneVar_Cabinet_Interaction,
+        /// sceneVar_TVDesk_Interaction and hoodie chain, then the coil step.
         /// </summary>
         public void point_5bac287b_fa2b_488e_984d_6187cd1c769e_In([In]object sender, [In]EventArgs args)
         {

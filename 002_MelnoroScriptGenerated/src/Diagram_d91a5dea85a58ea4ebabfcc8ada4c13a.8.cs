@@ -384,13 +384,13 @@ namespace Melnoro.Script.Generated
           _GlobalVariables_.Unlocked_Memories = true;
           _GlobalVariables_.Memory_LakeHouse_Available = true;
           // When the fire has not been put out, the chain ends here and never reaches the point
-          // that passes yn on.
+          // that passes sceneVar_Fireplace_Interaction on.
           if (localVar_FireExtinguished)
           {
             if (sceneVar_LakeHouse_LivingRoom_Saveload_FireDoused != null)
             {
-              // When FireDoused is missing, the same next point is called directly, so yn is
-              // passed on either way.
+              // When FireDoused is missing, the same next point is called directly, so
+              // sceneVar_Fireplace_Interaction is passed on either way.
               sceneVar_LakeHouse_LivingRoom_Saveload_FireDoused.Play(point_4fe3945e_c7a8_405a_9687_cb048018bd8d_After);
             }
             else
@@ -473,7 +473,7 @@ namespace Melnoro.Script.Generated
     //point:356627af-0efa-4171-8aba-fa84b4a9b92e
     public void point_356627af_0efa_4171_8aba_fa84b4a9b92e_In([System.Runtime.InteropServices.InAttribute] System.Object sender, [System.Runtime.InteropServices.InAttribute] System.EventArgs args)
     {
-      flow_356627af_0efa_4171_8aba_fa84b4a9b92e_.In(yn);
+      flow_356627af_0efa_4171_8aba_fa84b4a9b92e_.In(sceneVar_Fireplace_Interaction);
     }
     
     //point:f741d8fe-95cc-4c30-9a96-790dccd60b09
@@ -548,9 +548,9 @@ namespace Melnoro.Script.Generated
                   // The next point runs straight after the shop sequence starts, and also when
                   // that sequence is missing.
                   self.point_8e3b8ee8_5ab6_497f_9a28_b0011fd16d02_In(sender, null);
-                  if (aay != null)
+                  if (sceneVar_General_Walking_Enable != null)
                   {
-                    aay.Play(null);
+                    sceneVar_General_Walking_Enable.Play(null);
                     // This reads the live Friend_Keith value, not the snapshot. Only an exact
                     // score of 10 continues to the next point, so 9 or 11 stop here.
                     if (_GlobalVariables_.Friend_Keith == 10)
@@ -571,9 +571,9 @@ namespace Melnoro.Script.Generated
                 {
                   UnityEngine.Debug.Log("Play Sequence: null sequence");
                   self.point_8e3b8ee8_5ab6_497f_9a28_b0011fd16d02_In(sender, null);
-                  if (aay != null)
+                  if (sceneVar_General_Walking_Enable != null)
                   {
-                    aay.Play(null);
+                    sceneVar_General_Walking_Enable.Play(null);
                     if (_GlobalVariables_.Friend_Keith == 10)
                     {
                       self.point_df02100b_d590_4ba3_8764_a43c4115a6f3_In(sender, null);
@@ -611,12 +611,13 @@ namespace Melnoro.Script.Generated
           else
           {
             UnityEngine.Debug.Log("Play Sequence: null sequence");
-            // The death message is set before aav is played, so it is already in place when that
-            // sequence starts. It is set even when aav is missing.
+            // The death message is set before sceneVar_LakeHouse_LivingRoom_GoTo_GameOver is
+            // played, so it is already in place when that sequence starts. It is set even when
+            // sceneVar_LakeHouse_LivingRoom_GoTo_GameOver is missing.
             _GlobalVariables_.GameOverScreen_DeathMesssageString = "WarehouseWatchWhatISay";
-            if (aav != null)
+            if (sceneVar_LakeHouse_LivingRoom_GoTo_GameOver != null)
             {
-              aav.Play(null);
+              sceneVar_LakeHouse_LivingRoom_GoTo_GameOver.Play(null);
             }
             else
             {

@@ -380,7 +380,7 @@ flow_8da9e469_fa92_455d_9eae_866fec5701f7_.In("Keith, I always preferred you.",f
 }
 public void point_90b5ce28_ea34_4ca5_a608_02f03c0cc389_In([In]System.Object sender, [In]EventArgs args)
 {
-flow_90b5ce28_ea34_4ca5_a608_02f03c0cc389_.In(aar);
+flow_90b5ce28_ea34_4ca5_a608_02f03c0cc389_.In(sceneVar_Fireplace_Interaction);
 }
 public void point_9104de47_a135_46a7_aa4b_4a43648ba8f1_In([In]System.Object sender, [In]EventArgs args)
 {
@@ -392,7 +392,7 @@ flow_54104191_ff79_47dd_8623_8871952a1f6f_.In("People like us, we can still love
 }
 public void point_894ea12b_91d0_4376_8412_f8b9864332f7_In([In]System.Object sender, [In]EventArgs args)
 {
-flow_894ea12b_91d0_4376_8412_f8b9864332f7_.In(yc);
+flow_894ea12b_91d0_4376_8412_f8b9864332f7_.In(sceneVar_TightWire_Interaction);
 }
 public void point_500e194c_3c59_4577_9185_9d9eeef45c49_In([In]System.Object sender, [In]EventArgs args)
 {
@@ -567,7 +567,7 @@ Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a @this = this;
 public void point_f042e344_29a7_4f31_8f93_42601fbdb0d8_In([In]System.Object sender, [In]EventArgs args)
 {
 Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a @this = this;
-flow_f042e344_29a7_4f31_8f93_42601fbdb0d8_.In(yl);
+flow_f042e344_29a7_4f31_8f93_42601fbdb0d8_.In(sceneVar_Cordelia);
 // The flow object is passed as sender rather than the incoming sender, so the next step sees where
 // it came from.
 @this.point_e95e28f3_242c_43a2_baca_28ff60f9a07a_In(flow_f042e344_29a7_4f31_8f93_42601fbdb0d8_,null);
@@ -575,7 +575,7 @@ flow_f042e344_29a7_4f31_8f93_42601fbdb0d8_.In(yl);
 public void point_e95e28f3_242c_43a2_baca_28ff60f9a07a_In([In]System.Object sender, [In]EventArgs args)
 {
 Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a @this = this;
-flow_e95e28f3_242c_43a2_baca_28ff60f9a07a_.In(ym);
+flow_e95e28f3_242c_43a2_baca_28ff60f9a07a_.In(sceneVar_Erica);
 // Both memory flags are set before the fire check. They are set even when the fire was never put
 // out.
 _GlobalVariables_.Unlocked_Memories = true;
@@ -598,7 +598,7 @@ Debug.Log("Play Sequence: null sequence");
 }
 public void point_5b2ba725_a4f0_4b75_991c_42c306c8092a_In([In]System.Object sender, [In]EventArgs args)
 {
-flow_5b2ba725_a4f0_4b75_991c_42c306c8092a_.In(ye);
+flow_5b2ba725_a4f0_4b75_991c_42c306c8092a_.In(sceneVar_WireAttachedToCabinet_Interaction);
 }
 public void point_5b0076ac_b14b_4141_a86e_0b2fbc79b4ed_In([In]System.Object sender, [In]EventArgs args)
 {

@@ -45,7 +45,6 @@ namespace Melnoro.Script.Generated
 		public UnityEngine.GameObject sceneVar_FrontDoorExit_Interaction;
 		public UnityEngine.GameObject sceneVar_WindowExit_Interaction;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_GoTo_LakeHouse_Ext;
-		public global::Sequence xg;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordelia_Fireplace_Look_Act1;
 		public UnityEngine.GameObject sceneVar_Cabinet_Interaction;
 		public UnityEngine.GameObject sceneVar_TVDesk_Interaction;
@@ -68,10 +67,6 @@ namespace Melnoro.Script.Generated
 		public bool localVar_WireAttachedToDesk;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordelia_WireAttachedToDesk_Look;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordelia_TooFar;
-		public global::Sequence xh;
-		public global::Sequence xi;
-		public global::Sequence xj;
-		public global::Sequence xk;
 		/// <summary>
 		/// This flag starts as false and has a matching sequence for the first step onto the floor.
 		/// It only marks a first time if it is set to true after that step and never cleared.
@@ -89,35 +84,13 @@ namespace Melnoro.Script.Generated
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_CordeliaFrontdoorExit_SetUp;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_CordeliaWindowExit_SetUp;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_HandTable_GetItem_Wire;
-		public global::Sequence xl;
-		public global::Sequence xm;
 		public UnityEngine.GameObject sceneVar_TightWire_Interaction;
-		public UnityEngine.GameObject xn;
-		public UnityEngine.GameObject xo;
-		public UnityEngine.GameObject xp;
-		public UnityEngine.GameObject xq;
-		public UnityEngine.GameObject xr;
-		public UnityEngine.GameObject xs;
-		public UnityEngine.GameObject xt;
-		public UnityEngine.GameObject xu;
-		public UnityEngine.GameObject xv;
-		public UnityEngine.GameObject xw;
-		public UnityEngine.GameObject xx;
-		public UnityEngine.GameObject xy;
 		public UnityEngine.GameObject sceneVar_FamilyPicture_Interaction;
 		public UnityEngine.GameObject sceneVar_SenatorPicture_Interaction;
 		public UnityEngine.GameObject sceneVar_SenatorPictureBulge_Interaction;
-		public UnityEngine.GameObject xz;
-		public UnityEngine.GameObject ya;
-		public UnityEngine.GameObject yb;
-		public UnityEngine.GameObject yc;
-		public UnityEngine.GameObject yd;
-		public UnityEngine.GameObject ye;
 		public UnityEngine.GameObject sceneVar_BathroomAct3_Interaction;
-		public UnityEngine.GameObject yf;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_WalkToDoor;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_WalkToWindow;
-		public UnityEngine.GameObject yg;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordelia_Floor_StepFirstTime;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_GoTo_GameOver;
 		public UnityEngine.GameObject sceneVar_KeithSeesCordeliaTrigger;
@@ -135,11 +108,8 @@ namespace Melnoro.Script.Generated
 		public UnityEngine.GameObject sceneVar_Shelf_Interaction;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordelia_Table_Look_AfterPreCogBathroom;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_CordyWalkToKeys;
-		public UnityEngine.GameObject yh;
-		public UnityEngine.GameObject yi;
 		public UnityEngine.GameObject sceneVar_Coil;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_Destroy_CarKey;
-		public global::Sequence yj;
 		public global::Sequence sceneVar_Global_CordeliaCollider_On;
 		public global::Sequence sceneVar_Global_EricaCollider_Off;
 		public global::Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_01_GetBroomForHoodie;
@@ -155,7 +125,6 @@ namespace Melnoro.Script.Generated
 		public global::Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Int_07_NeedToSubdueKeith;
 		public global::Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_10_ConfrontKeith;
 		public global::Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Int_09_SetUpWire;
-		public global::Sequence yk;
 		public global::Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Int_08_GetWire;
 		public global::Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_09_SetUpWire;
 		public global::Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_08_GetWire;
@@ -163,8 +132,6 @@ namespace Melnoro.Script.Generated
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseWire;
 		public UnityEngine.GameObject sceneVar_Cordelia;
 		public UnityEngine.GameObject sceneVar_Erica;
-		public UnityEngine.GameObject yl;
-		public UnityEngine.GameObject ym;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_StopCordeliaWalk;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_PreCog_CordeliaDoor;
 		/// <summary>
@@ -172,40 +139,22 @@ namespace Melnoro.Script.Generated
 		/// out the fire and having put it out are two states that are checked separately.
 		/// </summary>
 		public bool localVar_FireExtinguished;
-		public UnityEngine.GameObject yn;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_Saveload_FireDoused;
-		public global::Sequence yo;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_KeithHearsCordelia;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_StepOnFloorSecondTime;
 		public global::Sequence sceneVar_Global_AutoWalk_EricaCordy;
-		public UnityEngine.GameObject yp;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_DestroyHoodieTop;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_DestroyHoodie;
-		public global::Sequence yq;
-		public global::Sequence yr;
-		public UnityEngine.GameObject ys;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow_TV;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_Wire_AfterTie;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordelia_TVDesk_UseItem_Wire_OtherSideTied;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordelia_Cabinet_UseItem_Wire_OtherSideTied;
-		public global::Sequence yt;
-		public global::Sequence yu;
-		public global::Sequence yv;
-		public global::Sequence yw;
-		public global::Sequence yx;
-		public global::Sequence yy;
-		public global::Sequence yz;
-		public global::Sequence za;
-		public global::Sequence zb;
-		public global::Sequence zc;
-		public global::Sequence zd;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_EnterFirstTime;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkErica_Fireplace_Hand;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkErica_Fireplace_Look;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordelia_Fireplace_Hand;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordelia_Fireplace_Look_Act3;
-		public UnityEngine.GameObject ze;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkErica_PicSenator_Look;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordelia_PicSenator_Look;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_PicSenator_UseItem_Figurine_AfterRead;
@@ -234,9 +183,7 @@ namespace Melnoro.Script.Generated
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkErica_MedicineCabinetRazorOrCup_Hand;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkErica_MedicineCabinetSink_Look;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkErica_MedicineCabinetToothbrush_Look;
-		public global::Sequence zf;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_Fireplace_UseItem_WaterCup;
-		public UnityEngine.GameObject zg;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordelia_FamilyPhoto_Look;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkErica_FamilyPhoto_Look;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_PicSenator_Hand;
@@ -245,12 +192,9 @@ namespace Melnoro.Script.Generated
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordelia_PicSenatorBulge_UseRazor_BeforeRead;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_BeforeBasement;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkErica_MedicineCabinetAlcohol_Look;
-		public UnityEngine.GameObject zh;
-		public UnityEngine.GameObject zi;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_BathroomInset_ZoomIn;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_BathroomInset_ZoomOut;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut;
-		public UnityEngine.GameObject zj;
 		/// <summary>
 		/// Both zoom flags start as false. They share one sceneVar_ExitCloseupButton, so code that
 		/// leaves a close-up has to clear whichever flag is currently set.
@@ -263,25 +207,8 @@ namespace Melnoro.Script.Generated
 		public bool localVar_MedicineCabinetZoomedIn;
 		public UnityEngine.GameObject sceneVar_ExitCloseupButton;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomIn;
-		public UnityEngine.GameObject zk;
 		public UnityEngine.GameObject sceneVar_MedicineCabinet_EmptyCup_Interaction;
-		public UnityEngine.GameObject zl;
 		public UnityEngine.GameObject sceneVar_MedicineCabinet_Razor_Interaction;
-		public UnityEngine.GameObject zm;
-		public UnityEngine.GameObject zn;
-		public UnityEngine.GameObject zo;
-		public UnityEngine.GameObject zp;
-		public UnityEngine.GameObject zq;
-		public UnityEngine.GameObject zr;
-		public UnityEngine.GameObject zs;
-		public UnityEngine.GameObject zt;
-		public UnityEngine.GameObject zu;
-		public UnityEngine.GameObject zv;
-		public UnityEngine.GameObject zw;
-		public UnityEngine.GameObject zx;
-		public global::Sequence zy;
-		public global::Sequence zz;
-		public UnityEngine.GameObject aaa;
 		/// <summary>
 		/// This flag starts as false and sits next to
 		/// sceneVar_LakeHouse_LivingRoom_GoTo_LakehouseBasement. Any check placed before that
@@ -298,14 +225,8 @@ namespace Melnoro.Script.Generated
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_Destroy_Cup;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_Destroy_Razor;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_EricaCordelia_EnterFromBasement;
-		public global::Sequence aab;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_FillCup;
 		public UnityEngine.GameObject sceneVar_MedicineCabinet_Faucet_Interaction;
-		public UnityEngine.GameObject aac;
-		public UnityEngine.GameObject aad;
-		public UnityEngine.GameObject aae;
-		public UnityEngine.GameObject aaf;
-		public UnityEngine.GameObject aag;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_Fireplace_Look_Act3_AfterFirstFigure;
 		/// <summary>
 		/// This flag starts as false and is separate from localVar_FireExtinguished.
@@ -324,19 +245,14 @@ namespace Melnoro.Script.Generated
 		public global::Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_14_CutPhoto;
 		public global::Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_15_HaveErica;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordelia_Fireplace_UseWater_DoesntKnowMaxFigurine;
-		public global::Sequence aah;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordeliaErica_PicSenator_UseRazor_HasntUsedFigurine;
 		public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicBeenInBasement;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicFireplace;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicHaveAllFigurines;
-		public UnityEngine.GameObject aai;
-		public UnityEngine.GameObject aaj;
-		public UnityEngine.GameObject aak;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_DestroyMagGlass;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkErica_MedicineCabinet_PostCog_A;
 		public global::Sequence sceneVar_Global_AutoWalkOnly;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_PreCog_CordeliaDoor2;
-		public UnityEngine.GameObject aal;
 		public global::Sequence sceneVar_LakeHouse_Basement_TalkCordelia_Erica_Look;
 		public global::Sequence sceneVar_LakeHouse_Basement_TalkErica_Cordelia_Look;
 		/// <summary>
@@ -347,16 +263,8 @@ namespace Melnoro.Script.Generated
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicMaxFigurine;
 		public global::Sequence sceneVar_General_Walking_Disable;
 		public global::Sequence sceneVar_General_Walking_Enable;
-		public UnityEngine.GameObject aam;
-		public UnityEngine.GameObject aan;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_SaveFrame;
-		public UnityEngine.GameObject aao;
-		public UnityEngine.GameObject aap;
-		public UnityEngine.GameObject aaq;
 		public UnityEngine.GameObject sceneVar_KeithsCarKeysMesh;
-		public UnityEngine.GameObject aar;
-		public UnityEngine.GameObject aas;
-		public UnityEngine.GameObject aat;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_Fireplace_UseItem_WaterCup_CordeliaWalk;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_HideAct1BathroomInt;
 		/// <summary>
@@ -364,7 +272,6 @@ namespace Melnoro.Script.Generated
 		/// other local flags. It starts as false.
 		/// </summary>
 		public bool localVar_LakeHouse_Basement_FiguredOutAaronLight;
-		public global::Sequence aau;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseItem_Gun_NotReady;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_TopicIHateYou;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_TopicTryToForgiveYou;
@@ -379,19 +286,14 @@ namespace Melnoro.Script.Generated
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordelia_TopicHalfTheBrother;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkKeith_MoreStepsBack;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_MoreStepsForward;
-		public global::Sequence aav;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_FirstTime;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseItem_Gun_Ready;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_GoTo_AntiqueShop;
 		public global::Sequence sceneVar_Cutscene_CemeteryScene;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_ComeHere_No;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_ComeHere_Cordy;
-		public global::Sequence aaw;
 		public global::Sequence sceneVar_Cutscene_OpeningCredits;
-		public global::Sequence aax;
-		public global::Sequence aay;
 		public global::Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Int_10_ConfrontKeith;
-		public UnityEngine.GameObject aaz;
 		public global::Sequence sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_FadeOutTrack1;
 		public global::Sequence sceneVar_LakeHouse_LivingRoom_Act1CordeliaNoticesWire;
