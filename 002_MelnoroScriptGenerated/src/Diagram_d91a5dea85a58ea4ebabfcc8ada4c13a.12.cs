@@ -49,7 +49,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseWire!=null) 
 			{
-				((ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseWire).Play(null);
+				sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseWire.Play(null);
 				return;
 			}
 			else 
@@ -72,7 +72,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (sceneVar_LakeHouse_LivingRoom_TalkErica_MedicineCabinetRazor_Look!=null) 
 			{
-				((ISequence)sceneVar_LakeHouse_LivingRoom_TalkErica_MedicineCabinetRazor_Look).Play(null);
+				sceneVar_LakeHouse_LivingRoom_TalkErica_MedicineCabinetRazor_Look.Play(null);
 				return;
 			}
 			else 
@@ -167,7 +167,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_Hand_Act1!=null) 
 				{
-					((ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_Hand_Act1).Play(null);
+					sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_Hand_Act1.Play(null);
 				}
 				else 
 				{
@@ -180,7 +180,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_Hand_Act1_NoGun!=null) 
 				{
-					((ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_Hand_Act1_NoGun).Play(null);
+					sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_Hand_Act1_NoGun.Play(null);
 				}
 				else 
 				{
@@ -238,7 +238,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseDrugs!=null) 
 			{
-				((ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseDrugs).Play(null);
+				sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseDrugs.Play(null);
 				return;
 			}
 			else 
@@ -256,7 +256,7 @@ namespace Melnoro.Script.Generated
 			Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a _this = this;
 			if (sceneVar_LakeHouse_LivingRoom_TalkErica_MedicineCabinetRazorOrCup_Hand!=null) 
 			{
-				((ISequence)sceneVar_LakeHouse_LivingRoom_TalkErica_MedicineCabinetRazorOrCup_Hand).Play(null);
+				sceneVar_LakeHouse_LivingRoom_TalkErica_MedicineCabinetRazorOrCup_Hand.Play(null);
 				_this.point_0ffa8f86_558f_45f1_92e6_cdfd9331218a_In(sender, null);
 				return;
 			}
@@ -274,7 +274,7 @@ namespace Melnoro.Script.Generated
 			flow_0ffa8f86_558f_45f1_92e6_cdfd9331218a_.In(_GlobalVariables_.RazorBlade);
 			if (sceneVar_LakeHouse_LivingRoom_Destroy_Razor!=null) 
 			{
-				((ISequence)sceneVar_LakeHouse_LivingRoom_Destroy_Razor).Play(null);
+				sceneVar_LakeHouse_LivingRoom_Destroy_Razor.Play(null);
 				return;
 			}
 			else 
@@ -294,14 +294,14 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_LakeHouse_LivingRoom_HideKeithTrigger!=null) 
 				{
-					((ISequence)sceneVar_LakeHouse_LivingRoom_HideKeithTrigger).Play(new Melnoro.Sequence.SequenceEnded(point_7be6cdb0_25d3_4188_ad6c_801568aa041b_After));
+					sceneVar_LakeHouse_LivingRoom_HideKeithTrigger.Play(new Melnoro.Sequence.SequenceEnded(point_7be6cdb0_25d3_4188_ad6c_801568aa041b_After));
 				}
 				else 
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					if (sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_PreCog_CordeliaDoor!=null) 
 					{
-						((ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_PreCog_CordeliaDoor).Play(new Melnoro.Sequence.SequenceEnded(point_2753a2a8_a30f_44ea_bd66_db6c02d34dad_After));
+						sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_PreCog_CordeliaDoor.Play(new Melnoro.Sequence.SequenceEnded(point_2753a2a8_a30f_44ea_bd66_db6c02d34dad_After));
 					}
 					else 
 					{
@@ -314,7 +314,7 @@ namespace Melnoro.Script.Generated
 								{
 									if (sceneVar_LakeHouse_LivingRoom_Wire_AfterTie!=null) 
 									{
-										((ISequence)sceneVar_LakeHouse_LivingRoom_Wire_AfterTie).Play(null);
+										sceneVar_LakeHouse_LivingRoom_Wire_AfterTie.Play(null);
 									}
 									else 
 									{
@@ -325,7 +325,7 @@ namespace Melnoro.Script.Generated
 								else {
 									if (sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow_TV!=null) 
 									{
-										((ISequence)sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow_TV).Play(null);
+										sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow_TV.Play(null);
 									}
 									else 
 									{
@@ -342,7 +342,7 @@ namespace Melnoro.Script.Generated
 								{
 									if (sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow!=null) 
 									{
-										((ISequence)sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow).Play(null);
+										sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow.Play(null);
 									}
 									else 
 									{
@@ -360,14 +360,14 @@ namespace Melnoro.Script.Generated
 						{
 							if (sceneVar_LakeHouse_LivingRoom_WalkToWindow!=null) 
 							{
-								((ISequence)sceneVar_LakeHouse_LivingRoom_WalkToWindow).Play(new Melnoro.Sequence.SequenceEnded(point_a04ef248_131f_4478_8bc6_b7a3558d16e7_After));
+								sceneVar_LakeHouse_LivingRoom_WalkToWindow.Play(new Melnoro.Sequence.SequenceEnded(point_a04ef248_131f_4478_8bc6_b7a3558d16e7_After));
 							}
 							else 
 							{
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
 								if (sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger!=null) 
 								{
-									((ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
+									sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
 								}
 								else 
 								{
@@ -381,14 +381,14 @@ namespace Melnoro.Script.Generated
 						else {
 							if (sceneVar_LakeHouse_LivingRoom_WalkToDoor!=null) 
 							{
-								((ISequence)sceneVar_LakeHouse_LivingRoom_WalkToDoor).Play(new Melnoro.Sequence.SequenceEnded(point_b9fd1bc2_464b_4078_b612_73feb88d65f0_After));
+								sceneVar_LakeHouse_LivingRoom_WalkToDoor.Play(new Melnoro.Sequence.SequenceEnded(point_b9fd1bc2_464b_4078_b612_73feb88d65f0_After));
 							}
 							else 
 							{
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
 								if (sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger!=null) 
 								{
-									((ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
+									sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
 								}
 								else 
 								{
@@ -417,7 +417,7 @@ namespace Melnoro.Script.Generated
 			Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a _this = this;
 			if (sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_PreCog_CordeliaDoor!=null) 
 			{
-				((ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_PreCog_CordeliaDoor).Play(new Melnoro.Sequence.SequenceEnded(point_2753a2a8_a30f_44ea_bd66_db6c02d34dad_After));
+				sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_PreCog_CordeliaDoor.Play(new Melnoro.Sequence.SequenceEnded(point_2753a2a8_a30f_44ea_bd66_db6c02d34dad_After));
 			}
 			else 
 			{
@@ -430,7 +430,7 @@ namespace Melnoro.Script.Generated
 						{
 							if (sceneVar_LakeHouse_LivingRoom_Wire_AfterTie!=null) 
 							{
-								((ISequence)sceneVar_LakeHouse_LivingRoom_Wire_AfterTie).Play(null);
+								sceneVar_LakeHouse_LivingRoom_Wire_AfterTie.Play(null);
 							}
 							else 
 							{
@@ -441,7 +441,7 @@ namespace Melnoro.Script.Generated
 						else {
 							if (sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow_TV!=null) 
 							{
-								((ISequence)sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow_TV).Play(null);
+								sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow_TV.Play(null);
 							}
 							else 
 							{
@@ -458,7 +458,7 @@ namespace Melnoro.Script.Generated
 						{
 							if (sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow!=null) 
 							{
-								((ISequence)sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow).Play(null);
+								sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow.Play(null);
 							}
 							else 
 							{
@@ -476,14 +476,14 @@ namespace Melnoro.Script.Generated
 				{
 					if (sceneVar_LakeHouse_LivingRoom_WalkToWindow!=null) 
 					{
-						((ISequence)sceneVar_LakeHouse_LivingRoom_WalkToWindow).Play(new Melnoro.Sequence.SequenceEnded(point_a04ef248_131f_4478_8bc6_b7a3558d16e7_After));
+						sceneVar_LakeHouse_LivingRoom_WalkToWindow.Play(new Melnoro.Sequence.SequenceEnded(point_a04ef248_131f_4478_8bc6_b7a3558d16e7_After));
 					}
 					else 
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						if (sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger!=null) 
 						{
-							((ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
+							sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
 						}
 						else 
 						{
@@ -497,14 +497,14 @@ namespace Melnoro.Script.Generated
 				else {
 					if (sceneVar_LakeHouse_LivingRoom_WalkToDoor!=null) 
 					{
-						((ISequence)sceneVar_LakeHouse_LivingRoom_WalkToDoor).Play(new Melnoro.Sequence.SequenceEnded(point_b9fd1bc2_464b_4078_b612_73feb88d65f0_After));
+						sceneVar_LakeHouse_LivingRoom_WalkToDoor.Play(new Melnoro.Sequence.SequenceEnded(point_b9fd1bc2_464b_4078_b612_73feb88d65f0_After));
 					}
 					else 
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						if (sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger!=null) 
 						{
-							((ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
+							sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
 						}
 						else 
 						{
@@ -535,7 +535,7 @@ namespace Melnoro.Script.Generated
 					{
 						if (sceneVar_LakeHouse_LivingRoom_Wire_AfterTie!=null) 
 						{
-							((ISequence)sceneVar_LakeHouse_LivingRoom_Wire_AfterTie).Play(null);
+							sceneVar_LakeHouse_LivingRoom_Wire_AfterTie.Play(null);
 						}
 						else 
 						{
@@ -546,7 +546,7 @@ namespace Melnoro.Script.Generated
 					else {
 						if (sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow_TV!=null) 
 						{
-							((ISequence)sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow_TV).Play(null);
+							sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow_TV.Play(null);
 						}
 						else 
 						{
@@ -563,7 +563,7 @@ namespace Melnoro.Script.Generated
 					{
 						if (sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow!=null) 
 						{
-							((ISequence)sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow).Play(null);
+							sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow.Play(null);
 						}
 						else 
 						{
@@ -581,14 +581,14 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_LakeHouse_LivingRoom_WalkToWindow!=null) 
 				{
-					((ISequence)sceneVar_LakeHouse_LivingRoom_WalkToWindow).Play(new Melnoro.Sequence.SequenceEnded(point_a04ef248_131f_4478_8bc6_b7a3558d16e7_After));
+					sceneVar_LakeHouse_LivingRoom_WalkToWindow.Play(new Melnoro.Sequence.SequenceEnded(point_a04ef248_131f_4478_8bc6_b7a3558d16e7_After));
 				}
 				else 
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					if (sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger!=null) 
 					{
-						((ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
+						sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
 					}
 					else 
 					{
@@ -602,14 +602,14 @@ namespace Melnoro.Script.Generated
 			else {
 				if (sceneVar_LakeHouse_LivingRoom_WalkToDoor!=null) 
 				{
-					((ISequence)sceneVar_LakeHouse_LivingRoom_WalkToDoor).Play(new Melnoro.Sequence.SequenceEnded(point_b9fd1bc2_464b_4078_b612_73feb88d65f0_After));
+					sceneVar_LakeHouse_LivingRoom_WalkToDoor.Play(new Melnoro.Sequence.SequenceEnded(point_b9fd1bc2_464b_4078_b612_73feb88d65f0_After));
 				}
 				else 
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					if (sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger!=null) 
 					{
-						((ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
+						sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
 					}
 					else 
 					{
@@ -632,7 +632,7 @@ namespace Melnoro.Script.Generated
 			Diagram_d91a5dea85a58ea4ebabfcc8ada4c13a _this = this;
 			if (sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger!=null) 
 			{
-				((ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
+				sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(new Melnoro.Sequence.SequenceEnded(point_99b80484_a982_43c8_97cb_68251e89a43d_After));
 			}
 			else 
 			{

@@ -27,7 +27,7 @@ namespace Melnoro.Script.Generated
 			// is skipped and, where shown, the follow-up step is called directly so the flow still
 			// advances.
 			if ((object)sceneVar_LakeHouse_LivingRoom_TalkCordelia_WireUseOnFloor_Hand != null)
-				((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_WireUseOnFloor_Hand).Play(null);
+				sceneVar_LakeHouse_LivingRoom_TalkCordelia_WireUseOnFloor_Hand.Play(null);
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 		}
@@ -36,7 +36,7 @@ namespace Melnoro.Script.Generated
 		public void point_4bef366d_6cdb_45e7_8583_2b78ed881f5a_In([In] object sender, [In] EventArgs args)
 		{
 			if ((object)sceneVar_LakeHouse_LivingRoom_TalkCordelia_FamilyPhoto_Look != null)
-				((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_FamilyPhoto_Look).Play(null);
+				sceneVar_LakeHouse_LivingRoom_TalkCordelia_FamilyPhoto_Look.Play(null);
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 		}
@@ -49,7 +49,7 @@ namespace Melnoro.Script.Generated
 		public void point_1694ebb2_5e0b_4d02_abd5_7f9167506e37_In([In] object sender, [In] EventArgs args)
 		{
 			if ((object)sceneVar_LakeHouse_LivingRoom_TalkCordelia_WireAttachedToCabinet_Look != null)
-				((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_WireAttachedToCabinet_Look).Play(null);
+				sceneVar_LakeHouse_LivingRoom_TalkCordelia_WireAttachedToCabinet_Look.Play(null);
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 		}
@@ -84,7 +84,7 @@ namespace Melnoro.Script.Generated
 		public void point_b818d95e_6ec6_43f9_9bde_2d64e129f3a8_In([In] object sender, [In] EventArgs args)
 		{
 			if ((object)sceneVar_LakeHouse_LivingRoom_TalkCordelia_WireAttachedToDesk_Look != null)
-				((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_WireAttachedToDesk_Look).Play(null);
+				sceneVar_LakeHouse_LivingRoom_TalkCordelia_WireAttachedToDesk_Look.Play(null);
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 		}
@@ -125,7 +125,7 @@ namespace Melnoro.Script.Generated
 				if (_GlobalVariables_.LakeHouse_Ext_EnterHouseThroughWindow)
 				{
 					if ((object)sceneVar_LakeHouse_LivingRoom_CordeliaWindowExit_SetUp != null)
-						((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_CordeliaWindowExit_SetUp).Play(self.point_44370518_5502_4c1a_be85_3a65f3305f07_After);
+						sceneVar_LakeHouse_LivingRoom_CordeliaWindowExit_SetUp.Play(self.point_44370518_5502_4c1a_be85_3a65f3305f07_After);
 					else
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -134,7 +134,7 @@ namespace Melnoro.Script.Generated
 				}
 				else if ((object)sceneVar_LakeHouse_LivingRoom_CordeliaFrontdoorExit_SetUp != null)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_CordeliaFrontdoorExit_SetUp).Play(null);
+					sceneVar_LakeHouse_LivingRoom_CordeliaFrontdoorExit_SetUp.Play(null);
 					self.point_5a95dab8_6cdf_43df_8aef_f5e0594eba38_In(sender, null);
 				}
 				else
@@ -168,7 +168,7 @@ namespace Melnoro.Script.Generated
 			{
 				// The hint page is added only once, guarded by FirstTime.
 				if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_04_GetCarKey != null)
-					((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_04_GetCarKey).Play(self.point_eba2afb9_e382_4170_abea_93fbeac2b0e9_After);
+					sceneVar_HintBook_AddPage_Hint_Lakehouse_Int_04_GetCarKey.Play(self.point_eba2afb9_e382_4170_abea_93fbeac2b0e9_After);
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -199,7 +199,7 @@ namespace Melnoro.Script.Generated
 			if (_GlobalVariables_.Global_PlayerIsCordelia)
 				self.point_14b82b80_18e4_4bd1_96df_f7a890152c04_In(sender, null);
 			else if ((object)sceneVar_LakeHouse_LivingRoom_GoTo_LakehouseBasement != null)
-				((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_GoTo_LakehouseBasement).Play(null);
+				sceneVar_LakeHouse_LivingRoom_GoTo_LakehouseBasement.Play(null);
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 		}
@@ -207,7 +207,7 @@ namespace Melnoro.Script.Generated
 		public void point_a5460218_ffce_4ad1_9eaf_4fea65d95b1b_In([In] object sender, [In] EventArgs args)
 		{
 			if ((object)sceneVar_LakeHouse_LivingRoom_GoTo_LakehouseBasement != null)
-				((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_GoTo_LakehouseBasement).Play(null);
+				sceneVar_LakeHouse_LivingRoom_GoTo_LakehouseBasement.Play(null);
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 		}
@@ -227,7 +227,7 @@ namespace Melnoro.Script.Generated
 		public void point_3a749c8c_41da_489f_827b_4a17c1790912_In([In] object sender, [In] EventArgs args)
 		{
 			if ((object)sceneVar_LakeHouse_Basement_TalkErica_Cordelia_Look != null)
-				((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkErica_Cordelia_Look).Play(null);
+				sceneVar_LakeHouse_Basement_TalkErica_Cordelia_Look.Play(null);
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			
@@ -304,14 +304,14 @@ namespace Melnoro.Script.Generated
 							if (localVar_ReadyForBasement)
 							{
 								if ((object)sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicHaveAllFigurines != null)
-									((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicHaveAllFigurines).Play(null);
+									sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicHaveAllFigurines.Play(null);
 								else
 									UnityEngine.Debug.Log("Play Sequence: null sequence");
 							}
 							else
 							{
 								if ((object)sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicFireplace != null)
-									((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicFireplace).Play(null);
+									sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicFireplace.Play(null);
 								else
 									UnityEngine.Debug.Log("Play Sequence: null sequence");
 							}
@@ -319,7 +319,7 @@ namespace Melnoro.Script.Generated
 						else
 						{
 							if ((object)sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicMaxFigurine != null)
-								((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicMaxFigurine).Play(null);
+								sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicMaxFigurine.Play(null);
 							else
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
 						}
@@ -327,7 +327,7 @@ namespace Melnoro.Script.Generated
 					else
 					{
 						if ((object)sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicFireplace != null)
-							((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicFireplace).Play(null);
+							sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicFireplace.Play(null);
 						else
 							UnityEngine.Debug.Log("Play Sequence: null sequence");		
 					}
@@ -335,7 +335,7 @@ namespace Melnoro.Script.Generated
 				else
 				{
 					if ((object)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicBeenInBasement != null)
-						((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicBeenInBasement).Play(null);
+						sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicBeenInBasement.Play(null);
 					else
 						UnityEngine.Debug.Log("Play Sequence: null sequence");			
 				}
@@ -343,7 +343,7 @@ namespace Melnoro.Script.Generated
 			else
 			{
 				if ((object)sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_BeforeBasement != null)
-					((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_BeforeBasement).Play(null);
+					sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_BeforeBasement.Play(null);
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");			
 			}
@@ -359,7 +359,7 @@ namespace Melnoro.Script.Generated
 		public void point_6e691f20_2828_4b7a_ac07_9088b9a479b5_In([In] object sender, [In] EventArgs args)
 		{
 			if ((object)sceneVar_LakeHouse_LivingRoom_StopCordeliaWalk != null)
-				((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_StopCordeliaWalk).Play(point_6e691f20_2828_4b7a_ac07_9088b9a479b5_After);
+				sceneVar_LakeHouse_LivingRoom_StopCordeliaWalk.Play(point_6e691f20_2828_4b7a_ac07_9088b9a479b5_After);
 			else
 			{
 				// With no StopCordeliaWalk sequence, this branch runs inline the same steps that
@@ -372,7 +372,7 @@ namespace Melnoro.Script.Generated
 					// the game-over screen may read it during that sequence.
 					_GlobalVariables_.GameOverScreen_DeathMesssageString = "LakehouseExtraCareful";
 					if ((object)sceneVar_LakeHouse_LivingRoom_KeithHearsCordelia != null)
-						((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_KeithHearsCordelia).Play(point_3b9a566b_189c_47fd_9499_cdebd383c19a_After);
+						sceneVar_LakeHouse_LivingRoom_KeithHearsCordelia.Play(point_3b9a566b_189c_47fd_9499_cdebd383c19a_After);
 					else
 					{
 						// Each missing sequence falls through to the next step of the chain:
@@ -380,12 +380,12 @@ namespace Melnoro.Script.Generated
 						// asset still ends in game over whenever any later link exists.
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						if ((object)sceneVar_LakeHouse_LivingRoom_StepOnFloorSecondTime != null)
-							((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_StepOnFloorSecondTime).Play(point_ab4ec40c_69f9_4d01_a089_84ac528b99bc_After);
+							sceneVar_LakeHouse_LivingRoom_StepOnFloorSecondTime.Play(point_ab4ec40c_69f9_4d01_a089_84ac528b99bc_After);
 						else
 						{
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 							if ((object)sceneVar_LakeHouse_LivingRoom_GoTo_GameOver != null)
-								((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_GoTo_GameOver).Play(null);
+								sceneVar_LakeHouse_LivingRoom_GoTo_GameOver.Play(null);
 							else
 								UnityEngine.Debug.Log("Play Sequence: null sequence");					
 						}
@@ -397,27 +397,27 @@ namespace Melnoro.Script.Generated
 					// plays, sees the player as already warned once.
 					localVar_WalkedIntoKeithViewOnce = true;
 					if ((object)sceneVar_LakeHouse_LivingRoom_HideKeithTrigger != null)
-						((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_HideKeithTrigger).Play(point_2b08f4ea_19c9_4b9c_bdae_0d8c9340f3a7_After);
+						sceneVar_LakeHouse_LivingRoom_HideKeithTrigger.Play(point_2b08f4ea_19c9_4b9c_bdae_0d8c9340f3a7_After);
 					else
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						if ((object)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Floor_StepFirstTime != null)
 						{
-							((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Floor_StepFirstTime).Play(null);
+							sceneVar_LakeHouse_LivingRoom_TalkCordelia_Floor_StepFirstTime.Play(null);
 							// The walk back follows the way in. Entering through the window walks
 							// Cordelia toward the window, otherwise toward the door. Both
 							// completions are separate After handlers.
 							if (_GlobalVariables_.LakeHouse_Ext_EnterHouseThroughWindow)
 							{
 								if ((object)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardWindow != null)
-									((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardWindow).Play(point_6fcd1671_995b_4c2e_82a8_a0770a01adfc_After);
+									sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardWindow.Play(point_6fcd1671_995b_4c2e_82a8_a0770a01adfc_After);
 								else
 								{
 									UnityEngine.Debug.Log("Play Sequence: null sequence");
 									// Without a walk sequence the Keith trigger is placed right
 									// away, so the trap is re-armed even with no walk animation.
 									if ((object)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger != null)
-										((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(null);
+										sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(null);
 									else
 										UnityEngine.Debug.Log("Play Sequence: null sequence");
 								}
@@ -425,12 +425,12 @@ namespace Melnoro.Script.Generated
 							else
 							{
 								if ((object)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardDoor != null)
-									((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardDoor).Play(point_c57ffa6f_68bc_4ad6_90d5_e6fb519e380e_After);
+									sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardDoor.Play(point_c57ffa6f_68bc_4ad6_90d5_e6fb519e380e_After);
 								else
 								{
 									UnityEngine.Debug.Log("Play Sequence: null sequence");
 									if ((object)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger != null)
-										((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(null);
+										sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(null);
 									else
 										UnityEngine.Debug.Log("Play Sequence: null sequence");
 								}
@@ -444,12 +444,12 @@ namespace Melnoro.Script.Generated
 							if (_GlobalVariables_.LakeHouse_Ext_EnterHouseThroughWindow)
 							{
 								if ((object)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardWindow != null)
-									((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardWindow).Play(point_6fcd1671_995b_4c2e_82a8_a0770a01adfc_After);
+									sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardWindow.Play(point_6fcd1671_995b_4c2e_82a8_a0770a01adfc_After);
 								else
 								{
 									UnityEngine.Debug.Log("Play Sequence: null sequence");
 									if ((object)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger != null)
-										((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(null);
+										sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(null);
 									else
 										UnityEngine.Debug.Log("Play Sequence: null sequence");
 								}
@@ -457,12 +457,12 @@ namespace Melnoro.Script.Generated
 							else
 							{
 								if ((object)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardDoor != null)
-									((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardDoor).Play(point_c57ffa6f_68bc_4ad6_90d5_e6fb519e380e_After);
+									sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardDoor.Play(point_c57ffa6f_68bc_4ad6_90d5_e6fb519e380e_After);
 								else
 								{
 									UnityEngine.Debug.Log("Play Sequence: null sequence");
 									if ((object)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger != null)
-										((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(null);
+										sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(null);
 									else
 										UnityEngine.Debug.Log("Play Sequence: null sequence");
 								}
@@ -483,17 +483,17 @@ namespace Melnoro.Script.Generated
 			{
 				_GlobalVariables_.GameOverScreen_DeathMesssageString = "LakehouseExtraCareful";
 				if ((object)sceneVar_LakeHouse_LivingRoom_KeithHearsCordelia != null)
-					((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_KeithHearsCordelia).Play(point_3b9a566b_189c_47fd_9499_cdebd383c19a_After);
+					sceneVar_LakeHouse_LivingRoom_KeithHearsCordelia.Play(point_3b9a566b_189c_47fd_9499_cdebd383c19a_After);
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					if ((object)sceneVar_LakeHouse_LivingRoom_StepOnFloorSecondTime != null)
-						((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_StepOnFloorSecondTime).Play(point_ab4ec40c_69f9_4d01_a089_84ac528b99bc_After);
+						sceneVar_LakeHouse_LivingRoom_StepOnFloorSecondTime.Play(point_ab4ec40c_69f9_4d01_a089_84ac528b99bc_After);
 					else
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						if ((object)sceneVar_LakeHouse_LivingRoom_GoTo_GameOver != null)
-							((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_GoTo_GameOver).Play(null);
+							sceneVar_LakeHouse_LivingRoom_GoTo_GameOver.Play(null);
 						else
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 					}
@@ -503,22 +503,22 @@ namespace Melnoro.Script.Generated
 			{
 				localVar_WalkedIntoKeithViewOnce = true;
 				if ((object)sceneVar_LakeHouse_LivingRoom_HideKeithTrigger != null)
-					((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_HideKeithTrigger).Play(point_2b08f4ea_19c9_4b9c_bdae_0d8c9340f3a7_After);
+					sceneVar_LakeHouse_LivingRoom_HideKeithTrigger.Play(point_2b08f4ea_19c9_4b9c_bdae_0d8c9340f3a7_After);
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					if ((object)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Floor_StepFirstTime != null)
 					{
-						((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Floor_StepFirstTime).Play(null);
+						sceneVar_LakeHouse_LivingRoom_TalkCordelia_Floor_StepFirstTime.Play(null);
 						if (_GlobalVariables_.LakeHouse_Ext_EnterHouseThroughWindow)
 						{
 							if ((object)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardWindow != null)
-								((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardWindow).Play(point_6fcd1671_995b_4c2e_82a8_a0770a01adfc_After);
+								sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardWindow.Play(point_6fcd1671_995b_4c2e_82a8_a0770a01adfc_After);
 							else
 							{
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
 								if ((object)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger != null)
-									((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(null);
+									sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(null);
 								else
 									UnityEngine.Debug.Log("Play Sequence: null sequence");
 							}
@@ -526,12 +526,12 @@ namespace Melnoro.Script.Generated
 						else
 						{
 							if ((object)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardDoor != null)
-								((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardDoor).Play(point_c57ffa6f_68bc_4ad6_90d5_e6fb519e380e_After);
+								sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardDoor.Play(point_c57ffa6f_68bc_4ad6_90d5_e6fb519e380e_After);
 							else
 							{
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
 								if ((object)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger != null)
-									((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(null);
+									sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(null);
 								else
 									UnityEngine.Debug.Log("Play Sequence: null sequence");
 							}
@@ -543,12 +543,12 @@ namespace Melnoro.Script.Generated
 						if (_GlobalVariables_.LakeHouse_Ext_EnterHouseThroughWindow)
 						{
 							if ((object)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardWindow != null)
-								((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardWindow).Play(point_6fcd1671_995b_4c2e_82a8_a0770a01adfc_After);
+								sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardWindow.Play(point_6fcd1671_995b_4c2e_82a8_a0770a01adfc_After);
 							else
 							{
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
 								if ((object)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger != null)
-									((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(null);
+									sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(null);
 								else
 									UnityEngine.Debug.Log("Play Sequence: null sequence");
 							}
@@ -556,12 +556,12 @@ namespace Melnoro.Script.Generated
 						else
 						{
 							if ((object)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardDoor != null)
-								((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardDoor).Play(point_c57ffa6f_68bc_4ad6_90d5_e6fb519e380e_After);
+								sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardDoor.Play(point_c57ffa6f_68bc_4ad6_90d5_e6fb519e380e_After);
 							else
 							{
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
 								if ((object)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger != null)
-									((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(null);
+									sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(null);
 								else
 									UnityEngine.Debug.Log("Play Sequence: null sequence");
 							}

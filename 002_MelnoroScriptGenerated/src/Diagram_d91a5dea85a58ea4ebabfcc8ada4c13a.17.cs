@@ -18,7 +18,7 @@ namespace Melnoro.Script.Generated
         {
             if ((object)sceneVar_LakeHouse_LivingRoom_StepOnFloorSecondTime != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_StepOnFloorSecondTime).Play(new Melnoro.Sequence.SequenceEnded(point_ab4ec40c_69f9_4d01_a089_84ac528b99bc_After));
+                sceneVar_LakeHouse_LivingRoom_StepOnFloorSecondTime.Play(new Melnoro.Sequence.SequenceEnded(point_ab4ec40c_69f9_4d01_a089_84ac528b99bc_After));
             }
             else
             {
@@ -27,7 +27,7 @@ namespace Melnoro.Script.Generated
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 if ((object)sceneVar_LakeHouse_LivingRoom_GoTo_GameOver != null)
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_GoTo_GameOver).Play(null);
+                    sceneVar_LakeHouse_LivingRoom_GoTo_GameOver.Play(null);
                 }
                 else
                 {
@@ -44,7 +44,7 @@ namespace Melnoro.Script.Generated
         {
             if ((object)sceneVar_LakeHouse_LivingRoom_GoTo_GameOver != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_GoTo_GameOver).Play(null);
+                sceneVar_LakeHouse_LivingRoom_GoTo_GameOver.Play(null);
             }
             else
             {
@@ -59,7 +59,7 @@ namespace Melnoro.Script.Generated
             // therefore starts right after it, not after it finishes.
             if ((object)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Floor_StepFirstTime != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Floor_StepFirstTime).Play(null);
+                sceneVar_LakeHouse_LivingRoom_TalkCordelia_Floor_StepFirstTime.Play(null);
                 // The walk direction follows how the player entered the house. Window entry leads
                 // to the window walk, anything else to the door walk. Either walk ends by playing
                 // PlaceKeithTrigger.
@@ -67,7 +67,7 @@ namespace Melnoro.Script.Generated
                 {
                     if ((object)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardWindow != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardWindow).Play(new Melnoro.Sequence.SequenceEnded(point_6fcd1671_995b_4c2e_82a8_a0770a01adfc_After));
+                        sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardWindow.Play(new Melnoro.Sequence.SequenceEnded(point_6fcd1671_995b_4c2e_82a8_a0770a01adfc_After));
                     }
                     else
                     {
@@ -77,7 +77,7 @@ namespace Melnoro.Script.Generated
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         if ((object)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(null);
+                            sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(null);
                         }
                         else
                         {
@@ -89,14 +89,14 @@ namespace Melnoro.Script.Generated
                 {
                     if ((object)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardDoor != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardDoor).Play(new Melnoro.Sequence.SequenceEnded(point_c57ffa6f_68bc_4ad6_90d5_e6fb519e380e_After));
+                        sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardDoor.Play(new Melnoro.Sequence.SequenceEnded(point_c57ffa6f_68bc_4ad6_90d5_e6fb519e380e_After));
                     }
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         if ((object)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(null);
+                            sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(null);
                         }
                         else
                         {
@@ -114,14 +114,14 @@ namespace Melnoro.Script.Generated
                 {
                     if ((object)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardWindow != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardWindow).Play(new Melnoro.Sequence.SequenceEnded(point_6fcd1671_995b_4c2e_82a8_a0770a01adfc_After));
+                        sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardWindow.Play(new Melnoro.Sequence.SequenceEnded(point_6fcd1671_995b_4c2e_82a8_a0770a01adfc_After));
                     }
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         if ((object)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(null);
+                            sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(null);
                         }
                         else
                         {
@@ -133,14 +133,14 @@ namespace Melnoro.Script.Generated
                 {
                     if ((object)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardDoor != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardDoor).Play(new Melnoro.Sequence.SequenceEnded(point_c57ffa6f_68bc_4ad6_90d5_e6fb519e380e_After));
+                        sceneVar_LakeHouse_LivingRoom_WalkCordeliaTowardDoor.Play(new Melnoro.Sequence.SequenceEnded(point_c57ffa6f_68bc_4ad6_90d5_e6fb519e380e_After));
                     }
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         if ((object)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(null);
+                            sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(null);
                         }
                         else
                         {
@@ -160,7 +160,7 @@ namespace Melnoro.Script.Generated
         {
             if ((object)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(null);
+                sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(null);
             }
             else
             {
@@ -176,7 +176,7 @@ namespace Melnoro.Script.Generated
         {
             if ((object)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger).Play(null);
+                sceneVar_LakeHouse_LivingRoom_PlaceKeithTrigger.Play(null);
             }
             else
             {
@@ -223,7 +223,7 @@ namespace Melnoro.Script.Generated
         {
             if ((object)sceneVar_LakeHouse_Basement_TalkCordelia_Erica_Look != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_Erica_Look).Play(null);
+                sceneVar_LakeHouse_Basement_TalkCordelia_Erica_Look.Play(null);
             }
             else
             {
@@ -241,7 +241,7 @@ namespace Melnoro.Script.Generated
             flow_9b2ffa8a_ce42_4a48_b05d_7230d7190fb3_.In(sceneVar_KeithSeesCordeliaTrigger);
             if ((object)sceneVar_LakeHouse_LivingRoom_HideKeithTrigger != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_HideKeithTrigger).Play(null);
+                sceneVar_LakeHouse_LivingRoom_HideKeithTrigger.Play(null);
             }
             else
             {
@@ -254,7 +254,7 @@ namespace Melnoro.Script.Generated
         {
             if ((object)sceneVar_LakeHouse_LivingRoom_TalkCordelia_PicSenatorBulge_Hand != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_PicSenatorBulge_Hand).Play(null);
+                sceneVar_LakeHouse_LivingRoom_TalkCordelia_PicSenatorBulge_Hand.Play(null);
             }
             else
             {
@@ -341,7 +341,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((object)sceneVar_LakeHouse_LivingRoom_TalkCordelia_PicSenatorBulge_UseRazor_BeforeRead != null)
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_PicSenatorBulge_UseRazor_BeforeRead).Play(null);
+                    sceneVar_LakeHouse_LivingRoom_TalkCordelia_PicSenatorBulge_UseRazor_BeforeRead.Play(null);
                 }
                 else
                 {
@@ -398,10 +398,10 @@ namespace Melnoro.Script.Generated
             // sequence is missing. Only the removal is skipped.
             if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_14_CutPhoto != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_14_CutPhoto).Play(null);
+                sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_14_CutPhoto.Play(null);
                 if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_15_HaveErica != null)
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_15_HaveErica).Play(null);
+                    sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_15_HaveErica.Play(null);
                 }
                 else
                 {
@@ -413,7 +413,7 @@ namespace Melnoro.Script.Generated
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_15_HaveErica != null)
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_15_HaveErica).Play(null);
+                    sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_15_HaveErica.Play(null);
                 }
                 else
                 {
@@ -456,7 +456,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((object)sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_PicSenatorBulge_UseItem_Razor != null)
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_PicSenatorBulge_UseItem_Razor).Play(new Melnoro.Sequence.SequenceEnded(point_7759ee0d_2ea7_44ab_a081_1642eda1e25c_After));
+                    sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_PicSenatorBulge_UseItem_Razor.Play(new Melnoro.Sequence.SequenceEnded(point_7759ee0d_2ea7_44ab_a081_1642eda1e25c_After));
                 }
                 else
                 {
@@ -466,7 +466,7 @@ namespace Melnoro.Script.Generated
                     localVar_ShelfZoomedIn = false;
                     if ((object)sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut).Play(null);
+                        sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut.Play(null);
                     }
                     else
                     {
@@ -488,7 +488,7 @@ namespace Melnoro.Script.Generated
             localVar_ShelfZoomedIn = false;
             if ((object)sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut).Play(null);
+                sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut.Play(null);
             }
             else
             {
@@ -502,7 +502,7 @@ namespace Melnoro.Script.Generated
         {
             if ((object)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_Look_Act3 != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_Look_Act3).Play(null);
+                sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_Look_Act3.Play(null);
             }
             else
             {
@@ -589,7 +589,7 @@ namespace Melnoro.Script.Generated
         {
             if ((object)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_Hand_Act3 != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_Hand_Act3).Play(null);
+                sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_Hand_Act3.Play(null);
             }
             else
             {
@@ -638,7 +638,7 @@ namespace Melnoro.Script.Generated
                 {
                     if ((object)sceneVar_LakeHouse_LivingRoom_CordeliaWindowExit_SetUp != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_CordeliaWindowExit_SetUp).Play(null);
+                        sceneVar_LakeHouse_LivingRoom_CordeliaWindowExit_SetUp.Play(null);
                     }
                     else
                     {
@@ -649,7 +649,7 @@ namespace Melnoro.Script.Generated
                 {
                     if ((object)sceneVar_LakeHouse_LivingRoom_CordeliaFrontdoorExit_SetUp != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_CordeliaFrontdoorExit_SetUp).Play(null);
+                        sceneVar_LakeHouse_LivingRoom_CordeliaFrontdoorExit_SetUp.Play(null);
                     }
                     else
                     {
@@ -680,10 +680,10 @@ namespace Melnoro.Script.Generated
             // The zoom-in and the flag changes wait for AutoWalkOnly's end callback.
             if ((object)sceneVar_Global_AutoWalkOnly != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_Global_AutoWalkOnly).Play(new Melnoro.Sequence.SequenceEnded(point_08a0cb9f_919b_4b7f_acc5_def2c1a8d456_After));
+                sceneVar_Global_AutoWalkOnly.Play(new Melnoro.Sequence.SequenceEnded(point_08a0cb9f_919b_4b7f_acc5_def2c1a8d456_After));
                 if ((object)sceneVar_General_Walking_Disable != null)
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Disable).Play(null);
+                    sceneVar_General_Walking_Disable.Play(null);
                 }
                 else
                 {
@@ -698,7 +698,7 @@ namespace Melnoro.Script.Generated
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 if ((object)sceneVar_General_Walking_Disable != null)
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Disable).Play(null);
+                    sceneVar_General_Walking_Disable.Play(null);
                 }
                 else
                 {
@@ -706,7 +706,7 @@ namespace Melnoro.Script.Generated
                 }
                 if ((object)sceneVar_LakeHouse_LivingRoom_BathroomInset_ZoomIn != null)
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_BathroomInset_ZoomIn).Play(null);
+                    sceneVar_LakeHouse_LivingRoom_BathroomInset_ZoomIn.Play(null);
                     // The zoomed-in flag, the memory flags and the three follow-up calls run
                     // whether or not the zoom-in sequence exists. A missing sequence only costs
                     // the camera move, not the state change.
@@ -745,7 +745,7 @@ namespace Melnoro.Script.Generated
             var __context = this;
             if ((object)sceneVar_LakeHouse_LivingRoom_BathroomInset_ZoomIn != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_BathroomInset_ZoomIn).Play(null);
+                sceneVar_LakeHouse_LivingRoom_BathroomInset_ZoomIn.Play(null);
                 localVar_MedicineCabinetZoomedIn = true;
                 _GlobalVariables_.Memory_LakeHouse_Available = false;
                 _GlobalVariables_.Unlocked_Memories = false;

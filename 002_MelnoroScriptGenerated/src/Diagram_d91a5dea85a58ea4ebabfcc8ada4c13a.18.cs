@@ -14,7 +14,7 @@ namespace Melnoro.Script.Generated
 			// animation and logs, so the flag and follow-up nodes still run.
 			if ((object)sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomIn != null)
 			{
-			((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomIn).Play(null);
+			sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomIn.Play(null);
 			// The flag is set immediately, not on sequence completion. An exit request during the
 			// zoom-in animation will already take the shelf branch.
 			localVar_ShelfZoomedIn = true;
@@ -65,7 +65,7 @@ namespace Melnoro.Script.Generated
 			{
 			if ((object)sceneVar_LakeHouse_LivingRoom_PicSenator_PutDown != null)
 			{
-			((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PicSenator_PutDown).Play(point_ffee8dfb_c291_4602_a514_2fadb3c4cf10_After);
+			sceneVar_LakeHouse_LivingRoom_PicSenator_PutDown.Play(point_ffee8dfb_c291_4602_a514_2fadb3c4cf10_After);
 			}
 			else
 			{
@@ -77,7 +77,7 @@ namespace Melnoro.Script.Generated
 			diagram.point_bc425723_558d_4f20_b7e0_723f12b88de9_In(sender, null);
 			if ((object)sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut != null)
 			{
-			((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut).Play(point_eebd5aa2_b6ba_45d2_9d04_78c110547317_After);
+			sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut.Play(point_eebd5aa2_b6ba_45d2_9d04_78c110547317_After);
 			// This runs as soon as the zoom-out starts, not when it ends. The zoomed-in flags stay
 			// true until the completion handler clears them, so a second exit during the animation
 			// would re-enter the shelf branch.
@@ -93,7 +93,7 @@ namespace Melnoro.Script.Generated
 			localVar_MedicineCabinetZoomedIn = false;
 			if ((object)sceneVar_General_Walking_Enable != null)
 			{
-			((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Enable).Play(null);
+			sceneVar_General_Walking_Enable.Play(null);
 			}
 			else
 			{
@@ -106,7 +106,7 @@ namespace Melnoro.Script.Generated
 			{
 			if ((object)sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut != null)
 			{
-			((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut).Play(point_eebd5aa2_b6ba_45d2_9d04_78c110547317_After);
+			sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut.Play(point_eebd5aa2_b6ba_45d2_9d04_78c110547317_After);
 			diagram.point_105ce756_d7a3_4a08_a313_1b94f93c0015_In(sender, null);
 			}
 			else
@@ -117,7 +117,7 @@ namespace Melnoro.Script.Generated
 			localVar_MedicineCabinetZoomedIn = false;
 			if ((object)sceneVar_General_Walking_Enable != null)
 			{
-			((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Enable).Play(null);
+			sceneVar_General_Walking_Enable.Play(null);
 			}
 			else
 			{
@@ -135,7 +135,7 @@ namespace Melnoro.Script.Generated
 			// being present.
 			if ((object)sceneVar_LakeHouse_LivingRoom_BathroomInset_ZoomOut != null)
 			{
-			((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_BathroomInset_ZoomOut).Play(point_d2e54752_f654_47b6_9420_e4a6f6f0bf67_After);
+			sceneVar_LakeHouse_LivingRoom_BathroomInset_ZoomOut.Play(point_d2e54752_f654_47b6_9420_e4a6f6f0bf67_After);
 			_GlobalVariables_.Memory_LakeHouse_Available = true;
 			_GlobalVariables_.Unlocked_Memories = true;
 			diagram.point_105ce756_d7a3_4a08_a313_1b94f93c0015_In(sender, null);
@@ -154,7 +154,7 @@ namespace Melnoro.Script.Generated
 			localVar_MedicineCabinetZoomedIn = false;
 			if ((object)sceneVar_General_Walking_Enable != null)
 			{
-			((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Enable).Play(null);
+			sceneVar_General_Walking_Enable.Play(null);
 			}
 			else
 			{
@@ -175,7 +175,7 @@ namespace Melnoro.Script.Generated
 			diagram.point_bc425723_558d_4f20_b7e0_723f12b88de9_In(sender, null);
 			if ((object)sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut != null)
 			{
-			((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut).Play(point_eebd5aa2_b6ba_45d2_9d04_78c110547317_After);
+			sceneVar_LakeHouse_LivingRoom_PictureShelfInset_ZoomOut.Play(point_eebd5aa2_b6ba_45d2_9d04_78c110547317_After);
 			diagram.point_105ce756_d7a3_4a08_a313_1b94f93c0015_In(sender, null);
 			}
 			else
@@ -186,7 +186,7 @@ namespace Melnoro.Script.Generated
 			localVar_MedicineCabinetZoomedIn = false;
 			if ((object)sceneVar_General_Walking_Enable != null)
 			{
-			((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Enable).Play(null);
+			sceneVar_General_Walking_Enable.Play(null);
 			}
 			else
 			{
@@ -201,7 +201,7 @@ namespace Melnoro.Script.Generated
 			localVar_MedicineCabinetZoomedIn = false;
 			if ((object)sceneVar_General_Walking_Enable != null)
 			{
-			((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Enable).Play(null);
+			sceneVar_General_Walking_Enable.Play(null);
 			}
 			else
 			{
@@ -218,7 +218,7 @@ namespace Melnoro.Script.Generated
 			localVar_MedicineCabinetZoomedIn = false;
 			if ((object)sceneVar_General_Walking_Enable != null)
 			{
-			((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Enable).Play(null);
+			sceneVar_General_Walking_Enable.Play(null);
 			}
 			else
 			{
@@ -369,7 +369,7 @@ namespace Melnoro.Script.Generated
 			{
 			if ((object)sceneVar_LakeHouse_LivingRoom_Wire_AfterTie != null)
 			{
-			((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_Wire_AfterTie).Play(null);
+			sceneVar_LakeHouse_LivingRoom_Wire_AfterTie.Play(null);
 			}
 			else
 			{
@@ -380,7 +380,7 @@ namespace Melnoro.Script.Generated
 			{
 			if ((object)sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow_TV != null)
 			{
-			((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow_TV).Play(null);
+			sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow_TV.Play(null);
 			}
 			else
 			{
@@ -397,7 +397,7 @@ namespace Melnoro.Script.Generated
 			{
 			if ((object)sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow != null)
 			{
-			((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow).Play(null);
+			sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow.Play(null);
 			}
 			else
 			{
@@ -428,7 +428,7 @@ namespace Melnoro.Script.Generated
 			// fade plays.
 			if ((object)sceneVar_Global_FadeIn != null)
 			{
-			((Melnoro.Sequence.ISequence)sceneVar_Global_FadeIn).Play(null);
+			sceneVar_Global_FadeIn.Play(null);
 			// Each act hides the companion and names the current one before its node runs.
 			// Downstream nodes may read these globals, so keep the assignments ahead of the calls.
 			if (_GlobalVariables_.InAct1)
@@ -490,7 +490,7 @@ namespace Melnoro.Script.Generated
 			{
 			if ((object)sceneVar_LakeHouse_LivingRoom_Destroy_CarKey != null)
 			{
-			((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_Destroy_CarKey).Play(null);
+			sceneVar_LakeHouse_LivingRoom_Destroy_CarKey.Play(null);
 			}
 			else
 			{

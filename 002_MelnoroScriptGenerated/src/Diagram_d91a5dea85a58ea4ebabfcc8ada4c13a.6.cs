@@ -340,7 +340,7 @@ namespace Melnoro.Script.Generated
 
             if (sceneVar_LakeHouse_LivingRoom_Act3_KeithSetUp != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_Act3_KeithSetUp).Play(null);
+                sceneVar_LakeHouse_LivingRoom_Act3_KeithSetUp.Play(null);
                 // These three global flags are set whether or not the sequence exists. Later steps
                 // that read them see true even in builds where the cutscene is missing.
                 _GlobalVariables_.Unlocked_Memories = true;
@@ -474,7 +474,7 @@ namespace Melnoro.Script.Generated
             flow_4390ad1f_eff3_4e83_9d2b_4250cc513608_.In(_GlobalVariables_.CellPhone);
             if (sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_EnterFirstTime != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_EnterFirstTime).Play(point_1a127436_af52_4e96_b04e_fde7cc3177c7_After);
+                sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_EnterFirstTime.Play(point_1a127436_af52_4e96_b04e_fde7cc3177c7_After);
             }
             else 
             {
@@ -577,14 +577,14 @@ namespace Melnoro.Script.Generated
                 {
                     if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Int_10_ConfrontKeith != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Int_10_ConfrontKeith).Play(null);
+                        sceneVar_HintBook_RemovePage_Hint_Lakehouse_Int_10_ConfrontKeith.Play(null);
                         // The flag is set before sceneVar_LakeHouse_LivingRoom_HideKeithTrigger
                         // plays, so anything that reads LureKeith during that cutscene already sees
                         // true.
                         localVar_LureKeith = true;
                         if (sceneVar_LakeHouse_LivingRoom_HideKeithTrigger != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_HideKeithTrigger).Play(point_2cef2a6f_9a9b_4e09_8a57_c157d49ff59d_After);
+                            sceneVar_LakeHouse_LivingRoom_HideKeithTrigger.Play(point_2cef2a6f_9a9b_4e09_8a57_c157d49ff59d_After);
                         }
                         else 
                         {
@@ -594,7 +594,7 @@ namespace Melnoro.Script.Generated
                             self.point_10ff429e_053f_4247_8590_fab4dd0760f4_In(sender, null);
                             if (sceneVar_General_Walking_Disable != null)
                             {
-                                ((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Disable).Play(null);
+                                sceneVar_General_Walking_Disable.Play(null);
                             }
                             else 
                             {
@@ -603,7 +603,7 @@ namespace Melnoro.Script.Generated
 
                             if (sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1 != null)
                             {
-                                ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1).Play(null);
+                                sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1.Play(null);
                             }
                             else 
                             {
@@ -612,14 +612,14 @@ namespace Melnoro.Script.Generated
 
                             if (sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseItem_Gun_Ready != null)
                             {
-                                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseItem_Gun_Ready).Play(point_cee30aac_6805_4ec7_9887_c5a19f28eb95_After);
+                                sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseItem_Gun_Ready.Play(point_cee30aac_6805_4ec7_9887_c5a19f28eb95_After);
                             }
                             else 
                             {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                 if (sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_FirstTime != null)
                                 {
-                                    ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_FirstTime).Play(point_179433e0_6df5_4909_857a_22e07c69bb2e_After);
+                                    sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_FirstTime.Play(point_179433e0_6df5_4909_857a_22e07c69bb2e_After);
                                 }
                                 else 
                                 {
@@ -635,7 +635,7 @@ namespace Melnoro.Script.Generated
                         localVar_LureKeith = true;
                         if (sceneVar_LakeHouse_LivingRoom_HideKeithTrigger != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_HideKeithTrigger).Play(point_2cef2a6f_9a9b_4e09_8a57_c157d49ff59d_After);
+                            sceneVar_LakeHouse_LivingRoom_HideKeithTrigger.Play(point_2cef2a6f_9a9b_4e09_8a57_c157d49ff59d_After);
                         }
                         else 
                         {
@@ -643,7 +643,7 @@ namespace Melnoro.Script.Generated
                             self.point_10ff429e_053f_4247_8590_fab4dd0760f4_In(sender, null);
                             if (sceneVar_General_Walking_Disable != null)
                             {
-                                ((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Disable).Play(null);
+                                sceneVar_General_Walking_Disable.Play(null);
                             }
                             else 
                             {
@@ -652,7 +652,7 @@ namespace Melnoro.Script.Generated
 
                             if (sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1 != null)
                             {
-                                ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1).Play(null);
+                                sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1.Play(null);
                             }
                             else 
                             {
@@ -661,14 +661,14 @@ namespace Melnoro.Script.Generated
 
                             if (sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseItem_Gun_Ready != null)
                             {
-                                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseItem_Gun_Ready).Play(point_cee30aac_6805_4ec7_9887_c5a19f28eb95_After);
+                                sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseItem_Gun_Ready.Play(point_cee30aac_6805_4ec7_9887_c5a19f28eb95_After);
                             }
                             else 
                             {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                 if (sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_FirstTime != null)
                                 {
-                                    ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_FirstTime).Play(point_179433e0_6df5_4909_857a_22e07c69bb2e_After);
+                                    sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_FirstTime.Play(point_179433e0_6df5_4909_857a_22e07c69bb2e_After);
                                 }
                                 else 
                                 {
@@ -683,7 +683,7 @@ namespace Melnoro.Script.Generated
                 {
                     if (sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseItem_Gun_NotReady != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseItem_Gun_NotReady).Play(null);
+                        sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseItem_Gun_NotReady.Play(null);
                     }
                     else 
                     {
@@ -698,7 +698,7 @@ namespace Melnoro.Script.Generated
             {
                 if (sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseItem_Gun_NotReady != null)
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseItem_Gun_NotReady).Play(null);
+                    sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseItem_Gun_NotReady.Play(null);
                 }
                 else 
                 {
@@ -724,7 +724,7 @@ namespace Melnoro.Script.Generated
             self.point_10ff429e_053f_4247_8590_fab4dd0760f4_In(sender, null);
             if (sceneVar_General_Walking_Disable != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Disable).Play(null);
+                sceneVar_General_Walking_Disable.Play(null);
             }
             else 
             {
@@ -733,7 +733,7 @@ namespace Melnoro.Script.Generated
 
             if (sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1 != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1).Play(null);
+                sceneVar_Abandoned_Warehouse_Ext_PlayExtraTrack1.Play(null);
             }
             else 
             {
@@ -742,14 +742,14 @@ namespace Melnoro.Script.Generated
 
             if (sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseItem_Gun_Ready != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseItem_Gun_Ready).Play(point_cee30aac_6805_4ec7_9887_c5a19f28eb95_After);
+                sceneVar_LakeHouse_LivingRoom_TalkCordelia_Bathroom_UseItem_Gun_Ready.Play(point_cee30aac_6805_4ec7_9887_c5a19f28eb95_After);
             }
             else 
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 if (sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_FirstTime != null)
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_FirstTime).Play(point_179433e0_6df5_4909_857a_22e07c69bb2e_After);
+                    sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_FirstTime.Play(point_179433e0_6df5_4909_857a_22e07c69bb2e_After);
                 }
                 else 
                 {
@@ -782,7 +782,7 @@ namespace Melnoro.Script.Generated
 
             if (sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_FirstTime != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_FirstTime).Play(point_179433e0_6df5_4909_857a_22e07c69bb2e_After);
+                sceneVar_LakeHouse_LivingRoom_TalkCordeliaKeith_FirstTime.Play(point_179433e0_6df5_4909_857a_22e07c69bb2e_After);
             }
             else 
             {
@@ -843,7 +843,7 @@ namespace Melnoro.Script.Generated
                     {
                         if (sceneVar_LakeHouse_LivingRoom_Wire_AfterTie != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_Wire_AfterTie).Play(null);
+                            sceneVar_LakeHouse_LivingRoom_Wire_AfterTie.Play(null);
                         }
                         else 
                         {
@@ -854,7 +854,7 @@ namespace Melnoro.Script.Generated
                     {
                         if (sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow_TV != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow_TV).Play(null);
+                            sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow_TV.Play(null);
                         }
                         else 
                         {
@@ -872,7 +872,7 @@ namespace Melnoro.Script.Generated
                     {
                         if (sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow).Play(null);
+                            sceneVar_LakeHouse_LivingRoom_Wire_AfterThrow.Play(null);
                         }
                         else 
                         {
@@ -929,7 +929,7 @@ namespace Melnoro.Script.Generated
             // entering from the basement always reaches that step.
             if (sceneVar_LakeHouse_LivingRoom_EricaCordelia_EnterFromBasement != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_EricaCordelia_EnterFromBasement).Play(point_38e3551c_fdf1_45ed_b2fb_924100065e5a_After);
+                sceneVar_LakeHouse_LivingRoom_EricaCordelia_EnterFromBasement.Play(point_38e3551c_fdf1_45ed_b2fb_924100065e5a_After);
             }
             else 
             {
