@@ -439,7 +439,7 @@ namespace Melnoro.Script.Generated
 			Diagram_8e2a813961c7d5f4d8258387f75d3e34 diagram = this;
 			if (sceneVar_McAdams_Car_TalkEricaMcAdams_TopicCarsick != null)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_McAdams_Car_TalkEricaMcAdams_TopicCarsick).Play(point_b3ba8ba6_a729_42a6_a3ac_ae0864354477_After);
+				sceneVar_McAdams_Car_TalkEricaMcAdams_TopicCarsick.Play(point_b3ba8ba6_a729_42a6_a3ac_ae0864354477_After);
 			}
 			else
 			{
@@ -485,14 +485,14 @@ namespace Melnoro.Script.Generated
 			Diagram_8e2a813961c7d5f4d8258387f75d3e34 diagram = this;
 			if (sceneVar_McAdams_Car_FadeInPart1 != null)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_McAdams_Car_FadeInPart1).Play(point_6d9f799f_11e1_4510_b6a4_6b282fa6f93d_After);
+				sceneVar_McAdams_Car_FadeInPart1.Play(point_6d9f799f_11e1_4510_b6a4_6b282fa6f93d_After);
 			}
 			else
 			{
 				UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 				if (sceneVar_McAdams_Car_FadeIn != null)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_McAdams_Car_FadeIn).Play(point_71fbc446_53e1_495f_a9f8_b90e50e0bceb_After);
+					sceneVar_McAdams_Car_FadeIn.Play(point_71fbc446_53e1_495f_a9f8_b90e50e0bceb_After);
 				}
 				else
 				{
@@ -511,7 +511,7 @@ namespace Melnoro.Script.Generated
 			Diagram_8e2a813961c7d5f4d8258387f75d3e34 diagram = this;
 			if (sceneVar_McAdams_Car_FadeIn != null)
 			{
-				((Melnoro.Sequence.ISequence)sceneVar_McAdams_Car_FadeIn).Play(point_71fbc446_53e1_495f_a9f8_b90e50e0bceb_After);
+				sceneVar_McAdams_Car_FadeIn.Play(point_71fbc446_53e1_495f_a9f8_b90e50e0bceb_After);
 			}
 			else
 			{

@@ -22,14 +22,14 @@ namespace Melnoro.Script.Generated
 			// still reaches the next node.
 			if (sceneVar_McAdams_Car_TalkEricaMcAdams_FirstTime != null)
 			{
-				(sceneVar_McAdams_Car_TalkEricaMcAdams_FirstTime as Melnoro.Sequence.ISequence).Play(point_bacd83ea_4445_4160_934a_d8aa44c19f10_After);
+				sceneVar_McAdams_Car_TalkEricaMcAdams_FirstTime.Play(point_bacd83ea_4445_4160_934a_d8aa44c19f10_After);
 			}
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				if (sceneVar_HintBook_AddPage_Hint_McAdams_Car_01_NeedToEscape != null)
 				{
-					(sceneVar_HintBook_AddPage_Hint_McAdams_Car_01_NeedToEscape as Melnoro.Sequence.ISequence).Play(point_b48cf9b7_ef77_4ab7_b31b_a968e9581e91_After);
+					sceneVar_HintBook_AddPage_Hint_McAdams_Car_01_NeedToEscape.Play(point_b48cf9b7_ef77_4ab7_b31b_a968e9581e91_After);
 				}
 				else
 				{
@@ -49,7 +49,7 @@ namespace Melnoro.Script.Generated
 
 			if (sceneVar_HintBook_AddPage_Hint_McAdams_Car_01_NeedToEscape != null)
 			{
-				(sceneVar_HintBook_AddPage_Hint_McAdams_Car_01_NeedToEscape as Melnoro.Sequence.ISequence).Play(point_b48cf9b7_ef77_4ab7_b31b_a968e9581e91_After);
+				sceneVar_HintBook_AddPage_Hint_McAdams_Car_01_NeedToEscape.Play(point_b48cf9b7_ef77_4ab7_b31b_a968e9581e91_After);
 			}
 			else
 			{
@@ -71,7 +71,7 @@ namespace Melnoro.Script.Generated
 			// exists, it is cleared at once, so the friend is never left hidden.
 			if (sceneVar_Global_FadeIn != null)
 			{
-				(sceneVar_Global_FadeIn as Melnoro.Sequence.ISequence).Play(point_b77bb2d0_45d7_4260_80ae_3087f93496f1_After);
+				sceneVar_Global_FadeIn.Play(point_b77bb2d0_45d7_4260_80ae_3087f93496f1_After);
 			}
 			else
 			{
@@ -102,7 +102,7 @@ namespace Melnoro.Script.Generated
 
 			if (sceneVar_McAdams_Car_TalkErica_TopicCordelia != null)
 			{
-				(sceneVar_McAdams_Car_TalkErica_TopicCordelia as Melnoro.Sequence.ISequence).Play(point_0315730d_4d6c_4f2f_b755_0b9e23f4a2c1_After);
+				sceneVar_McAdams_Car_TalkErica_TopicCordelia.Play(point_0315730d_4d6c_4f2f_b755_0b9e23f4a2c1_After);
 			}
 			else
 			{
@@ -151,7 +151,7 @@ namespace Melnoro.Script.Generated
 			// node above has already been entered.
 			if (sceneVar_McAdams_Car_PlayMainTrack != null)
 			{
-				(sceneVar_McAdams_Car_PlayMainTrack as Melnoro.Sequence.ISequence).Play(null);
+				sceneVar_McAdams_Car_PlayMainTrack.Play(null);
 			}
 			else
 			{
@@ -175,10 +175,10 @@ namespace Melnoro.Script.Generated
 			// hint pages before the flow continues.
 			if (sceneVar_McAdams_Car_TalkEricaMcAdams_TopicWindow != null)
 			{
-				(sceneVar_McAdams_Car_TalkEricaMcAdams_TopicWindow as Melnoro.Sequence.ISequence).Play(point_6e611ccf_d4f1_4775_945e_a571a723f5bd_After);
+				sceneVar_McAdams_Car_TalkEricaMcAdams_TopicWindow.Play(point_6e611ccf_d4f1_4775_945e_a571a723f5bd_After);
 				if (sceneVar_HintBook_AddPage_Hint_McAdams_Car_07_CaltropReady != null)
 				{
-					(sceneVar_HintBook_AddPage_Hint_McAdams_Car_07_CaltropReady as Melnoro.Sequence.ISequence).Play(null);
+					sceneVar_HintBook_AddPage_Hint_McAdams_Car_07_CaltropReady.Play(null);
 				}
 				else
 				{
@@ -186,7 +186,7 @@ namespace Melnoro.Script.Generated
 				}
 				if (sceneVar_HintBook_RemovePage_Hint_McAdams_Car_02_WindowsLocked != null)
 				{
-					(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_02_WindowsLocked as Melnoro.Sequence.ISequence).Play(null);
+					sceneVar_HintBook_RemovePage_Hint_McAdams_Car_02_WindowsLocked.Play(null);
 				}
 				else
 				{
@@ -198,7 +198,7 @@ namespace Melnoro.Script.Generated
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				if (sceneVar_HintBook_AddPage_Hint_McAdams_Car_07_CaltropReady != null)
 				{
-					(sceneVar_HintBook_AddPage_Hint_McAdams_Car_07_CaltropReady as Melnoro.Sequence.ISequence).Play(null);
+					sceneVar_HintBook_AddPage_Hint_McAdams_Car_07_CaltropReady.Play(null);
 				}
 				else
 				{
@@ -206,7 +206,7 @@ namespace Melnoro.Script.Generated
 				}
 				if (sceneVar_HintBook_RemovePage_Hint_McAdams_Car_02_WindowsLocked != null)
 				{
-					(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_02_WindowsLocked as Melnoro.Sequence.ISequence).Play(null);
+					sceneVar_HintBook_RemovePage_Hint_McAdams_Car_02_WindowsLocked.Play(null);
 				}
 				else
 				{
@@ -306,7 +306,7 @@ namespace Melnoro.Script.Generated
 				{
 					if (sceneVar_McAdams_Car_TalkErica_McAdams_Look != null)
 					{
-						(sceneVar_McAdams_Car_TalkErica_McAdams_Look as Melnoro.Sequence.ISequence).Play(null);
+						sceneVar_McAdams_Car_TalkErica_McAdams_Look.Play(null);
 					}
 					else
 					{
@@ -317,7 +317,7 @@ namespace Melnoro.Script.Generated
 				{
 					if (sceneVar_McAdams_Car_TalkErica_McAdams_EricaIsCuffed_Look != null)
 					{
-						(sceneVar_McAdams_Car_TalkErica_McAdams_EricaIsCuffed_Look as Melnoro.Sequence.ISequence).Play(null);
+						sceneVar_McAdams_Car_TalkErica_McAdams_EricaIsCuffed_Look.Play(null);
 					}
 					else
 					{
@@ -329,7 +329,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_McAdams_Car_TalkErica_McAdams_Look != null)
 				{
-					(sceneVar_McAdams_Car_TalkErica_McAdams_Look as Melnoro.Sequence.ISequence).Play(null);
+					sceneVar_McAdams_Car_TalkErica_McAdams_Look.Play(null);
 				}
 				else
 				{
@@ -353,10 +353,10 @@ namespace Melnoro.Script.Generated
 			// destroyed only once the talk is over, or at once when the talk sequence is null.
 			if (sceneVar_McAdams_Car_TalkEricaMcAdams_TopicRadio != null)
 			{
-				(sceneVar_McAdams_Car_TalkEricaMcAdams_TopicRadio as Melnoro.Sequence.ISequence).Play(point_e0179ce7_4a4b_405e_b5a8_0658c0cb02a2_After);
+				sceneVar_McAdams_Car_TalkEricaMcAdams_TopicRadio.Play(point_e0179ce7_4a4b_405e_b5a8_0658c0cb02a2_After);
 				if (sceneVar_HintBook_RemovePage_Hint_McAdams_Car_03_NeedRadio != null)
 				{
-					(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_03_NeedRadio as Melnoro.Sequence.ISequence).Play(null);
+					sceneVar_HintBook_RemovePage_Hint_McAdams_Car_03_NeedRadio.Play(null);
 				}
 				else
 				{
@@ -364,7 +364,7 @@ namespace Melnoro.Script.Generated
 				}
 				if (sceneVar_HintBook_AddPage_Hint_McAdams_Car_04_UseCaltrop != null)
 				{
-					(sceneVar_HintBook_AddPage_Hint_McAdams_Car_04_UseCaltrop as Melnoro.Sequence.ISequence).Play(null);
+					sceneVar_HintBook_AddPage_Hint_McAdams_Car_04_UseCaltrop.Play(null);
 				}
 				else
 				{
@@ -376,7 +376,7 @@ namespace Melnoro.Script.Generated
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				if (sceneVar_HintBook_RemovePage_Hint_McAdams_Car_03_NeedRadio != null)
 				{
-					(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_03_NeedRadio as Melnoro.Sequence.ISequence).Play(null);
+					sceneVar_HintBook_RemovePage_Hint_McAdams_Car_03_NeedRadio.Play(null);
 				}
 				else
 				{
@@ -384,7 +384,7 @@ namespace Melnoro.Script.Generated
 				}
 				if (sceneVar_HintBook_AddPage_Hint_McAdams_Car_04_UseCaltrop != null)
 				{
-					(sceneVar_HintBook_AddPage_Hint_McAdams_Car_04_UseCaltrop as Melnoro.Sequence.ISequence).Play(null);
+					sceneVar_HintBook_AddPage_Hint_McAdams_Car_04_UseCaltrop.Play(null);
 				}
 				else
 				{
@@ -395,7 +395,7 @@ namespace Melnoro.Script.Generated
 				localVar_RadioOn = true;
 				if (sceneVar_McAdams_Car_DestroyRadioInteraction != null)
 				{
-					(sceneVar_McAdams_Car_DestroyRadioInteraction as Melnoro.Sequence.ISequence).Play(point_f6458dc7_da2e_4c2c_ac55_b1e662a933bd_After);
+					sceneVar_McAdams_Car_DestroyRadioInteraction.Play(point_f6458dc7_da2e_4c2c_ac55_b1e662a933bd_After);
 				}
 				else
 				{
@@ -414,7 +414,7 @@ namespace Melnoro.Script.Generated
 			localVar_RadioOn = true;
 			if (sceneVar_McAdams_Car_DestroyRadioInteraction != null)
 			{
-				(sceneVar_McAdams_Car_DestroyRadioInteraction as Melnoro.Sequence.ISequence).Play(point_f6458dc7_da2e_4c2c_ac55_b1e662a933bd_After);
+				sceneVar_McAdams_Car_DestroyRadioInteraction.Play(point_f6458dc7_da2e_4c2c_ac55_b1e662a933bd_After);
 			}
 			else
 			{
@@ -440,7 +440,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (sceneVar_McAdams_Car_SwitchToMainBackseatCam != null)
 			{
-				(sceneVar_McAdams_Car_SwitchToMainBackseatCam as Melnoro.Sequence.ISequence).Play(null);
+				sceneVar_McAdams_Car_SwitchToMainBackseatCam.Play(null);
 			}
 			else
 			{
@@ -459,7 +459,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_McAdams_Car_TalkEricaMcAdams_GeneralGreetings_EricaCuffed != null)
 				{
-					(sceneVar_McAdams_Car_TalkEricaMcAdams_GeneralGreetings_EricaCuffed as Melnoro.Sequence.ISequence).Play(point_746e0105_3267_4e01_b1bc_22986538be34_After);
+					sceneVar_McAdams_Car_TalkEricaMcAdams_GeneralGreetings_EricaCuffed.Play(point_746e0105_3267_4e01_b1bc_22986538be34_After);
 				}
 				else
 				{
@@ -474,7 +474,7 @@ namespace Melnoro.Script.Generated
 				context.point_62d15045_aaf9_4c6e_b0ff_1ecdd1c7a7cc_In(sender, null);
 				if (sceneVar_McAdams_Car_TalkEricaMcAdams_FirstTime_AfterMcAdamsCuffed != null)
 				{
-					(sceneVar_McAdams_Car_TalkEricaMcAdams_FirstTime_AfterMcAdamsCuffed as Melnoro.Sequence.ISequence).Play(point_fbc0a138_866e_4525_bee7_ce90cc220284_After);
+					sceneVar_McAdams_Car_TalkEricaMcAdams_FirstTime_AfterMcAdamsCuffed.Play(point_fbc0a138_866e_4525_bee7_ce90cc220284_After);
 				}
 				else
 				{
@@ -485,14 +485,14 @@ namespace Melnoro.Script.Generated
 					{
 						if (sceneVar_McAdams_Car_TalkMcAdams_TorturedAMan != null)
 						{
-							(sceneVar_McAdams_Car_TalkMcAdams_TorturedAMan as Melnoro.Sequence.ISequence).Play(point_3e415929_9847_460e_9d79_f243b62899ae_After);
+							sceneVar_McAdams_Car_TalkMcAdams_TorturedAMan.Play(point_3e415929_9847_460e_9d79_f243b62899ae_After);
 						}
 						else
 						{
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 							if (sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor != null)
 							{
-								(sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor as Melnoro.Sequence.ISequence).Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
+								sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor.Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
 							}
 							else
 							{
@@ -505,7 +505,7 @@ namespace Melnoro.Script.Generated
 					{
 						if (sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor != null)
 						{
-							(sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor as Melnoro.Sequence.ISequence).Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
+							sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor.Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
 						}
 						else
 						{
@@ -536,14 +536,14 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_McAdams_Car_TalkMcAdams_TorturedAMan != null)
 				{
-					(sceneVar_McAdams_Car_TalkMcAdams_TorturedAMan as Melnoro.Sequence.ISequence).Play(point_3e415929_9847_460e_9d79_f243b62899ae_After);
+					sceneVar_McAdams_Car_TalkMcAdams_TorturedAMan.Play(point_3e415929_9847_460e_9d79_f243b62899ae_After);
 				}
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					if (sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor != null)
 					{
-						(sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor as Melnoro.Sequence.ISequence).Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
+						sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor.Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
 					}
 					else
 					{
@@ -556,7 +556,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor != null)
 				{
-					(sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor as Melnoro.Sequence.ISequence).Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
+					sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor.Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
 				}
 				else
 				{
@@ -572,7 +572,7 @@ namespace Melnoro.Script.Generated
 
 			if (sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor != null)
 			{
-				(sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor as Melnoro.Sequence.ISequence).Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
+				sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor.Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
 			}
 			else
 			{

@@ -1,6 +1,5 @@
 using System;
 using Melnoro.Script.Generated;
-using Melnoro.Sequence;
 using System.Runtime.InteropServices;
 using UnityEngine;
 
@@ -18,12 +17,12 @@ namespace Melnoro.Script.Generated {
 			var context = this;
 			localVar_EricaWaitTooLong = false;
 			if(sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part1 != null) {
-			((ISequence)sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part1).Play(point_28ed9596_73e7_44df_bbd7_95c6c0431195_After);
+			sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part1.Play(point_28ed9596_73e7_44df_bbd7_95c6c0431195_After);
 					// The two hint-page removals are fire-and-forget (null callback), so
 					// point_7bdbdba9 is entered right away and does not wait for the page to be
 					// removed.
 					if(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_01_NeedToEscape != null) {
-					((ISequence)sceneVar_HintBook_RemovePage_Hint_McAdams_Car_01_NeedToEscape).Play(null);
+					sceneVar_HintBook_RemovePage_Hint_McAdams_Car_01_NeedToEscape.Play(null);
 					// point_7bdbdba9 runs whether or not the NeedToEscape page sequence exists;
 					// only the log line differs.
 					context.point_7bdbdba9_57f2_4ff8_a557_fd7cbc488936_In(sender, null);
@@ -35,7 +34,7 @@ namespace Melnoro.Script.Generated {
 				// The CaltropUsed page is removed with no callback, so nothing later depends on it
 				// finishing.
 				if(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_05_CaltropUsed != null) {
-					((ISequence)sceneVar_HintBook_RemovePage_Hint_McAdams_Car_05_CaltropUsed).Play(null);
+					sceneVar_HintBook_RemovePage_Hint_McAdams_Car_05_CaltropUsed.Play(null);
 				}
 				else {
 					Debug.Log("Play Sequence: null sequence");
@@ -47,7 +46,7 @@ namespace Melnoro.Script.Generated {
 				// normal path.
 				Debug.Log("Play Sequence: null sequence");
 				if(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_01_NeedToEscape != null) {
-					((ISequence)sceneVar_HintBook_RemovePage_Hint_McAdams_Car_01_NeedToEscape).Play(null);
+					sceneVar_HintBook_RemovePage_Hint_McAdams_Car_01_NeedToEscape.Play(null);
 					context.point_7bdbdba9_57f2_4ff8_a557_fd7cbc488936_In(sender, null);
 				}
 				else {
@@ -55,7 +54,7 @@ namespace Melnoro.Script.Generated {
 					context.point_7bdbdba9_57f2_4ff8_a557_fd7cbc488936_In(sender, null);
 				}
 				if(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_05_CaltropUsed != null) {
-					((ISequence)sceneVar_HintBook_RemovePage_Hint_McAdams_Car_05_CaltropUsed).Play(null);
+					sceneVar_HintBook_RemovePage_Hint_McAdams_Car_05_CaltropUsed.Play(null);
 				}
 				else {
 					Debug.Log("Play Sequence: null sequence");
@@ -64,24 +63,24 @@ namespace Melnoro.Script.Generated {
 				// flag reads false while that sequence runs.
 				localVar_EricaCuffed = false;
 				if(sceneVar_McAdams_Car_McAdams_InHandcuffs != null) {
-				((ISequence)sceneVar_McAdams_Car_McAdams_InHandcuffs).Play(point_069b0e38_5d9b_4a6f_b580_b96d2459b848_After);
+				sceneVar_McAdams_Car_McAdams_InHandcuffs.Play(point_069b0e38_5d9b_4a6f_b580_b96d2459b848_After);
 				}
 				else {
 					Debug.Log("Play Sequence: null sequence");
 					if(sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part1B != null) {
-					((ISequence)sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part1B).Play(point_b6148e88_8326_4e83_bec1_e5f0d3d946ac_After);
+					sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part1B.Play(point_b6148e88_8326_4e83_bec1_e5f0d3d946ac_After);
 					}
 					else {
 						Debug.Log("Play Sequence: null sequence");
 						if(sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part2 != null) {
-						((ISequence)sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part2).Play(point_91f816f7_2e7b_4fd1_b2ae_0f3657c53ea0_After);
+						sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part2.Play(point_91f816f7_2e7b_4fd1_b2ae_0f3657c53ea0_After);
 							// Part2 plays with its own completion callback, but these steps run
 							// straight away without waiting for it. The gun is added and the
 							// TalkToMcAdams page shows while Part2 is still playing.
 							localVar_McAdamsLosingControl = false;
 							context.point_a1f0998a_1ba3_4edd_b798_2a9828d8bafb_In(sender, null);
 							if(sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams != null) {
-								((ISequence)sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams).Play(null);
+								sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams.Play(null);
 							}
 							else {
 								Debug.Log("Play Sequence: null sequence");
@@ -95,13 +94,13 @@ namespace Melnoro.Script.Generated {
 							localVar_McAdamsLosingControl = false;
 							context.point_a1f0998a_1ba3_4edd_b798_2a9828d8bafb_In(sender, null);
 							if(sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams != null) {
-								((ISequence)sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams).Play(null);
+								sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams.Play(null);
 							}
 							else {
 								Debug.Log("Play Sequence: null sequence");
 							}
 							if(sceneVar_McAdams_Car_TalkEricaMcAdams_FirstTime_AfterMcAdamsCuffed != null) {
-							((ISequence)sceneVar_McAdams_Car_TalkEricaMcAdams_FirstTime_AfterMcAdamsCuffed).Play(point_fbc0a138_866e_4525_bee7_ce90cc220284_After);
+							sceneVar_McAdams_Car_TalkEricaMcAdams_FirstTime_AfterMcAdamsCuffed.Play(point_fbc0a138_866e_4525_bee7_ce90cc220284_After);
 							}
 							else {
 								Debug.Log("Play Sequence: null sequence");
@@ -110,12 +109,12 @@ namespace Melnoro.Script.Generated {
 								// skipped entirely.
 								if(_GlobalVariables_.FBIStation_InterrogationRoom_SkorobeusIsPassedOut) {
 									if(sceneVar_McAdams_Car_TalkMcAdams_TorturedAMan != null) {
-									((ISequence)sceneVar_McAdams_Car_TalkMcAdams_TorturedAMan).Play(point_3e415929_9847_460e_9d79_f243b62899ae_After);
+									sceneVar_McAdams_Car_TalkMcAdams_TorturedAMan.Play(point_3e415929_9847_460e_9d79_f243b62899ae_After);
 									}
 									else {
 										Debug.Log("Play Sequence: null sequence");
 										if(sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor != null) {
-										((ISequence)sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor).Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
+										sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor.Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
 										}
 										else {
 											Debug.Log("Play Sequence: null sequence");
@@ -128,7 +127,7 @@ namespace Melnoro.Script.Generated {
 								}
 								else {
 									if(sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor != null) {
-									((ISequence)sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor).Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
+									sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor.Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
 									}
 									else {
 										Debug.Log("Play Sequence: null sequence");
@@ -154,21 +153,21 @@ namespace Melnoro.Script.Generated {
 			// and inside its callback.
 			localVar_EricaCuffed = false;
 			if(sceneVar_McAdams_Car_McAdams_InHandcuffs != null) {
-			((ISequence)sceneVar_McAdams_Car_McAdams_InHandcuffs).Play(point_069b0e38_5d9b_4a6f_b580_b96d2459b848_After);
+			sceneVar_McAdams_Car_McAdams_InHandcuffs.Play(point_069b0e38_5d9b_4a6f_b580_b96d2459b848_After);
 			}
 			else {
 				Debug.Log("Play Sequence: null sequence");
 				if(sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part1B != null) {
-				((ISequence)sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part1B).Play(point_b6148e88_8326_4e83_bec1_e5f0d3d946ac_After);
+				sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part1B.Play(point_b6148e88_8326_4e83_bec1_e5f0d3d946ac_After);
 				}
 				else {
 					Debug.Log("Play Sequence: null sequence");
 					if(sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part2 != null) {
-					((ISequence)sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part2).Play(point_91f816f7_2e7b_4fd1_b2ae_0f3657c53ea0_After);
+					sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part2.Play(point_91f816f7_2e7b_4fd1_b2ae_0f3657c53ea0_After);
 						localVar_McAdamsLosingControl = false;
 						context.point_a1f0998a_1ba3_4edd_b798_2a9828d8bafb_In(sender, null);
 						if(sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams != null) {
-							((ISequence)sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams).Play(null);
+							sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams.Play(null);
 						}
 						else {
 							Debug.Log("Play Sequence: null sequence");
@@ -179,24 +178,24 @@ namespace Melnoro.Script.Generated {
 						localVar_McAdamsLosingControl = false;
 						context.point_a1f0998a_1ba3_4edd_b798_2a9828d8bafb_In(sender, null);
 						if(sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams != null) {
-							((ISequence)sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams).Play(null);
+							sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams.Play(null);
 						}
 						else {
 							Debug.Log("Play Sequence: null sequence");
 						}
 						if(sceneVar_McAdams_Car_TalkEricaMcAdams_FirstTime_AfterMcAdamsCuffed != null) {
-						((ISequence)sceneVar_McAdams_Car_TalkEricaMcAdams_FirstTime_AfterMcAdamsCuffed).Play(point_fbc0a138_866e_4525_bee7_ce90cc220284_After);
+						sceneVar_McAdams_Car_TalkEricaMcAdams_FirstTime_AfterMcAdamsCuffed.Play(point_fbc0a138_866e_4525_bee7_ce90cc220284_After);
 						}
 						else {
 							Debug.Log("Play Sequence: null sequence");
 							if(_GlobalVariables_.FBIStation_InterrogationRoom_SkorobeusIsPassedOut) {
 								if(sceneVar_McAdams_Car_TalkMcAdams_TorturedAMan != null) {
-								((ISequence)sceneVar_McAdams_Car_TalkMcAdams_TorturedAMan).Play(point_3e415929_9847_460e_9d79_f243b62899ae_After);
+								sceneVar_McAdams_Car_TalkMcAdams_TorturedAMan.Play(point_3e415929_9847_460e_9d79_f243b62899ae_After);
 								}
 								else {
 									Debug.Log("Play Sequence: null sequence");
 									if(sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor != null) {
-									((ISequence)sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor).Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
+									sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor.Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
 									}
 									else {
 										Debug.Log("Play Sequence: null sequence");
@@ -206,7 +205,7 @@ namespace Melnoro.Script.Generated {
 							}
 							else {
 								if(sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor != null) {
-								((ISequence)sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor).Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
+								sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor.Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
 								}
 								else {
 									Debug.Log("Play Sequence: null sequence");
@@ -228,16 +227,16 @@ namespace Melnoro.Script.Generated {
 				[In]EventArgs args) {
 			var context = this;
 			if(sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part1B != null) {
-			((ISequence)sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part1B).Play(point_b6148e88_8326_4e83_bec1_e5f0d3d946ac_After);
+			sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part1B.Play(point_b6148e88_8326_4e83_bec1_e5f0d3d946ac_After);
 			}
 			else {
 				Debug.Log("Play Sequence: null sequence");
 				if(sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part2 != null) {
-				((ISequence)sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part2).Play(point_91f816f7_2e7b_4fd1_b2ae_0f3657c53ea0_After);
+				sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part2.Play(point_91f816f7_2e7b_4fd1_b2ae_0f3657c53ea0_After);
 					localVar_McAdamsLosingControl = false;
 					context.point_a1f0998a_1ba3_4edd_b798_2a9828d8bafb_In(sender, null);
 					if(sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams != null) {
-						((ISequence)sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams).Play(null);
+						sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams.Play(null);
 					}
 					else {
 						Debug.Log("Play Sequence: null sequence");
@@ -248,24 +247,24 @@ namespace Melnoro.Script.Generated {
 					localVar_McAdamsLosingControl = false;
 					context.point_a1f0998a_1ba3_4edd_b798_2a9828d8bafb_In(sender, null);
 					if(sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams != null) {
-						((ISequence)sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams).Play(null);
+						sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams.Play(null);
 					}
 					else {
 						Debug.Log("Play Sequence: null sequence");
 					}
 					if(sceneVar_McAdams_Car_TalkEricaMcAdams_FirstTime_AfterMcAdamsCuffed != null) {
-					((ISequence)sceneVar_McAdams_Car_TalkEricaMcAdams_FirstTime_AfterMcAdamsCuffed).Play(point_fbc0a138_866e_4525_bee7_ce90cc220284_After);
+					sceneVar_McAdams_Car_TalkEricaMcAdams_FirstTime_AfterMcAdamsCuffed.Play(point_fbc0a138_866e_4525_bee7_ce90cc220284_After);
 					}
 					else {
 						Debug.Log("Play Sequence: null sequence");
 						if(_GlobalVariables_.FBIStation_InterrogationRoom_SkorobeusIsPassedOut) {
 							if(sceneVar_McAdams_Car_TalkMcAdams_TorturedAMan != null) {
-							((ISequence)sceneVar_McAdams_Car_TalkMcAdams_TorturedAMan).Play(point_3e415929_9847_460e_9d79_f243b62899ae_After);
+							sceneVar_McAdams_Car_TalkMcAdams_TorturedAMan.Play(point_3e415929_9847_460e_9d79_f243b62899ae_After);
 							}
 							else {
 								Debug.Log("Play Sequence: null sequence");
 								if(sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor != null) {
-								((ISequence)sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor).Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
+								sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor.Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
 								}
 								else {
 									Debug.Log("Play Sequence: null sequence");
@@ -275,7 +274,7 @@ namespace Melnoro.Script.Generated {
 						}
 						else {
 							if(sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor != null) {
-							((ISequence)sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor).Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
+							sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor.Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
 							}
 							else {
 								Debug.Log("Play Sequence: null sequence");
@@ -296,13 +295,13 @@ namespace Melnoro.Script.Generated {
 				[In]EventArgs args) {
 			var context = this;
 			if(sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part2 != null) {
-			((ISequence)sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part2).Play(point_91f816f7_2e7b_4fd1_b2ae_0f3657c53ea0_After);
+			sceneVar_McAdams_Car_TalkEricaMcAdams_McAdams_Hand_Part2.Play(point_91f816f7_2e7b_4fd1_b2ae_0f3657c53ea0_After);
 				// Runs alongside Part2 rather than after it; only the AfterMcAdamsCuffed talk
 				// waits for Part2's callback.
 				localVar_McAdamsLosingControl = false;
 				context.point_a1f0998a_1ba3_4edd_b798_2a9828d8bafb_In(sender, null);
 				if(sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams != null) {
-					((ISequence)sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams).Play(null);
+					sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams.Play(null);
 				}
 				else {
 					Debug.Log("Play Sequence: null sequence");
@@ -313,24 +312,24 @@ namespace Melnoro.Script.Generated {
 				localVar_McAdamsLosingControl = false;
 				context.point_a1f0998a_1ba3_4edd_b798_2a9828d8bafb_In(sender, null);
 				if(sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams != null) {
-					((ISequence)sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams).Play(null);
+					sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams.Play(null);
 				}
 				else {
 					Debug.Log("Play Sequence: null sequence");
 				}
 				if(sceneVar_McAdams_Car_TalkEricaMcAdams_FirstTime_AfterMcAdamsCuffed != null) {
-				((ISequence)sceneVar_McAdams_Car_TalkEricaMcAdams_FirstTime_AfterMcAdamsCuffed).Play(point_fbc0a138_866e_4525_bee7_ce90cc220284_After);
+				sceneVar_McAdams_Car_TalkEricaMcAdams_FirstTime_AfterMcAdamsCuffed.Play(point_fbc0a138_866e_4525_bee7_ce90cc220284_After);
 				}
 				else {
 					Debug.Log("Play Sequence: null sequence");
 					if(_GlobalVariables_.FBIStation_InterrogationRoom_SkorobeusIsPassedOut) {
 						if(sceneVar_McAdams_Car_TalkMcAdams_TorturedAMan != null) {
-						((ISequence)sceneVar_McAdams_Car_TalkMcAdams_TorturedAMan).Play(point_3e415929_9847_460e_9d79_f243b62899ae_After);
+						sceneVar_McAdams_Car_TalkMcAdams_TorturedAMan.Play(point_3e415929_9847_460e_9d79_f243b62899ae_After);
 						}
 						else {
 							Debug.Log("Play Sequence: null sequence");
 							if(sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor != null) {
-							((ISequence)sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor).Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
+							sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor.Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
 							}
 							else {
 								Debug.Log("Play Sequence: null sequence");
@@ -340,7 +339,7 @@ namespace Melnoro.Script.Generated {
 					}
 					else {
 						if(sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor != null) {
-						((ISequence)sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor).Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
+						sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor.Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
 						}
 						else {
 							Debug.Log("Play Sequence: null sequence");
@@ -361,18 +360,18 @@ namespace Melnoro.Script.Generated {
 				[In]EventArgs args) {
 			var context = this;
 			if(sceneVar_McAdams_Car_TalkEricaMcAdams_FirstTime_AfterMcAdamsCuffed != null) {
-			((ISequence)sceneVar_McAdams_Car_TalkEricaMcAdams_FirstTime_AfterMcAdamsCuffed).Play(point_fbc0a138_866e_4525_bee7_ce90cc220284_After);
+			sceneVar_McAdams_Car_TalkEricaMcAdams_FirstTime_AfterMcAdamsCuffed.Play(point_fbc0a138_866e_4525_bee7_ce90cc220284_After);
 			}
 			else {
 				Debug.Log("Play Sequence: null sequence");
 				if(_GlobalVariables_.FBIStation_InterrogationRoom_SkorobeusIsPassedOut) {
 					if(sceneVar_McAdams_Car_TalkMcAdams_TorturedAMan != null) {
-					((ISequence)sceneVar_McAdams_Car_TalkMcAdams_TorturedAMan).Play(point_3e415929_9847_460e_9d79_f243b62899ae_After);
+					sceneVar_McAdams_Car_TalkMcAdams_TorturedAMan.Play(point_3e415929_9847_460e_9d79_f243b62899ae_After);
 					}
 					else {
 						Debug.Log("Play Sequence: null sequence");
 						if(sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor != null) {
-						((ISequence)sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor).Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
+						sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor.Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
 						}
 						else {
 							Debug.Log("Play Sequence: null sequence");
@@ -382,7 +381,7 @@ namespace Melnoro.Script.Generated {
 				}
 				else {
 					if(sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor != null) {
-					((ISequence)sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor).Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
+					sceneVar_McAdams_Car_TalkMcAdams_HandcuffSupervisor.Play(point_d94d25cf_e630_4b64_83ef_de23620a3303_After);
 					}
 					else {
 						Debug.Log("Play Sequence: null sequence");
@@ -411,7 +410,7 @@ namespace Melnoro.Script.Generated {
 				[In]object sender,
 				[In]EventArgs args) {
 			if(sceneVar_McAdams_Car_TalkErica_Window_Look != null) {
-			((ISequence)sceneVar_McAdams_Car_TalkErica_Window_Look).Play(null);
+			sceneVar_McAdams_Car_TalkErica_Window_Look.Play(null);
 			}
 			else {
 				Debug.Log("Play Sequence: null sequence");
@@ -432,10 +431,10 @@ namespace Melnoro.Script.Generated {
 				[In]object sender,
 				[In]EventArgs args) {
 			if(sceneVar_McAdams_Car_TalkErica_Window_Operate_FirstTime != null) {
-			((ISequence)sceneVar_McAdams_Car_TalkErica_Window_Operate_FirstTime).Play(point_72539879_1363_4748_b1cb_9bfd731521ae_After);
+			sceneVar_McAdams_Car_TalkErica_Window_Operate_FirstTime.Play(point_72539879_1363_4748_b1cb_9bfd731521ae_After);
 				// The hint page is added at the start of the dialogue, not when it ends.
 				if(sceneVar_HintBook_AddPage_Hint_McAdams_Car_02_WindowsLocked != null) {
-					((ISequence)sceneVar_HintBook_AddPage_Hint_McAdams_Car_02_WindowsLocked).Play(null);
+					sceneVar_HintBook_AddPage_Hint_McAdams_Car_02_WindowsLocked.Play(null);
 				}
 				else {
 					Debug.Log("Play Sequence: null sequence");
@@ -444,7 +443,7 @@ namespace Melnoro.Script.Generated {
 			else {
 				Debug.Log("Play Sequence: null sequence");
 				if(sceneVar_HintBook_AddPage_Hint_McAdams_Car_02_WindowsLocked != null) {
-					((ISequence)sceneVar_HintBook_AddPage_Hint_McAdams_Car_02_WindowsLocked).Play(null);
+					sceneVar_HintBook_AddPage_Hint_McAdams_Car_02_WindowsLocked.Play(null);
 				}
 				else {
 					Debug.Log("Play Sequence: null sequence");

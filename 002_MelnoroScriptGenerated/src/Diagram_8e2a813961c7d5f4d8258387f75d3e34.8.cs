@@ -29,7 +29,7 @@ namespace Melnoro.Script.Generated
 					_GlobalVariables_.McAdams_Car_McAdamsTrustsErica = true;
 					if ((sceneVar_McAdams_Car_TalkEricaMcAdams_AfterTopics_McAdamsTrustsErica != null))
 					{
-						((ISequence)(sceneVar_McAdams_Car_TalkEricaMcAdams_AfterTopics_McAdamsTrustsErica)).Play(point_f2f25058_17d4_4b8e_a608_64669a4b2e45_After);
+						sceneVar_McAdams_Car_TalkEricaMcAdams_AfterTopics_McAdamsTrustsErica.Play(point_f2f25058_17d4_4b8e_a608_64669a4b2e45_After);
 						// This flow node starts at the same time as the scene, not after it,
 						// because Play only registers the callback. When the scene is missing, the
 						// else branch still calls it before moving on.
@@ -47,12 +47,12 @@ namespace Melnoro.Script.Generated
 						// When it is missing, the outro and travel steps below run immediately.
 						if ((sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime != null))
 						{
-							((ISequence)(sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime)).Play(point_4f614060_e246_457c_b6c7_9d54fd65c9d2_After);
+							sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime.Play(point_4f614060_e246_457c_b6c7_9d54fd65c9d2_After);
 							// The hint page is removed alongside the last-time scene, and no
 							// callback waits for it, so it never holds up the outro.
 							if ((sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams != null))
 							{
-								((ISequence)(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams)).Play(default(SequenceEnded));
+								sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams.Play(default(SequenceEnded));
 							}
 							else
 							{
@@ -64,7 +64,7 @@ namespace Melnoro.Script.Generated
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 							if ((sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams != null))
 							{
-								((ISequence)(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams)).Play(default(SequenceEnded));
+								sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams.Play(default(SequenceEnded));
 							}
 							else
 							{
@@ -72,7 +72,7 @@ namespace Melnoro.Script.Generated
 							}
 							if ((sceneVar_McAdams_Car_Outro != null))
 							{
-								((ISequence)(sceneVar_McAdams_Car_Outro)).Play(point_0f665bf3_0330_4251_9532_9238eb60f357_After);
+								sceneVar_McAdams_Car_Outro.Play(point_0f665bf3_0330_4251_9532_9238eb60f357_After);
 							}
 							else
 							{
@@ -83,7 +83,7 @@ namespace Melnoro.Script.Generated
 								_GlobalVariables_.InAct3 = false;
 								if ((sceneVar_McAdams_Car_GoTo_Cemetery_GateNight != null))
 								{
-									((ISequence)(sceneVar_McAdams_Car_GoTo_Cemetery_GateNight)).Play(default(SequenceEnded));
+									sceneVar_McAdams_Car_GoTo_Cemetery_GateNight.Play(default(SequenceEnded));
 								}
 								else
 								{
@@ -102,7 +102,7 @@ namespace Melnoro.Script.Generated
 					_GlobalVariables_.McAdams_Car_McAdamsTrustsErica = false;
 					if ((sceneVar_McAdams_Car_TalkEricaMcAdams_AfterTopics_McAdamsDoesntTrust != null))
 					{
-						((ISequence)(sceneVar_McAdams_Car_TalkEricaMcAdams_AfterTopics_McAdamsDoesntTrust)).Play(point_ea782d3f_e591_4089_a286_2afb181bdd9b_After);
+						sceneVar_McAdams_Car_TalkEricaMcAdams_AfterTopics_McAdamsDoesntTrust.Play(point_ea782d3f_e591_4089_a286_2afb181bdd9b_After);
 						// This is the distrust counterpart of the flow node fed from
 						// _GlobalVariables_.EP4_AQuestionOfTrust. It gets _GlobalVariables_.EP4_AQuestionOfDust instead.
 						_this.point_38beff7a_31a8_4573_a414_a2fe4a6907cd_In(sender, null);
@@ -114,10 +114,10 @@ namespace Melnoro.Script.Generated
 						_this.point_ffaaf388_a39a_45c3_9fb2_0aac3e012b2d_In(sender, null);
 						if ((sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime != null))
 						{
-							((ISequence)(sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime)).Play(point_4f614060_e246_457c_b6c7_9d54fd65c9d2_After);
+							sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime.Play(point_4f614060_e246_457c_b6c7_9d54fd65c9d2_After);
 							if ((sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams != null))
 							{
-								((ISequence)(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams)).Play(default(SequenceEnded));
+								sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams.Play(default(SequenceEnded));
 							}
 							else
 							{
@@ -129,7 +129,7 @@ namespace Melnoro.Script.Generated
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 							if ((sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams != null))
 							{
-								((ISequence)(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams)).Play(default(SequenceEnded));
+								sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams.Play(default(SequenceEnded));
 							}
 							else
 							{
@@ -137,7 +137,7 @@ namespace Melnoro.Script.Generated
 							}
 							if ((sceneVar_McAdams_Car_Outro != null))
 							{
-								((ISequence)(sceneVar_McAdams_Car_Outro)).Play(point_0f665bf3_0330_4251_9532_9238eb60f357_After);
+								sceneVar_McAdams_Car_Outro.Play(point_0f665bf3_0330_4251_9532_9238eb60f357_After);
 							}
 							else
 							{
@@ -145,7 +145,7 @@ namespace Melnoro.Script.Generated
 								_GlobalVariables_.InAct3 = false;
 								if ((sceneVar_McAdams_Car_GoTo_Cemetery_GateNight != null))
 								{
-									((ISequence)(sceneVar_McAdams_Car_GoTo_Cemetery_GateNight)).Play(default(SequenceEnded));
+									sceneVar_McAdams_Car_GoTo_Cemetery_GateNight.Play(default(SequenceEnded));
 								}
 								else
 								{
@@ -170,10 +170,10 @@ namespace Melnoro.Script.Generated
 				_this.point_ffaaf388_a39a_45c3_9fb2_0aac3e012b2d_In(sender, null);
 				if ((sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime != null))
 				{
-					((ISequence)(sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime)).Play(point_4f614060_e246_457c_b6c7_9d54fd65c9d2_After);
+					sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime.Play(point_4f614060_e246_457c_b6c7_9d54fd65c9d2_After);
 					if ((sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams != null))
 					{
-						((ISequence)(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams)).Play(default(SequenceEnded));
+						sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams.Play(default(SequenceEnded));
 					}
 					else
 					{
@@ -185,7 +185,7 @@ namespace Melnoro.Script.Generated
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					if ((sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams != null))
 					{
-						((ISequence)(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams)).Play(default(SequenceEnded));
+						sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams.Play(default(SequenceEnded));
 					}
 					else
 					{
@@ -193,7 +193,7 @@ namespace Melnoro.Script.Generated
 					}
 					if ((sceneVar_McAdams_Car_Outro != null))
 					{
-						((ISequence)(sceneVar_McAdams_Car_Outro)).Play(point_0f665bf3_0330_4251_9532_9238eb60f357_After);
+						sceneVar_McAdams_Car_Outro.Play(point_0f665bf3_0330_4251_9532_9238eb60f357_After);
 					}
 					else
 					{
@@ -201,7 +201,7 @@ namespace Melnoro.Script.Generated
 						_GlobalVariables_.InAct3 = false;
 						if ((sceneVar_McAdams_Car_GoTo_Cemetery_GateNight != null))
 						{
-							((ISequence)(sceneVar_McAdams_Car_GoTo_Cemetery_GateNight)).Play(default(SequenceEnded));
+							sceneVar_McAdams_Car_GoTo_Cemetery_GateNight.Play(default(SequenceEnded));
 						}
 						else
 						{
@@ -228,7 +228,7 @@ namespace Melnoro.Script.Generated
 			{
 				if ((sceneVar_McAdams_Car_Outro != null))
 				{
-					((ISequence)(sceneVar_McAdams_Car_Outro)).Play(point_0f665bf3_0330_4251_9532_9238eb60f357_After);
+					sceneVar_McAdams_Car_Outro.Play(point_0f665bf3_0330_4251_9532_9238eb60f357_After);
 				}
 				else
 				{
@@ -236,7 +236,7 @@ namespace Melnoro.Script.Generated
 					_GlobalVariables_.InAct3 = false;
 					if ((sceneVar_McAdams_Car_GoTo_Cemetery_GateNight != null))
 					{
-						((ISequence)(sceneVar_McAdams_Car_GoTo_Cemetery_GateNight)).Play(default(SequenceEnded));
+						sceneVar_McAdams_Car_GoTo_Cemetery_GateNight.Play(default(SequenceEnded));
 					}
 					else
 					{
@@ -255,7 +255,7 @@ namespace Melnoro.Script.Generated
 				_GlobalVariables_.InAct3 = false;
 				if ((sceneVar_McAdams_Car_GoTo_Cemetery_GateNight != null))
 				{
-					((ISequence)(sceneVar_McAdams_Car_GoTo_Cemetery_GateNight)).Play(default(SequenceEnded));
+					sceneVar_McAdams_Car_GoTo_Cemetery_GateNight.Play(default(SequenceEnded));
 				}
 				else
 				{
@@ -279,10 +279,10 @@ namespace Melnoro.Script.Generated
 				_this.point_ffaaf388_a39a_45c3_9fb2_0aac3e012b2d_In(sender, null);
 				if ((sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime != null))
 				{
-					((ISequence)(sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime)).Play(point_4f614060_e246_457c_b6c7_9d54fd65c9d2_After);
+					sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime.Play(point_4f614060_e246_457c_b6c7_9d54fd65c9d2_After);
 					if ((sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams != null))
 					{
-						((ISequence)(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams)).Play(default(SequenceEnded));
+						sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams.Play(default(SequenceEnded));
 					}
 					else
 					{
@@ -294,7 +294,7 @@ namespace Melnoro.Script.Generated
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					if ((sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams != null))
 					{
-						((ISequence)(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams)).Play(default(SequenceEnded));
+						sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams.Play(default(SequenceEnded));
 					}
 					else
 					{
@@ -302,7 +302,7 @@ namespace Melnoro.Script.Generated
 					}
 					if ((sceneVar_McAdams_Car_Outro != null))
 					{
-						((ISequence)(sceneVar_McAdams_Car_Outro)).Play(point_0f665bf3_0330_4251_9532_9238eb60f357_After);
+						sceneVar_McAdams_Car_Outro.Play(point_0f665bf3_0330_4251_9532_9238eb60f357_After);
 					}
 					else
 					{
@@ -310,7 +310,7 @@ namespace Melnoro.Script.Generated
 						_GlobalVariables_.InAct3 = false;
 						if ((sceneVar_McAdams_Car_GoTo_Cemetery_GateNight != null))
 						{
-							((ISequence)(sceneVar_McAdams_Car_GoTo_Cemetery_GateNight)).Play(default(SequenceEnded));
+							sceneVar_McAdams_Car_GoTo_Cemetery_GateNight.Play(default(SequenceEnded));
 						}
 						else
 						{
@@ -353,7 +353,7 @@ namespace Melnoro.Script.Generated
 			{
 				if ((sceneVar_McAdams_Car_TalkEricaMcAdams_TopicCain != null))
 				{
-					((ISequence)(sceneVar_McAdams_Car_TalkEricaMcAdams_TopicCain)).Play(point_4da5742f_93b9_4ff6_bbc3_a4182a7fe11a_After);
+					sceneVar_McAdams_Car_TalkEricaMcAdams_TopicCain.Play(point_4da5742f_93b9_4ff6_bbc3_a4182a7fe11a_After);
 				}
 				else
 				{
@@ -389,7 +389,7 @@ namespace Melnoro.Script.Generated
 			{
 				if ((sceneVar_McAdams_Car_TalkEricaMcAdams_TopicCainTrust != null))
 				{
-					((ISequence)(sceneVar_McAdams_Car_TalkEricaMcAdams_TopicCainTrust)).Play(point_8c2f40e6_4dfb_4543_9302_c3d3fa2f4455_After);
+					sceneVar_McAdams_Car_TalkEricaMcAdams_TopicCainTrust.Play(point_8c2f40e6_4dfb_4543_9302_c3d3fa2f4455_After);
 				}
 				else
 				{
@@ -398,7 +398,7 @@ namespace Melnoro.Script.Generated
 					// routes into the same friendship handler as the normal path.
 					if ((sceneVar_McAdams_Car_TalkEricaMcAdams_TopicCainAfterChoice != null))
 					{
-						((ISequence)(sceneVar_McAdams_Car_TalkEricaMcAdams_TopicCainAfterChoice)).Play(point_e36057f8_b338_4f7e_b48c_9ae548c5c87c_After);
+						sceneVar_McAdams_Car_TalkEricaMcAdams_TopicCainAfterChoice.Play(point_e36057f8_b338_4f7e_b48c_9ae548c5c87c_After);
 					}
 					else
 					{
@@ -412,7 +412,7 @@ namespace Melnoro.Script.Generated
 							_GlobalVariables_.McAdams_Car_McAdamsTrustsErica = true;
 							if ((sceneVar_McAdams_Car_TalkEricaMcAdams_AfterTopics_McAdamsTrustsErica != null))
 							{
-								((ISequence)(sceneVar_McAdams_Car_TalkEricaMcAdams_AfterTopics_McAdamsTrustsErica)).Play(point_f2f25058_17d4_4b8e_a608_64669a4b2e45_After);
+								sceneVar_McAdams_Car_TalkEricaMcAdams_AfterTopics_McAdamsTrustsErica.Play(point_f2f25058_17d4_4b8e_a608_64669a4b2e45_After);
 								_this.point_178f8098_03d2_4354_845a_e5caa0990d60_In(sender, null);
 							}
 							else
@@ -422,10 +422,10 @@ namespace Melnoro.Script.Generated
 								_this.point_ffaaf388_a39a_45c3_9fb2_0aac3e012b2d_In(sender, null);
 								if ((sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime != null))
 								{
-									((ISequence)(sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime)).Play(point_4f614060_e246_457c_b6c7_9d54fd65c9d2_After);
+									sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime.Play(point_4f614060_e246_457c_b6c7_9d54fd65c9d2_After);
 									if ((sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams != null))
 									{
-										((ISequence)(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams)).Play(default(SequenceEnded));
+										sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams.Play(default(SequenceEnded));
 									}
 									else
 									{
@@ -437,7 +437,7 @@ namespace Melnoro.Script.Generated
 									UnityEngine.Debug.Log("Play Sequence: null sequence");
 									if ((sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams != null))
 									{
-										((ISequence)(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams)).Play(default(SequenceEnded));
+										sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams.Play(default(SequenceEnded));
 									}
 									else
 									{
@@ -445,7 +445,7 @@ namespace Melnoro.Script.Generated
 									}
 									if ((sceneVar_McAdams_Car_Outro != null))
 									{
-										((ISequence)(sceneVar_McAdams_Car_Outro)).Play(point_0f665bf3_0330_4251_9532_9238eb60f357_After);
+										sceneVar_McAdams_Car_Outro.Play(point_0f665bf3_0330_4251_9532_9238eb60f357_After);
 									}
 									else
 									{
@@ -453,7 +453,7 @@ namespace Melnoro.Script.Generated
 										_GlobalVariables_.InAct3 = false;
 										if ((sceneVar_McAdams_Car_GoTo_Cemetery_GateNight != null))
 										{
-											((ISequence)(sceneVar_McAdams_Car_GoTo_Cemetery_GateNight)).Play(default(SequenceEnded));
+											sceneVar_McAdams_Car_GoTo_Cemetery_GateNight.Play(default(SequenceEnded));
 										}
 										else
 										{
@@ -468,7 +468,7 @@ namespace Melnoro.Script.Generated
 							_GlobalVariables_.McAdams_Car_McAdamsTrustsErica = false;
 							if ((sceneVar_McAdams_Car_TalkEricaMcAdams_AfterTopics_McAdamsDoesntTrust != null))
 							{
-								((ISequence)(sceneVar_McAdams_Car_TalkEricaMcAdams_AfterTopics_McAdamsDoesntTrust)).Play(point_ea782d3f_e591_4089_a286_2afb181bdd9b_After);
+								sceneVar_McAdams_Car_TalkEricaMcAdams_AfterTopics_McAdamsDoesntTrust.Play(point_ea782d3f_e591_4089_a286_2afb181bdd9b_After);
 								_this.point_38beff7a_31a8_4573_a414_a2fe4a6907cd_In(sender, null);
 							}
 							else
@@ -478,10 +478,10 @@ namespace Melnoro.Script.Generated
 								_this.point_ffaaf388_a39a_45c3_9fb2_0aac3e012b2d_In(sender, null);
 								if ((sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime != null))
 								{
-									((ISequence)(sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime)).Play(point_4f614060_e246_457c_b6c7_9d54fd65c9d2_After);
+									sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime.Play(point_4f614060_e246_457c_b6c7_9d54fd65c9d2_After);
 									if ((sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams != null))
 									{
-										((ISequence)(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams)).Play(default(SequenceEnded));
+										sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams.Play(default(SequenceEnded));
 									}
 									else
 									{
@@ -493,7 +493,7 @@ namespace Melnoro.Script.Generated
 									UnityEngine.Debug.Log("Play Sequence: null sequence");
 									if ((sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams != null))
 									{
-										((ISequence)(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams)).Play(default(SequenceEnded));
+										sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams.Play(default(SequenceEnded));
 									}
 									else
 									{
@@ -501,7 +501,7 @@ namespace Melnoro.Script.Generated
 									}
 									if ((sceneVar_McAdams_Car_Outro != null))
 									{
-										((ISequence)(sceneVar_McAdams_Car_Outro)).Play(point_0f665bf3_0330_4251_9532_9238eb60f357_After);
+										sceneVar_McAdams_Car_Outro.Play(point_0f665bf3_0330_4251_9532_9238eb60f357_After);
 									}
 									else
 									{
@@ -509,7 +509,7 @@ namespace Melnoro.Script.Generated
 										_GlobalVariables_.InAct3 = false;
 										if ((sceneVar_McAdams_Car_GoTo_Cemetery_GateNight != null))
 										{
-											((ISequence)(sceneVar_McAdams_Car_GoTo_Cemetery_GateNight)).Play(default(SequenceEnded));
+											sceneVar_McAdams_Car_GoTo_Cemetery_GateNight.Play(default(SequenceEnded));
 										}
 										else
 										{
@@ -533,7 +533,7 @@ namespace Melnoro.Script.Generated
 			{
 				if ((sceneVar_McAdams_Car_TalkEricaMcAdams_TopicCainAfterChoice != null))
 				{
-					((ISequence)(sceneVar_McAdams_Car_TalkEricaMcAdams_TopicCainAfterChoice)).Play(point_e36057f8_b338_4f7e_b48c_9ae548c5c87c_After);
+					sceneVar_McAdams_Car_TalkEricaMcAdams_TopicCainAfterChoice.Play(point_e36057f8_b338_4f7e_b48c_9ae548c5c87c_After);
 				}
 				else
 				{
@@ -546,7 +546,7 @@ namespace Melnoro.Script.Generated
 						_GlobalVariables_.McAdams_Car_McAdamsTrustsErica = true;
 						if ((sceneVar_McAdams_Car_TalkEricaMcAdams_AfterTopics_McAdamsTrustsErica != null))
 						{
-							((ISequence)(sceneVar_McAdams_Car_TalkEricaMcAdams_AfterTopics_McAdamsTrustsErica)).Play(point_f2f25058_17d4_4b8e_a608_64669a4b2e45_After);
+							sceneVar_McAdams_Car_TalkEricaMcAdams_AfterTopics_McAdamsTrustsErica.Play(point_f2f25058_17d4_4b8e_a608_64669a4b2e45_After);
 							_this.point_178f8098_03d2_4354_845a_e5caa0990d60_In(sender, null);
 						}
 						else
@@ -556,10 +556,10 @@ namespace Melnoro.Script.Generated
 							_this.point_ffaaf388_a39a_45c3_9fb2_0aac3e012b2d_In(sender, null);
 							if ((sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime != null))
 							{
-								((ISequence)(sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime)).Play(point_4f614060_e246_457c_b6c7_9d54fd65c9d2_After);
+								sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime.Play(point_4f614060_e246_457c_b6c7_9d54fd65c9d2_After);
 								if ((sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams != null))
 								{
-									((ISequence)(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams)).Play(default(SequenceEnded));
+									sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams.Play(default(SequenceEnded));
 								}
 								else
 								{
@@ -571,7 +571,7 @@ namespace Melnoro.Script.Generated
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
 								if ((sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams != null))
 								{
-									((ISequence)(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams)).Play(default(SequenceEnded));
+									sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams.Play(default(SequenceEnded));
 								}
 								else
 								{
@@ -579,7 +579,7 @@ namespace Melnoro.Script.Generated
 								}
 								if ((sceneVar_McAdams_Car_Outro != null))
 								{
-									((ISequence)(sceneVar_McAdams_Car_Outro)).Play(point_0f665bf3_0330_4251_9532_9238eb60f357_After);
+									sceneVar_McAdams_Car_Outro.Play(point_0f665bf3_0330_4251_9532_9238eb60f357_After);
 								}
 								else
 								{
@@ -587,7 +587,7 @@ namespace Melnoro.Script.Generated
 									_GlobalVariables_.InAct3 = false;
 									if ((sceneVar_McAdams_Car_GoTo_Cemetery_GateNight != null))
 									{
-										((ISequence)(sceneVar_McAdams_Car_GoTo_Cemetery_GateNight)).Play(default(SequenceEnded));
+										sceneVar_McAdams_Car_GoTo_Cemetery_GateNight.Play(default(SequenceEnded));
 									}
 									else
 									{
@@ -602,7 +602,7 @@ namespace Melnoro.Script.Generated
 						_GlobalVariables_.McAdams_Car_McAdamsTrustsErica = false;
 						if ((sceneVar_McAdams_Car_TalkEricaMcAdams_AfterTopics_McAdamsDoesntTrust != null))
 						{
-							((ISequence)(sceneVar_McAdams_Car_TalkEricaMcAdams_AfterTopics_McAdamsDoesntTrust)).Play(point_ea782d3f_e591_4089_a286_2afb181bdd9b_After);
+							sceneVar_McAdams_Car_TalkEricaMcAdams_AfterTopics_McAdamsDoesntTrust.Play(point_ea782d3f_e591_4089_a286_2afb181bdd9b_After);
 							_this.point_38beff7a_31a8_4573_a414_a2fe4a6907cd_In(sender, null);
 						}
 						else
@@ -612,10 +612,10 @@ namespace Melnoro.Script.Generated
 							_this.point_ffaaf388_a39a_45c3_9fb2_0aac3e012b2d_In(sender, null);
 							if ((sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime != null))
 							{
-								((ISequence)(sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime)).Play(point_4f614060_e246_457c_b6c7_9d54fd65c9d2_After);
+								sceneVar_McAdams_Car_TalkEricaMcAdams_LastTime.Play(point_4f614060_e246_457c_b6c7_9d54fd65c9d2_After);
 								if ((sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams != null))
 								{
-									((ISequence)(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams)).Play(default(SequenceEnded));
+									sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams.Play(default(SequenceEnded));
 								}
 								else
 								{
@@ -627,7 +627,7 @@ namespace Melnoro.Script.Generated
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
 								if ((sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams != null))
 								{
-									((ISequence)(sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams)).Play(default(SequenceEnded));
+									sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams.Play(default(SequenceEnded));
 								}
 								else
 								{
@@ -635,7 +635,7 @@ namespace Melnoro.Script.Generated
 								}
 								if ((sceneVar_McAdams_Car_Outro != null))
 								{
-									((ISequence)(sceneVar_McAdams_Car_Outro)).Play(point_0f665bf3_0330_4251_9532_9238eb60f357_After);
+									sceneVar_McAdams_Car_Outro.Play(point_0f665bf3_0330_4251_9532_9238eb60f357_After);
 								}
 								else
 								{
@@ -643,7 +643,7 @@ namespace Melnoro.Script.Generated
 									_GlobalVariables_.InAct3 = false;
 									if ((sceneVar_McAdams_Car_GoTo_Cemetery_GateNight != null))
 									{
-										((ISequence)(sceneVar_McAdams_Car_GoTo_Cemetery_GateNight)).Play(default(SequenceEnded));
+										sceneVar_McAdams_Car_GoTo_Cemetery_GateNight.Play(default(SequenceEnded));
 									}
 									else
 									{
