@@ -6,10 +6,9 @@ namespace Melnoro.Script.Generated
 	public partial class Diagram_0bd49266b5a1d8646b3682d1fd86ceb6 : Melnoro.Script.Context
 	{
 		/// <summary>
-		/// Looks up every sequence and scene object by name and clears all local state. The ju..jx
-		/// fields look up the same names as their counterparts, so each pair refers to whatever the
-		/// lookup returns for that one name. A failed lookup leaves a field null, and the play
-		/// steps below then take their null-sequence fallback.
+		/// Looks up every sequence and scene object by name and clears all local state. A failed
+		/// lookup leaves a field null, and the play steps below then take their null-sequence
+		/// fallback.
 		/// </summary>
 		public override void Reset()
 		{
@@ -57,7 +56,6 @@ namespace Melnoro.Script.Generated
 			this.sceneVar_FBIStation_InterrogationRoom_TalkErica_TopicPushHolmberg = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_TalkErica_TopicPushHolmberg");
 			this.sceneVar_FBIStation_InterrogationRoom_GoTo_Lakehouse_Ext_Act3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_GoTo_Lakehouse_Ext_Act3");
 			this.sceneVar_FBIStation_InterrogationRoom_GoTo_GameOver = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_GoTo_GameOver");
-			this.ju = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_GoTo_GameOver");
 			this.sceneVar_FBIStation_InterrogationRoom_TalkEricaMcAdams_TopicRunBy = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_TalkEricaMcAdams_TopicRunBy");
 			this.sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusUnconscious = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusUnconscious");
 			this.sceneVar_FBIStation_InterrogationRoom_EricaEscapeFail = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_EricaEscapeFail");
@@ -68,15 +66,12 @@ namespace Melnoro.Script.Generated
 			this.sceneVar_HintBook_RemovePage_Hint_Interrogation_01_OverallMission = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_Interrogation_01_OverallMission");
 			this.sceneVar_FBIStation_InterrogationRoom_SwitchToBlackCam = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_SwitchToBlackCam");
 			this.sceneVar_Cutscene_InterrogationVision = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cutscene_InterrogationVision");
-			this.jv = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cutscene_Skorobeus");
 			this.sceneVar_FBIStation_InterrogationRoom_EricaCommentsOnSkorobeus = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_EricaCommentsOnSkorobeus");
 			this.sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusConfesses = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusConfesses");
 			this.sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus");
 			this.sceneVar_FBIStation_InterrogationRoom_Regression_FadeInOnly = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_Regression_FadeInOnly");
 			this.sceneVar_FBIStation_InterrogationRoom_Regression_FadeInNoSound = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_Regression_FadeInNoSound");
 			this.sceneVar_FBIStation_InterrogationRoom_Regression_FadeOutOnly = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_Regression_FadeOutOnly");
-			this.jw = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_Regression_FadeInNoSound");
-			this.jx = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_Regression_FadeOutOnly");
 			this.sceneVar_FBIStation_InterrogationRoom_Regression_FadeInPassedOut = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FBIStation_InterrogationRoom_Regression_FadeInPassedOut");
 		}
 		

@@ -29,31 +29,32 @@ namespace Melnoro.Script.Generated
                 }
                 else
                 {Debug.Log("Play Sequence: null sequence");
-                    if (jx != null)
-                    { jx.Play(point_eda5d24c_defb_4932_a48a_13480c0727e7_After);
+                    if (sceneVar_FBIStation_InterrogationRoom_Regression_FadeOutOnly != null)
+                    { sceneVar_FBIStation_InterrogationRoom_Regression_FadeOutOnly.Play(point_eda5d24c_defb_4932_a48a_13480c0727e7_After);
                     }
                     else
                     { Debug.Log("Play Sequence: null sequence");
                         // This step is played with no callback, so the chain never waits for it.
-                        // The check on jv that follows runs straight away, whether or not jw
+                        // The check on sceneVar_Cutscene_Skorobeus that follows runs straight away,
+                        // whether or not sceneVar_FBIStation_InterrogationRoom_Regression_FadeInNoSound
                         // exists.
-                        if (jw != null)
-                        { jw.Play(null);
+                        if (sceneVar_FBIStation_InterrogationRoom_Regression_FadeInNoSound != null)
+                        { sceneVar_FBIStation_InterrogationRoom_Regression_FadeInNoSound.Play(null);
                         }
                         else
                         { Debug.Log("Play Sequence: null sequence");
                         }
-                        // The chain only waits here when jv exists. If it is missing, the friend
-                        // state and the camera switch below run inline.
-                        if (jv != null)
-                        { jv.Play(point_a6ca5053_09b0_406b_9107_9b735a35cf3a_After);
+                        // The chain only waits here when sceneVar_Cutscene_Skorobeus exists. If it is
+                        // missing, the friend state and the camera switch below run inline.
+                        if (sceneVar_Cutscene_Skorobeus != null)
+                        { sceneVar_Cutscene_Skorobeus.Play(point_a6ca5053_09b0_406b_9107_9b735a35cf3a_After);
                         }
                         else
                         { Debug.Log("Play Sequence: null sequence");_GlobalVariables_.Friend_Hide = false;
                             // The friend is set before the camera switch so that the state is
                             // already in place whatever step plays next. The same pair of
                             // assignments is repeated in point_a6ca5053_..._After for the path
-                            // where jv was played.
+                            // where sceneVar_Cutscene_Skorobeus was played.
                             _GlobalVariables_.Friend_Current = "McAdams";
                             if (sceneVar_FBIStation_InterrogationRoom_SwitchToBlackCam != null)
                             {sceneVar_FBIStation_InterrogationRoom_SwitchToBlackCam.Play(point_c0edcadb_38c0_4eb3_86fc_aa42eb894111_After);
@@ -178,25 +179,27 @@ context.point_4a1a5355_d983_4a6a_8991_a4c929e563e1_In(sender, null);
         #region point_7503d0d1_2cc4_457c_899b_d5d025b692f0
         /// <summary>
         /// Callback for the Erica regression-entry sequence. It resumes the unconscious chain at
-        /// the jx step and must stay identical to the inline fallback in point_7718953a_..._In.
+        /// the sceneVar_FBIStation_InterrogationRoom_Regression_FadeOutOnly step and must stay
+        /// identical to the inline fallback in point_7718953a_..._In.
         /// </summary>
         public void point_7503d0d1_2cc4_457c_899b_d5d025b692f0_After([In] object sender, [In] EventArgs args)
         {
             var context = this;
-  if (jx != null)
-            { jx.Play(point_eda5d24c_defb_4932_a48a_13480c0727e7_After);
+  if (sceneVar_FBIStation_InterrogationRoom_Regression_FadeOutOnly != null)
+            { sceneVar_FBIStation_InterrogationRoom_Regression_FadeOutOnly.Play(point_eda5d24c_defb_4932_a48a_13480c0727e7_After);
             }
             else
             { Debug.Log("Play Sequence: null sequence");
-                // jw is played without a callback, so jv is checked immediately after it.
-                if (jw != null)
-                { jw.Play(null);
+                // sceneVar_FBIStation_InterrogationRoom_Regression_FadeInNoSound is played without a
+                // callback, so sceneVar_Cutscene_Skorobeus is checked immediately after it.
+                if (sceneVar_FBIStation_InterrogationRoom_Regression_FadeInNoSound != null)
+                { sceneVar_FBIStation_InterrogationRoom_Regression_FadeInNoSound.Play(null);
                 }
                 else
                 { Debug.Log("Play Sequence: null sequence");
                 }
-                if (jv != null)
-                { jv.Play(point_a6ca5053_09b0_406b_9107_9b735a35cf3a_After);
+                if (sceneVar_Cutscene_Skorobeus != null)
+                { sceneVar_Cutscene_Skorobeus.Play(point_a6ca5053_09b0_406b_9107_9b735a35cf3a_After);
                 }
                 else
                 { Debug.Log("Play Sequence: null sequence");_GlobalVariables_.Friend_Hide = false;
@@ -259,21 +262,23 @@ context.point_4a1a5355_d983_4a6a_8991_a4c929e563e1_In(sender, null);
 
         #region point_eda5d24c_defb_4932_a48a_13480c0727e7
         /// <summary>
-        /// Callback for jx. It resumes the chain at jw. Its body is the tail of
-        /// point_7503d0d1_..._After, and both must change together.
+        /// Callback for sceneVar_FBIStation_InterrogationRoom_Regression_FadeOutOnly. It resumes the
+        /// chain at sceneVar_FBIStation_InterrogationRoom_Regression_FadeInNoSound. Its body is the
+        /// tail of point_7503d0d1_..._After, and both must change together.
         /// </summary>
         public void point_eda5d24c_defb_4932_a48a_13480c0727e7_After([In] object sender, [In] EventArgs args)
         {
             var context = this;
-  // jw is not awaited, and jv is checked right away.
-  if (jw != null)
-                        { jw.Play(null);
+  // sceneVar_FBIStation_InterrogationRoom_Regression_FadeInNoSound is not awaited, and
+  // sceneVar_Cutscene_Skorobeus is checked right away.
+  if (sceneVar_FBIStation_InterrogationRoom_Regression_FadeInNoSound != null)
+                        { sceneVar_FBIStation_InterrogationRoom_Regression_FadeInNoSound.Play(null);
                         }
                         else
                         { Debug.Log("Play Sequence: null sequence");
                         }
-                        if (jv != null)
-                        { jv.Play(point_a6ca5053_09b0_406b_9107_9b735a35cf3a_After);
+                        if (sceneVar_Cutscene_Skorobeus != null)
+                        { sceneVar_Cutscene_Skorobeus.Play(point_a6ca5053_09b0_406b_9107_9b735a35cf3a_After);
                         }
                         else
                         { Debug.Log("Play Sequence: null sequence");_GlobalVariables_.Friend_Hide = false;
@@ -334,9 +339,9 @@ context.point_4a1a5355_d983_4a6a_8991_a4c929e563e1_In(sender, null);
 
         #region point_a6ca5053_09b0_406b_9107_9b735a35cf3a
         /// <summary>
-        /// Callback for jv. It first applies the friend state that the inline fallback sets, then
-        /// continues at the camera switch. The state must be set before any later step, as on the
-        /// inline path.
+        /// Callback for sceneVar_Cutscene_Skorobeus. It first applies the friend state that the
+        /// inline fallback sets, then continues at the camera switch. The state must be set before
+        /// any later step, as on the inline path.
         /// </summary>
         public void point_a6ca5053_09b0_406b_9107_9b735a35cf3a_After([In] object sender, [In] EventArgs args)
         {

@@ -450,7 +450,8 @@ namespace Melnoro.Script.Generated
 
     /// <summary>
     /// This is the failed-escape chain: the fail sequence, then the RunBy talk, then the death
-    /// message and the ju sequence. Each empty slot falls through to the next step.
+    /// message and the sceneVar_FBIStation_InterrogationRoom_GoTo_GameOver sequence. Each empty
+    /// slot falls through to the next step.
     /// </summary>
     public void point_3ae47117_ec8c_4dde_acac_eea7e1bc5a18_In([In] object sender, [In] EventArgs args)
     {
@@ -469,9 +470,9 @@ namespace Melnoro.Script.Generated
         {
           UnityEngine.Debug.Log("Play Sequence: null sequence");
           { _GlobalVariables_.GameOverScreen_DeathMesssageString = "CaughtByFBIWhileRunning"; };
-          if (ju != null)
+          if (sceneVar_FBIStation_InterrogationRoom_GoTo_GameOver != null)
           {
-            ju.Play(default);
+            sceneVar_FBIStation_InterrogationRoom_GoTo_GameOver.Play(default);
           }
           else
           {
@@ -498,9 +499,9 @@ namespace Melnoro.Script.Generated
       {
         UnityEngine.Debug.Log("Play Sequence: null sequence");
         { _GlobalVariables_.GameOverScreen_DeathMesssageString = "CaughtByFBIWhileRunning"; };
-        if (ju != null)
+        if (sceneVar_FBIStation_InterrogationRoom_GoTo_GameOver != null)
         {
-          ju.Play(default);
+          sceneVar_FBIStation_InterrogationRoom_GoTo_GameOver.Play(default);
         }
         else
         {
@@ -512,15 +513,16 @@ namespace Melnoro.Script.Generated
     }
 
     /// <summary>
-    /// This is the callback for the RunBy talk, which is the end of the chain. If ju is null, only
-    /// the message is set and nothing else follows.
+    /// This is the callback for the RunBy talk, which is the end of the chain. If
+    /// sceneVar_FBIStation_InterrogationRoom_GoTo_GameOver is null, only the message is set and
+    /// nothing else follows.
     /// </summary>
     public void point_15673214_8ec8_4ca3_8137_5dc4677a73b1_After([In] object sender, [In] EventArgs args)
     {
       { _GlobalVariables_.GameOverScreen_DeathMesssageString = "CaughtByFBIWhileRunning"; };
-      if (ju != null)
+      if (sceneVar_FBIStation_InterrogationRoom_GoTo_GameOver != null)
       {
-        ju.Play(default);
+        sceneVar_FBIStation_InterrogationRoom_GoTo_GameOver.Play(default);
       }
       else
       {

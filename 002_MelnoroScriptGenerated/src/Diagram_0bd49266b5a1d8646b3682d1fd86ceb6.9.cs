@@ -25,36 +25,36 @@ namespace Melnoro.Script.Generated
                     {
                         // DEBUG: Play Sequence sceneVar_FBIStation_InterrogationRoom_TalkErica_Regression_Enter
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        // if jx
-                        if (jx != null)
+                        // if sceneVar_FBIStation_InterrogationRoom_Regression_FadeOutOnly
+                        if (sceneVar_FBIStation_InterrogationRoom_Regression_FadeOutOnly != null)
                         {
-                            // Play Sequence : (Sync) jx
-                            jx.Play(point_eda5d24c_defb_4932_a48a_13480c0727e7_After);
+                            // Play Sequence : (Sync) sceneVar_FBIStation_InterrogationRoom_Regression_FadeOutOnly
+                            sceneVar_FBIStation_InterrogationRoom_Regression_FadeOutOnly.Play(point_eda5d24c_defb_4932_a48a_13480c0727e7_After);
                         }
                         else
                         {
-                            // DEBUG: Play Sequence jx
+                            // DEBUG: Play Sequence sceneVar_FBIStation_InterrogationRoom_Regression_FadeOutOnly
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
-                            // if jw
-                            if (jw != null)
+                            // if sceneVar_FBIStation_InterrogationRoom_Regression_FadeInNoSound
+                            if (sceneVar_FBIStation_InterrogationRoom_Regression_FadeInNoSound != null)
                             {
-                                // Play Sequence : (Sync) jw
-                                jw.Play(null);
+                                // Play Sequence : (Sync) sceneVar_FBIStation_InterrogationRoom_Regression_FadeInNoSound
+                                sceneVar_FBIStation_InterrogationRoom_Regression_FadeInNoSound.Play(null);
                             }
                             else
                             {
-                                // DEBUG: Play Sequence jw
+                                // DEBUG: Play Sequence sceneVar_FBIStation_InterrogationRoom_Regression_FadeInNoSound
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                             }
-                            // if jv
-                            if (jv != null)
+                            // if sceneVar_Cutscene_Skorobeus
+                            if (sceneVar_Cutscene_Skorobeus != null)
                             {
-                                // Play Sequence : (Sync) jv
-                                jv.Play(point_a6ca5053_09b0_406b_9107_9b735a35cf3a_After);
+                                // Play Sequence : (Sync) sceneVar_Cutscene_Skorobeus
+                                sceneVar_Cutscene_Skorobeus.Play(point_a6ca5053_09b0_406b_9107_9b735a35cf3a_After);
                             }
                             else
                             {
-                                // DEBUG: Play Sequence jv
+                                // DEBUG: Play Sequence sceneVar_Cutscene_Skorobeus
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                 // Friend_Hide *to true* false
                                 _GlobalVariables_.Friend_Hide = false;

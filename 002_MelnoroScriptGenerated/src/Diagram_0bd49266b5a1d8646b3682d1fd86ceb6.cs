@@ -71,11 +71,6 @@ namespace Melnoro.Script.Generated {
         public Sequence sceneVar_FBIStation_InterrogationRoom_TalkErica_TopicPushHolmberg;
         public Sequence sceneVar_FBIStation_InterrogationRoom_GoTo_Lakehouse_Ext_Act3;
         public Sequence sceneVar_FBIStation_InterrogationRoom_GoTo_GameOver;
-        /// <summary>
-        /// Short field names are used as they stand. Their purpose cannot be read from this file,
-        /// so do not infer it from the name.
-        /// </summary>
-        public Sequence ju;
         public Sequence sceneVar_FBIStation_InterrogationRoom_TalkEricaMcAdams_TopicRunBy;
         public Sequence sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusUnconscious;
         public Sequence sceneVar_FBIStation_InterrogationRoom_EricaEscapeFail;
@@ -86,15 +81,12 @@ namespace Melnoro.Script.Generated {
         public Sequence sceneVar_HintBook_RemovePage_Hint_Interrogation_01_OverallMission;
         public Sequence sceneVar_FBIStation_InterrogationRoom_SwitchToBlackCam;
         public Sequence sceneVar_Cutscene_InterrogationVision;
-        public Sequence jv;
         public Sequence sceneVar_FBIStation_InterrogationRoom_EricaCommentsOnSkorobeus;
         public Sequence sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusConfesses;
         public Sequence sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus;
         public Sequence sceneVar_FBIStation_InterrogationRoom_Regression_FadeInOnly;
         public Sequence sceneVar_FBIStation_InterrogationRoom_Regression_FadeInNoSound;
         public Sequence sceneVar_FBIStation_InterrogationRoom_Regression_FadeOutOnly;
-        public Sequence jw;
-        public Sequence jx;
         public Sequence sceneVar_FBIStation_InterrogationRoom_Regression_FadeInPassedOut;
         /// <summary>
         /// Flow step fields are named after a unique id, so two steps of the same type never share
