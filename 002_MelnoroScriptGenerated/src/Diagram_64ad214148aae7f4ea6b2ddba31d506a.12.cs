@@ -146,13 +146,13 @@ namespace Melnoro.Script.Generated
 
         public void point_8589749c_cfe8_45da_9f35_c0a927f91f8f_In(System.Object sender, EventArgs args) {
             Diagram_64ad214148aae7f4ea6b2ddba31d506a c = this;
-            flow_8589749c_cfe8_45da_9f35_c0a927f91f8f_.In(bt);
+            flow_8589749c_cfe8_45da_9f35_c0a927f91f8f_.In(sceneVar_CrateLeft_Interaction);
             c.point_84d85dc4_ff0a_435c_ba56_1bab1c089b98_In(flow_8589749c_cfe8_45da_9f35_c0a927f91f8f_, null);
         }
 
         public void point_84d85dc4_ff0a_435c_ba56_1bab1c089b98_In(System.Object sender, EventArgs args) {
             Diagram_64ad214148aae7f4ea6b2ddba31d506a c = this;
-            flow_84d85dc4_ff0a_435c_ba56_1bab1c089b98_.In(bv);
+            flow_84d85dc4_ff0a_435c_ba56_1bab1c089b98_.In(sceneVar_CrateTop_Interaction);
             c.point_de07154e_b126_468f_8efc_e0d51c77712c_In(flow_84d85dc4_ff0a_435c_ba56_1bab1c089b98_, null);
         }
 
@@ -168,12 +168,12 @@ namespace Melnoro.Script.Generated
 
         public void point_de07154e_b126_468f_8efc_e0d51c77712c_In(System.Object sender, EventArgs args) {
             Diagram_64ad214148aae7f4ea6b2ddba31d506a c = this;
-            flow_de07154e_b126_468f_8efc_e0d51c77712c_.In(bu);
+            flow_de07154e_b126_468f_8efc_e0d51c77712c_.In(sceneVar_CrateRight_Interaction);
             c.point_5f0eb133_c325_4c02_b2d0_b849bb15e774_In(flow_de07154e_b126_468f_8efc_e0d51c77712c_, null);
         }
 
         public void point_5f0eb133_c325_4c02_b2d0_b849bb15e774_In(System.Object sender, EventArgs args) {
-            flow_5f0eb133_c325_4c02_b2d0_b849bb15e774_.In(cb);
+            flow_5f0eb133_c325_4c02_b2d0_b849bb15e774_.In(sceneVar_SteliosGun_Interaction);
             // EventArg3 is coalesced to an empty string so that Equals never throws when no event
             // argument was set. The three checks are independent ifs rather than else-ifs, but at
             // most one can match because they compare the same string against three different
@@ -192,9 +192,9 @@ namespace Melnoro.Script.Generated
                 else{UnityEngine.Debug.Log("Play Sequence: null sequence");}}
             }
             if ((_GlobalVariables_.EventArg3 ?? "").Equals("FrameCrateTop_Interaction")) {
-                // The top crate plays ca instead of DisableOtherInset1, then follows with inset 3
-                // just as the right crate does.
-                if (ca != null){ ca.Play(point_f4f119e2_a1dc_4251_955c_a32329fcbdac_After); }
+                // The top crate plays sceneVar_Abandoned_Warehouse_Int_DisableOtherInset2 instead
+                // of DisableOtherInset1, then follows with inset 3 just as the right crate does.
+                if (sceneVar_Abandoned_Warehouse_Int_DisableOtherInset2 != null){ sceneVar_Abandoned_Warehouse_Int_DisableOtherInset2.Play(point_f4f119e2_a1dc_4251_955c_a32329fcbdac_After); }
                 else{UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_Abandoned_Warehouse_Int_DisableOtherInset3 != null){ sceneVar_Abandoned_Warehouse_Int_DisableOtherInset3.Play(null); }
                 else{UnityEngine.Debug.Log("Play Sequence: null sequence");}}
             }

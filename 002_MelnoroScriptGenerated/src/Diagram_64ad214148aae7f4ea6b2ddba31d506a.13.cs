@@ -94,7 +94,7 @@ namespace Melnoro.Script.Generated {
 		}
 
 		public void point_d6ae0592_74a4_49c3_9a1a_ece8cfc2a26e_In([In] object sender, [In] EventArgs args) {
-			flow_d6ae0592_74a4_49c3_9a1a_ece8cfc2a26e_.In(bd);
+			flow_d6ae0592_74a4_49c3_9a1a_ece8cfc2a26e_.In(sceneVar_SteliosGun_Interaction);
 		}
 
 		public void point_5dcbf203_c168_404c_8cbf_d3b22bb4131f_Set([In] object sender, [In] EventArgs args) {
@@ -119,10 +119,10 @@ namespace Melnoro.Script.Generated {
 				Debug.Log("Play Sequence: null sequence");
 				@as.point_8589749c_cfe8_45da_9f35_c0a927f91f8f_In(sender, null);
 			}
-			// bw plays only while Jetta is alive.
+			// sceneVar_Abandoned_Warehouse_Int_DisableJetta plays only while Jetta is alive.
 			if (!_GlobalVariables_.Abandoned_Warehouse_Int_JettaIsDead) {
-				if (bw != null) {
-					bw.Play();
+				if (sceneVar_Abandoned_Warehouse_Int_DisableJetta != null) {
+					sceneVar_Abandoned_Warehouse_Int_DisableJetta.Play();
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}
@@ -438,7 +438,7 @@ namespace Melnoro.Script.Generated {
 		}
 
 		public void point_10625156_f7b2_44fb_a0d1_27b7d0485bf5_In([In] object sender, [In] EventArgs args) {
-			flow_10625156_f7b2_44fb_a0d1_27b7d0485bf5_.In(bd);
+			flow_10625156_f7b2_44fb_a0d1_27b7d0485bf5_.In(sceneVar_SteliosGun_Interaction);
 		}
 
 		public void point_6df0f3c7_ccb6_4467_b65c_5c8b8df1d48e_In([In] object sender, [In] EventArgs args) {

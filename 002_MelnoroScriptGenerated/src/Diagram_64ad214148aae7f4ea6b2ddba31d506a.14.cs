@@ -61,9 +61,9 @@ namespace Melnoro.Script.Generated
 				// Set GameOverScreen_DeathMesssageString = WarehouseJettaRun
 				_GlobalVariables_.GameOverScreen_DeathMesssageString = @"WarehouseJettaRun";
 				// Sequence Play game over screen
-				if (bm != null)
+				if (sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null)
 				{
-					bm.Play();
+					sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play();
 				}
 				else
 				{
@@ -82,9 +82,9 @@ namespace Melnoro.Script.Generated
 			// Set GameOverScreen_DeathMesssageString = WarehouseJettaRun
 			_GlobalVariables_.GameOverScreen_DeathMesssageString = @"WarehouseJettaRun";
 			// Sequence Play game over screen
-			if (bm != null)
+			if (sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null)
 			{
-				bm.Play();
+				sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play();
 			}
 			else
 			{
@@ -109,7 +109,7 @@ namespace Melnoro.Script.Generated
 			[In]EventArgs args)
 		{
 			// Flow ca932234-81cb-4522-b17b-f34aa67bd268
-			flow_ca932234_81cb_4522_b17b_f34aa67bd268_.In(bl);
+			flow_ca932234_81cb_4522_b17b_f34aa67bd268_.In(sceneVar_AccountingBook_Interaction);
 		}
 		// end point ...
 		
@@ -585,9 +585,9 @@ namespace Melnoro.Script.Generated
 				// Set GameOverScreen_DeathMesssageString = WarehouseShipment
 				_GlobalVariables_.GameOverScreen_DeathMesssageString = @"WarehouseShipment";
 				// Sequence Play game over screen
-				if (aw != null)
+				if (sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null)
 				{
-					aw.Play();
+					sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play();
 				}
 				else
 				{
@@ -606,9 +606,9 @@ namespace Melnoro.Script.Generated
 			// Set GameOverScreen_DeathMesssageString = WarehouseShipment
 			_GlobalVariables_.GameOverScreen_DeathMesssageString = @"WarehouseShipment";
 			// Sequence Play game over screen
-			if (aw != null)
+			if (sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null)
 			{
-				aw.Play();
+				sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play();
 			}
 			else
 			{

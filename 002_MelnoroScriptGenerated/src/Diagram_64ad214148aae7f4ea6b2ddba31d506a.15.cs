@@ -328,12 +328,12 @@ namespace Melnoro.Script.Generated
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     // The death message is stored before the final sequence plays, so it is
-                    // already set when that sequence runs. It is set even when `au` is null and
-                    // nothing plays.
+                    // already set when that sequence runs. It is set even when
+                    // `sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver` is null and nothing plays.
                     this._GlobalVariables_.GameOverScreen_DeathMesssageString = "WarehouseShipment";
-                    if (this.au != null)
+                    if (this.sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null)
                     {
-                        ((Melnoro.Sequence.ISequence)this.au).Play(null);
+                        ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver).Play(null);
                     }
                     else
                     {
@@ -354,9 +354,9 @@ namespace Melnoro.Script.Generated
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 this._GlobalVariables_.GameOverScreen_DeathMesssageString = "WarehouseShipment";
-                if (this.au != null)
+                if (this.sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null)
                 {
-                    ((Melnoro.Sequence.ISequence)this.au).Play(null);
+                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver).Play(null);
                 }
                 else
                 {
@@ -366,12 +366,12 @@ namespace Melnoro.Script.Generated
         }
         public void point_9b1d77bf_560a_4784_a331_8356dfbe635f_After([In] object sender, [In] System.EventArgs args)
         {
-            // Last step of the shooting chain. `au` is played with no callback, so nothing in this
-            // class follows it.
+            // Last step of the shooting chain. `sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver` is
+            // played with no callback, so nothing in this class follows it.
             this._GlobalVariables_.GameOverScreen_DeathMesssageString = "WarehouseShipment";
-            if (this.au != null)
+            if (this.sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null)
             {
-                ((Melnoro.Sequence.ISequence)this.au).Play(null);
+                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver).Play(null);
             }
             else
             {

@@ -241,15 +241,16 @@ namespace Melnoro.Script.Generated
         }
         
         /// <summary>
-        /// Plays sequence ba, and point_64f01178 follows from its After callback. Without ba the
-        /// flow jumps straight to point_64f01178, so that step runs exactly once either way.
+        /// Plays sequence sceneVar_Abandoned_Warehouse_Int_MainCameraView, and point_64f01178
+        /// follows from its After callback. Without sceneVar_Abandoned_Warehouse_Int_MainCameraView
+        /// the flow jumps straight to point_64f01178, so that step runs exactly once either way.
         /// </summary>
         public void point_33e56c7c_756d_4f11_be28_e7fd8d43a885_In(
             [In] object sender,
             [In] EventArgs args)
         {
             Diagram_64ad214148aae7f4ea6b2ddba31d506a @this = this;
-            if (ba != null) ba.Play(point_33e56c7c_756d_4f11_be28_e7fd8d43a885_After);
+            if (sceneVar_Abandoned_Warehouse_Int_MainCameraView != null) sceneVar_Abandoned_Warehouse_Int_MainCameraView.Play(point_33e56c7c_756d_4f11_be28_e7fd8d43a885_After);
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence");
@@ -403,9 +404,10 @@ namespace Melnoro.Script.Generated
         
         /// <summary>
         /// Picking "Erica Reed" always ends in the wrong-name game over. The Erica line plays if it
-        /// exists, then Stelios's wrong-choice line, then the death screen av with the message key
-        /// WarehouseWrongName. Each missing sequence is skipped and the chain goes on inline, so
-        /// the game over is reached even when nothing is assigned.
+        /// exists, then Stelios's wrong-choice line, then the death screen
+        /// sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver with the message key WarehouseWrongName.
+        /// Each missing sequence is skipped and the chain goes on inline, so the game over is
+        /// reached even when nothing is assigned.
         /// </summary>
         public void point_99ef1932_fe21_45c3_bbd5_08161df1702d_In(
             [In] object sender,
@@ -430,12 +432,13 @@ namespace Melnoro.Script.Generated
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence");
-                    // The death message must be set before av plays, because the game-over screen
-                    // shows whatever message it holds when it opens.
+                    // The death message must be set before
+                    // sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver plays, because the game-over
+                    // screen shows whatever message it holds when it opens.
                     _GlobalVariables_.
                             GameOverScreen_DeathMesssageString =
                         "WarehouseWrongName";
-                    if (av != null) av.Play();
+                    if (sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null) sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play();
                     else
                     {
                         UnityEngine.Debug.Log(
@@ -465,7 +468,7 @@ namespace Melnoro.Script.Generated
                 UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence");
                 _GlobalVariables_.GameOverScreen_DeathMesssageString =
                     "WarehouseWrongName";
-                if (av != null) av.Play();
+                if (sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null) sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play();
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence");
@@ -484,7 +487,7 @@ namespace Melnoro.Script.Generated
         {
             _GlobalVariables_.GameOverScreen_DeathMesssageString =
                 "WarehouseWrongName";
-            if (av != null) av.Play();
+            if (sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null) sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play();
             else UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence");
         }
         
@@ -519,7 +522,9 @@ namespace Melnoro.Script.Generated
         /// <summary>
         /// Choosing a shipment saves Stelios's current friendship in localVar_tempInt, sets it to 0
         /// and runs ZeroOutFriendship before the selection sequence finishes. It then ends in the
-        /// WarehouseShipment game over through br and bp. With no sequence, the whole chain runs
+        /// WarehouseShipment game over through
+        /// sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica and
+        /// sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver. With no sequence, the whole chain runs
         /// inline. Example: a score of 3 leaves tempInt at 3 and Friend_Stelios at 0.
         /// </summary>
         public void point_243de473_a1ee_4a88_aec7_9de4e7b573b9_In(
@@ -544,16 +549,17 @@ namespace Melnoro.Script.Generated
                 localVar_tempInt = _GlobalVariables_.Friend_Stelios;
                 _GlobalVariables_.Friend_Stelios = 0;
                 @this.point_8aab8bb8_ffc5_4940_9f4a_e0ffa164e096_In(sender, null);
-                // When br is missing, the death message is set and bp plays directly, so the
-                // shipment game over still takes place.
-                if (br != null) br.Play(point_e63539db_cdc0_440f_8fb6_8953d10ea664_After);
+                // When sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica is missing, the death
+                // message is set and sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver plays directly,
+                // so the shipment game over still takes place.
+                if (sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica != null) sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica.Play(point_e63539db_cdc0_440f_8fb6_8953d10ea664_After);
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence");
                     _GlobalVariables_.
                             GameOverScreen_DeathMesssageString =
                         "WarehouseShipment";
-                    if (bp != null) bp.Play();
+                    if (sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null) sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play();
                     else
                     {
                         UnityEngine.Debug.Log(
@@ -567,13 +573,13 @@ namespace Melnoro.Script.Generated
             [In] object sender,
             [In] EventArgs args)
         {
-            if (br != null) br.Play(point_e63539db_cdc0_440f_8fb6_8953d10ea664_After);
+            if (sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica != null) sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica.Play(point_e63539db_cdc0_440f_8fb6_8953d10ea664_After);
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence");
                 _GlobalVariables_.GameOverScreen_DeathMesssageString =
                     "WarehouseShipment";
-                if (bp != null) bp.Play();
+                if (sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null) sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play();
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence");
@@ -583,7 +589,8 @@ namespace Melnoro.Script.Generated
         
         /// <summary>
         /// The final step of the shipment ending. The message is assigned here too, because this is
-        /// where the path arrives after br completes.
+        /// where the path arrives after sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica
+        /// completes.
         /// </summary>
         public void point_e63539db_cdc0_440f_8fb6_8953d10ea664_After(
             [In] object sender,
@@ -591,7 +598,7 @@ namespace Melnoro.Script.Generated
         {
             _GlobalVariables_.GameOverScreen_DeathMesssageString =
                 "WarehouseShipment";
-            if (bp != null) bp.Play();
+            if (sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null) sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play();
             else UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence");
         }
         
@@ -610,7 +617,8 @@ namespace Melnoro.Script.Generated
             [In] EventArgs args)
         {
             // "Vanessa Madsen" is also a wrong name. It follows the same steps as the Erica Reed
-            // choice and ends in the WarehouseWrongName game over through av.
+            // choice and ends in the WarehouseWrongName game over through
+            // sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.
             if (sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicName_VanessaMadsen !=
                     null)
             {
@@ -633,7 +641,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.
                             GameOverScreen_DeathMesssageString =
                         "WarehouseWrongName";
-                    if (av != null) av.Play();
+                    if (sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null) sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play();
                     else
                     {
                         UnityEngine.Debug.Log(
@@ -663,7 +671,7 @@ namespace Melnoro.Script.Generated
                 UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence");
                 _GlobalVariables_.GameOverScreen_DeathMesssageString =
                     "WarehouseWrongName";
-                if (av != null) av.Play();
+                if (sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null) sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play();
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: " + "null" + " sequence");

@@ -119,18 +119,19 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Branches on the sequence field named bq. Both paths clear the shipment-number need, mark
-        /// that Jay sent Erica, reset the crate selection to "None" and remove the crate-number
-        /// hint page.
+        /// Branches on the sequence field named
+        /// sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicShipmentSelection. Both paths clear the
+        /// shipment-number need, mark that Jay sent Erica, reset the crate selection to "None" and
+        /// remove the crate-number hint page.
         /// </summary>
         public void point_760b5f18_c0dd_4548_8fdf_94ea213fd647_In([In] object sender, [In] EventArgs args)
         {
             Diagram_64ad214148aae7f4ea6b2ddba31d506a @this = this;
-            if ((bq != null))
+            if ((sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicShipmentSelection != null))
             {
                 // Continuation goes through the _After handler, so the next node waits for this
                 // sequence to finish. The null branch instead calls the next node at the end.
-                bq.Play(new SequenceEnded(this.point_760b5f18_c0dd_4548_8fdf_94ea213fd647_After));
+                sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicShipmentSelection.Play(new SequenceEnded(this.point_760b5f18_c0dd_4548_8fdf_94ea213fd647_After));
                 this.localVar_NeedShipmentNumber = false;
                 this.localVar_JaySentErica = true;
                 // "None" is the reset value of the crate selection. Code that compares against
@@ -164,8 +165,8 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Runs when sequence bq ends, then hands off to the same node the null branch of the
-        /// caller uses.
+        /// Runs when sequence sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicShipmentSelection
+        /// ends, then hands off to the same node the null branch of the caller uses.
         /// </summary>
         public void point_760b5f18_c0dd_4548_8fdf_94ea213fd647_After([In] object sender, [In] EventArgs args)
         {
@@ -261,15 +262,16 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Plays sequence bb, then goes to the FirstTime/Otherwise branch node, either on end or
-        /// straight away when bb is missing.
+        /// Plays sequence sceneVar_Abandoned_Warehouse_Int_MainCameraView, then goes to the
+        /// FirstTime/Otherwise branch node, either on end or straight away when
+        /// sceneVar_Abandoned_Warehouse_Int_MainCameraView is missing.
         /// </summary>
         public void point_43b27c2f_98aa_423f_91e9_32ca0198114a_In([In] object sender, [In] EventArgs args)
         {
             Diagram_64ad214148aae7f4ea6b2ddba31d506a @this = this;
-            if ((bb != null))
+            if ((sceneVar_Abandoned_Warehouse_Int_MainCameraView != null))
             {
-                bb.Play(new SequenceEnded(this.point_43b27c2f_98aa_423f_91e9_32ca0198114a_After));
+                sceneVar_Abandoned_Warehouse_Int_MainCameraView.Play(new SequenceEnded(this.point_43b27c2f_98aa_423f_91e9_32ca0198114a_After));
             }
             else
             {
@@ -370,7 +372,8 @@ namespace Melnoro.Script.Generated
 
         /// <summary>
         /// Handles the wrong left-drawer answer. Every path ends with the "WarehouseShipment" death
-        /// message and the game-over sequence aw, once any available cutscene has played.
+        /// message and the game-over sequence sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver, once
+        /// any available cutscene has played.
         /// </summary>
         public void point_907cff6c_c325_451f_8205_36070fc93956_In([In] object sender, [In] EventArgs args)
         {
@@ -381,8 +384,9 @@ namespace Melnoro.Script.Generated
             else
             {
                 Debug.Log("Play Sequence: null sequence");
-                // If Stelios lowered his gun, he picks it up and shoots. Otherwise sequence ay
-                // plays. Both routes end at a handler that sets the death message.
+                // If Stelios lowered his gun, he picks it up and shoots. Otherwise sequence
+                // sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica plays. Both routes end at
+                // a handler that sets the death message.
                 if (this.localVar_SteliosGunDown)
                 {
                     if ((sceneVar_Abandoned_Warehouse_Int_Stelios_GunPickupShootErica != null))
@@ -392,13 +396,15 @@ namespace Melnoro.Script.Generated
                     else
                     {
                         Debug.Log("Play Sequence: null sequence");
-                        // The death message is set before aw plays, so the game-over screen reads
-                        // the right key. If aw is missing, only a log is written and no game over
-                        // is shown.
+                        // The death message is set before
+                        // sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver plays, so the game-over
+                        // screen reads the right key. If
+                        // sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver is missing, only a log is
+                        // written and no game over is shown.
                         _GlobalVariables_.GameOverScreen_DeathMesssageString = "WarehouseShipment";
-                        if ((aw != null))
+                        if ((sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null))
                         {
-                            aw.Play(null);
+                            sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play(null);
                         }
                         else
                         {
@@ -406,17 +412,17 @@ namespace Melnoro.Script.Generated
                         }
                     }
                 }
-                else if ((ay != null))
+                else if ((sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica != null))
                 {
-                    ay.Play(new SequenceEnded(this.point_22df1369_2f5b_4722_a98e_4d118f103abe_After));
+                    sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica.Play(new SequenceEnded(this.point_22df1369_2f5b_4722_a98e_4d118f103abe_After));
                 }
                 else
                 {
                     Debug.Log("Play Sequence: null sequence");
                     _GlobalVariables_.GameOverScreen_DeathMesssageString = "WarehouseShipment";
-                    if ((aw != null))
+                    if ((sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null))
                     {
-                        aw.Play(null);
+                        sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play(null);
                     }
                     else
                     {
@@ -442,9 +448,9 @@ namespace Melnoro.Script.Generated
                 {
                     Debug.Log("Play Sequence: null sequence");
                     _GlobalVariables_.GameOverScreen_DeathMesssageString = "WarehouseShipment";
-                    if ((aw != null))
+                    if ((sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null))
                     {
-                        aw.Play(null);
+                        sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play(null);
                     }
                     else
                     {
@@ -452,17 +458,17 @@ namespace Melnoro.Script.Generated
                     }
                 }
             }
-            else if ((ay != null))
+            else if ((sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica != null))
             {
-                ay.Play(new SequenceEnded(this.point_22df1369_2f5b_4722_a98e_4d118f103abe_After));
+                sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica.Play(new SequenceEnded(this.point_22df1369_2f5b_4722_a98e_4d118f103abe_After));
             }
             else
             {
                 Debug.Log("Play Sequence: null sequence");
                 _GlobalVariables_.GameOverScreen_DeathMesssageString = "WarehouseShipment";
-                if ((aw != null))
+                if ((sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null))
                 {
-                    aw.Play(null);
+                    sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play(null);
                 }
                 else
                 {
@@ -472,14 +478,15 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Ends the shooting cutscene with the game over. The message key is set before aw plays.
+        /// Ends the shooting cutscene with the game over. The message key is set before
+        /// sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver plays.
         /// </summary>
         public void point_229e1a49_e355_4360_9765_71cf6d3d0afa_After([In] object sender, [In] EventArgs args)
         {
             _GlobalVariables_.GameOverScreen_DeathMesssageString = "WarehouseShipment";
-            if ((aw != null))
+            if ((sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null))
             {
-                aw.Play(null);
+                sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play(null);
             }
             else
             {
@@ -488,14 +495,15 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Ends sequence ay with the same game over as the shooting path.
+        /// Ends sequence sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica with the same game
+        /// over as the shooting path.
         /// </summary>
         public void point_22df1369_2f5b_4722_a98e_4d118f103abe_After([In] object sender, [In] EventArgs args)
         {
             _GlobalVariables_.GameOverScreen_DeathMesssageString = "WarehouseShipment";
-            if ((aw != null))
+            if ((sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null))
             {
-                aw.Play(null);
+                sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play(null);
             }
             else
             {
@@ -532,13 +540,14 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Plays sequence bs with no continuation, so nothing downstream is chained from this node.
+        /// Plays sequence sceneVar_Abandoned_Warehouse_Int_MainCameraView with no continuation, so
+        /// nothing downstream is chained from this node.
         /// </summary>
         public void point_33c7a911_e8b1_43cd_bbe2_740859ba1448_In([In] object sender, [In] EventArgs args)
         {
-            if ((bs != null))
+            if ((sceneVar_Abandoned_Warehouse_Int_MainCameraView != null))
             {
-                bs.Play(null);
+                sceneVar_Abandoned_Warehouse_Int_MainCameraView.Play(null);
             }
             else
             {
@@ -618,9 +627,9 @@ namespace Melnoro.Script.Generated
                     {
                         Debug.Log("Play Sequence: null sequence");
                         _GlobalVariables_.GameOverScreen_DeathMesssageString = "WarehouseShipment";
-                        if ((aw != null))
+                        if ((sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null))
                         {
-                            aw.Play(null);
+                            sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play(null);
                         }
                         else
                         {
@@ -628,17 +637,17 @@ namespace Melnoro.Script.Generated
                         }
                     }
                 }
-                else if ((ay != null))
+                else if ((sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica != null))
                 {
-                    ay.Play(new SequenceEnded(this.point_22df1369_2f5b_4722_a98e_4d118f103abe_After));
+                    sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica.Play(new SequenceEnded(this.point_22df1369_2f5b_4722_a98e_4d118f103abe_After));
                 }
                 else
                 {
                     Debug.Log("Play Sequence: null sequence");
                     _GlobalVariables_.GameOverScreen_DeathMesssageString = "WarehouseShipment";
-                    if ((aw != null))
+                    if ((sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null))
                     {
-                        aw.Play(null);
+                        sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play(null);
                     }
                     else
                     {
@@ -664,9 +673,9 @@ namespace Melnoro.Script.Generated
                 {
                     Debug.Log("Play Sequence: null sequence");
                     _GlobalVariables_.GameOverScreen_DeathMesssageString = "WarehouseShipment";
-                    if ((aw != null))
+                    if ((sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null))
                     {
-                        aw.Play(null);
+                        sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play(null);
                     }
                     else
                     {
@@ -674,17 +683,17 @@ namespace Melnoro.Script.Generated
                     }
                 }
             }
-            else if ((ay != null))
+            else if ((sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica != null))
             {
-                ay.Play(new SequenceEnded(this.point_22df1369_2f5b_4722_a98e_4d118f103abe_After));
+                sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica.Play(new SequenceEnded(this.point_22df1369_2f5b_4722_a98e_4d118f103abe_After));
             }
             else
             {
                 Debug.Log("Play Sequence: null sequence");
                 _GlobalVariables_.GameOverScreen_DeathMesssageString = "WarehouseShipment";
-                if ((aw != null))
+                if ((sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null))
                 {
-                    aw.Play(null);
+                    sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play(null);
                 }
                 else
                 {

@@ -53,7 +53,7 @@ namespace Melnoro.Script.Generated
     {
       // The flow node is entered before the zoom plays, so its state is updated even when the
       // sequence asset is missing.
-      this.flow_6b617d77_ce37_4292_8234_a796fc9bb257_.In(this.be);
+      this.flow_6b617d77_ce37_4292_8234_a796fc9bb257_.In(this.sceneVar_AccountingBook_Interaction);
       if(this.sceneVar_Abandoned_Warehouse_Int_ZoomIntoBook != null)
       {
         ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_ZoomIntoBook).Play(null);
@@ -105,9 +105,9 @@ namespace Melnoro.Script.Generated
       var self = this;
       // Waits for this sequence when present. Otherwise it falls straight through to the same
       // continuation the After handler would call.
-      if(this.bc != null)
+      if(this.sceneVar_Abandoned_Warehouse_Int_MainCameraView != null)
       {
-        ((Melnoro.Sequence.ISequence)this.bc).Play(point_8a660c95_a2dd_4e40_800e_31552de4d31b_After);
+        ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_MainCameraView).Play(point_8a660c95_a2dd_4e40_800e_31552de4d31b_After);
       }
       else
       {
@@ -168,14 +168,14 @@ namespace Melnoro.Script.Generated
     public void point_506d1954_5383_47c4_aa3f_5f974836ba37_Out([System.Runtime.InteropServices.In]System.Object sender,[System.Runtime.InteropServices.In]System.EventArgs args)
     {
       var self = this;
-      // Fade-in and bf both play without waiting. The continuation always runs exactly once, in
-      // each of the four present/missing combinations.
+      // Fade-in and sceneVar_General_Walking_Disable both play without waiting. The continuation
+      // always runs exactly once, in each of the four present/missing combinations.
       if(this.sceneVar_Global_FadeIn != null)
       {
         ((Melnoro.Sequence.ISequence)this.sceneVar_Global_FadeIn).Play(null);
-        if(this.bf != null)
+        if(this.sceneVar_General_Walking_Disable != null)
         {
-          ((Melnoro.Sequence.ISequence)this.bf).Play(null);
+          ((Melnoro.Sequence.ISequence)this.sceneVar_General_Walking_Disable).Play(null);
           self.point_a682ccdb_81fd_487f_a9be_7e38966f29ea_In(sender,null);
         }
         else
@@ -187,9 +187,9 @@ namespace Melnoro.Script.Generated
       else
       {
         UnityEngine.Debug.Log("Play Sequence: null sequence");
-        if(this.bf != null)
+        if(this.sceneVar_General_Walking_Disable != null)
         {
-          ((Melnoro.Sequence.ISequence)this.bf).Play(null);
+          ((Melnoro.Sequence.ISequence)this.sceneVar_General_Walking_Disable).Play(null);
           self.point_a682ccdb_81fd_487f_a9be_7e38966f29ea_In(sender,null);
         }
         else
@@ -343,9 +343,9 @@ namespace Melnoro.Script.Generated
       // shot state.
       if(this._GlobalVariables_.Abandoned_Warehouse_Int_JettaIsDead)
       {
-        if(this.bj != null)
+        if(this.sceneVar_Abandoned_Warehouse_Int_JettaDead != null)
         {
-          ((Melnoro.Sequence.ISequence)this.bj).Play(null);
+          ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_JettaDead).Play(null);
         }
         else
         {

@@ -84,7 +84,7 @@ namespace Melnoro.Script.Generated
     flow_8c4f4d2b_bb0e_44ba_b4fb_538c37648689_ = new PosScriptTopic_FirstHello(this,"Abandoned_Warehouse_Int","8c4f4d2b-bb0e-44ba-b4fb-538c37648689");
     flow_8589749c_cfe8_45da_9f35_c0a927f91f8f_ = new PosScriptMeta_DisableGameObject();
     flow_bca426b6_61a9_4744_9de7_eb222284c24a_ = new PosScriptAw_Propose();
-    flow_75cdedf3_1ca4_4c10_9504_33972a75456b_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, dia.bk);
+    flow_75cdedf3_1ca4_4c10_9504_33972a75456b_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, dia.sceneVar_SteliosGun_Interaction);
     flow_75cdedf3_1ca4_4c10_9504_33972a75456b_.SetDiagramName("Abandoned_Warehouse_Int");
     flow_d34a5e20_75db_4357_bfb5_84de9ef0ea4d_ = new PosScriptAw_Build();
     flow_de07154e_b126_468f_8efc_e0d51c77712c_ = new PosScriptMeta_DisableGameObject();
@@ -112,7 +112,7 @@ namespace Melnoro.Script.Generated
     flow_7a04ee43_e8ca_4df5_bdfb_f843f90b918a_ = new PosScriptTopic_AddAndShow(this,"Abandoned_Warehouse_Int","7a04ee43-e8ca-4df5-bdfb-f843f90b918a");
     flow_6fd10e14_88f1_4272_b135_39bebe476afe_ = new PosScriptMeta_QuantumProxyLeft();
     flow_8ae4b2d2_2da7_416e_adf5_3e1a9072e6a8_ = new PosScriptAw_Propose();
-    flow_4b7d37d2_163b_4292_9154_1aeb93595a80_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, dia.bl);
+    flow_4b7d37d2_163b_4292_9154_1aeb93595a80_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, dia.sceneVar_AccountingBook_Interaction);
     flow_4b7d37d2_163b_4292_9154_1aeb93595a80_.SetDiagramName("Abandoned_Warehouse_Int");
     flow_a6c80e92_3273_44b9_8be0_f07b317408d2_ = new PosScriptAw_Propose();
     flow_5e2cf7b7_3b34_401c_ae2f_4b805b2ea1f6_ = new PosScriptAw_Build();
@@ -142,7 +142,7 @@ namespace Melnoro.Script.Generated
     flow_fa462f16_90c1_49b7_9ccf_5c43bd265cae_ = new PosScriptMeta_QuantumProxyLeft();
     // This listener watches the same scene object as the hover node created above. Both therefore
     // react to that one object.
-    flow_d3fc0d95_9912_489f_93ef_5af50aa0e5c9_ = this.AddComponent<PosScriptCognition_PostCognitionListener>(go, dia.bl);
+    flow_d3fc0d95_9912_489f_93ef_5af50aa0e5c9_ = this.AddComponent<PosScriptCognition_PostCognitionListener>(go, dia.sceneVar_AccountingBook_Interaction);
     flow_d3fc0d95_9912_489f_93ef_5af50aa0e5c9_.SetDiagramName("Abandoned_Warehouse_Int");
     flow_128e35e0_d712_4634_906b_47bc7c14749a_ = new PosScriptSteam_UnlockAchievement();
     flow_c43f6085_c480_4aa8_a93f_87b0e5483623_ = new PosScriptMeta_QuantumProxyLeft();

@@ -11,10 +11,6 @@ namespace Melnoro.Script.Generated
         {
             localVar_SteliosWaitingForAnswer = false;
             sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_GoTo_GameOver");
-            // Several short-named fields are given the same sequence name as a sceneVar field,
-            // such as the game-over sequence here. Each name is looked up again rather than copied
-            // from the field above, so each field only depends on the lookup of that name.
-            at = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_GoTo_GameOver");
             sceneVar_Abandoned_Warehouse_Int_TalkMcAdamsStelios_FirstTime = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkMcAdamsStelios_FirstTime");
             sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicBusiness_HumanTrafficking = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkErica_TopicBusiness_HumanTrafficking");
             sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicBusiness_Cain = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkErica_TopicBusiness_Cain");
@@ -27,21 +23,15 @@ namespace Melnoro.Script.Generated
             localVar_SteliosStillWaitingForAnswer = false;
             sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicJayDidntSendMe = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkErica_TopicJayDidntSendMe");
             sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe");
-            // This is another separate lookup of the same game-over sequence. A rename in the
-            // scene has to be matched in every place this string appears: the sceneVar field and
-            // the fields at, au, av, aw, ax, bg, bm and bp.
-            au = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_GoTo_GameOver");
             sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosMcAdams_SureCallHim = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkEricaSteliosMcAdams_SureCallHim");
             sceneVar_Abandoned_Warehouse_Int_TalkEricaStelios_TopicMyClientsTime = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkEricaStelios_TopicMyClientsTime");
             sceneVar_Abandoned_Warehouse_Int_TalkEricaStelios_TopicName_Ariel = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkEricaStelios_TopicName_Ariel");
             sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicName_EricaReed = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkErica_TopicName_EricaReed");
             sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicName_VanessaMadsen = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkErica_TopicName_VanessaMadsen");
             sceneVar_Abandoned_Warehouse_Int_TalkStelios_TopicName_WrongChoice = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkStelios_TopicName_WrongChoice");
-            av = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_GoTo_GameOver");
             localVar_NeedName = false;
             sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosMcAdams_TopicShipmentInventory = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkEricaSteliosMcAdams_TopicShipmentInventory");
             localVar_NeedDrawer = false;
-            aw = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_GoTo_GameOver");
             localVar_JaySentErica = false;
             sceneVar_Abandoned_Warehouse_Int_TalkEricaStelios_TopicDrawer_CenterOne = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkEricaStelios_TopicDrawer_CenterOne");
             localVar_DrawerOpen = false;
@@ -59,7 +49,6 @@ namespace Melnoro.Script.Generated
             localVar_WasteClientsTime = false;
             localVar_SteliosGunDown = false;
             localVar_AskAboutCainSecondTime = false;
-            ax = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_GoTo_GameOver");
             sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicDrawer_LeftOne = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkErica_TopicDrawer_LeftOne");
             sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicDrawer_RightOne = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkErica_TopicDrawer_RightOne");
             // These shared sequences come from the Global_ and General_ groups rather than the
@@ -69,7 +58,6 @@ namespace Melnoro.Script.Generated
             localVar_SteliosWaitingBook = false;
             sceneVar_Abandoned_Warehouse_Int_Stelios_GunMount = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_Stelios_GunMount");
             sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_Stelios_GunShootErica");
-            ay = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_Stelios_GunShootErica");
             // "Conter" is how the sequence is named in the scene. The lookup depends on that exact
             // spelling.
             sceneVar_Abandoned_Warehouse_Int_ShowBookOnConter = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_ShowBookOnConter");
@@ -78,35 +66,21 @@ namespace Melnoro.Script.Generated
             // cannot leak into the next one.
             localVar_tempInt = 0;
             sceneVar_Abandoned_Warehouse_Int_Stelios_GunPickupShootErica = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_Stelios_GunPickupShootErica");
-            az = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_Stelios_GunPickupShootErica");
             // Whether Jetta was shot is cleared so the branch between her alive and dead states is
             // chosen again during play, not carried over.
             localVar_JettaShot = false;
             sceneVar_Global_FadeIn = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeIn");
             sceneVar_Abandoned_Warehouse_Int_MainCameraView = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_MainCameraView");
-            // Three fields in a row resolve the main camera view, and bs resolves it again further
-            // down. All of them point at the same scene sequence, so that name is tied to four
-            // short fields and one sceneVar field.
-            ba = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_MainCameraView");
-            bb = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_MainCameraView");
-            bc = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_MainCameraView");
             localVar_EricaAtCounter = false;
             sceneVar_Abandoned_Warehouse_Int_Erica_AtCounter = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_Erica_AtCounter");
             localVar_SteliosAskedShipment = false;
             sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe2");
             sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe3");
             // FindSceneObject is used for interactive scene objects, and the typed
-            // FindSceneBehaviorObject is used for sequences. The gun interaction is also looked up
-            // by the fields bd, bi, bk and cb, so renaming it affects all five.
+            // FindSceneBehaviorObject is used for sequences.
             sceneVar_SteliosGun_Interaction = FindSceneObject("SteliosGun_Interaction");
-            bd = FindSceneObject("SteliosGun_Interaction");
-            // The accounting book interaction is resolved three times: here, in be and in bl.
             sceneVar_AccountingBook_Interaction = FindSceneObject("AccountingBook_Interaction");
-            be = FindSceneObject("AccountingBook_Interaction");
             sceneVar_Abandoned_Warehouse_Int_SteliosOnPhone = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_SteliosOnPhone");
-            // bf points at the same walking-disable sequence as the sceneVar field looked up a few
-            // lines above.
-            bf = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
             sceneVar_Abandoned_Warehouse_Int_TalkMcAdams_RememberJetta = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkMcAdams_RememberJetta");
             // Hint-book pages come in add/remove pairs, each with the same page suffix. Both
             // halves of a pair have to exist under matching names, or a page can be added that
@@ -130,7 +104,6 @@ namespace Melnoro.Script.Generated
             sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaFourthTime = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkStelios_LookAtJettaFourthTime");
             sceneVar_Abandoned_Warehouse_Int_TalkEricaStelios_TopicDontRuinTheShipment = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkEricaStelios_TopicDontRuinTheShipment");
             sceneVar_Abandoned_Warehouse_Int_TalkEricaStelios_TopicYouBastard = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkEricaStelios_TopicYouBastard");
-            bg = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_GoTo_GameOver");
             sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaWhatsYourName = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkStelios_LookAtJettaWhatsYourName");
             sceneVar_SteliosKastellanos = FindSceneObject("SteliosKastellanos");
             sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaExpectingBlonde = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkStelios_LookAtJettaExpectingBlonde");
@@ -139,9 +112,7 @@ namespace Melnoro.Script.Generated
             sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaDrawerDown = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkStelios_LookAtJettaDrawerDown");
             sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomIn = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_Jetta_ZoomIn");
             sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_Jetta_ZoomOut");
-            bh = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_SteliosOnPhone");
             sceneVar_Abandoned_Warehouse_Int_JettaDead = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_JettaDead");
-            bi = FindSceneObject("SteliosGun_Interaction");
             sceneVar_Abandoned_Warehouse_Int_Tutorial_LookJetta = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_Tutorial_LookJetta");
             sceneVar_Abandoned_Warehouse_Int_DisableJetta = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_DisableJetta");
             sceneVar_Abandoned_Warehouse_Int_TalkMcAdams_DontGiveJettaUp = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkMcAdams_DontGiveJettaUp");
@@ -156,24 +127,17 @@ namespace Melnoro.Script.Generated
             // everything else. Both Jetta outcomes are therefore available after a reset,
             // whichever one the previous playthrough reached.
             sceneVar_Abandoned_Warehouse_Int_SaveLoad_JettaIdle = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_SaveLoad_JettaIdle");
-            // bj is a second lookup of the Jetta-dead sequence.
-            bj = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_JettaDead");
             sceneVar_Abandoned_Warehouse_Int_JettaAlive_SetUp = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_JettaAlive_SetUp");
             sceneVar_Abandoned_Warehouse_Int_TalkMcAdams_ExpectingARedhead = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkMcAdams_ExpectingARedhead");
-            bk = FindSceneObject("SteliosGun_Interaction");
-            bl = FindSceneObject("AccountingBook_Interaction");
-            // The book is marked not taken, matching the book interaction being resolved above for
-            // use again.
+            // The book is marked not taken.
             localVar_BookTaken = false;
             sceneVar_Abandoned_Warehouse_Int_TalkErica_Gun_Take_BeforeBook = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkErica_Gun_Take_BeforeBook");
             sceneVar_Abandoned_Warehouse_Int_TalkErica_Logbook_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkErica_Logbook_Look");
             sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicJettaRun = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkErica_TopicJettaRun");
-            bm = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_GoTo_GameOver");
             sceneVar_Abandoned_Warehouse_Int_TalkErica_PostCog_TooSoon = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkErica_PostCog_TooSoon");
             sceneVar_Abandoned_Warehouse_Int_TalkEricaStelios_Logbook_PostCog = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkEricaStelios_Logbook_PostCog");
             sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosKeith_Logbook_PostCog = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkEricaSteliosKeith_Logbook_PostCog");
             sceneVar_Abandoned_Warehouse_Int_GoTo_LakeHouseExt = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_GoTo_LakeHouseExt");
-            bn = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkMcAdams_ExpectingARedhead");
             sceneVar_Cutscene_Kidnapped = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cutscene_Kidnapped");
             // "Interupt" here and in the two lookups further down matches the scene object names
             // exactly. Keep the spelling in step with the scene.
@@ -192,20 +156,16 @@ namespace Melnoro.Script.Generated
             sceneVar_Abandoned_Warehouse_Int_JettaDead_EricaHides = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_JettaDead_EricaHides");
             sceneVar_Abandoned_Warehouse_Int_TalkEricaStelios_TopicGoForGun_JettaAlive_Runs = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkEricaStelios_TopicGoForGun_JettaAlive_Runs");
             sceneVar_Abandoned_Warehouse_Int_EricaHidesBehindBarrel = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_EricaHidesBehindBarrel");
-            bo = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_EricaHidesBehindBarrel");
             sceneVar_Abandoned_Warehouse_Int_TalkStelios_InteruptCog_Gun_OnCounter = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkStelios_InteruptCog_Gun_OnCounter");
             sceneVar_Abandoned_Warehouse_Int_Talk_Stelios_InteruptCog_Gun_InHand = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_Talk_Stelios_InteruptCog_Gun_InHand");
             sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicShipmentSelection = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkErica_TopicShipmentSelection");
-            bp = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_GoTo_GameOver");
-            bq = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkErica_TopicShipmentSelection");
             sceneVar_Abandoned_Warehouse_Int_TalkSteliosMcAdams_TopicShipmentSelection_RightChoice = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkSteliosMcAdams_TopicShipmentSelection_RightChoice");
             sceneVar_ExitCloseupButton = FindSceneObject("ExitCloseupButton");
             // The close-up flag starts false, so the scene opens in the main view. It should stay
             // consistent with the exit-close-up button looked up just above.
             localVar_ZoomedIn = false;
             // The crate interactions, their frame interactions and the panel, zoom and play-other
-            // sequences form one group. bt, bu and bv look up the three crate interactions again
-            // by the same names.
+            // sequences form one group.
             sceneVar_CrateLeft_Interaction = FindSceneObject("CrateLeft_Interaction");
             sceneVar_CrateTop_Interaction = FindSceneObject("CrateTop_Interaction");
             sceneVar_CrateRight_Interaction = FindSceneObject("CrateRight_Interaction");
@@ -219,33 +179,18 @@ namespace Melnoro.Script.Generated
             sceneVar_FrameCrateLeft_Interaction = FindSceneObject("FrameCrateLeft_Interaction");
             sceneVar_FrameCrateRight_Interaction = FindSceneObject("FrameCrateRight_Interaction");
             sceneVar_FrameCrateTop_Interaction = FindSceneObject("FrameCrateTop_Interaction");
-            br = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_Stelios_GunShootErica");
-            bs = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_MainCameraView");
-            bt = FindSceneObject("CrateLeft_Interaction");
-            bu = FindSceneObject("CrateRight_Interaction");
-            bv = FindSceneObject("CrateTop_Interaction");
             sceneVar_Abandoned_Warehouse_Int_DisableStelios = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_DisableStelios");
             sceneVar_Abandoned_Warehouse_Int_EnableJetta = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_EnableJetta");
             sceneVar_Abandoned_Warehouse_Int_EnableStelios = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_EnableStelios");
-            bw = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_DisableJetta");
-            // Each inset group has enable and disable sequences for three numbered insets. The
-            // short fields bx, bz, ca, cc, cd and ce re-resolve some of these same names. The
-            // field named by is not set anywhere in this method.
+            // Each inset group has enable and disable sequences for three numbered insets.
             sceneVar_Abandoned_Warehouse_Int_DisableOtherInset1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_DisableOtherInset1");
             sceneVar_Abandoned_Warehouse_Int_DisableOtherInset2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_DisableOtherInset2");
             sceneVar_Abandoned_Warehouse_Int_EnableOtherInset1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_EnableOtherInset1");
             sceneVar_Abandoned_Warehouse_Int_EnableOtherInset2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_EnableOtherInset2");
             sceneVar_Abandoned_Warehouse_Int_EnableOtherInset3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_EnableOtherInset3");
-            bx = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_EnableOtherInset1");
-            bz = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_EnableOtherInset2");
-            ca = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_DisableOtherInset2");
             sceneVar_Abandoned_Warehouse_Int_DisableOtherInset3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_DisableOtherInset3");
             sceneVar_HintBook_AddPage_Hint_Warehouse_Int_02_CrateNumber = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_Warehouse_Int_02_CrateNumber");
             sceneVar_HintBook_RemovePage_Hint_Warehouse_Int_02_CrateNumber = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_Warehouse_Int_02_CrateNumber");
-            cb = FindSceneObject("SteliosGun_Interaction");
-            cc = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_DisableOtherInset2");
-            cd = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_DisableOtherInset1");
-            ce = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_DisableOtherInset3");
         }
     }
 }

@@ -773,7 +773,7 @@ namespace Melnoro.Script.Generated
 		public void point_7227cea8_b0f4_426a_83f5_943feefcad56_In( [In] System.Object sender, [In] System.EventArgs args )
 		{
 			var @this = this;
-			@this.flow_7227cea8_b0f4_426a_83f5_943feefcad56_.In(@this.bi);
+			@this.flow_7227cea8_b0f4_426a_83f5_943feefcad56_.In(@this.sceneVar_SteliosGun_Interaction);
 			@this.localVar_SteliosGunDown = ((System.Boolean )(false));
 		}
 		

@@ -33,12 +33,14 @@ namespace Melnoro.Script.Generated {
             // Set before any flag is checked. Everything this path triggers, including the
             // sequence callbacks, already sees the character as dead.
             _GlobalVariables_.Abandoned_Warehouse_Int_JettaIsDead = true;
-            // The NeedName path first tries to play bh. If bh plays, the flow moves on to
+            // The NeedName path first tries to play
+            // sceneVar_Abandoned_Warehouse_Int_SteliosOnPhone. If
+            // sceneVar_Abandoned_Warehouse_Int_SteliosOnPhone plays, the flow moves on to
             // point_b5a6176f_..._After and none of the branches below run here. The branches below
-            // run in this method only when bh is null.
+            // run in this method only when sceneVar_Abandoned_Warehouse_Int_SteliosOnPhone is null.
             if (localVar_NeedName) {
-                if ((bh != null)) {
-                    ((Melnoro.Sequence.ISequence)bh).Play(point_b5a6176f_ec2f_4751_a600_18e9b28030b0_After);
+                if ((sceneVar_Abandoned_Warehouse_Int_SteliosOnPhone != null)) {
+                    ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Int_SteliosOnPhone).Play(point_b5a6176f_ec2f_4751_a600_18e9b28030b0_After);
                     return;
                 }
                 else {
@@ -172,7 +174,8 @@ namespace Melnoro.Script.Generated {
                 return;
             }
             // The path taken when localVar_NeedName is false. It has the same flag order and
-            // branches as the NeedName path, without bh first.
+            // branches as the NeedName path, without
+            // sceneVar_Abandoned_Warehouse_Int_SteliosOnPhone first.
             _static_ref_var_not_in_c_sharp.point_d78f2052_6b94_47ff_bd8d_db86e24d2ac7_In(sender, null);
             localVar_JettaShot = false;
             // The first true flag wins. Each branch returns, so at most one conversation and one
@@ -304,10 +307,10 @@ namespace Melnoro.Script.Generated {
             // holds even if a later sequence is missing.
             _GlobalVariables_.Abandoned_Warehouse_Int_JettaIsDead = true;
             if (localVar_NeedName) {
-                // If bh plays, this callback ends. The flow moves on to point_b5a6176f_..._After
-                // instead of the branches below.
-                if ((bh != null)) {
-                    ((Melnoro.Sequence.ISequence)bh).Play(point_b5a6176f_ec2f_4751_a600_18e9b28030b0_After);
+                // If sceneVar_Abandoned_Warehouse_Int_SteliosOnPhone plays, this callback ends. The
+                // flow moves on to point_b5a6176f_..._After instead of the branches below.
+                if ((sceneVar_Abandoned_Warehouse_Int_SteliosOnPhone != null)) {
+                    ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Int_SteliosOnPhone).Play(point_b5a6176f_ec2f_4751_a600_18e9b28030b0_After);
                     return;
                 }
                 else {
@@ -424,7 +427,8 @@ namespace Melnoro.Script.Generated {
                 // If no flag matched, the NeedName path stops here and nothing else is triggered.
                 return;
             }
-            // Non-NeedName path. It has the same branch order as above, without bh.
+            // Non-NeedName path. It has the same branch order as above, without
+            // sceneVar_Abandoned_Warehouse_Int_SteliosOnPhone.
             _static_ref_var_not_in_c_sharp.point_d78f2052_6b94_47ff_bd8d_db86e24d2ac7_In(sender, null);
             localVar_JettaShot = false;
             if (localVar_EricaRedheadSent) {

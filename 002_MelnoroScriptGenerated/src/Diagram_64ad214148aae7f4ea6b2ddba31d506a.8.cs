@@ -330,9 +330,9 @@ namespace Melnoro.Script.Generated
 		{
 			if( localVar_EricaRedheadSent )
 			{
-				if( this.bn != null )
+				if( this.sceneVar_Abandoned_Warehouse_Int_TalkMcAdams_ExpectingARedhead != null )
 				{
-					this.bn.Play();
+					this.sceneVar_Abandoned_Warehouse_Int_TalkMcAdams_ExpectingARedhead.Play();
 				}
 				else
 				{

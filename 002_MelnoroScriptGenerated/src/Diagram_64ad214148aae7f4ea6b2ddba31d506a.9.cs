@@ -22,9 +22,9 @@ public partial class Diagram_64ad214148aae7f4ea6b2ddba31d506a : Context
 		// the game-over screen shows the waiting message.
 		localVar_SteliosStillWaitingForAnswer = false;
 		_GlobalVariables_.GameOverScreen_DeathMesssageString = "WarehouseWait";
-		if(ax != null)
+		if(sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null)
 		{
-			ax.Play();
+			sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play();
 		}
 		else
 		{
@@ -174,12 +174,12 @@ public partial class Diagram_64ad214148aae7f4ea6b2ddba31d506a : Context
 		else
 		{
 			Debug.Log("Play Sequence: null sequence");
-			// The death message must be set before bg plays; the null branch repeats the After
-			// handler so both paths end the same way.
+			// The death message must be set before sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver plays; the
+			// null branch repeats the After handler so both paths end the same way.
 			_GlobalVariables_.GameOverScreen_DeathMesssageString = "WarehouseYouBastard";
-			if(bg != null)
+			if(sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null)
 			{
-				bg.Play();
+				sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play();
 			}
 			else
 			{
@@ -190,12 +190,12 @@ public partial class Diagram_64ad214148aae7f4ea6b2ddba31d506a : Context
 
     public void point_489f9ccc_529c_4c09_91c6_6ffd82b86468_After([In] object sender, [In] EventArgs args)
     {
-		// The death message is set before bg plays, so the game-over screen picks up the right
-		// text.
+		// The death message is set before sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver plays, so the
+		// game-over screen picks up the right text.
 		_GlobalVariables_.GameOverScreen_DeathMesssageString = "WarehouseYouBastard";
-		if(bg != null)
+		if(sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null)
 		{
-			bg.Play();
+			sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play();
 		}
 		else
 		{
@@ -302,9 +302,10 @@ public partial class Diagram_64ad214148aae7f4ea6b2ddba31d506a : Context
     public void point_18f42e58_adea_4f6f_b2fc_e4ba799abe20_In([In] object sender, [In] EventArgs args)
     {
 		var This = this;
-		// The zoom-out chain goes through bt, bv, bu and then cb, each node handing itself on as
-		// sender.
-		flow_18f42e58_adea_4f6f_b2fc_e4ba799abe20_.In(bt);
+		// The zoom-out chain goes through sceneVar_CrateLeft_Interaction, sceneVar_CrateTop_Interaction,
+		// sceneVar_CrateRight_Interaction and then sceneVar_SteliosGun_Interaction, each node handing
+		// itself on as sender.
+		flow_18f42e58_adea_4f6f_b2fc_e4ba799abe20_.In(sceneVar_CrateLeft_Interaction);
 		This.@point_568d0f1f_e0ca_4de3_851f_91be0c87589c_In(flow_18f42e58_adea_4f6f_b2fc_e4ba799abe20_, null);
     }
 
@@ -325,9 +326,9 @@ public partial class Diagram_64ad214148aae7f4ea6b2ddba31d506a : Context
 			// When the dialogue is missing, the After logic runs inline: the gun-down state
 			// decides which scene plays before game over.
 			if (localVar_SteliosGunDown){
-				if(az != null)
+				if(sceneVar_Abandoned_Warehouse_Int_Stelios_GunPickupShootErica != null)
 				{
-					az.Play(point_4cfcd108_5faa_4bc4_80c6_8a000fff9e91_After);
+					sceneVar_Abandoned_Warehouse_Int_Stelios_GunPickupShootErica.Play(point_4cfcd108_5faa_4bc4_80c6_8a000fff9e91_After);
 				}
 				else
 				{
@@ -368,12 +369,12 @@ public partial class Diagram_64ad214148aae7f4ea6b2ddba31d506a : Context
 
     public void point_c3e931a9_6f38_4ffb_aa41_57506d4b23f4_After([In] object sender, [In] EventArgs args)
     {
-		// If Stelios has lowered his gun, az plays; otherwise the wrong-choice scene plays. Both
-		// end with the "WarehouseFacts" game over.
+		// If Stelios has lowered his gun, sceneVar_Abandoned_Warehouse_Int_Stelios_GunPickupShootErica
+		// plays; otherwise the wrong-choice scene plays. Both end with the "WarehouseFacts" game over.
 		if (localVar_SteliosGunDown){
-			if(az != null)
+			if(sceneVar_Abandoned_Warehouse_Int_Stelios_GunPickupShootErica != null)
 			{
-				az.Play(point_4cfcd108_5faa_4bc4_80c6_8a000fff9e91_After);
+				sceneVar_Abandoned_Warehouse_Int_Stelios_GunPickupShootErica.Play(point_4cfcd108_5faa_4bc4_80c6_8a000fff9e91_After);
 			}
 			else
 			{
@@ -466,14 +467,14 @@ public partial class Diagram_64ad214148aae7f4ea6b2ddba31d506a : Context
     public void point_568d0f1f_e0ca_4de3_851f_91be0c87589c_In([In] object sender, [In] EventArgs args)
     {
 		var This = this;
-		flow_568d0f1f_e0ca_4de3_851f_91be0c87589c_.In(bv);
+		flow_568d0f1f_e0ca_4de3_851f_91be0c87589c_.In(sceneVar_CrateTop_Interaction);
 		This.@point_f29664a1_2b11_4679_8cc3_a6f7133f3dc9_In(flow_568d0f1f_e0ca_4de3_851f_91be0c87589c_, null);
     }
 
     public void point_f29664a1_2b11_4679_8cc3_a6f7133f3dc9_In([In] object sender, [In] EventArgs args)
     {
 		var This = this;
-		flow_f29664a1_2b11_4679_8cc3_a6f7133f3dc9_.In(bu);
+		flow_f29664a1_2b11_4679_8cc3_a6f7133f3dc9_.In(sceneVar_CrateRight_Interaction);
 		This.@point_9fd65b02_4f91_4f8f_84df_d1053837d9e8_In(flow_f29664a1_2b11_4679_8cc3_a6f7133f3dc9_, null);
     }
 
@@ -484,7 +485,7 @@ public partial class Diagram_64ad214148aae7f4ea6b2ddba31d506a : Context
 
     public void point_9fd65b02_4f91_4f8f_84df_d1053837d9e8_In([In] object sender, [In] EventArgs args)
     {
-		flow_9fd65b02_4f91_4f8f_84df_d1053837d9e8_.In(cb);
+		flow_9fd65b02_4f91_4f8f_84df_d1053837d9e8_.In(sceneVar_SteliosGun_Interaction);
 		// The three crate checks compare against EventArg3 as built from currentCrates plus
 		// "_Interaction"; a null argument is read as empty and matches none of them.
 		if("FrameCrateLeft_Interaction".Equals(_GlobalVariables_.EventArg3 ?? ""))
@@ -519,9 +520,9 @@ public partial class Diagram_64ad214148aae7f4ea6b2ddba31d506a : Context
 			if(sceneVar_Abandoned_Warehouse_Int_EnableOtherInset3 != null)
 			{
 				sceneVar_Abandoned_Warehouse_Int_EnableOtherInset3.Play();
-				if(bx != null)
+				if(sceneVar_Abandoned_Warehouse_Int_EnableOtherInset1 != null)
 				{
-					bx.Play();
+					sceneVar_Abandoned_Warehouse_Int_EnableOtherInset1.Play();
 				}
 				else
 				{
@@ -531,9 +532,9 @@ public partial class Diagram_64ad214148aae7f4ea6b2ddba31d506a : Context
 			else
 			{
 				Debug.Log("Play Sequence: null sequence");
-				if(bx != null)
+				if(sceneVar_Abandoned_Warehouse_Int_EnableOtherInset1 != null)
 				{
-					bx.Play();
+					sceneVar_Abandoned_Warehouse_Int_EnableOtherInset1.Play();
 				}
 				else
 				{
@@ -541,8 +542,8 @@ public partial class Diagram_64ad214148aae7f4ea6b2ddba31d506a : Context
 				}
 			}
 		}
-		// For the top crate, bz waits until the third inset has finished playing, unlike the right
-		// crate where both start at once.
+		// For the top crate, sceneVar_Abandoned_Warehouse_Int_EnableOtherInset2 waits until the third
+		// inset has finished playing, unlike the right crate where both start at once.
 		if("FrameCrateTop_Interaction".Equals(_GlobalVariables_.EventArg3 ?? ""))
 		{
 			if(sceneVar_Abandoned_Warehouse_Int_EnableOtherInset3 != null)
@@ -552,9 +553,9 @@ public partial class Diagram_64ad214148aae7f4ea6b2ddba31d506a : Context
 			else
 			{
 				Debug.Log("Play Sequence: null sequence");
-				if(bz != null)
+				if(sceneVar_Abandoned_Warehouse_Int_EnableOtherInset2 != null)
 				{
-					bz.Play();
+					sceneVar_Abandoned_Warehouse_Int_EnableOtherInset2.Play();
 				}
 				else
 				{
@@ -571,9 +572,9 @@ public partial class Diagram_64ad214148aae7f4ea6b2ddba31d506a : Context
 
     public void point_6886e855_2301_4d40_adea_5589e63c1d84_After([In] object sender, [In] EventArgs args)
     {
-		if(bz != null)
+		if(sceneVar_Abandoned_Warehouse_Int_EnableOtherInset2 != null)
 		{
-			bz.Play();
+			sceneVar_Abandoned_Warehouse_Int_EnableOtherInset2.Play();
 		}
 		else
 		{

@@ -21,8 +21,6 @@ namespace Melnoro.Script.Generated
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver;
         
-        public Sequence at;
-        
         public Sequence sceneVar_Abandoned_Warehouse_Int_TalkMcAdamsStelios_FirstTime;
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicBusiness_HumanTrafficking;
@@ -51,8 +49,6 @@ namespace Melnoro.Script.Generated
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe;
         
-        public Sequence au;
-        
         public Sequence sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosMcAdams_SureCallHim;
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_TalkEricaStelios_TopicMyClientsTime;
@@ -65,8 +61,6 @@ namespace Melnoro.Script.Generated
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_TalkStelios_TopicName_WrongChoice;
         
-        public Sequence av;
-        
         /// <summary>
         /// Each localVar_Need flag is an independent bool. More than one can be true at once unless
         /// the nodes that write them clear the others.
@@ -76,8 +70,6 @@ namespace Melnoro.Script.Generated
         public Sequence sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosMcAdams_TopicShipmentInventory;
         
         public bool localVar_NeedDrawer;
-        
-        public Sequence aw;
         
         public bool localVar_JaySentErica;
         
@@ -107,8 +99,6 @@ namespace Melnoro.Script.Generated
         
         public bool localVar_AskAboutCainSecondTime;
         
-        public Sequence ax;
-        
         public Sequence sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicDrawer_LeftOne;
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicDrawer_RightOne;
@@ -123,8 +113,6 @@ namespace Melnoro.Script.Generated
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica;
         
-        public Sequence ay;
-        
         public Sequence sceneVar_Abandoned_Warehouse_Int_ShowBookOnConter;
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_ShowGunOnCounter;
@@ -138,19 +126,11 @@ namespace Melnoro.Script.Generated
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_Stelios_GunPickupShootErica;
         
-        public Sequence az;
-        
         public bool localVar_JettaShot;
         
         public Sequence sceneVar_Global_FadeIn;
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_MainCameraView;
-        
-        public Sequence ba;
-        
-        public Sequence bb;
-        
-        public Sequence bc;
         
         public bool localVar_EricaAtCounter;
         
@@ -169,15 +149,9 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public GameObject sceneVar_SteliosGun_Interaction;
         
-        public GameObject bd;
-        
         public GameObject sceneVar_AccountingBook_Interaction;
         
-        public GameObject be;
-        
         public Sequence sceneVar_Abandoned_Warehouse_Int_SteliosOnPhone;
-        
-        public Sequence bf;
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_TalkMcAdams_RememberJetta;
         
@@ -225,8 +199,6 @@ namespace Melnoro.Script.Generated
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_TalkEricaStelios_TopicYouBastard;
         
-        public Sequence bg;
-        
         public Sequence sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaWhatsYourName;
         
         public GameObject sceneVar_SteliosKastellanos;
@@ -243,11 +215,7 @@ namespace Melnoro.Script.Generated
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut;
         
-        public Sequence bh;
-        
         public Sequence sceneVar_Abandoned_Warehouse_Int_JettaDead;
-        
-        public GameObject bi;
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_Tutorial_LookJetta;
         
@@ -272,15 +240,9 @@ namespace Melnoro.Script.Generated
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_SaveLoad_JettaIdle;
         
-        public Sequence bj;
-        
         public Sequence sceneVar_Abandoned_Warehouse_Int_JettaAlive_SetUp;
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_TalkMcAdams_ExpectingARedhead;
-        
-        public GameObject bk;
-        
-        public GameObject bl;
         
         /// <summary>
         /// Starts false. A reload that builds a new instance sees false here until something sets
@@ -294,8 +256,6 @@ namespace Melnoro.Script.Generated
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicJettaRun;
         
-        public Sequence bm;
-        
         public Sequence sceneVar_Abandoned_Warehouse_Int_TalkErica_PostCog_TooSoon;
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_TalkEricaStelios_Logbook_PostCog;
@@ -303,8 +263,6 @@ namespace Melnoro.Script.Generated
         public Sequence sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosKeith_Logbook_PostCog;
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_GoTo_LakeHouseExt;
-        
-        public Sequence bn;
         
         public Sequence sceneVar_Cutscene_Kidnapped;
         
@@ -334,17 +292,11 @@ namespace Melnoro.Script.Generated
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_EricaHidesBehindBarrel;
         
-        public Sequence bo;
-        
         public Sequence sceneVar_Abandoned_Warehouse_Int_TalkStelios_InteruptCog_Gun_OnCounter;
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_Talk_Stelios_InteruptCog_Gun_InHand;
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicShipmentSelection;
-        
-        public Sequence bp;
-        
-        public Sequence bq;
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_TalkSteliosMcAdams_TopicShipmentSelection_RightChoice;
         
@@ -387,23 +339,11 @@ namespace Melnoro.Script.Generated
         
         public GameObject sceneVar_FrameCrateTop_Interaction;
         
-        public Sequence br;
-        
-        public Sequence bs;
-        
-        public GameObject bt;
-        
-        public GameObject bu;
-        
-        public GameObject bv;
-        
         public Sequence sceneVar_Abandoned_Warehouse_Int_DisableStelios;
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_EnableJetta;
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_EnableStelios;
-        
-        public Sequence bw;
         
         /// <summary>
         /// Three inset slots, each with its own Enable and Disable sequence. They are paired by the
@@ -420,25 +360,11 @@ namespace Melnoro.Script.Generated
         
         public Sequence sceneVar_Abandoned_Warehouse_Int_EnableOtherInset3;
         
-        public Sequence bx;
-        
-        public Sequence bz;
-        
-        public Sequence ca;
-        
         public Sequence sceneVar_Abandoned_Warehouse_Int_DisableOtherInset3;
         
         public Sequence sceneVar_HintBook_AddPage_Hint_Warehouse_Int_02_CrateNumber;
         
         public Sequence sceneVar_HintBook_RemovePage_Hint_Warehouse_Int_02_CrateNumber;
-        
-        public GameObject cb;
-        
-        public Sequence cc;
-        
-        public Sequence cd;
-        
-        public Sequence ce;
         
         /// <summary>
         /// From here on each field is one node of the script graph, named flow_ followed by an id,
