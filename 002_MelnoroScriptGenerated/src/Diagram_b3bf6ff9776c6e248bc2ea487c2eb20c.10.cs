@@ -69,7 +69,7 @@ namespace Melnoro.Script.Generated
                                 // value is already in place when the sequence starts.
                                 _GlobalVariables_.EventArg1 = "QTE_05_HeadInteraction";
                                 {
-                                    Melnoro.Sequence.ISequence sequence = ie;
+                                    Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA;
                                     if (sequence == null) {
                                         Debug.Log("Play Sequence: null sequence");
                                     }
@@ -101,7 +101,7 @@ namespace Melnoro.Script.Generated
                                             // it keeps that value.
                                             _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
                                             {
-                                                Melnoro.Sequence.ISequence sequence = ih;
+                                                Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB;
                                                 if (sequence == null) {
                                                     Debug.Log("Play Sequence: null sequence");
                                                 }
@@ -111,7 +111,7 @@ namespace Melnoro.Script.Generated
                                             }
                                             _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
                                             {
-                                                Melnoro.Sequence.ISequence sequence = ig;
+                                                Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA;
                                                 if (sequence == null) {
                                                     Debug.Log("Play Sequence: null sequence");
                                                 }
@@ -160,7 +160,7 @@ namespace Melnoro.Script.Generated
                                 // other stages.
                                 _GlobalVariables_.EventArg2 = "QTE_04_HeadInteraction";
                                 {
-                                    Melnoro.Sequence.ISequence sequence = hz;
+                                    Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB;
                                     if (sequence == null) {
                                         Debug.Log("Play Sequence: null sequence");
                                     }
@@ -170,7 +170,7 @@ namespace Melnoro.Script.Generated
                                 }
                                 _GlobalVariables_.EventArg1 = "QTE_04_KneeInteraction";
                                 {
-                                    Melnoro.Sequence.ISequence sequence = hy;
+                                    Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA;
                                     if (sequence == null) {
                                         Debug.Log("Play Sequence: null sequence");
                                     }
@@ -190,7 +190,7 @@ namespace Melnoro.Script.Generated
                                             self.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
                                             _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
                                             {
-                                                Melnoro.Sequence.ISequence sequence = ih;
+                                                Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB;
                                                 if (sequence == null) {
                                                     Debug.Log("Play Sequence: null sequence");
                                                 }
@@ -200,7 +200,7 @@ namespace Melnoro.Script.Generated
                                             }
                                             _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
                                             {
-                                                Melnoro.Sequence.ISequence sequence = ig;
+                                                Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA;
                                                 if (sequence == null) {
                                                     Debug.Log("Play Sequence: null sequence");
                                                 }
@@ -237,7 +237,7 @@ namespace Melnoro.Script.Generated
                                 {
                                     // In the fallback path, rinna plays before the QTE_04 fail
                                     // sequence. In the other path it plays after kick-fail.
-                                    Melnoro.Sequence.ISequence sequence = il;
+                                    Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_HideAllFightInts;
                                     if (sequence == null) {
                                         Debug.Log("Play Sequence: null sequence");
                                     }
@@ -263,7 +263,7 @@ namespace Melnoro.Script.Generated
                                 // if the recovery fallback below overwrites slots 1 and 2.
                                 _GlobalVariables_.EventArg3 = "QTE_03_GroinInteraction";
                                 {
-                                    Melnoro.Sequence.ISequence sequence = hu;
+                                    Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC;
                                     if (sequence == null) {
                                         Debug.Log("Play Sequence: null sequence");
                                     }
@@ -273,7 +273,7 @@ namespace Melnoro.Script.Generated
                                 }
                                 _GlobalVariables_.EventArg2 = "QTE_03_KneeInteraction";
                                 {
-                                    Melnoro.Sequence.ISequence sequence = hv;
+                                    Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB;
                                     if (sequence == null) {
                                         Debug.Log("Play Sequence: null sequence");
                                     }
@@ -283,7 +283,7 @@ namespace Melnoro.Script.Generated
                                 }
                                 _GlobalVariables_.EventArg1 = "QTE_03_ToesInteraction";
                                 {
-                                    Melnoro.Sequence.ISequence sequence = ht;
+                                    Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA;
                                     if (sequence == null) {
                                         Debug.Log("Play Sequence: null sequence");
                                     }
@@ -303,7 +303,7 @@ namespace Melnoro.Script.Generated
                                             self.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
                                             _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
                                             {
-                                                Melnoro.Sequence.ISequence sequence = ih;
+                                                Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB;
                                                 if (sequence == null) {
                                                     Debug.Log("Play Sequence: null sequence");
                                                 }
@@ -313,7 +313,7 @@ namespace Melnoro.Script.Generated
                                             }
                                             _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
                                             {
-                                                Melnoro.Sequence.ISequence sequence = ig;
+                                                Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA;
                                                 if (sequence == null) {
                                                     Debug.Log("Play Sequence: null sequence");
                                                 }
@@ -338,7 +338,7 @@ namespace Melnoro.Script.Generated
                             else {
                                 kickFailSequence.Play(kickFailEnded);
                                 {
-                                    Melnoro.Sequence.ISequence sequence = il;
+                                    Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_HideAllFightInts;
                                     if (sequence == null) {
                                         Debug.Log("Play Sequence: null sequence");
                                     }
@@ -374,7 +374,7 @@ namespace Melnoro.Script.Generated
                             // and 3 keep whatever values they held before.
                             _GlobalVariables_.EventArg2 = "QTE_02_FistInteraction";
                             {
-                                Melnoro.Sequence.ISequence sequence = hp;
+                                Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB;
                                 if (sequence == null) {
                                     Debug.Log("Play Sequence: null sequence");
                                 }
@@ -394,7 +394,7 @@ namespace Melnoro.Script.Generated
                                         self.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
                                         _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
                                         {
-                                            Melnoro.Sequence.ISequence sequence = ih;
+                                            Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB;
                                             if (sequence == null) {
                                                 Debug.Log("Play Sequence: null sequence");
                                             }
@@ -404,7 +404,7 @@ namespace Melnoro.Script.Generated
                                         }
                                         _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
                                         {
-                                            Melnoro.Sequence.ISequence sequence = ig;
+                                            Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA;
                                             if (sequence == null) {
                                                 Debug.Log("Play Sequence: null sequence");
                                             }
@@ -445,7 +445,7 @@ namespace Melnoro.Script.Generated
                         // just before the sequence that uses it.
                         _GlobalVariables_.EventArg3 = "QTE_01_LTFistInteraction";
                         {
-                            Melnoro.Sequence.ISequence sequence = hn;
+                            Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC;
                             if (sequence == null) {
                                 Debug.Log("Play Sequence: null sequence");
                             }
@@ -455,7 +455,7 @@ namespace Melnoro.Script.Generated
                         }
                         _GlobalVariables_.EventArg2 = "QTE_01_RTArmInteraction";
                         {
-                            Melnoro.Sequence.ISequence sequence = hm;
+                            Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB;
                             if (sequence == null) {
                                 Debug.Log("Play Sequence: null sequence");
                             }
@@ -465,7 +465,7 @@ namespace Melnoro.Script.Generated
                         }
                         _GlobalVariables_.EventArg1 = "QTE_01_FaceInteraction2";
                         {
-                            Melnoro.Sequence.ISequence sequence = hl;
+                            Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA;
                             if (sequence == null) {
                                 Debug.Log("Play Sequence: null sequence");
                             }
@@ -485,7 +485,7 @@ namespace Melnoro.Script.Generated
                                     self.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
                                     _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
                                     {
-                                        Melnoro.Sequence.ISequence sequence = ih;
+                                        Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB;
                                         if (sequence == null) {
                                             Debug.Log("Play Sequence: null sequence");
                                         }
@@ -495,7 +495,7 @@ namespace Melnoro.Script.Generated
                                     }
                                     _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
                                     {
-                                        Melnoro.Sequence.ISequence sequence = ig;
+                                        Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA;
                                         if (sequence == null) {
                                             Debug.Log("Play Sequence: null sequence");
                                         }
@@ -585,7 +585,7 @@ namespace Melnoro.Script.Generated
                                     self.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
                                     _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
                                     {
-                                        Melnoro.Sequence.ISequence sequence = ih;
+                                        Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB;
                                         if (sequence == null) {
                                             Debug.Log("Play Sequence: null sequence");
                                         }
@@ -595,7 +595,7 @@ namespace Melnoro.Script.Generated
                                     }
                                     _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
                                     {
-                                        Melnoro.Sequence.ISequence sequence = ig;
+                                        Melnoro.Sequence.ISequence sequence = sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA;
                                         if (sequence == null) {
                                             Debug.Log("Play Sequence: null sequence");
                                         }

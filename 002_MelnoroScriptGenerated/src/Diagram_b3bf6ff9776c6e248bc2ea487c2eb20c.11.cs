@@ -50,20 +50,20 @@ namespace Melnoro.Script.Generated {
 				// reads the slot when it starts sees this value. Changing the order would pair a
 				// sequence with the wrong interaction name.
 				_GlobalVariables_.EventArg3 = "QTE_03_GroinInteraction";
-				if (this.hu != null) {
-					this.hu.Play(null);
+				if (this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC != null) {
+					this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC.Play(null);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}
 				_GlobalVariables_.EventArg2 = "QTE_03_KneeInteraction";
-				if (this.hv != null) {
-					this.hv.Play(null);
+				if (this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null) {
+					this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB.Play(null);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}
 				_GlobalVariables_.EventArg1 = "QTE_03_ToesInteraction";
-				if (this.ht != null) {
-					this.ht.Play(null);
+				if (this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null) {
+					this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA.Play(null);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}
@@ -82,14 +82,14 @@ namespace Melnoro.Script.Generated {
 						// continue.
 						@as.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
 						_GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-						if (this.ih != null) {
-							this.ih.Play(null);
+						if (this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null) {
+							this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
 						} else {
 							Debug.Log("Play Sequence: null sequence");
 						}
 						_GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-						if (this.ig != null) {
-							this.ig.Play(null);
+						if (this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null) {
+							this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
 						} else {
 							Debug.Log("Play Sequence: null sequence");
 						}
@@ -105,20 +105,20 @@ namespace Melnoro.Script.Generated {
 				@as.point_c8c2c4eb_1bdf_4eef_9299_2010c2daf659_In(sender, null);
 				@as.point_921cb0f6_0537_482f_a553_af9bd29a6070_In(sender, null);
 				_GlobalVariables_.EventArg3 = "QTE_03_GroinInteraction";
-				if (this.hu != null) {
-					this.hu.Play(null);
+				if (this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC != null) {
+					this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC.Play(null);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}
 				_GlobalVariables_.EventArg2 = "QTE_03_KneeInteraction";
-				if (this.hv != null) {
-					this.hv.Play(null);
+				if (this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null) {
+					this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB.Play(null);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}
 				_GlobalVariables_.EventArg1 = "QTE_03_ToesInteraction";
-				if (this.ht != null) {
-					this.ht.Play(null);
+				if (this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null) {
+					this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA.Play(null);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}
@@ -132,14 +132,14 @@ namespace Melnoro.Script.Generated {
 						Debug.Log("Play Sequence: null sequence");
 						@as.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
 						_GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-						if (this.ih != null) {
-							this.ih.Play(null);
+						if (this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null) {
+							this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
 						} else {
 							Debug.Log("Play Sequence: null sequence");
 						}
 						_GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-						if (this.ig != null) {
-							this.ig.Play(null);
+						if (this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null) {
+							this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
 						} else {
 							Debug.Log("Play Sequence: null sequence");
 						}
@@ -191,8 +191,8 @@ namespace Melnoro.Script.Generated {
 					sceneVar_Catacomb_Lair_TalkCordelia_PushLever_Button2Pressed_EricaMiddle_PulleyRight_AfterFirstTime.Play(new Melnoro.Sequence.SequenceEnded(this.point_a900fe39_5e9e_4a55_923b_dae36982216e_After));
 				} else {
 					Debug.Log("Play Sequence: null sequence");
-					if (this.hb != null) {
-						this.hb.Play(new Melnoro.Sequence.SequenceEnded(this.point_2c2c93d3_4bdc_4bb2_bf5b_8e756c0cf60f_After));
+					if (this.sceneVar_Catacomb_Lair_TalkEricaCordelia_CantReach != null) {
+						this.sceneVar_Catacomb_Lair_TalkEricaCordelia_CantReach.Play(new Melnoro.Sequence.SequenceEnded(this.point_2c2c93d3_4bdc_4bb2_bf5b_8e756c0cf60f_After));
 					} else {
 						Debug.Log("Play Sequence: null sequence");
 						if (sceneVar_Catacomb_Lair_TalkErica_Gauges_PostCog_FirstTime != null) {
@@ -232,8 +232,8 @@ namespace Melnoro.Script.Generated {
 		/// </summary>
 		public void point_a900fe39_5e9e_4a55_923b_dae36982216e_After([In] object sender, [In] EventArgs args) {
 			Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c @as = this;
-			if (this.hb != null) {
-				this.hb.Play(new Melnoro.Sequence.SequenceEnded(this.point_2c2c93d3_4bdc_4bb2_bf5b_8e756c0cf60f_After));
+			if (this.sceneVar_Catacomb_Lair_TalkEricaCordelia_CantReach != null) {
+				this.sceneVar_Catacomb_Lair_TalkEricaCordelia_CantReach.Play(new Melnoro.Sequence.SequenceEnded(this.point_2c2c93d3_4bdc_4bb2_bf5b_8e756c0cf60f_After));
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 				if (sceneVar_Catacomb_Lair_TalkErica_Gauges_PostCog_FirstTime != null) {
@@ -373,8 +373,8 @@ namespace Melnoro.Script.Generated {
 					@as.point_d2631f07_2811_4b47_886d_50f29deebadf_In(sender, null);
 					@as.point_e3e67d1a_567a_4288_aae6_7b5e7cdb4d72_In(sender, null);
 					_GlobalVariables_.EventArg2 = "QTE_02_FistInteraction";
-					if (this.hp != null) {
-						this.hp.Play(null);
+					if (this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null) {
+						this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB.Play(null);
 					} else {
 						Debug.Log("Play Sequence: null sequence");
 					}
@@ -388,14 +388,14 @@ namespace Melnoro.Script.Generated {
 							Debug.Log("Play Sequence: null sequence");
 							@as.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
 							_GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-							if (this.ih != null) {
-								this.ih.Play(null);
+							if (this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null) {
+								this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
 							} else {
 								Debug.Log("Play Sequence: null sequence");
 							}
 							_GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-							if (this.ig != null) {
-								this.ig.Play(null);
+							if (this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null) {
+								this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
 							} else {
 								Debug.Log("Play Sequence: null sequence");
 							}
@@ -411,8 +411,8 @@ namespace Melnoro.Script.Generated {
 				@as.point_d2631f07_2811_4b47_886d_50f29deebadf_In(sender, null);
 				@as.point_e3e67d1a_567a_4288_aae6_7b5e7cdb4d72_In(sender, null);
 				_GlobalVariables_.EventArg2 = "QTE_02_FistInteraction";
-				if (this.hp != null) {
-					this.hp.Play(null);
+				if (this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null) {
+					this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB.Play(null);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}
@@ -426,14 +426,14 @@ namespace Melnoro.Script.Generated {
 						Debug.Log("Play Sequence: null sequence");
 						@as.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
 						_GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-						if (this.ih != null) {
-							this.ih.Play(null);
+						if (this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null) {
+							this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
 						} else {
 							Debug.Log("Play Sequence: null sequence");
 						}
 						_GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-						if (this.ig != null) {
-							this.ig.Play(null);
+						if (this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null) {
+							this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
 						} else {
 							Debug.Log("Play Sequence: null sequence");
 						}
@@ -521,8 +521,8 @@ namespace Melnoro.Script.Generated {
 			@as.point_908fccea_4de8_4f1b_8c42_363cfc877bb1_Wait(sender, null);
 			@as.point_a36062cb_24ba_4c43_b6bb_62a42b15a164_In(sender, null);
 			_GlobalVariables_.EventArg2 = "QTE_02_FistInteraction";
-			if (this.ho != null) {
-				this.ho.Play(null);
+			if (this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null) {
+				this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}

@@ -18,9 +18,10 @@ namespace Melnoro.Script.Generated
 			localVar_RecoverCheckpoint = 3;
 			__local__.point_908fccea_4de8_4f1b_8c42_363cfc877bb1_Wait(sender, null);
 			__local__.point_a36062cb_24ba_4c43_b6bb_62a42b15a164_In(sender, null);
-			// The EventArg slot must be filled before playing ho, which reads it.
+			// The EventArg slot must be filled before playing
+			// sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB, which reads it.
 			_GlobalVariables_.EventArg2 = "QTE_02_FistInteraction";
-			if (ho != null) {((ISequence)ho).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
+			if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null) {((ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
 			// Fail recovery is armed only after the QTE_02 fist interaction has been started.
 			localVar_FAIL_RECOVERY = true;
 		}
@@ -31,7 +32,7 @@ namespace Melnoro.Script.Generated
 		public void point_a94673dd_f797_456d_aae6_20fe4362e4b3_Set([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 		{
 			_GlobalVariables_.EventArg3 = "QTE_01_LTFistInteraction";
-			if (hn != null) {((ISequence)hn).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
+			if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC != null) {((ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
 		}
 		public void point_d4d43328_9ff1_43dc_9a0a_4aeb1d1fdf64_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 		{
@@ -46,7 +47,7 @@ namespace Melnoro.Script.Generated
 				{
 					if (localVar_AnyPlatformRaised)
 					{
-						if (hk != null) {((ISequence)hk).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
+						if (sceneVar_Catacomb_Lair_TalkCordelia_LeverMiddle_WillNotEngage != null) {((ISequence)sceneVar_Catacomb_Lair_TalkCordelia_LeverMiddle_WillNotEngage).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
 					}
 					else
 					{
@@ -113,12 +114,12 @@ namespace Melnoro.Script.Generated
 		public void point_262e346c_2cbf_4f04_a533_5fd1fd9d84d9_Set([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 		{
 			_GlobalVariables_.EventArg2 = "QTE_01_RTArmInteraction";
-			if (hm != null) {((ISequence)hm).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
+			if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null) {((ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
 		}
 		public void point_b03b8c26_8d0c_4e39_adba_0f35e795b583_Set([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 		{
 			_GlobalVariables_.EventArg1 = "QTE_01_FaceInteraction2";
-			if (hl != null) {((ISequence)hl).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
+			if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null) {((ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
 		}
 		public void point_cbec81b9_f48c_4982_9a57_9a9629257adb_Set([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 		{
@@ -174,20 +175,21 @@ __local__.point_ee1263ce_d128_49c0_bece_395b1709a493_Set(sender, null);}
 			// sequences depend on it.
 			localVar_FAIL_04 = false;
 			if (sceneVar_Catacomb_Lair_KeithFight_QTE_KickFAIL != null) {((ISequence)sceneVar_Catacomb_Lair_KeithFight_QTE_KickFAIL).Play(new SequenceEnded(point_e26f2485_aed8_4b6a_8279_b92e5087dbe4_After));
-if (il != null) {((ISequence)il).Play(null); } else { Debug.Log("Play Sequence: null sequence");}} else { Debug.Log("Play Sequence: null sequence");
-if (il != null) {((ISequence)il).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
+if (sceneVar_Catacomb_Lair_HideAllFightInts != null) {((ISequence)sceneVar_Catacomb_Lair_HideAllFightInts).Play(null); } else { Debug.Log("Play Sequence: null sequence");}} else { Debug.Log("Play Sequence: null sequence");
+if (sceneVar_Catacomb_Lair_HideAllFightInts != null) {((ISequence)sceneVar_Catacomb_Lair_HideAllFightInts).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
 // When the kick-fail sequence is missing, this branch runs the whole checkpoint-4 recovery inline,
 // since no SequenceEnded callback will fire to continue the flow. When it is present, only the
-// kick-fail scene and il play here, and the rest is left to the callback.
+// kick-fail scene and sceneVar_Catacomb_Lair_HideAllFightInts play here, and the rest is left to
+// the callback.
 if (sceneVar_Catacomb_Lair_KeithFight_QTE_04_FAIL != null) {((ISequence)sceneVar_Catacomb_Lair_KeithFight_QTE_04_FAIL).Play(null); localVar_RecoverCheckpoint = 4;
 __local__.point_c8c2c4eb_1bdf_4eef_9299_2010c2daf659_In(sender, null);
 __local__.point_921cb0f6_0537_482f_a553_af9bd29a6070_In(sender, null);
 _GlobalVariables_.EventArg3 = "QTE_03_GroinInteraction";
-if (hu != null) {((ISequence)hu).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
+if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC != null) {((ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
 _GlobalVariables_.EventArg2 = "QTE_03_KneeInteraction";
-if (hv != null) {((ISequence)hv).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
+if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null) {((ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
 _GlobalVariables_.EventArg1 = "QTE_03_ToesInteraction";
-if (ht != null) {((ISequence)ht).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
+if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null) {((ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
 // Each missing sequence falls through to the next step immediately. If ALLOFF is missing, RECOVERY
 // plays next, and if that is missing too, the wait and the recover fist and face interactions run
 // at once instead of after a callback.
@@ -195,27 +197,27 @@ if (sceneVar_Catacomb_Lair_KeithFight_ALLOFF != null) {((ISequence)sceneVar_Cata
 if (sceneVar_Catacomb_Lair_KeithFight_RECOVERY != null) {((ISequence)sceneVar_Catacomb_Lair_KeithFight_RECOVERY).Play(new SequenceEnded(point_d601391d_44c5_430c_af07_aab83feb0cc2_After)); } else { Debug.Log("Play Sequence: null sequence");
 __local__.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
 _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-if (ih != null) {((ISequence)ih).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
+if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null) {((ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
 _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-if (ig != null) {((ISequence)ig).Play(null); } else { Debug.Log("Play Sequence: null sequence");}}}
+if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null) {((ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null); } else { Debug.Log("Play Sequence: null sequence");}}}
 // This duplicates the block above so that a missing QTE_04_FAIL sequence still sets checkpoint 4
 // and starts the recovery interactions.
 localVar_Stopwatch = 8;} else { Debug.Log("Play Sequence: null sequence"); localVar_RecoverCheckpoint = 4;
 __local__.point_c8c2c4eb_1bdf_4eef_9299_2010c2daf659_In(sender, null);
 __local__.point_921cb0f6_0537_482f_a553_af9bd29a6070_In(sender, null);
 _GlobalVariables_.EventArg3 = "QTE_03_GroinInteraction";
-if (hu != null) {((ISequence)hu).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
+if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC != null) {((ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
 _GlobalVariables_.EventArg2 = "QTE_03_KneeInteraction";
-if (hv != null) {((ISequence)hv).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
+if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null) {((ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
 _GlobalVariables_.EventArg1 = "QTE_03_ToesInteraction";
-if (ht != null) {((ISequence)ht).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
+if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null) {((ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
 if (sceneVar_Catacomb_Lair_KeithFight_ALLOFF != null) {((ISequence)sceneVar_Catacomb_Lair_KeithFight_ALLOFF).Play(new SequenceEnded(point_03aebd87_0727_49b6_9396_2bc6261c545a_After)); } else { Debug.Log("Play Sequence: null sequence");
 if (sceneVar_Catacomb_Lair_KeithFight_RECOVERY != null) {((ISequence)sceneVar_Catacomb_Lair_KeithFight_RECOVERY).Play(new SequenceEnded(point_d601391d_44c5_430c_af07_aab83feb0cc2_After)); } else { Debug.Log("Play Sequence: null sequence");
 __local__.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
 _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-if (ih != null) {((ISequence)ih).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
+if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null) {((ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null); } else { Debug.Log("Play Sequence: null sequence");}
 _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-if (ig != null) {((ISequence)ig).Play(null); } else { Debug.Log("Play Sequence: null sequence");}}}
+if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null) {((ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null); } else { Debug.Log("Play Sequence: null sequence");}}}
 // Reached on both paths through this method: the stopwatch is set to 8 whether or not the QTE_04
 // failure sequence was present, after the checkpoint-4 recovery steps have been started.
 localVar_Stopwatch = 8;}

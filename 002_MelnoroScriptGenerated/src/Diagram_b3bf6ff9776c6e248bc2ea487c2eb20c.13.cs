@@ -224,9 +224,9 @@ namespace Melnoro.Script.Generated
           // Checkpoint, recovery and stopwatch setup are left to its completion handler. Without
           // the cutscene, that setup runs inline below.
           sceneVar_Catacomb_Lair_KeithFight_QTE_KickFAIL.Play(new SequenceEnded(diagram_b3bf6ff9776c6e248bc2ea487c2eb20c.point_e26f2485_aed8_4b6a_8279_b92e5087dbe4_After));
-          if (il != null)
+          if (sceneVar_Catacomb_Lair_HideAllFightInts != null)
           {
-            il.Play();
+            sceneVar_Catacomb_Lair_HideAllFightInts.Play();
           }
           else
           {
@@ -236,9 +236,9 @@ namespace Melnoro.Script.Generated
         else
         {
           Debug.Log("Play Sequence: null sequence");
-          if (il != null)
+          if (sceneVar_Catacomb_Lair_HideAllFightInts != null)
           {
-            il.Play();
+            sceneVar_Catacomb_Lair_HideAllFightInts.Play();
           }
           else
           {
@@ -255,27 +255,27 @@ namespace Melnoro.Script.Generated
             // Each EventArg slot is set just before its event sequence plays. The sequence reads
             // the slot when it starts, so keep each assignment right above its Play call.
             _GlobalVariables_.EventArg3 = "QTE_03_GroinInteraction";
-            if (hu != null)
+            if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC != null)
             {
-              hu.Play();
+              sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC.Play();
             }
             else
             {
               Debug.Log("Play Sequence: null sequence");
             }
             _GlobalVariables_.EventArg2 = "QTE_03_KneeInteraction";
-            if (hv != null)
+            if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null)
             {
-              hv.Play();
+              sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB.Play();
             }
             else
             {
               Debug.Log("Play Sequence: null sequence");
             }
             _GlobalVariables_.EventArg1 = "QTE_03_ToesInteraction";
-            if (ht != null)
+            if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null)
             {
-              ht.Play();
+              sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA.Play();
             }
             else
             {
@@ -300,18 +300,18 @@ namespace Melnoro.Script.Generated
                 Debug.Log("Play Sequence: null sequence");
                 diagram_b3bf6ff9776c6e248bc2ea487c2eb20c.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
                 _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-                if (ih != null)
+                if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                 {
-                  ih.Play();
+                  sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play();
                 }
                 else
                 {
                   Debug.Log("Play Sequence: null sequence");
                 }
                 _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-                if (ig != null)
+                if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                 {
-                  ig.Play();
+                  sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play();
                 }
                 else
                 {
@@ -330,27 +330,27 @@ namespace Melnoro.Script.Generated
             diagram_b3bf6ff9776c6e248bc2ea487c2eb20c.point_c8c2c4eb_1bdf_4eef_9299_2010c2daf659_In(sender, null);
             diagram_b3bf6ff9776c6e248bc2ea487c2eb20c.point_921cb0f6_0537_482f_a553_af9bd29a6070_In(sender, null);
             _GlobalVariables_.EventArg3 = "QTE_03_GroinInteraction";
-            if (hu != null)
+            if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC != null)
             {
-              hu.Play();
+              sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC.Play();
             }
             else
             {
               Debug.Log("Play Sequence: null sequence");
             }
             _GlobalVariables_.EventArg2 = "QTE_03_KneeInteraction";
-            if (hv != null)
+            if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null)
             {
-              hv.Play();
+              sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB.Play();
             }
             else
             {
               Debug.Log("Play Sequence: null sequence");
             }
             _GlobalVariables_.EventArg1 = "QTE_03_ToesInteraction";
-            if (ht != null)
+            if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null)
             {
-              ht.Play();
+              sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA.Play();
             }
             else
             {
@@ -372,18 +372,18 @@ namespace Melnoro.Script.Generated
                 Debug.Log("Play Sequence: null sequence");
                 diagram_b3bf6ff9776c6e248bc2ea487c2eb20c.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
                 _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-                if (ih != null)
+                if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                 {
-                  ih.Play();
+                  sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play();
                 }
                 else
                 {
                   Debug.Log("Play Sequence: null sequence");
                 }
                 _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-                if (ig != null)
+                if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                 {
-                  ig.Play();
+                  sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play();
                 }
                 else
                 {
@@ -420,18 +420,18 @@ namespace Melnoro.Script.Generated
         diagram_b3bf6ff9776c6e248bc2ea487c2eb20c.point_908fccea_4de8_4f1b_8c42_363cfc877bb1_Wait(sender, null);
         diagram_b3bf6ff9776c6e248bc2ea487c2eb20c.point_12f858d2_70c6_42e2_8807_d01a0f4afc47_In(sender, null);
         _GlobalVariables_.EventArg3 = "QTE_03_GroinInteraction";
-        if (hq != null)
+        if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null)
         {
-          hq.Play();
+          sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC.Play();
         }
         else
         {
           Debug.Log("Play Sequence: null sequence");
         }
         _GlobalVariables_.EventArg2 = "QTE_03_KneeInteraction";
-        if (hr != null)
+        if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
         {
-          hr.Play();
+          sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play();
         }
         else
         {
@@ -441,9 +441,9 @@ namespace Melnoro.Script.Generated
         // so keep this order.
         diagram_b3bf6ff9776c6e248bc2ea487c2eb20c.point_ce3591ac_2085_4759_b722_b378c7c96f74_In(sender, null);
         _GlobalVariables_.EventArg1 = "QTE_03_ToesInteraction";
-        if (hs != null)
+        if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
         {
-          hs.Play();
+          sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play();
         }
         else
         {
@@ -466,18 +466,18 @@ namespace Melnoro.Script.Generated
       diagram_b3bf6ff9776c6e248bc2ea487c2eb20c.point_908fccea_4de8_4f1b_8c42_363cfc877bb1_Wait(sender, null);
       diagram_b3bf6ff9776c6e248bc2ea487c2eb20c.point_12f858d2_70c6_42e2_8807_d01a0f4afc47_In(sender, null);
       _GlobalVariables_.EventArg3 = "QTE_03_GroinInteraction";
-      if (hq != null)
+      if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null)
       {
-        hq.Play();
+        sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC.Play();
       }
       else
       {
         Debug.Log("Play Sequence: null sequence");
       }
       _GlobalVariables_.EventArg2 = "QTE_03_KneeInteraction";
-      if (hr != null)
+      if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
       {
-        hr.Play();
+        sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play();
       }
       else
       {
@@ -485,9 +485,9 @@ namespace Melnoro.Script.Generated
       }
       diagram_b3bf6ff9776c6e248bc2ea487c2eb20c.point_ce3591ac_2085_4759_b722_b378c7c96f74_In(sender, null);
       _GlobalVariables_.EventArg1 = "QTE_03_ToesInteraction";
-      if (hs != null)
+      if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
       {
-        hs.Play();
+        sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play();
       }
       else
       {
@@ -586,9 +586,9 @@ namespace Melnoro.Script.Generated
     public void point_67526e81_ddba_432a_8c2c_1fdf9cfee8fa_Set([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
       _GlobalVariables_.EventArg2 = "QTE_02_FistInteraction";
-      if (hp != null)
+      if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null)
       {
-        hp.Play();
+        sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB.Play();
       }
       else
       {

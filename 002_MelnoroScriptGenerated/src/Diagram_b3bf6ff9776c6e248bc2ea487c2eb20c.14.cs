@@ -22,14 +22,14 @@ Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
                 // Play is called. So the argument has to be assigned just before its own Play, and
                 // the two slots must not be swapped.
                 _GlobalVariables_.EventArg2 = "QTE_04_HeadInteraction";
-                if ( this.hz != null ) {
-                    this.hz.Play(null);
+                if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null ) {
+                    this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB.Play(null);
                 } else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
                 _GlobalVariables_.EventArg1 = "QTE_04_KneeInteraction";
-                if ( this.hy != null ) {
-                    this.hy.Play(null);
+                if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null ) {
+                    this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA.Play(null);
                 } else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
@@ -50,14 +50,14 @@ Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
                         // it, matching what the RECOVERY After callback would otherwise lead to.
                         script.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
                         _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-                        if ( this.ih != null ) {
-                            this.ih.Play(null);
+                        if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null ) {
+                            this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
                         } else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                         }
                         _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-                        if ( this.ig != null ) {
-                            this.ig.Play(null);
+                        if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null ) {
+                            this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
                         } else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                         }
@@ -73,14 +73,14 @@ Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
                 script.point_67662c14_0f2b_4519_910b_fef6751798ab_In(sender, null);
                 script.point_1fc9c01f_dff7_48ba_8288_3a0d1cfe2814_In(sender, null);
                 _GlobalVariables_.EventArg2 = "QTE_04_HeadInteraction";
-                if ( this.hz != null ) {
-                    this.hz.Play(null);
+                if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null ) {
+                    this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB.Play(null);
                 } else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
                 _GlobalVariables_.EventArg1 = "QTE_04_KneeInteraction";
-                if ( this.hy != null ) {
-                    this.hy.Play(null);
+                if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null ) {
+                    this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA.Play(null);
                 } else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
@@ -94,14 +94,14 @@ Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         script.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
                         _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-                        if ( this.ih != null ) {
-                            this.ih.Play(null);
+                        if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null ) {
+                            this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
                         } else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                         }
                         _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-                        if ( this.ig != null ) {
-                            this.ig.Play(null);
+                        if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null ) {
+                            this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
                         } else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                         }
@@ -138,8 +138,8 @@ Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
                 script.point_4f4ac824_242c_45cd_9786_06b27d1b7664_In(sender, null);
             } else if ( this.localVar_AnyPlatformRaised ) {
                 // Another platform is up. Only the refusal sequence plays, and no state changes.
-                if ( this.hg != null ) {
-                    this.hg.Play(null);
+                if ( this.sceneVar_Catacomb_Lair_TalkCordelia_Button1_CantMove != null ) {
+                    this.sceneVar_Catacomb_Lair_TalkCordelia_Button1_CantMove.Play(null);
                 } else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
@@ -184,14 +184,14 @@ Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
                     script.point_67662c14_0f2b_4519_910b_fef6751798ab_In(sender, null);
                     script.point_1fc9c01f_dff7_48ba_8288_3a0d1cfe2814_In(sender, null);
                     _GlobalVariables_.EventArg2 = "QTE_04_HeadInteraction";
-                    if ( this.hz != null ) {
-                        this.hz.Play(null);
+                    if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null ) {
+                        this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB.Play(null);
                     } else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                     }
                     _GlobalVariables_.EventArg1 = "QTE_04_KneeInteraction";
-                    if ( this.hy != null ) {
-                        this.hy.Play(null);
+                    if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null ) {
+                        this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA.Play(null);
                     } else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                     }
@@ -205,14 +205,14 @@ Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                             script.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
                             _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-                            if ( this.ih != null ) {
-                                this.ih.Play(null);
+                            if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null ) {
+                                this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
                             } else {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                             }
                             _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-                            if ( this.ig != null ) {
-                                this.ig.Play(null);
+                            if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null ) {
+                                this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
                             } else {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                             }
@@ -225,14 +225,14 @@ Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
                     script.point_67662c14_0f2b_4519_910b_fef6751798ab_In(sender, null);
                     script.point_1fc9c01f_dff7_48ba_8288_3a0d1cfe2814_In(sender, null);
                     _GlobalVariables_.EventArg2 = "QTE_04_HeadInteraction";
-                    if ( this.hz != null ) {
-                        this.hz.Play(null);
+                    if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null ) {
+                        this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB.Play(null);
                     } else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                     }
                     _GlobalVariables_.EventArg1 = "QTE_04_KneeInteraction";
-                    if ( this.hy != null ) {
-                        this.hy.Play(null);
+                    if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null ) {
+                        this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA.Play(null);
                     } else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                     }
@@ -246,14 +246,14 @@ Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                             script.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
                             _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-                            if ( this.ih != null ) {
-                                this.ih.Play(null);
+                            if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null ) {
+                                this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
                             } else {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                             }
                             _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-                            if ( this.ig != null ) {
-                                this.ig.Play(null);
+                            if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null ) {
+                                this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
                             } else {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                             }
@@ -273,16 +273,17 @@ Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
             this.localVar_FAIL_04 = false;
             if ( this.sceneVar_Catacomb_Lair_KeithFight_QTE_04_Success != null ) {
                 this.sceneVar_Catacomb_Lair_KeithFight_QTE_04_Success.Play(point_5141f6b0_b5a9_45b7_bd50_e5b320cb6be2_After);
-                // im starts alongside the Success sequence, not after it.
-                if ( this.im != null ) {
-                    this.im.Play(null);
+                // sceneVar_Catacomb_Lair_HideAllFightInts starts alongside the Success sequence,
+                // not after it.
+                if ( this.sceneVar_Catacomb_Lair_HideAllFightInts != null ) {
+                    this.sceneVar_Catacomb_Lair_HideAllFightInts.Play(null);
                 } else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
             } else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if ( this.im != null ) {
-                    this.im.Play(null);
+                if ( this.sceneVar_Catacomb_Lair_HideAllFightInts != null ) {
+                    this.sceneVar_Catacomb_Lair_HideAllFightInts.Play(null);
                 } else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
@@ -294,14 +295,14 @@ Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
                 script.point_908fccea_4de8_4f1b_8c42_363cfc877bb1_Wait(sender, null);
                 script.point_4314bbce_14f2_45f1_a402_9feb1fa04439_In(sender, null);
                 _GlobalVariables_.EventArg2 = "QTE_04_HeadInteraction";
-                if ( this.hx != null ) {
-                    this.hx.Play(null);
+                if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null ) {
+                    this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
                 } else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
                 _GlobalVariables_.EventArg1 = "QTE_04_KneeInteraction";
-                if ( this.hw != null ) {
-                    this.hw.Play(null);
+                if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null ) {
+                    this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
                 } else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
@@ -321,14 +322,14 @@ Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
             script.point_908fccea_4de8_4f1b_8c42_363cfc877bb1_Wait(sender, null);
             script.point_4314bbce_14f2_45f1_a402_9feb1fa04439_In(sender, null);
             _GlobalVariables_.EventArg2 = "QTE_04_HeadInteraction";
-            if ( this.hx != null ) {
-                this.hx.Play(null);
+            if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null ) {
+                this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
             } else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
             }
             _GlobalVariables_.EventArg1 = "QTE_04_KneeInteraction";
-            if ( this.hw != null ) {
-                this.hw.Play(null);
+            if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null ) {
+                this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
             } else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
             }
@@ -340,24 +341,24 @@ Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
         /// </summary>
         public void point_a0fe28e1_5ff7_418f_81d9_d34db0073dbd_Set(object sender, System.EventArgs args) {
             _GlobalVariables_.EventArg3 = "QTE_03_GroinInteraction";
-            if ( this.hu != null ) {
-                this.hu.Play(null);
+            if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC != null ) {
+                this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC.Play(null);
             } else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
             }
         }
         public void point_1c547353_879d_410c_b859_8413a7b8f4d9_Set(object sender, System.EventArgs args) {
             _GlobalVariables_.EventArg2 = "QTE_03_KneeInteraction";
-            if ( this.hv != null ) {
-                this.hv.Play(null);
+            if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null ) {
+                this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB.Play(null);
             } else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
             }
         }
         public void point_39b3cbc2_a02c_4b71_bdf5_3f95b54dc518_Set(object sender, System.EventArgs args) {
             _GlobalVariables_.EventArg1 = "QTE_03_ToesInteraction";
-            if ( this.ht != null ) {
-                this.ht.Play(null);
+            if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null ) {
+                this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA.Play(null);
             } else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
             }
@@ -384,8 +385,8 @@ Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
                 script.point_908fccea_4de8_4f1b_8c42_363cfc877bb1_Wait(sender, null);
                 script.point_f467da8c_a10f_425e_845c_d3bf4f50a025_In(sender, null);
                 _GlobalVariables_.EventArg1 = "QTE_05_HeadInteraction";
-                if ( this.ia != null ) {
-                    this.ia.Play(null);
+                if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null ) {
+                    this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
                 } else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
@@ -401,8 +402,8 @@ Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
             script.point_908fccea_4de8_4f1b_8c42_363cfc877bb1_Wait(sender, null);
             script.point_f467da8c_a10f_425e_845c_d3bf4f50a025_In(sender, null);
             _GlobalVariables_.EventArg1 = "QTE_05_HeadInteraction";
-            if ( this.ia != null ) {
-                this.ia.Play(null);
+            if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null ) {
+                this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
             } else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
             }
@@ -413,7 +414,8 @@ Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
 this.flow_9436f9bd_c76d_44cd_b830_fb6744a344d0_.In("ResetFailCheck");        }
         /// <summary>
         /// Stage-6 timeout check. It follows the stage-5 pattern with checkpoint 6. Only a single
-        /// interaction point, QTE_05_Head through ie, is re-armed, and FAIL_06 is left set.
+        /// interaction point, QTE_05_Head through
+        /// sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA, is re-armed, and FAIL_06 is left set.
         /// </summary>
         public void point_5d7adf26_14bc_42e3_af6b_5869dc7adeea_In(object sender, System.EventArgs args) {
 Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
@@ -425,8 +427,8 @@ Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
                     script.point_dab67b9f_8fd3_475e_adf6_ee10fe4899da_In(sender, null);
                     script.point_93dee869_0da8_4000_b9f5_93286ce1bcf3_In(sender, null);
                     _GlobalVariables_.EventArg1 = "QTE_05_HeadInteraction";
-                    if ( this.ie != null ) {
-                        this.ie.Play(null);
+                    if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null ) {
+                        this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA.Play(null);
                     } else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                     }
@@ -440,14 +442,14 @@ Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                             script.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
                             _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-                            if ( this.ih != null ) {
-                                this.ih.Play(null);
+                            if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null ) {
+                                this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
                             } else {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                             }
                             _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-                            if ( this.ig != null ) {
-                                this.ig.Play(null);
+                            if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null ) {
+                                this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
                             } else {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                             }
@@ -460,8 +462,8 @@ Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
                     script.point_dab67b9f_8fd3_475e_adf6_ee10fe4899da_In(sender, null);
                     script.point_93dee869_0da8_4000_b9f5_93286ce1bcf3_In(sender, null);
                     _GlobalVariables_.EventArg1 = "QTE_05_HeadInteraction";
-                    if ( this.ie != null ) {
-                        this.ie.Play(null);
+                    if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null ) {
+                        this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA.Play(null);
                     } else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                     }
@@ -475,14 +477,14 @@ Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                             script.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
                             _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-                            if ( this.ih != null ) {
-                                this.ih.Play(null);
+                            if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null ) {
+                                this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
                             } else {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                             }
                             _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-                            if ( this.ig != null ) {
-                                this.ig.Play(null);
+                            if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null ) {
+                                this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
                             } else {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                             }
@@ -498,16 +500,16 @@ Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c script = this;
         /// </summary>
         public void point_7fc156fd_1df0_4bf0_9e32_dd21ecf5d56f_Set(object sender, System.EventArgs args) {
             _GlobalVariables_.EventArg2 = "QTE_04_HeadInteraction";
-            if ( this.hz != null ) {
-                this.hz.Play(null);
+            if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null ) {
+                this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB.Play(null);
             } else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
             }
         }
         public void point_f2707109_4919_4691_9138_45762a66f3cc_Set(object sender, System.EventArgs args) {
             _GlobalVariables_.EventArg1 = "QTE_04_KneeInteraction";
-            if ( this.hy != null ) {
-                this.hy.Play(null);
+            if ( this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null ) {
+                this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA.Play(null);
             } else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
             }

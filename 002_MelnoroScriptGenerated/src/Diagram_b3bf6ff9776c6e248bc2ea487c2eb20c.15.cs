@@ -8,8 +8,10 @@ namespace Melnoro.Script.Generated
   {
     /// <summary>
     /// Toggles the middle trap platform. The checks run in a fixed order: a raised middle platform
-    /// is lowered first. If another platform is raised, hf plays instead. If the chain is locked,
-    /// hj plays. The middle platform is raised only when none of these hold.
+    /// is lowered first. If another platform is raised,
+    /// sceneVar_Catacomb_Lair_TalkCordelia_Button1_CantMove plays instead. If the chain is locked,
+    /// sceneVar_Catacomb_Lair_Controls_Button_ChainLocked plays. The middle platform is raised only
+    /// when none of these hold.
     /// </summary>
     public void point_cb5017bf_eb88_42aa_8b41_7256341cba04_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
     {
@@ -33,9 +35,9 @@ namespace Melnoro.Script.Generated
       else
         if (localVar_AnyPlatformRaised)
         {
-          if (hf != null)
+          if (sceneVar_Catacomb_Lair_TalkCordelia_Button1_CantMove != null)
           {
-            hf.Play(null);
+            sceneVar_Catacomb_Lair_TalkCordelia_Button1_CantMove.Play(null);
           }
           else
           {
@@ -48,9 +50,9 @@ namespace Melnoro.Script.Generated
             // Only EventArg4 is set here. EventArg1 keeps whatever value an earlier step left in
             // it.
             _GlobalVariables_.EventArg4 = "MPlatform_Button_CTRL";
-            if (hj != null)
+            if (sceneVar_Catacomb_Lair_Controls_Button_ChainLocked != null)
             {
-              hj.Play(null);
+              sceneVar_Catacomb_Lair_Controls_Button_ChainLocked.Play(null);
             }
             else
             {
@@ -77,9 +79,9 @@ namespace Melnoro.Script.Generated
     public void point_3431590b_08b4_4c76_8856_ae459d3c686f_Set([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
     {
       _GlobalVariables_.EventArg1 = "QTE_05_HeadInteraction";
-      if (ie != null)
+      if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null)
       {
-        ie.Play(null);
+        sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA.Play(null);
       }
       else
       {
@@ -102,9 +104,9 @@ namespace Melnoro.Script.Generated
       Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c _this = this;
       localVar_FAIL_06 = false;
       _GlobalVariables_.EventArg1 = "QTE_05_HeadInteraction";
-      if (ie != null)
+      if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null)
       {
-        ie.Play(null);
+        sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA.Play(null);
       }
       else
       {
@@ -242,15 +244,15 @@ namespace Melnoro.Script.Generated
       Diagram_b3bf6ff9776c6e248bc2ea487c2eb20c _this = this;
       if (localVar_FAIL_RECOVERY)
       {
-        // All four branches below differ only in whether RECOVERY_FAIL and ik are null. Each
-        // present sequence plays with no completion handler, so the steps after it do not wait for
-        // it.
+        // All four branches below differ only in whether RECOVERY_FAIL and
+        // sceneVar_Catacomb_Lair_HideAllFightInts are null. Each present sequence plays with no
+        // completion handler, so the steps after it do not wait for it.
         if (sceneVar_Catacomb_Lair_KeithFight_RECOVERY_FAIL != null)
         {
           sceneVar_Catacomb_Lair_KeithFight_RECOVERY_FAIL.Play(null);
-          if (ik != null)
+          if (sceneVar_Catacomb_Lair_HideAllFightInts != null)
           {
-            ik.Play(null);
+            sceneVar_Catacomb_Lair_HideAllFightInts.Play(null);
             if (sceneVar_Catacomb_Lair_KeithFight_FAILPunched != null)
             {
               // FAILPunched hands off to its completion handler. The knife game-over sequence is
@@ -321,9 +323,9 @@ namespace Melnoro.Script.Generated
         else
         {
           Debug.Log("Play Sequence: null sequence");
-          if (ik != null)
+          if (sceneVar_Catacomb_Lair_HideAllFightInts != null)
           {
-            ik.Play(null);
+            sceneVar_Catacomb_Lair_HideAllFightInts.Play(null);
             if (sceneVar_Catacomb_Lair_KeithFight_FAILPunched != null)
             {
               sceneVar_Catacomb_Lair_KeithFight_FAILPunched.Play(point_4e970276_3923_47a1_bc5b_0f84c765ceef_After);
@@ -402,9 +404,9 @@ namespace Melnoro.Script.Generated
       if (sceneVar_Catacomb_Lair_KeithFight_RECOVERY_FAIL != null)
       {
         sceneVar_Catacomb_Lair_KeithFight_RECOVERY_FAIL.Play(null);
-        if (ik != null)
+        if (sceneVar_Catacomb_Lair_HideAllFightInts != null)
         {
-          ik.Play(null);
+          sceneVar_Catacomb_Lair_HideAllFightInts.Play(null);
           if (sceneVar_Catacomb_Lair_KeithFight_FAILPunched != null)
           {
             sceneVar_Catacomb_Lair_KeithFight_FAILPunched.Play(point_4e970276_3923_47a1_bc5b_0f84c765ceef_After);
@@ -468,9 +470,9 @@ namespace Melnoro.Script.Generated
       else
       {
         Debug.Log("Play Sequence: null sequence");
-        if (ik != null)
+        if (sceneVar_Catacomb_Lair_HideAllFightInts != null)
         {
-          ik.Play(null);
+          sceneVar_Catacomb_Lair_HideAllFightInts.Play(null);
           if (sceneVar_Catacomb_Lair_KeithFight_FAILPunched != null)
           {
             sceneVar_Catacomb_Lair_KeithFight_FAILPunched.Play(point_4e970276_3923_47a1_bc5b_0f84c765ceef_After);
@@ -560,18 +562,18 @@ namespace Melnoro.Script.Generated
           // Each prompt name is stored just before its sequence plays. The fist prompt uses
           // EventArg2 and the face prompt uses EventArg1, so the two do not overwrite each other.
           _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-          if (ih != null)
+          if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
           {
-            ih.Play(null);
+            sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
           }
           else
           {
             Debug.Log("Play Sequence: null sequence");
           }
           _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-          if (ig != null)
+          if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
           {
-            ig.Play(null);
+            sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
           }
           else
           {

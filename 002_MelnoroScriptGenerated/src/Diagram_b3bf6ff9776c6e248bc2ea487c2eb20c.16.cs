@@ -24,9 +24,9 @@ namespace Melnoro.Script.Generated
             // this prompt name. The next assignment to EventArg1 replaces it, which makes the
             // order of assignment and Play matter.
             _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-            if ((object)ii != null)
+            if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null)
             {
-                ((Melnoro.Sequence.ISequence)ii).Play(null);
+                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA).Play(null);
             }
             else
             {
@@ -36,9 +36,9 @@ namespace Melnoro.Script.Generated
             // Uses EventArg2, so the fist prompt does not overwrite the face prompt set just
             // before it.
             _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-            if ((object)ij != null)
+            if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null)
             {
-                ((Melnoro.Sequence.ISequence)ij).Play(null);
+                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB).Play(null);
             }
             else
             {
@@ -74,9 +74,9 @@ namespace Melnoro.Script.Generated
                     // before the start scene plays, using EventArg1–3 for arm, chest and face.
                     localVar_FAIL_01 = true;
                     _GlobalVariables_.EventArg1 = "QTE_01_LTArmInteraction";
-                    if ((object)id != null)
+                    if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                     {
-                        ((Melnoro.Sequence.ISequence)id).Play(null);
+                        ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
                     }
                     else
                     {
@@ -84,9 +84,9 @@ namespace Melnoro.Script.Generated
                     }
 
                     _GlobalVariables_.EventArg2 = "QTE_01_ChestInteraction";
-                    if ((object)ic != null)
+                    if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                     {
-                        ((Melnoro.Sequence.ISequence)ic).Play(null);
+                        ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
                     }
                     else
                     {
@@ -94,9 +94,9 @@ namespace Melnoro.Script.Generated
                     }
 
                     _GlobalVariables_.EventArg3 = "QTE_01_FaceInteraction1";
-                    if ((object)ib != null)
+                    if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null)
                     {
-                        ((Melnoro.Sequence.ISequence)ib).Play(null);
+                        ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC).Play(null);
                     }
                     else
                     {
@@ -114,9 +114,9 @@ namespace Melnoro.Script.Generated
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         _GlobalVariables_.EventArg1 = "QTE_01_LTArmInteraction";
-                        if ((object)id != null)
+                        if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                         {
-                            ((Melnoro.Sequence.ISequence)id).Play(null);
+                            ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
                         }
                         else
                         {
@@ -124,9 +124,9 @@ namespace Melnoro.Script.Generated
                         }
 
                         _GlobalVariables_.EventArg2 = "QTE_01_ChestInteraction";
-                        if ((object)ic != null)
+                        if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                         {
-                            ((Melnoro.Sequence.ISequence)ic).Play(null);
+                            ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
                         }
                         else
                         {
@@ -134,9 +134,9 @@ namespace Melnoro.Script.Generated
                         }
 
                         _GlobalVariables_.EventArg3 = "QTE_01_FaceInteraction1";
-                        if ((object)ib != null)
+                        if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null)
                         {
-                            ((Melnoro.Sequence.ISequence)ib).Play(null);
+                            ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC).Play(null);
                         }
                         else
                         {
@@ -254,9 +254,9 @@ namespace Melnoro.Script.Generated
                             go.point_a36062cb_24ba_4c43_b6bb_62a42b15a164_In(sender, null);
                             // Stage 3 arms only one prompt, the fist prompt on EventArg2.
                             _GlobalVariables_.EventArg2 = "QTE_02_FistInteraction";
-                            if ((object)ho != null)
+                            if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                             {
-                                ((Melnoro.Sequence.ISequence)ho).Play(null);
+                                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
                             }
                             else
                             {
@@ -290,9 +290,9 @@ namespace Melnoro.Script.Generated
                             // The stage-4 prompts are armed as groin (Arg3), knee (Arg2) and toes
                             // (Arg1). A flow point sits between knee and toes.
                             _GlobalVariables_.EventArg3 = "QTE_03_GroinInteraction";
-                            if ((object)hq != null)
+                            if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null)
                             {
-                                ((Melnoro.Sequence.ISequence)hq).Play(null);
+                                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC).Play(null);
                             }
                             else
                             {
@@ -300,9 +300,9 @@ namespace Melnoro.Script.Generated
                             }
 
                             _GlobalVariables_.EventArg2 = "QTE_03_KneeInteraction";
-                            if ((object)hr != null)
+                            if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                             {
-                                ((Melnoro.Sequence.ISequence)hr).Play(null);
+                                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
                             }
                             else
                             {
@@ -311,9 +311,9 @@ namespace Melnoro.Script.Generated
 
                             go.point_ce3591ac_2085_4759_b722_b378c7c96f74_In(sender, null);
                             _GlobalVariables_.EventArg1 = "QTE_03_ToesInteraction";
-                            if ((object)hs != null)
+                            if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                             {
-                                ((Melnoro.Sequence.ISequence)hs).Play(null);
+                                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
                             }
                             else
                             {
@@ -339,12 +339,12 @@ namespace Melnoro.Script.Generated
                             {
                                 ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_QTE_04_Success).Play(new Melnoro.Sequence.SequenceEnded(point_5141f6b0_b5a9_45b7_bd50_e5b320cb6be2_After))
                                 ;
-                                // Unlike the other stages, im plays on both paths, immediately
-                                // after the success scene is started or right after the
-                                // missing-scene log.
-                                if ((object)im != null)
+                                // Unlike the other stages, sceneVar_Catacomb_Lair_HideAllFightInts
+                                // plays on both paths, immediately after the success scene is
+                                // started or right after the missing-scene log.
+                                if ((object)sceneVar_Catacomb_Lair_HideAllFightInts != null)
                                 {
-                                    ((Melnoro.Sequence.ISequence)im).Play(null);
+                                    ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_HideAllFightInts).Play(null);
                                 }
                                 else
                                 {
@@ -355,9 +355,9 @@ namespace Melnoro.Script.Generated
                             else
                             {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                if ((object)im != null)
+                                if ((object)sceneVar_Catacomb_Lair_HideAllFightInts != null)
                                 {
-                                    ((Melnoro.Sequence.ISequence)im).Play(null);
+                                    ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_HideAllFightInts).Play(null);
                                 }
                                 else
                                 {
@@ -372,9 +372,9 @@ namespace Melnoro.Script.Generated
                                 // Stage 5 arms the head prompt on EventArg2 and the knee prompt on
                                 // EventArg1.
                                 _GlobalVariables_.EventArg2 = "QTE_04_HeadInteraction";
-                                if ((object)hx != null)
+                                if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                                 {
-                                    ((Melnoro.Sequence.ISequence)hx).Play(null);
+                                    ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
                                 }
                                 else
                                 {
@@ -382,9 +382,9 @@ namespace Melnoro.Script.Generated
                                 }
 
                                 _GlobalVariables_.EventArg1 = "QTE_04_KneeInteraction";
-                                if ((object)hw != null)
+                                if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                                 {
-                                    ((Melnoro.Sequence.ISequence)hw).Play(null);
+                                    ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
                                 }
                                 else
                                 {
@@ -421,9 +421,9 @@ namespace Melnoro.Script.Generated
                                 go.point_f467da8c_a10f_425e_845c_d3bf4f50a025_In(sender, null);
                                 // Stage 6 arms a single head prompt on EventArg1.
                                 _GlobalVariables_.EventArg1 = "QTE_05_HeadInteraction";
-                                if ((object)ia != null)
+                                if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                                 {
-                                    ((Melnoro.Sequence.ISequence)ia).Play(null);
+                                    ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
                                 }
                                 else
                                 {
@@ -459,9 +459,9 @@ namespace Melnoro.Script.Generated
             {
                 localVar_FAIL_01 = true;
                 _GlobalVariables_.EventArg1 = "QTE_01_LTArmInteraction";
-                if ((object)id != null)
+                if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                 {
-                    ((Melnoro.Sequence.ISequence)id).Play(null);
+                    ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
                 }
                 else
                 {
@@ -469,9 +469,9 @@ namespace Melnoro.Script.Generated
                 }
 
                 _GlobalVariables_.EventArg2 = "QTE_01_ChestInteraction";
-                if ((object)ic != null)
+                if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                 {
-                    ((Melnoro.Sequence.ISequence)ic).Play(null);
+                    ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
                 }
                 else
                 {
@@ -479,9 +479,9 @@ namespace Melnoro.Script.Generated
                 }
 
                 _GlobalVariables_.EventArg3 = "QTE_01_FaceInteraction1";
-                if ((object)ib != null)
+                if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null)
                 {
-                    ((Melnoro.Sequence.ISequence)ib).Play(null);
+                    ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC).Play(null);
                 }
                 else
                 {
@@ -499,9 +499,9 @@ namespace Melnoro.Script.Generated
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     _GlobalVariables_.EventArg1 = "QTE_01_LTArmInteraction";
-                    if ((object)id != null)
+                    if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                     {
-                        ((Melnoro.Sequence.ISequence)id).Play(null);
+                        ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
                     }
                     else
                     {
@@ -509,9 +509,9 @@ namespace Melnoro.Script.Generated
                     }
 
                     _GlobalVariables_.EventArg2 = "QTE_01_ChestInteraction";
-                    if ((object)ic != null)
+                    if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                     {
-                        ((Melnoro.Sequence.ISequence)ic).Play(null);
+                        ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
                     }
                     else
                     {
@@ -519,9 +519,9 @@ namespace Melnoro.Script.Generated
                     }
 
                     _GlobalVariables_.EventArg3 = "QTE_01_FaceInteraction1";
-                    if ((object)ib != null)
+                    if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null)
                     {
-                        ((Melnoro.Sequence.ISequence)ib).Play(null);
+                        ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC).Play(null);
                     }
                     else
                     {
@@ -624,9 +624,9 @@ namespace Melnoro.Script.Generated
                         go.point_908fccea_4de8_4f1b_8c42_363cfc877bb1_Wait(sender, null);
                         go.point_a36062cb_24ba_4c43_b6bb_62a42b15a164_In(sender, null);
                         _GlobalVariables_.EventArg2 = "QTE_02_FistInteraction";
-                        if ((object)ho != null)
+                        if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                         {
-                            ((Melnoro.Sequence.ISequence)ho).Play(null);
+                            ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
                         }
                         else
                         {
@@ -658,9 +658,9 @@ namespace Melnoro.Script.Generated
                         go.point_908fccea_4de8_4f1b_8c42_363cfc877bb1_Wait(sender, null);
                         go.point_12f858d2_70c6_42e2_8807_d01a0f4afc47_In(sender, null);
                         _GlobalVariables_.EventArg3 = "QTE_03_GroinInteraction";
-                        if ((object)hq != null)
+                        if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null)
                         {
-                            ((Melnoro.Sequence.ISequence)hq).Play(null);
+                            ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC).Play(null);
                         }
                         else
                         {
@@ -668,9 +668,9 @@ namespace Melnoro.Script.Generated
                         }
 
                         _GlobalVariables_.EventArg2 = "QTE_03_KneeInteraction";
-                        if ((object)hr != null)
+                        if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                         {
-                            ((Melnoro.Sequence.ISequence)hr).Play(null);
+                            ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
                         }
                         else
                         {
@@ -679,9 +679,9 @@ namespace Melnoro.Script.Generated
 
                         go.point_ce3591ac_2085_4759_b722_b378c7c96f74_In(sender, null);
                         _GlobalVariables_.EventArg1 = "QTE_03_ToesInteraction";
-                        if ((object)hs != null)
+                        if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                         {
-                            ((Melnoro.Sequence.ISequence)hs).Play(null);
+                            ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
                         }
                         else
                         {
@@ -697,8 +697,8 @@ namespace Melnoro.Script.Generated
                 if (4 < diverge_14a1b4a6_21ed_48be_bd23_40d99c652ec8_out)
                 {
                     int diverge_b538fc65_93a6_41c2_8c6e_e67454832b76_out = localVar_RecoverCheckpoint;
-                    // Checkpoint 5 replays the stage-4 success scene and resumes stage 5. im plays
-                    // on both paths.
+                    // Checkpoint 5 replays the stage-4 success scene and resumes stage 5.
+                    // sceneVar_Catacomb_Lair_HideAllFightInts plays on both paths.
                     if (6 > diverge_b538fc65_93a6_41c2_8c6e_e67454832b76_out)
                     {
                         localVar_FAIL_05 = true;
@@ -707,9 +707,9 @@ namespace Melnoro.Script.Generated
                         {
                             ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_QTE_04_Success).Play(new Melnoro.Sequence.SequenceEnded(point_5141f6b0_b5a9_45b7_bd50_e5b320cb6be2_After))
                             ;
-                            if ((object)im != null)
+                            if ((object)sceneVar_Catacomb_Lair_HideAllFightInts != null)
                             {
-                                ((Melnoro.Sequence.ISequence)im).Play(null);
+                                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_HideAllFightInts).Play(null);
                             }
                             else
                             {
@@ -720,9 +720,9 @@ namespace Melnoro.Script.Generated
                         else
                         {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
-                            if ((object)im != null)
+                            if ((object)sceneVar_Catacomb_Lair_HideAllFightInts != null)
                             {
-                                ((Melnoro.Sequence.ISequence)im).Play(null);
+                                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_HideAllFightInts).Play(null);
                             }
                             else
                             {
@@ -735,9 +735,9 @@ namespace Melnoro.Script.Generated
                             go.point_908fccea_4de8_4f1b_8c42_363cfc877bb1_Wait(sender, null);
                             go.point_4314bbce_14f2_45f1_a402_9feb1fa04439_In(sender, null);
                             _GlobalVariables_.EventArg2 = "QTE_04_HeadInteraction";
-                            if ((object)hx != null)
+                            if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                             {
-                                ((Melnoro.Sequence.ISequence)hx).Play(null);
+                                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
                             }
                             else
                             {
@@ -745,9 +745,9 @@ namespace Melnoro.Script.Generated
                             }
 
                             _GlobalVariables_.EventArg1 = "QTE_04_KneeInteraction";
-                            if ((object)hw != null)
+                            if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                             {
-                                ((Melnoro.Sequence.ISequence)hw).Play(null);
+                                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
                             }
                             else
                             {
@@ -779,9 +779,9 @@ namespace Melnoro.Script.Generated
                             go.point_908fccea_4de8_4f1b_8c42_363cfc877bb1_Wait(sender, null);
                             go.point_f467da8c_a10f_425e_845c_d3bf4f50a025_In(sender, null);
                             _GlobalVariables_.EventArg1 = "QTE_05_HeadInteraction";
-                            if ((object)ia != null)
+                            if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                             {
-                                ((Melnoro.Sequence.ISequence)ia).Play(null);
+                                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
                             }
                             else
                             {

@@ -31,10 +31,6 @@ namespace Melnoro.Script.Generated {
 			// Counters restart from zero on every Reset.
 			localVar_TrapSpearsCounter=(int)0;
 			sceneVar_Catacomb_Lair_TalkEricaCordelia_CantReach=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_TalkEricaCordelia_CantReach");
-			// The short-named fields look up the same name as a sceneVar field. Each one is assigned from
-			// its own lookup, so code that uses a short-named field does not depend on the matching
-			// sceneVar field being set first.
-			hb=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_TalkEricaCordelia_CantReach");
 			localVar_ImmediateDanger=(bool)false;
 			localVar_NumbersFound=(bool)false;
 			sceneVar_HintBook_AddPage_Hint_Catacombs_Lair_2_HowDoITouch=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_Catacombs_Lair_2_HowDoITouch");
@@ -65,20 +61,15 @@ namespace Melnoro.Script.Generated {
 			localVar_CommentedOnLeftRight=(bool)false;
 			localVar_CommentedOnUpDown=(bool)false;
 			sceneVar_Catacomb_Lair_Trap_EricaFlatIdle=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_Trap_EricaFlatIdle");
-			hc=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_TalkCordelia_Button1_Look");
 			localVar_EricaLeftSideways=(bool)false;
 			localVar_TrapPlatformRightRaised=(bool)false;
-			hd=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_TalkCordelia_Button1_Look");
 			sceneVar_Catacomb_Lair_Trap_EricaTurnLeft=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_Trap_EricaTurnLeft");
-			he=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_Trap_EricaFlatIdle");
 			sceneVar_Catacomb_Lair_TalkCordelia_PushLeverUp_Button2Pressed_EricaOnRaisedPlatform=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_TalkCordelia_PushLeverUp_Button2Pressed_EricaOnRaisedPlatform");
 			sceneVar_Catacomb_Lair_TalkEricaCordelia_PushLever_Button2Pressed_EricaLeft_PulleyRight=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_TalkEricaCordelia_PushLever_Button2Pressed_EricaLeft_PulleyRight");
 			// This flag is stored on its own rather than worked out from the three platform flags.
 			// It is reset to false together with them, so all four agree right after a Reset.
 			localVar_AnyPlatformRaised=(bool)false;
 			sceneVar_Catacomb_Lair_TalkCordelia_Button1_CantMove=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_TalkCordelia_Button1_CantMove");
-			hf=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_TalkCordelia_Button1_CantMove");
-			hg=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_TalkCordelia_Button1_CantMove");
 			sceneVar_Catacomb_Lair_TalkCordelia_LeverMiddle_Locked_Look=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_TalkCordelia_LeverMiddle_Locked_Look");
 			sceneVar_Catacomb_Lair_TalkCordelia_LeverMiddle_Unlocked_Look=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_TalkCordelia_LeverMiddle_Unlocked_Look");
 			sceneVar_Catacomb_Lair_TalkCordelia_Lever_CantMove=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_TalkCordelia_Lever_CantMove");
@@ -92,7 +83,6 @@ namespace Melnoro.Script.Generated {
 			// two values are reset independently.
 			localVar_CurrentPlatformPosition=(int)0;
 			localVar_tempInt1=(int)0;
-			hh=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_Platform_Raise");
 			sceneVar_Catacomb_Lair_Platform_Lower=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_Platform_Lower");
 			sceneVar_Catacomb_Lair_Platform_RaiseCentered=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_Platform_RaiseCentered");
 			sceneVar_Catacomb_Lair_Platform_LowerCentered=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_Platform_LowerCentered");
@@ -106,14 +96,11 @@ namespace Melnoro.Script.Generated {
 			sceneVar_Catacomb_Lair_Controls_LeverUpDown_TurnOff=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_Controls_LeverUpDown_TurnOff");
 			sceneVar_Catacomb_Lair_Controls_LeverLeftRight_Use=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_Controls_LeverLeftRight_Use");
 			sceneVar_Catacomb_Lair_Controls_Button_Flip=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_Controls_Button_Flip");
-			hi=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_Controls_Button_Flip");
 			sceneVar_Catacomb_Lair_Controls_Button_RTPlatform=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_Controls_Button_RTPlatform");
 			sceneVar_Catacomb_Lair_TalkCordelia_Button2_Look=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_TalkCordelia_Button2_Look");
 			sceneVar_Catacomb_Lair_TrapCraneUnlock=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_TrapCraneUnlock");
 			sceneVar_Catacomb_Lair_TalkCordelia_LeverMiddle_WillNotEngage=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_TalkCordelia_LeverMiddle_WillNotEngage");
 			sceneVar_Catacomb_Lair_Controls_Button_ChainLocked=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_Controls_Button_ChainLocked");
-			hj=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_Controls_Button_ChainLocked");
-			hk=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_TalkCordelia_LeverMiddle_WillNotEngage");
 			sceneVar_Catacomb_Lair_PlatformLeftSFX=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_PlatformLeftSFX");
 			sceneVar_Catacomb_Lair_PlatformRightSFX=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_PlatformRightSFX");
 			sceneVar_HintBook_RemovePage_Hint_Catacombs_Lair_2_HowDoITouch=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_Catacombs_Lair_2_HowDoITouch");
@@ -142,50 +129,24 @@ namespace Melnoro.Script.Generated {
 			sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerInA");
 			sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerInB");
 			sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerInC");
-			// The ChangeLayer sequences are looked up again into several short-named fields. Every such
-			// field holds the result of its own lookup of the same name.
-			hl=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerOutA");
-			hm=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerOutB");
-			hn=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerOutC");
 			localVar_FAIL_03=(bool)true;
 			sceneVar_QTE_02_FistInteraction=(UnityEngine.GameObject)FindSceneObject("QTE_02_FistInteraction");
-			ho=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerInB");
-			hp=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerOutB");
 			localVar_FAIL_04=(bool)true;
 			sceneVar_QTE_03_GroinInteraction=(UnityEngine.GameObject)FindSceneObject("QTE_03_GroinInteraction");
 			sceneVar_QTE_03_KneeInteraction=(UnityEngine.GameObject)FindSceneObject("QTE_03_KneeInteraction");
 			sceneVar_QTE_03_ToesInteraction=(UnityEngine.GameObject)FindSceneObject("QTE_03_ToesInteraction");
-			hq=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerInC");
-			hr=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerInB");
-			hs=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerInA");
 			sceneVar_QTE_04_HeadInteraction=(UnityEngine.GameObject)FindSceneObject("QTE_04_HeadInteraction");
 			sceneVar_QTE_04_KneeInteraction=(UnityEngine.GameObject)FindSceneObject("QTE_04_KneeInteraction");
 			localVar_FAIL_05=(bool)true;
-			ht=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerOutA");
-			hu=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerOutC");
-			hv=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerOutB");
-			hw=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerInA");
-			hx=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerInB");
-			hy=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerOutA");
-			hz=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerOutB");
 			localVar_FAIL_06=(bool)true;
-			ia=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerInA");
 			sceneVar_QTE_05_HeadInteraction=(UnityEngine.GameObject)FindSceneObject("QTE_05_HeadInteraction");
 			// The checkpoint number starts at 0 on every Reset.
 			localVar_RecoverCheckpoint=(int)0;
-			ib=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerInC");
-			ic=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerInB");
-			id=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerInA");
-			ie=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerOutA");
 			sceneVar_QTE_RECOVER_FaceInteraction=(UnityEngine.GameObject)FindSceneObject("QTE_RECOVER_FaceInteraction");
-			ig=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerInA");
-			ih=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerInB");
 			sceneVar_QTE_RECOVER_FistInteraction=(UnityEngine.GameObject)FindSceneObject("QTE_RECOVER_FistInteraction");
 			// The recovery fail flag follows the same rule as the numbered FAIL flags and starts
 			// true.
 			localVar_FAIL_RECOVERY=(bool)true;
-			ii=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerOutA");
-			ij=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_ChangeLayerOutB");
 			sceneVar_Catacomb_Lair_KeithFight_KnifedGameOver=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_KnifedGameOver");
 			sceneVar_Catacomb_Lair_KeithFight_QTE_01_Success=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_QTE_01_Success");
 			sceneVar_Catacomb_Lair_KeithFight_QTE_02_Success=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_KeithFight_QTE_02_Success");
@@ -212,11 +173,6 @@ namespace Melnoro.Script.Generated {
 			sceneVar_Catacomb_Lair_Video_FightEnd=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_Video_FightEnd");
 			sceneVar_Catacomb_Lair_GoTo_TombInterior=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_GoTo_TombInterior");
 			sceneVar_Catacomb_Lair_HideAllFightInts=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_HideAllFightInts");
-			// Three more short-named fields repeat the HideAllFightInts lookup. Each field is assigned
-			// separately.
-			ik=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_HideAllFightInts");
-			il=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_HideAllFightInts");
-			im=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_HideAllFightInts");
 			sceneVar_Catacomb_Lair_EricaDies=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_EricaDies");
 			sceneVar_Catacomb_Lair_TalkCordelia_PendulumWaitTooLongOrFailQTE=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_TalkCordelia_PendulumWaitTooLongOrFailQTE");
 			// The trap death count restarts at 0, together with the spear counter set earlier.
@@ -225,7 +181,6 @@ namespace Melnoro.Script.Generated {
 			// same spelling for the lookup to find it.
 			sceneVar_Catacomb_Lair_GoTo_GaveOver=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_GoTo_GaveOver");
 			sceneVar_Catacomb_Lair_TrapSpears_ComeDown=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_TrapSpears_ComeDown");
-			io=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_TrapSpears_ComeDown");
 			sceneVar_Catacomb_Lair_TalkEricaCordelia_PushLever_Button2Pressed_EricaRight_PulleyMiddle_AfterPostCog=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_TalkEricaCordelia_PushLever_Button2Pressed_EricaRight_PulleyMiddle_AfterPostCog");
 			sceneVar_Catacomb_Lair_Video_FightStart=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_Video_FightStart");
 			sceneVar_Catacomb_Lair_SpikeWarningSound=this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Catacomb_Lair_SpikeWarningSound");

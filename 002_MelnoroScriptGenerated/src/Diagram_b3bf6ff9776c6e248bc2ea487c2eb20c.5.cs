@@ -521,11 +521,11 @@ namespace Melnoro.Script.Generated
 			// runs, because tempInt1 is not changed in between.
 			if(switchValue5571 != 1)
 			{
-				// hh is played here when the difference is anything other than 1, including 0 or a
-				// negative value.
-				if(this.hh != null)
+				// sceneVar_Catacomb_Lair_Platform_Raise is played here when the difference is anything other
+				// than 1, including 0 or a negative value.
+				if(this.sceneVar_Catacomb_Lair_Platform_Raise != null)
 				{
-					((ISequence)this.hh).Play(point_05d8f09c_768c_4bb5_81cd_265bf453da10_After);
+					((ISequence)this.sceneVar_Catacomb_Lair_Platform_Raise).Play(point_05d8f09c_768c_4bb5_81cd_265bf453da10_After);
 				}
 				else
 				{
@@ -620,9 +620,9 @@ namespace Melnoro.Script.Generated
 			// The event argument must be set before the sequence plays, so the sequence can read
 			// which interaction it is handling.
 			_GlobalVariables_.EventArg1 = "QTE_01_LTArmInteraction";
-			if(this.id != null)
+			if(this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
 			{
-				((ISequence)this.id).Play(null);
+				((ISequence)this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
 			}
 			else
 			{

@@ -16,11 +16,12 @@ namespace Melnoro.Script.Generated
 	public void point_c53f58db_c769_41cf_9ce9_751b07a91ad7_Log( [In] object sender, [In] EventArgs args )
 	{
 		flow_c53f58db_c769_41cf_9ce9_751b07a91ad7_.Log(localVar_TrapDeathCounter);
-		// Both branches run the same death chain; io only adds one extra Play up front, so the
-		// chain still runs when io is missing.
-		if ( io != null )
+		// Both branches run the same death chain; sceneVar_Catacomb_Lair_TrapSpears_ComeDown only adds
+		// one extra Play up front, so the chain still runs when
+		// sceneVar_Catacomb_Lair_TrapSpears_ComeDown is missing.
+		if ( sceneVar_Catacomb_Lair_TrapSpears_ComeDown != null )
 		{
-			io.Play(null);
+			sceneVar_Catacomb_Lair_TrapSpears_ComeDown.Play(null);
 			if ( sceneVar_Catacomb_Lair_EricaDiesScream != null )
 			{
 				// The chain is scream, then death, then game over, each started from the previous
@@ -160,9 +161,9 @@ namespace Melnoro.Script.Generated
 						// pair together and in this order so every prompt starts with its own name
 						// set.
 						_GlobalVariables_.EventArg1 = "QTE_01_LTArmInteraction";
-						if ( id != null )
+						if ( sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null )
 						{
-							id.Play(null);
+							sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
 						}
 						else
 						{
@@ -171,9 +172,9 @@ namespace Melnoro.Script.Generated
 						}
 						
 						_GlobalVariables_.EventArg2 = "QTE_01_ChestInteraction";
-						if ( ic != null )
+						if ( sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null )
 						{
-							ic.Play(null);
+							sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
 						}
 						else
 						{
@@ -182,9 +183,9 @@ namespace Melnoro.Script.Generated
 						}
 						
 						_GlobalVariables_.EventArg3 = "QTE_01_FaceInteraction1";
-						if ( ib != null )
+						if ( sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null )
 						{
-							ib.Play(null);
+							sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC.Play(null);
 						}
 						else
 						{
@@ -250,9 +251,9 @@ namespace Melnoro.Script.Generated
 	public void point_4abb9b29_74b8_4cf3_a0df_e932fa43fc67_Set( [In] object sender, [In] EventArgs args )
 	{
 		_GlobalVariables_.EventArg2 = "QTE_01_ChestInteraction";
-		if ( ic != null )
+		if ( sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null )
 		{
-			ic.Play(null);
+			sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
 		}
 		else
 		{
@@ -394,7 +395,7 @@ namespace Melnoro.Script.Generated
 	{
 		var __this = this;
 		// localVar_tempInt1 is written by the flow. Only 1 takes the right-side raise; any other
-		// value, including zero or negative, goes to hh.
+		// value, including zero or negative, goes to sceneVar_Catacomb_Lair_Platform_Raise.
 		flow_6f95a44b_bb0f_4183_9a7f_94e23e2f1812_.Subtract(localVar_CurrentPlatformPosition, localVar_TrapCranePosition, ref localVar_tempInt1);
 		var tempVar4 = localVar_tempInt1;
 		if ( tempVar4 == 1 )
@@ -427,9 +428,9 @@ namespace Melnoro.Script.Generated
 		// the Subtract output.
 		if ( tempVar4 != 1 )
 		{
-			if ( hh != null )
+			if ( sceneVar_Catacomb_Lair_Platform_Raise != null )
 			{
-				hh.Play(new SequenceEnded(point_05d8f09c_768c_4bb5_81cd_265bf453da10_After));
+				sceneVar_Catacomb_Lair_Platform_Raise.Play(new SequenceEnded(point_05d8f09c_768c_4bb5_81cd_265bf453da10_After));
 			}
 			else
 			{
@@ -476,9 +477,9 @@ namespace Melnoro.Script.Generated
 	public void point_7178c490_1ed9_4940_884e_099a7f81e0e1_Set( [In] object sender, [In] EventArgs args )
 	{
 		_GlobalVariables_.EventArg3 = "QTE_01_FaceInteraction1";
-		if ( ib != null )
+		if ( sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null )
 		{
-			ib.Play(null);
+			sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC.Play(null);
 		}
 		else
 		{
@@ -554,9 +555,9 @@ namespace Melnoro.Script.Generated
 					Debug.Log("Play Sequence: null sequence");
 					__this.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
 					_GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-					if ( ih != null )
+					if ( sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null )
 					{
-						ih.Play(null);
+						sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
 					}
 					else
 					{
@@ -565,9 +566,9 @@ namespace Melnoro.Script.Generated
 					}
 					
 					_GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-					if ( ig != null )
+					if ( sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null )
 					{
-						ig.Play(null);
+						sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
 					}
 					else
 					{
@@ -638,9 +639,9 @@ namespace Melnoro.Script.Generated
 					Debug.Log("Play Sequence: null sequence");
 					__this.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
 					_GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-					if ( ih != null )
+					if ( sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null )
 					{
-						ih.Play(null);
+						sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
 					}
 					else
 					{
@@ -649,9 +650,9 @@ namespace Melnoro.Script.Generated
 					}
 					
 					_GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-					if ( ig != null )
+					if ( sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null )
 					{
-						ig.Play(null);
+						sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
 					}
 					else
 					{
@@ -694,9 +695,9 @@ namespace Melnoro.Script.Generated
 			Debug.Log("Play Sequence: null sequence");
 			__this.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
 			_GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-			if ( ih != null )
+			if ( sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null )
 			{
-				ih.Play(null);
+				sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
 			}
 			else
 			{
@@ -705,9 +706,9 @@ namespace Melnoro.Script.Generated
 			}
 			
 			_GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-			if ( ig != null )
+			if ( sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null )
 			{
-				ig.Play(null);
+				sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
 			}
 			else
 			{
@@ -726,9 +727,9 @@ namespace Melnoro.Script.Generated
 		// spear wait.
 		__this.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
 		_GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-		if ( ih != null )
+		if ( sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null )
 		{
-			ih.Play(null);
+			sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
 		}
 		else
 		{
@@ -737,9 +738,9 @@ namespace Melnoro.Script.Generated
 		}
 		
 		_GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-		if ( ig != null )
+		if ( sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null )
 		{
-			ig.Play(null);
+			sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
 		}
 		else
 		{

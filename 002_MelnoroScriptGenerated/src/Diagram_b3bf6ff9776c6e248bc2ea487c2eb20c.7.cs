@@ -103,23 +103,25 @@ namespace Melnoro.Script.Generated
             } else {
                Debug.Log("Play Sequence: null sequence");
                 // Each EventArg value is assigned right before the sequence that reads it. The
-                // order is arg1 with id, arg2 with ic, then arg3 with ib, and it is the reverse of
-                // the layer-out order used on failure.
+                // order is arg1 with sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA, arg2 with
+                // sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB, then arg3 with
+                // sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC, and it is the reverse of the
+                // layer-out order used on failure.
                 _GlobalVariables_.EventArg1 = "QTE_01_LTArmInteraction";
-                if (id != null) {
-                    id.Play();
+                if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null) {
+                    sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play();
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
                 _GlobalVariables_.EventArg2 = "QTE_01_ChestInteraction";
-                if (ic != null) {
-                    ic.Play();
+                if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null) {
+                    sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play();
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
                 _GlobalVariables_.EventArg3 = "QTE_01_FaceInteraction1";
-                if (ib != null) {
-                    ib.Play();
+                if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null) {
+                    sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC.Play();
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
@@ -147,20 +149,20 @@ namespace Melnoro.Script.Generated
         {
             var @as = this;
             _GlobalVariables_.EventArg1 = "QTE_01_LTArmInteraction";
-            if (id != null) {
-                id.Play();
+            if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null) {
+                sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play();
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
             _GlobalVariables_.EventArg2 = "QTE_01_ChestInteraction";
-            if (ic != null) {
-                ic.Play();
+            if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null) {
+                sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play();
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
             _GlobalVariables_.EventArg3 = "QTE_01_FaceInteraction1";
-            if (ib != null) {
-                ib.Play();
+            if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null) {
+                sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC.Play();
             } else {
                 Debug.Log("Play Sequence: null sequence");
             }
@@ -207,20 +209,20 @@ namespace Melnoro.Script.Generated
             } else {
                Debug.Log("Play Sequence: null sequence");
                 _GlobalVariables_.EventArg1 = "QTE_01_LTArmInteraction";
-                if (id != null) {
-                    id.Play();
+                if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null) {
+                    sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play();
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
                 _GlobalVariables_.EventArg2 = "QTE_01_ChestInteraction";
-                if (ic != null) {
-                    ic.Play();
+                if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null) {
+                    sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play();
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
                 _GlobalVariables_.EventArg3 = "QTE_01_FaceInteraction1";
-                if (ib != null) {
-                    ib.Play();
+                if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null) {
+                    sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC.Play();
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
@@ -307,17 +309,18 @@ namespace Melnoro.Script.Generated
                         } else {
                             Debug.Log("Play Sequence: null sequence");
                             @as.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
-                            // Recovery prompts are set in the order arg2 then arg1 and use ih and
-                            // ig.
+                            // Recovery prompts are set in the order arg2 then arg1 and use
+                            // sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB and
+                            // sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.
                             _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-                            if (ih != null) {
-                                ih.Play();
+                            if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null) {
+                                sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play();
                             } else {
                                 Debug.Log("Play Sequence: null sequence");
                             }
                             _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-                            if (ig != null) {
-                                ig.Play();
+                            if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null) {
+                                sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play();
                             } else {
                                 Debug.Log("Play Sequence: null sequence");
                             }
@@ -359,14 +362,14 @@ namespace Melnoro.Script.Generated
                             Debug.Log("Play Sequence: null sequence");
                             @as.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
                             _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-                            if (ih != null) {
-                                ih.Play();
+                            if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null) {
+                                sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play();
                             } else {
                                 Debug.Log("Play Sequence: null sequence");
                             }
                             _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-                            if (ig != null) {
-                                ig.Play();
+                            if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null) {
+                                sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play();
                             } else {
                                 Debug.Log("Play Sequence: null sequence");
                             }
@@ -436,22 +439,24 @@ namespace Melnoro.Script.Generated
                 @as.point_f43d14d7_fb3d_49d6_a0a9_037ca52c1589_In(sender, null);
                 @as.point_8797d66e_9706_4978_9ae6_506e595a26f4_In(sender, null);
                 // This checkpoint uses a different prompt set than the first one: left fist, right
-                // arm and face 2, played through hn, hm and hl in arg3, arg2, arg1 order.
+                // arm and face 2, played through sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC,
+                // sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB and
+                // sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA in arg3, arg2, arg1 order.
                 _GlobalVariables_.EventArg3 = "QTE_01_LTFistInteraction";
-                if (hn != null) {
-                    hn.Play();
+                if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC != null) {
+                    sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC.Play();
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
                 _GlobalVariables_.EventArg2 = "QTE_01_RTArmInteraction";
-                if (hm != null) {
-                    hm.Play();
+                if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null) {
+                    sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB.Play();
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
                 _GlobalVariables_.EventArg1 = "QTE_01_FaceInteraction2";
-                if (hl != null) {
-                    hl.Play();
+                if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null) {
+                    sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA.Play();
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
@@ -465,14 +470,14 @@ namespace Melnoro.Script.Generated
                         Debug.Log("Play Sequence: null sequence");
                         @as.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
                         _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-                        if (ih != null) {
-                            ih.Play();
+                        if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null) {
+                            sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play();
                         } else {
                             Debug.Log("Play Sequence: null sequence");
                         }
                         _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-                        if (ig != null) {
-                            ig.Play();
+                        if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null) {
+                            sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play();
                         } else {
                             Debug.Log("Play Sequence: null sequence");
                         }
@@ -486,20 +491,20 @@ namespace Melnoro.Script.Generated
                 @as.point_f43d14d7_fb3d_49d6_a0a9_037ca52c1589_In(sender, null);
                 @as.point_8797d66e_9706_4978_9ae6_506e595a26f4_In(sender, null);
                 _GlobalVariables_.EventArg3 = "QTE_01_LTFistInteraction";
-                if (hn != null) {
-                    hn.Play();
+                if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC != null) {
+                    sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC.Play();
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
                 _GlobalVariables_.EventArg2 = "QTE_01_RTArmInteraction";
-                if (hm != null) {
-                    hm.Play();
+                if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null) {
+                    sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB.Play();
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
                 _GlobalVariables_.EventArg1 = "QTE_01_FaceInteraction2";
-                if (hl != null) {
-                    hl.Play();
+                if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null) {
+                    sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA.Play();
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
@@ -513,14 +518,14 @@ namespace Melnoro.Script.Generated
                         Debug.Log("Play Sequence: null sequence");
                         @as.point_40f6b1c5_abd9_4c3c_aa53_961e8ba9349d_Wait(sender, null);
                         _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
-                        if (ih != null) {
-                            ih.Play();
+                        if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null) {
+                            sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play();
                         } else {
                             Debug.Log("Play Sequence: null sequence");
                         }
                         _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
-                        if (ig != null) {
-                            ig.Play();
+                        if (sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null) {
+                            sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play();
                         } else {
                             Debug.Log("Play Sequence: null sequence");
                         }

@@ -137,22 +137,22 @@ namespace Melnoro.Script.Generated {
 					// SEND event_23d2846a_3b0d_46a7_9858_87fc7ef77a7a EventArg1 = 'constant_38087f23_57b6_4fdc_80fb_e3259d06fdce'
 					_GlobalVariables_.EventArg1 = ((string)@"QTE_01_LTArmInteraction");
 					// PLAY sceneVar_Catacomb_Lair_KeithFight_EnableColliders_LeftArms
-					if((object)id != null)
-					id.Play();
+					if((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
+					sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play();
 					else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					// SEND event_23d2846a_3b0d_46a7_9858_87fc7ef77a7a EventArg2 = 'constant_7baeea23_21f3_4841_af91_0d4ddb741b49'
 					_GlobalVariables_.EventArg2 = ((string)@"QTE_01_ChestInteraction");
 					// PLAY sceneVar_Catacomb_Lair_KeithFight_EnableColliders_Chest
-					if((object)ic != null)
-					ic.Play();
+					if((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
+					sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play();
 					else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					// SEND event_23d2846a_3b0d_46a7_9858_87fc7ef77a7a EventArg3 = 'constant_2a7bedd9_1c46_48a0_aa15_0ebefca7bbcd'
 					_GlobalVariables_.EventArg3 = ((string)@"QTE_01_FaceInteraction1");
 					// PLAY sceneVar_Catacomb_Lair_KeithFight_EnableColliders_Face
-					if((object)ib != null)
-					ib.Play();
+					if((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null)
+					sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC.Play();
 					else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					// DISPATCH point_1587e4e5_1ba3_4cdc_a567_39b9cd678d99_In
@@ -331,22 +331,22 @@ namespace Melnoro.Script.Generated {
 					// SEND event_23d2846a_3b0d_46a7_9858_87fc7ef77a7a EventArg3 = 'constant_bf913ee6_f6f4_40ae_860b_785221ccd4c9'
 					_GlobalVariables_.EventArg3 = ((string)@"QTE_01_LTFistInteraction");
 					// PLAY sceneVar_Catacomb_Lair_KeithFight_DisableColliders_3rdOption_LeftFist
-					if((object)hn != null)
-					hn.Play();
+					if((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC != null)
+					sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC.Play();
 					else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					// SEND event_23d2846a_3b0d_46a7_9858_87fc7ef77a7a EventArg2 = 'constant_e241f5df_4477_40bd_9ea6_7b35fdf6e118'
 					_GlobalVariables_.EventArg2 = ((string)@"QTE_01_RTArmInteraction");
 					// PLAY sceneVar_Catacomb_Lair_KeithFight_DisableColliders_3rdOption_RightArms
-					if((object)hm != null)
-					hm.Play();
+					if((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null)
+					sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB.Play();
 					else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					// SEND event_23d2846a_3b0d_46a7_9858_87fc7ef77a7a EventArg1 = 'constant_bb9ca61f_a915_456a_a802_7c817e6b5f97'
 					_GlobalVariables_.EventArg1 = ((string)@"QTE_01_FaceInteraction2");
 					// PLAY sceneVar_Catacomb_Lair_KeithFight_DisableColliders_3rdOption_Face
-					if((object)hl != null)
-					hl.Play();
+					if((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null)
+					sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA.Play();
 					else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					// PLAY sceneVar_Catacomb_Lair_KeithFight_ALLOFF
@@ -369,15 +369,15 @@ namespace Melnoro.Script.Generated {
 							// SEND event_23d2846a_3b0d_46a7_9858_87fc7ef77a7a EventArg2 = 'constant_4dd3b0d3_1b93_483d_aca2_09e970e8a305'
 							_GlobalVariables_.EventArg2 = ((string)@"QTE_RECOVER_FistInteraction");
 							// PLAY sceneVar_Catacomb_Lair_KeithFight_EnableColliders_Recover_Fist
-							if((object)ih != null)
-							ih.Play();
+							if((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
+							sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play();
 							else
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 							// SEND event_23d2846a_3b0d_46a7_9858_87fc7ef77a7a EventArg1 = 'constant_fc10ec10_6ab2_405a_b6ee_e3b96ad067ac'
 							_GlobalVariables_.EventArg1 = ((string)@"QTE_RECOVER_FaceInteraction");
 							// PLAY sceneVar_Catacomb_Lair_KeithFight_EnableColliders_Recover_Face
-							if((object)ig != null)
-							ig.Play();
+							if((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
+							sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play();
 							else
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 						}
@@ -397,22 +397,22 @@ namespace Melnoro.Script.Generated {
 					// SEND event_23d2846a_3b0d_46a7_9858_87fc7ef77a7a EventArg3 = 'constant_bf913ee6_f6f4_40ae_860b_785221ccd4c9'
 					_GlobalVariables_.EventArg3 = ((string)@"QTE_01_LTFistInteraction");
 					// PLAY sceneVar_Catacomb_Lair_KeithFight_DisableColliders_3rdOption_LeftFist
-					if((object)hn != null)
-					hn.Play();
+					if((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC != null)
+					sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutC.Play();
 					else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					// SEND event_23d2846a_3b0d_46a7_9858_87fc7ef77a7a EventArg2 = 'constant_e241f5df_4477_40bd_9ea6_7b35fdf6e118'
 					_GlobalVariables_.EventArg2 = ((string)@"QTE_01_RTArmInteraction");
 					// PLAY sceneVar_Catacomb_Lair_KeithFight_DisableColliders_3rdOption_RightArms
-					if((object)hm != null)
-					hm.Play();
+					if((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null)
+					sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB.Play();
 					else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					// SEND event_23d2846a_3b0d_46a7_9858_87fc7ef77a7a EventArg1 = 'constant_bb9ca61f_a915_456a_a802_7c817e6b5f97'
 					_GlobalVariables_.EventArg1 = ((string)@"QTE_01_FaceInteraction2");
 					// PLAY sceneVar_Catacomb_Lair_KeithFight_DisableColliders_3rdOption_Face
-					if((object)hl != null)
-					hl.Play();
+					if((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null)
+					sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA.Play();
 					else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					// PLAY sceneVar_Catacomb_Lair_KeithFight_ALLOFF
@@ -430,15 +430,15 @@ namespace Melnoro.Script.Generated {
 							// SEND event_23d2846a_3b0d_46a7_9858_87fc7ef77a7a EventArg2 = 'constant_4dd3b0d3_1b93_483d_aca2_09e970e8a305'
 							_GlobalVariables_.EventArg2 = ((string)@"QTE_RECOVER_FistInteraction");
 							// PLAY sceneVar_Catacomb_Lair_KeithFight_EnableColliders_Recover_Fist
-							if((object)ih != null)
-							ih.Play();
+							if((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
+							sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play();
 							else
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 							// SEND event_23d2846a_3b0d_46a7_9858_87fc7ef77a7a EventArg1 = 'constant_fc10ec10_6ab2_405a_b6ee_e3b96ad067ac'
 							_GlobalVariables_.EventArg1 = ((string)@"QTE_RECOVER_FaceInteraction");
 							// PLAY sceneVar_Catacomb_Lair_KeithFight_EnableColliders_Recover_Face
-							if((object)ig != null)
-							ig.Play();
+							if((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
+							sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play();
 							else
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 						}
@@ -476,22 +476,22 @@ namespace Melnoro.Script.Generated {
 					// SEND event_23d2846a_3b0d_46a7_9858_87fc7ef77a7a EventArg1 = 'constant_38087f23_57b6_4fdc_80fb_e3259d06fdce'
 					_GlobalVariables_.EventArg1 = ((string)@"QTE_01_LTArmInteraction");
 					// PLAY sceneVar_Catacomb_Lair_KeithFight_EnableColliders_LeftArms
-					if((object)id != null)
-					id.Play();
+					if((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
+					sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play();
 					else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					// SEND event_23d2846a_3b0d_46a7_9858_87fc7ef77a7a EventArg2 = 'constant_7baeea23_21f3_4841_af91_0d4ddb741b49'
 					_GlobalVariables_.EventArg2 = ((string)@"QTE_01_ChestInteraction");
 					// PLAY sceneVar_Catacomb_Lair_KeithFight_EnableColliders_Chest
-					if((object)ic != null)
-					ic.Play();
+					if((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
+					sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play();
 					else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					// SEND event_23d2846a_3b0d_46a7_9858_87fc7ef77a7a EventArg3 = 'constant_2a7bedd9_1c46_48a0_aa15_0ebefca7bbcd'
 					_GlobalVariables_.EventArg3 = ((string)@"QTE_01_FaceInteraction1");
 					// PLAY sceneVar_Catacomb_Lair_KeithFight_EnableColliders_Face
-					if((object)ib != null)
-					ib.Play();
+					if((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null)
+					sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC.Play();
 					else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					// DISPATCH point_1587e4e5_1ba3_4cdc_a567_39b9cd678d99_In
@@ -532,22 +532,22 @@ namespace Melnoro.Script.Generated {
 				// SEND event_23d2846a_3b0d_46a7_9858_87fc7ef77a7a EventArg1 = 'constant_38087f23_57b6_4fdc_80fb_e3259d06fdce'
 				_GlobalVariables_.EventArg1 = ((string)@"QTE_01_LTArmInteraction");
 				// PLAY sceneVar_Catacomb_Lair_KeithFight_EnableColliders_LeftArms
-				if((object)id != null)
-				id.Play();
+				if((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
+				sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play();
 				else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				// SEND event_23d2846a_3b0d_46a7_9858_87fc7ef77a7a EventArg2 = 'constant_7baeea23_21f3_4841_af91_0d4ddb741b49'
 				_GlobalVariables_.EventArg2 = ((string)@"QTE_01_ChestInteraction");
 				// PLAY sceneVar_Catacomb_Lair_KeithFight_EnableColliders_Chest
-				if((object)ic != null)
-				ic.Play();
+				if((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
+				sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play();
 				else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				// SEND event_23d2846a_3b0d_46a7_9858_87fc7ef77a7a EventArg3 = 'constant_2a7bedd9_1c46_48a0_aa15_0ebefca7bbcd'
 				_GlobalVariables_.EventArg3 = ((string)@"QTE_01_FaceInteraction1");
 				// PLAY sceneVar_Catacomb_Lair_KeithFight_EnableColliders_Face
-				if((object)ib != null)
-				ib.Play();
+				if((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null)
+				sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC.Play();
 				else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				// DISPATCH point_1587e4e5_1ba3_4cdc_a567_39b9cd678d99_In
@@ -647,8 +647,8 @@ namespace Melnoro.Script.Generated {
 			// SEND event_23d2846a_3b0d_46a7_9858_87fc7ef77a7a EventArg5 = 'constant_6c76978a_b73a_47f7_a868_4dd61a30c515'
 			_GlobalVariables_.EventArg5 = ((string)@"TurnOff");
 			// PLAY sceneVar_Catacomb_Lair_KeithFight_MakePlatformVisible
-			if((object)hi != null){
-				hi.Play(new Melnoro.Sequence.SequenceEnded(point_e4d68bc6_fff2_4334_b491_bc342bc738a0_After));
+			if((object)sceneVar_Catacomb_Lair_Controls_Button_Flip != null){
+				sceneVar_Catacomb_Lair_Controls_Button_Flip.Play(new Melnoro.Sequence.SequenceEnded(point_e4d68bc6_fff2_4334_b491_bc342bc738a0_After));
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				// SWITCH localvar_TrapCranePosition

@@ -19,9 +19,8 @@ namespace Melnoro.Script.Generated
 		/// <summary>
 		/// Sequence references start out null and nothing in this class sets them. The names alone
 		/// do not tie a field to a particular sequence; only the code that assigns these fields
-		/// does. Several of the same type exist, such as the short-named hb to
-		/// io. Wiring one to another's slot compiles without complaint, so a
-		/// mix-up shows up only when the scene plays.
+		/// does. Wiring one to another's slot compiles without complaint, so a mix-up shows up
+		/// only when the scene plays.
 		/// </summary>
 		public global::Sequence sceneVar_Global_FadeIn;
 		public global::Sequence sceneVar_Catacomb_Lair_TalkEricaCordelia_EnterFirstTime;
@@ -48,7 +47,6 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public int localVar_TrapSpearsCounter;
 		public global::Sequence sceneVar_Catacomb_Lair_TalkEricaCordelia_CantReach;
-		public global::Sequence hb;
 		public bool localVar_ImmediateDanger;
 		public bool localVar_NumbersFound;
 		public global::Sequence sceneVar_HintBook_AddPage_Hint_Catacombs_Lair_2_HowDoITouch;
@@ -82,18 +80,13 @@ namespace Melnoro.Script.Generated
 		public bool localVar_CommentedOnLeftRight;
 		public bool localVar_CommentedOnUpDown;
 		public global::Sequence sceneVar_Catacomb_Lair_Trap_EricaFlatIdle;
-		public global::Sequence hc;
 		public bool localVar_EricaLeftSideways;
 		public bool localVar_TrapPlatformRightRaised;
-		public global::Sequence hd;
 		public global::Sequence sceneVar_Catacomb_Lair_Trap_EricaTurnLeft;
-		public global::Sequence he;
 		public global::Sequence sceneVar_Catacomb_Lair_TalkCordelia_PushLeverUp_Button2Pressed_EricaOnRaisedPlatform;
 		public global::Sequence sceneVar_Catacomb_Lair_TalkEricaCordelia_PushLever_Button2Pressed_EricaLeft_PulleyRight;
 		public bool localVar_AnyPlatformRaised;
 		public global::Sequence sceneVar_Catacomb_Lair_TalkCordelia_Button1_CantMove;
-		public global::Sequence hf;
-		public global::Sequence hg;
 		public global::Sequence sceneVar_Catacomb_Lair_TalkCordelia_LeverMiddle_Locked_Look;
 		public global::Sequence sceneVar_Catacomb_Lair_TalkCordelia_LeverMiddle_Unlocked_Look;
 		public global::Sequence sceneVar_Catacomb_Lair_TalkCordelia_Lever_CantMove;
@@ -112,7 +105,6 @@ namespace Melnoro.Script.Generated
 		/// stored here cannot be expected to survive between separate uses.
 		/// </summary>
 		public int localVar_tempInt1;
-		public global::Sequence hh;
 		public global::Sequence sceneVar_Catacomb_Lair_Platform_Lower;
 		public global::Sequence sceneVar_Catacomb_Lair_Platform_RaiseCentered;
 		public global::Sequence sceneVar_Catacomb_Lair_Platform_LowerCentered;
@@ -126,14 +118,11 @@ namespace Melnoro.Script.Generated
 		public global::Sequence sceneVar_Catacomb_Lair_Controls_LeverUpDown_TurnOff;
 		public global::Sequence sceneVar_Catacomb_Lair_Controls_LeverLeftRight_Use;
 		public global::Sequence sceneVar_Catacomb_Lair_Controls_Button_Flip;
-		public global::Sequence hi;
 		public global::Sequence sceneVar_Catacomb_Lair_Controls_Button_RTPlatform;
 		public global::Sequence sceneVar_Catacomb_Lair_TalkCordelia_Button2_Look;
 		public global::Sequence sceneVar_Catacomb_Lair_TrapCraneUnlock;
 		public global::Sequence sceneVar_Catacomb_Lair_TalkCordelia_LeverMiddle_WillNotEngage;
 		public global::Sequence sceneVar_Catacomb_Lair_Controls_Button_ChainLocked;
-		public global::Sequence hj;
-		public global::Sequence hk;
 		public global::Sequence sceneVar_Catacomb_Lair_PlatformLeftSFX;
 		public global::Sequence sceneVar_Catacomb_Lair_PlatformRightSFX;
 		public global::Sequence sceneVar_HintBook_RemovePage_Hint_Catacombs_Lair_2_HowDoITouch;
@@ -163,48 +152,24 @@ namespace Melnoro.Script.Generated
 		public global::Sequence sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA;
 		public global::Sequence sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB;
 		public global::Sequence sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC;
-		public global::Sequence hl;
-		public global::Sequence hm;
-		public global::Sequence hn;
 		public bool localVar_FAIL_03;
 		public UnityEngine.GameObject sceneVar_QTE_02_FistInteraction;
-		public global::Sequence ho;
-		public global::Sequence hp;
 		public bool localVar_FAIL_04;
 		public UnityEngine.GameObject sceneVar_QTE_03_GroinInteraction;
 		public UnityEngine.GameObject sceneVar_QTE_03_KneeInteraction;
 		public UnityEngine.GameObject sceneVar_QTE_03_ToesInteraction;
-		public global::Sequence hq;
-		public global::Sequence hr;
-		public global::Sequence hs;
 		public UnityEngine.GameObject sceneVar_QTE_04_HeadInteraction;
 		public UnityEngine.GameObject sceneVar_QTE_04_KneeInteraction;
 		public bool localVar_FAIL_05;
-		public global::Sequence ht;
-		public global::Sequence hu;
-		public global::Sequence hv;
-		public global::Sequence hw;
-		public global::Sequence hx;
-		public global::Sequence hy;
-		public global::Sequence hz;
 		public bool localVar_FAIL_06;
-		public global::Sequence ia;
 		public UnityEngine.GameObject sceneVar_QTE_05_HeadInteraction;
 		/// <summary>
 		/// Starts at 0 like the other counters, so a reader sees 0 until a checkpoint is recorded.
 		/// </summary>
 		public int localVar_RecoverCheckpoint;
-		public global::Sequence ib;
-		public global::Sequence ic;
-		public global::Sequence id;
-		public global::Sequence ie;
 		public UnityEngine.GameObject sceneVar_QTE_RECOVER_FaceInteraction;
-		public global::Sequence ig;
-		public global::Sequence ih;
 		public UnityEngine.GameObject sceneVar_QTE_RECOVER_FistInteraction;
 		public bool localVar_FAIL_RECOVERY;
-		public global::Sequence ii;
-		public global::Sequence ij;
 		public global::Sequence sceneVar_Catacomb_Lair_KeithFight_KnifedGameOver;
 		public global::Sequence sceneVar_Catacomb_Lair_KeithFight_QTE_01_Success;
 		public global::Sequence sceneVar_Catacomb_Lair_KeithFight_QTE_02_Success;
@@ -234,9 +199,6 @@ namespace Melnoro.Script.Generated
 		public global::Sequence sceneVar_Catacomb_Lair_Video_FightEnd;
 		public global::Sequence sceneVar_Catacomb_Lair_GoTo_TombInterior;
 		public global::Sequence sceneVar_Catacomb_Lair_HideAllFightInts;
-		public global::Sequence ik;
-		public global::Sequence il;
-		public global::Sequence im;
 		public global::Sequence sceneVar_Catacomb_Lair_EricaDies;
 		public global::Sequence sceneVar_Catacomb_Lair_TalkCordelia_PendulumWaitTooLongOrFailQTE;
 		/// <summary>
@@ -246,7 +208,6 @@ namespace Melnoro.Script.Generated
 		public int localVar_TrapDeathCounter;
 		public global::Sequence sceneVar_Catacomb_Lair_GoTo_GaveOver;
 		public global::Sequence sceneVar_Catacomb_Lair_TrapSpears_ComeDown;
-		public global::Sequence io;
 		public global::Sequence sceneVar_Catacomb_Lair_TalkEricaCordelia_PushLever_Button2Pressed_EricaRight_PulleyMiddle_AfterPostCog;
 		public global::Sequence sceneVar_Catacomb_Lair_Video_FightStart;
 		public global::Sequence sceneVar_Catacomb_Lair_SpikeWarningSound;
