@@ -18,9 +18,7 @@ public partial class GlobalDiagrams : Context {
 	/// <summary>
 	/// Resolves every scene sequence and scene object by its name. The handlers below only test
 	/// these fields for null, so a name missing from the scene turns into "null sequence" logging
-	/// rather than an exception at play time. Several fields with short names are looked up with
-	/// the same string as a longer-named field. Renaming a sequence in the scene means changing
-	/// every lookup that uses that string.
+	/// rather than an exception at play time.
 	/// </summary>
 	public override void Reset() {
 		sceneVar_Inventory_RestaurantSearch_Nothing = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_RestaurantSearch_Nothing");
@@ -39,21 +37,11 @@ public partial class GlobalDiagrams : Context {
 		sceneVar_Inventory_Music_NoUse = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_Music_NoUse");
 		sceneVar_Inventory_TalkErica_CallCordelia = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkErica_CallCordelia");
 		sceneVar_Inventory_TalkErica_CallAnyoneElse = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkErica_CallAnyoneElse");
-		// This uses the same lookup string as the field assigned just above it.
-		q = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkErica_CallAnyoneElse");
 		sceneVar_Inventory_TalkErica_CallRose = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkErica_CallRose");
 		sceneVar_Inventory_TalkErica_CallMcAdams_AtHouse = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkErica_CallMcAdams_AtHouse");
 		sceneVar_Inventory_TalkErica_CallJohn = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkErica_CallJohn");
 		sceneVar_Inventory_TalkErica_CallDad = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkErica_CallDad");
 		sceneVar_HintBook_RemovePage_Hint_AntiqueShop_03_LookUpFlag = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_03_LookUpFlag");
-		// The field named r is the one the status 1 or 2 branch of the call handler plays.
-		// Changing the string here changes which dialogue that branch shows.
-		r = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkErica_CallCordelia");
-		s = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkErica_CallJohn");
-		t = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkErica_CallAnyoneElse");
-		u = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkErica_CallAnyoneElse");
-		v = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkErica_CallJohn");
-		w = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkErica_CallJohn");
 		sceneVar_Inventory_TalkErica_PlayMoebius = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkErica_PlayMoebius");
 		sceneVar_Towers_GardenBalcony_GoToMainStation = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Towers_GardenBalcony_GoToMainStation");
 		sceneVar_Abandoned_Warehouse_Int_TalkErica_PostCog_TooSoon = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Abandoned_Warehouse_Int_TalkErica_PostCog_TooSoon");
@@ -63,10 +51,6 @@ public partial class GlobalDiagrams : Context {
 		sceneVar_Cutscene_PreComic03 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cutscene_PreComic03");
 		sceneVar_Cutscene_PreComic04 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cutscene_PreComic04");
 		sceneVar_Global_SwitchCameraBack = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
-		// Many fields take "Global_SwitchCameraBack", and each holds its own result of the lookup.
-		x = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
-		y = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
-		z = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
 		sceneVar_HintBook_RemovePage_Hint_AntiqueShop_11_UseSynergy = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_AntiqueShop_11_UseSynergy");
 		sceneVar_AntiqueShop_Interior_ProjectionTutorial = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("AntiqueShop_Interior_ProjectionTutorial");
 		sceneVar_HintBook_AddPage_Dossier_FBIFile_JohnsPostIt = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Dossier_FBIFile_JohnsPostIt");
@@ -76,9 +60,6 @@ public partial class GlobalDiagrams : Context {
 		// argument.
 		sceneVar_Cordelia = FindSceneObject("Cordelia");
 		sceneVar_Erica = FindSceneObject("Erica");
-		// This uses the same names as the two lookups just above it.
-		aa = FindSceneObject("Cordelia");
-		ab = FindSceneObject("Erica");
 		sceneVar_Inventory_TalkCordelia_KeithsHoodie_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkCordelia_KeithsHoodie_Look");
 		sceneVar_Inventory_TalkCordelia_KeithsHoodie_Hand = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkCordelia_KeithsHoodie_Hand");
 		sceneVar_Inventory_TalkErica_Wire_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkErica_Wire_Look");
@@ -161,38 +142,22 @@ public partial class GlobalDiagrams : Context {
 		sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_03_GetTrinkets = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_Lakehouse_Basement_03_GetTrinkets");
 		sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_12_HaveFigurine = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_Lakehouse_Basement_12_HaveFigurine");
 		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_13_UseMaxOnPhoto = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_Lakehouse_Basement_13_UseMaxOnPhoto");
-		ac = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
 		sceneVar_Inventory_DestroyCoffinTrap = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroyCoffinTrap");
-		ad = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
 		sceneVar_Inventory_DestroyYouBleedHeBreathes = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroyYouBleedHeBreathes");
-		ae = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
-		af = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
 		sceneVar_Inventory_DestroySpikesStripe = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroySpikesStripe");
 		sceneVar_Inventory_DestroyScottsTrap = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroyScottsTrap");
-		ag = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
-		ah = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
 		sceneVar_Inventory_DestroyOnlyReedBlood = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroyOnlyReedBlood");
 		sceneVar_Inventory_DestroyIronMaiden = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroyIronMaiden");
-		ai = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
 		sceneVar_Inventory_DestroyBloodBuysHimTime = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroyBloodBuysHimTime");
-		aj = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
 		sceneVar_Inventory_DestroyYourBloodWillSaveHim = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroyYourBloodWillSaveHim");
-		ak = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
-		al = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
 		sceneVar_Inventory_DestroyEricaWheel = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroyEricaWheel");
 		sceneVar_Inventory_DestroyBarsAndMoon = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroyBarsAndMoon");
-		am = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
 		sceneVar_Inventory_DestroyGeorgeSiblingsTrap = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroyGeorgeSiblingsTrap");
-		an = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
 		sceneVar_Inventory_DestroyGlassShardWheel = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroyGlassShardWheel");
-		ao = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
 		sceneVar_Inventory_DestroyMax = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroyMax");
-		ap = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
 		sceneVar_Inventory_DestroyErica = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroyErica");
 		sceneVar_Inventory_TalkCordelia_MaxFigurine_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkCordelia_MaxFigurine_Look");
 		sceneVar_Inventory_TalkCordelia_MaxFigurine_Look_AfterClue = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkCordelia_MaxFigurine_Look_AfterClue");
-		// This uses the same string as the "Inventory_LoadMax" lookup earlier in the method.
-		aq = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_LoadMax");
 	}
 	/// <summary>
 	/// The cast throws InvalidCastException if the context passed in is not a
@@ -243,8 +208,8 @@ public partial class GlobalDiagrams : Context {
 		if (@as == (Melnoro.Gameplay.InventoryItemStatus)2 || @as == (Melnoro.Gameplay.InventoryItemStatus)1) {
 			// The sequence field can be null if Reset found nothing under its name. In that case
 			// nothing plays and control goes straight back to the interface.
-			if ((object)r != null) {
-				((Melnoro.Sequence.ISequence)r).Play(point_b09bfd75_452f_4b9e_8560_7877f37dda32_After);
+			if ((object)sceneVar_Inventory_TalkErica_CallCordelia != null) {
+				((Melnoro.Sequence.ISequence)sceneVar_Inventory_TalkErica_CallCordelia).Play(point_b09bfd75_452f_4b9e_8560_7877f37dda32_After);
 			} else {
 				// This only logs, then falls through to the return. Without the return below, the
 				// interface would stay inside the subroutine and wait for a completion callback

@@ -159,10 +159,10 @@ namespace Melnoro.Script.Generated {
 		// Port 'In' of sequence in subroutine 'Phone_CallSully'
 		// Generated code
 		public void point_3568316e_7084_4fe2_badd_d0ab400ba1b5_In([In] object sender,[In] EventArgs args) {
-			if(t !=null) {
+			if(sceneVar_Inventory_TalkErica_CallAnyoneElse !=null) {
 				// Play receives the After handler of this same subroutine. Any other handler would
 				// return from a different subroutine name.
-				t.Play(point_3568316e_7084_4fe2_badd_d0ab400ba1b5_After);
+				sceneVar_Inventory_TalkErica_CallAnyoneElse.Play(point_3568316e_7084_4fe2_badd_d0ab400ba1b5_After);
 			}
 			else {
 				Debug.Log("Play Sequence: null sequence");
@@ -190,10 +190,10 @@ namespace Melnoro.Script.Generated {
 		// Port 'In' of sequence in subroutine 'Phone_CallDavies'
 		// Generated code
 		public void point_2fc9855d_13e2_4148_b285_5d217add60a9_In([In] object sender,[In] EventArgs args) {
-			if(u !=null) {
+			if(sceneVar_Inventory_TalkErica_CallAnyoneElse !=null) {
 				// The Davies call returns through its own exit port once the sequence finishes, or
 				// at once when there is no sequence.
-				u.Play(point_2fc9855d_13e2_4148_b285_5d217add60a9_After);
+				sceneVar_Inventory_TalkErica_CallAnyoneElse.Play(point_2fc9855d_13e2_4148_b285_5d217add60a9_After);
 			}
 			else {
 				Debug.Log("Play Sequence: null sequence");
@@ -239,10 +239,10 @@ namespace Melnoro.Script.Generated {
 			// Holding the item, whether it is attached to the case or carried in the pocket,
 			// selects this dialogue. Both states lead to the same sequence and the same exit port.
 			if(value == InventoryItemStatus.IsOnCase || value == InventoryItemStatus.IsInPocket) {
-				if(v !=null) {
+				if(sceneVar_Inventory_TalkErica_CallJohn !=null) {
 					// The completion callback is handed to Play, so the return from the subroutine
 					// happens only once the sequence finishes, not when this method returns.
-					v.Play(point_f4dc6ada_d8c2_4b16_9a29_d709c666e08e_After);
+					sceneVar_Inventory_TalkErica_CallJohn.Play(point_f4dc6ada_d8c2_4b16_9a29_d709c666e08e_After);
 				}
 				else {
 					// With no sequence to play, the subroutine is returned from at once. Without
@@ -321,11 +321,11 @@ namespace Melnoro.Script.Generated {
 			// "AntiqueShop_Interior" takes this branch. Every other scene, including the empty
 			// name, falls through to the default Rose call below.
 			if(value.Equals("AntiqueShop_Interior")) {
-				if(w !=null) {
+				if(sceneVar_Inventory_TalkErica_CallJohn !=null) {
 					// The antique-shop branch exits through a60e128b, while the other branch exits
 					// through 195a1513. Both return from "Phone_CallRose", so callers see one
 					// subroutine whichever dialogue played.
-					w.Play(point_a60e128b_9421_4193_8bfa_d779e7992499_After);
+					sceneVar_Inventory_TalkErica_CallJohn.Play(point_a60e128b_9421_4193_8bfa_d779e7992499_After);
 				}
 				else {
 					Debug.Log("Play Sequence: null sequence");
@@ -386,10 +386,11 @@ namespace Melnoro.Script.Generated {
 		// Port 'In' of sequence in subroutine 'Phone_CallTerence'
 		// Generated code
 		public void point_13756813_b8d9_4a1c_85d5_934710c90579_In([In] object sender,[In] EventArgs args) {
-			if(q !=null) {
-				// Phone_CallTerence and Phone_CallWork both start playback on q. Each passes its
-				// own After handler, so each returns from its own subroutine.
-				q.Play(point_13756813_b8d9_4a1c_85d5_934710c90579_After);
+			if(sceneVar_Inventory_TalkErica_CallAnyoneElse !=null) {
+				// Phone_CallTerence and Phone_CallWork both start playback on
+				// sceneVar_Inventory_TalkErica_CallAnyoneElse. Each passes its own After handler, so each
+				// returns from its own subroutine.
+				sceneVar_Inventory_TalkErica_CallAnyoneElse.Play(point_13756813_b8d9_4a1c_85d5_934710c90579_After);
 			}
 			else {
 				Debug.Log("Play Sequence: null sequence");
@@ -423,10 +424,10 @@ namespace Melnoro.Script.Generated {
 		// Port 'In' of sequence in subroutine 'Phone_CallWork'
 		// Generated code
 		public void point_d638a9d9_20ee_484d_b921_0cec411b3f86_In([In] object sender,[In] EventArgs args) {
-			if(q !=null) {
+			if(sceneVar_Inventory_TalkErica_CallAnyoneElse !=null) {
 				// Completion is routed to this subroutine's exit port, so the return names
 				// "Phone_CallWork".
-				q.Play(point_d638a9d9_20ee_484d_b921_0cec411b3f86_After);
+				sceneVar_Inventory_TalkErica_CallAnyoneElse.Play(point_d638a9d9_20ee_484d_b921_0cec411b3f86_After);
 			}
 			else {
 				Debug.Log("Play Sequence: null sequence");

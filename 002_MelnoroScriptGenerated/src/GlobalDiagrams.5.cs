@@ -133,8 +133,8 @@ namespace Melnoro.Script.Generated {
 				//start;stop
 				
 				//<SceneVar>
-				if(s != null)
-					s.Play(new SequenceEnded(point_b286bddc_ef0a_497b_a1ec_02012828baad_After));
+				if(sceneVar_Inventory_TalkErica_CallJohn != null)
+					sceneVar_Inventory_TalkErica_CallJohn.Play(new SequenceEnded(point_b286bddc_ef0a_497b_a1ec_02012828baad_After));
 				else
 				{	 
 					// The Act 3 path still has to return Phone_CallCordelia when nothing can be
@@ -163,8 +163,8 @@ namespace Melnoro.Script.Generated {
 						//start;stop
 						
 						//<SceneVar>
-						if(s != null)
-							s.Play(new SequenceEnded(point_b286bddc_ef0a_497b_a1ec_02012828baad_After));
+						if(sceneVar_Inventory_TalkErica_CallJohn != null)
+							sceneVar_Inventory_TalkErica_CallJohn.Play(new SequenceEnded(point_b286bddc_ef0a_497b_a1ec_02012828baad_After));
 						else
 						{	 
 							// Same fallback as the Act 3 branch. Every exit from this method ends

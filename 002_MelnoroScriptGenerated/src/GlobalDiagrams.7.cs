@@ -279,9 +279,9 @@ namespace Melnoro.Script.Generated
             {
                 sceneVar_Global_SwitchToErica.Play(null);
                 _GlobalVariables_.Unlocked_Pre_Cognition = false;
-                // In Act 3 the chain enables Cordelia's collider (aa, 8560d840), then disables
-                // Erica's (ab, bea19786) before reaching f51f390d. Outside Act 3 it starts at
-                // f51f390d. Both paths end in 858c961f.
+                // In Act 3 the chain enables Cordelia's collider (sceneVar_Cordelia, 8560d840),
+                // then disables Erica's (sceneVar_Erica, bea19786) before reaching f51f390d.
+                // Outside Act 3 it starts at f51f390d. Both paths end in 858c961f.
                 if (_GlobalVariables_.InAct3)
                 {
                     point_8560d840_4306_4735_ae0e_92efdc63827c_In(sender, null);
@@ -308,7 +308,7 @@ namespace Melnoro.Script.Generated
         
         public void point_8560d840_4306_4735_ae0e_92efdc63827c_In([In] object sender, [In] EventArgs args)
         {
-            flow_8560d840_4306_4735_ae0e_92efdc63827c_.In(aa);
+            flow_8560d840_4306_4735_ae0e_92efdc63827c_.In(sceneVar_Cordelia);
             point_bea19786_9a7f_43e1_8216_caaf1c55cb80_In(flow_8560d840_4306_4735_ae0e_92efdc63827c_, null);
         }
         
@@ -321,7 +321,7 @@ namespace Melnoro.Script.Generated
         
         public void point_bea19786_9a7f_43e1_8216_caaf1c55cb80_In([In] object sender, [In] EventArgs args)
         {
-            flow_bea19786_9a7f_43e1_8216_caaf1c55cb80_.In(ab);
+            flow_bea19786_9a7f_43e1_8216_caaf1c55cb80_.In(sceneVar_Erica);
             point_f51f390d_dd32_43ad_82d7_9c6e39f47a96_In(flow_bea19786_9a7f_43e1_8216_caaf1c55cb80_, null);
         }
         

@@ -16,16 +16,17 @@ namespace Melnoro.Script.Generated
     {
         /// <summary>
         /// Examine handler for the first item in this file. It plays a load sequence, then the look
-        /// dialogue, then am, then the destroy sequence. Each step after the load waits only when
-        /// the step before it exists. A missing sequence is logged and skipped, so the chain never
-        /// stalls on a gap.
+        /// dialogue, then sceneVar_Global_SwitchCameraBack, then the destroy sequence. Each step
+        /// after the load waits only when the step before it exists. A missing sequence is logged
+        /// and skipped, so the chain never stalls on a gap.
         /// </summary>
         public void point_5b5d6801_a946_41a4_bcbf_8b48a42a73f4_In([In] System.Object sender, [In] System.EventArgs args)
         {
             {
                 #line hidden
-                // Both branches of this check go on to the same look, am and destroy chain. A
-                // missing load sequence costs only a log line, not the rest of the examine.
+                // Both branches of this check go on to the same look,
+                // sceneVar_Global_SwitchCameraBack and destroy chain. A missing load sequence costs
+                // only a log line, not the rest of the examine.
                 if((sceneVar_Inventory_LoadGeorgeSiblingsTrap != null))
                 {
                     // No end callback is given here, so the load sequence is not awaited. The look
@@ -35,12 +36,12 @@ namespace Melnoro.Script.Generated
     {
         #line hidden
         // When the look dialogue exists, the rest of the chain is handed to its end callback and
-        // this method returns. The nested block below runs only on the null path, so am and
-        // destroy start at once instead of never.
+        // this method returns. The nested block below runs only on the null path, so
+        // sceneVar_Global_SwitchCameraBack and destroy start at once instead of never.
         if((sceneVar_Inventory_TalkErica_GeorgeSiblingsTrapFigurine_Look != null))
         {
-            // The callback resumes the chain at am and then destroy. This keeps both of them after
-            // the dialogue has ended rather than during it.
+            // The callback resumes the chain at sceneVar_Global_SwitchCameraBack and then destroy.
+            // This keeps both of them after the dialogue has ended rather than during it.
             sceneVar_Inventory_TalkErica_GeorgeSiblingsTrapFigurine_Look.Play(new Melnoro.Sequence.SequenceEnded(point_05fd6c64_ac8c_4bc2_8147_997cfa04381a_After));
         }
         else
@@ -50,11 +51,12 @@ namespace Melnoro.Script.Generated
             UnityEngine.Debug.Log("Play Sequence: null sequence");
     {
         #line hidden
-        // Same pattern as the step above. If am exists, the destroy sequence waits for am's end
-        // callback. If am is null, destroy plays immediately below.
-        if((am != null))
+        // Same pattern as the step above. If sceneVar_Global_SwitchCameraBack exists, the destroy
+        // sequence waits for sceneVar_Global_SwitchCameraBack's end callback. If
+        // sceneVar_Global_SwitchCameraBack is null, destroy plays immediately below.
+        if((sceneVar_Global_SwitchCameraBack != null))
         {
-            am.Play(new Melnoro.Sequence.SequenceEnded(point_b4994b28_df2e_43df_be94_14778f8f33ce_After));
+            sceneVar_Global_SwitchCameraBack.Play(new Melnoro.Sequence.SequenceEnded(point_b4994b28_df2e_43df_be94_14778f8f33ce_After));
         }
         else
         {
@@ -96,9 +98,9 @@ namespace Melnoro.Script.Generated
             UnityEngine.Debug.Log("Play Sequence: null sequence");
     {
         #line hidden
-        if((am != null))
+        if((sceneVar_Global_SwitchCameraBack != null))
         {
-            am.Play(new Melnoro.Sequence.SequenceEnded(point_b4994b28_df2e_43df_be94_14778f8f33ce_After));
+            sceneVar_Global_SwitchCameraBack.Play(new Melnoro.Sequence.SequenceEnded(point_b4994b28_df2e_43df_be94_14778f8f33ce_After));
         }
         else
         {
@@ -126,18 +128,20 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Resumes the examine chain after the look dialogue ends. It plays am and then destroy,
-        /// and skips over any of them that are null.
+        /// Resumes the examine chain after the look dialogue ends. It plays
+        /// sceneVar_Global_SwitchCameraBack and then destroy, and skips over any of them that are
+        /// null.
         /// </summary>
         public void point_05fd6c64_ac8c_4bc2_8147_997cfa04381a_After([In] System.Object sender, [In] System.EventArgs args)
         {
             {
                 #line hidden
-                // If am is missing, the destroy sequence still plays straight away through the
-                // else path. Cleanup therefore still runs when a middle step is absent.
-                if((am != null))
+                // If sceneVar_Global_SwitchCameraBack is missing, the destroy sequence still plays
+                // straight away through the else path. Cleanup therefore still runs when a middle
+                // step is absent.
+                if((sceneVar_Global_SwitchCameraBack != null))
                 {
-                    am.Play(new Melnoro.Sequence.SequenceEnded(point_b4994b28_df2e_43df_be94_14778f8f33ce_After));
+                    sceneVar_Global_SwitchCameraBack.Play(new Melnoro.Sequence.SequenceEnded(point_b4994b28_df2e_43df_be94_14778f8f33ce_After));
                 }
                 else
                 {
@@ -159,7 +163,8 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Final link of the chain, reached when am ends. It plays only the destroy sequence.
+        /// Final link of the chain, reached when sceneVar_Global_SwitchCameraBack ends. It plays
+        /// only the destroy sequence.
         /// </summary>
         public void point_b4994b28_df2e_43df_be94_14778f8f33ce_After([In] System.Object sender, [In] System.EventArgs args)
         {
@@ -216,8 +221,8 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Examine handler for the bars-and-moon item. It follows the same load, look, ak, destroy
-        /// chain as the handler above, with ak in the middle step.
+        /// Examine handler for the bars-and-moon item. It follows the same load, look,
+        /// sceneVar_Global_SwitchCameraBack, destroy chain as the handler above.
         /// </summary>
         public void point_6e95261b_5ae5_456f_8919_90d491ca9a7d_In([In] System.Object sender, [In] System.EventArgs args)
         {
@@ -239,10 +244,11 @@ namespace Melnoro.Script.Generated
             UnityEngine.Debug.Log("Play Sequence: null sequence");
     {
         #line hidden
-        if((ak != null))
+        if((sceneVar_Global_SwitchCameraBack != null))
         {
-            // If ak is null, destroy plays at once through the else path below.
-            ak.Play(new Melnoro.Sequence.SequenceEnded(point_3be13d31_f9d7_4aa7_9103_af249718417d_After));
+            // If sceneVar_Global_SwitchCameraBack is null, destroy plays at once through the else
+            // path below.
+            sceneVar_Global_SwitchCameraBack.Play(new Melnoro.Sequence.SequenceEnded(point_3be13d31_f9d7_4aa7_9103_af249718417d_After));
         }
         else
         {
@@ -282,9 +288,9 @@ namespace Melnoro.Script.Generated
             UnityEngine.Debug.Log("Play Sequence: null sequence");
     {
         #line hidden
-        if((ak != null))
+        if((sceneVar_Global_SwitchCameraBack != null))
         {
-            ak.Play(new Melnoro.Sequence.SequenceEnded(point_3be13d31_f9d7_4aa7_9103_af249718417d_After));
+            sceneVar_Global_SwitchCameraBack.Play(new Melnoro.Sequence.SequenceEnded(point_3be13d31_f9d7_4aa7_9103_af249718417d_After));
         }
         else
         {
@@ -312,15 +318,16 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Runs after the bars-and-moon look dialogue ends. It continues with ak and then destroy.
+        /// Runs after the bars-and-moon look dialogue ends. It continues with
+        /// sceneVar_Global_SwitchCameraBack and then destroy.
         /// </summary>
         public void point_8fac7159_b345_4ab6_9aaa_3926a98e27a8_After([In] System.Object sender, [In] System.EventArgs args)
         {
             {
                 #line hidden
-                if((ak != null))
+                if((sceneVar_Global_SwitchCameraBack != null))
                 {
-                    ak.Play(new Melnoro.Sequence.SequenceEnded(point_3be13d31_f9d7_4aa7_9103_af249718417d_After));
+                    sceneVar_Global_SwitchCameraBack.Play(new Melnoro.Sequence.SequenceEnded(point_3be13d31_f9d7_4aa7_9103_af249718417d_After));
                 }
                 else
                 {
@@ -342,7 +349,8 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Runs after ak ends and plays only the destroy sequence, which closes the chain.
+        /// Runs after sceneVar_Global_SwitchCameraBack ends and plays only the destroy sequence,
+        /// which closes the chain.
         /// </summary>
         public void point_3be13d31_f9d7_4aa7_9103_af249718417d_After([In] System.Object sender, [In] System.EventArgs args)
         {
@@ -371,8 +379,9 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Examine chain for the wheel trap: load, look, al, then destroy. Each later step waits on
-        /// the end of the step before it, unless that step is null.
+        /// Examine chain for the wheel trap: load, look, sceneVar_Global_SwitchCameraBack, then
+        /// destroy. Each later step waits on the end of the step before it, unless that step is
+        /// null.
         /// </summary>
         public void point_8fe6fa61_9cf4_41ac_9212_f534a453ae30_In([In] System.Object sender, [In] System.EventArgs args)
         {
@@ -393,10 +402,11 @@ namespace Melnoro.Script.Generated
             UnityEngine.Debug.Log("Play Sequence: null sequence");
     {
         #line hidden
-        // When al is null, the destroy sequence plays immediately below instead of waiting.
-        if((al != null))
+        // When sceneVar_Global_SwitchCameraBack is null, the destroy sequence plays immediately
+        // below instead of waiting.
+        if((sceneVar_Global_SwitchCameraBack != null))
         {
-            al.Play(new Melnoro.Sequence.SequenceEnded(point_5d079344_811e_4935_afb6_d04347ac96c8_After));
+            sceneVar_Global_SwitchCameraBack.Play(new Melnoro.Sequence.SequenceEnded(point_5d079344_811e_4935_afb6_d04347ac96c8_After));
         }
         else
         {
@@ -435,9 +445,9 @@ namespace Melnoro.Script.Generated
             UnityEngine.Debug.Log("Play Sequence: null sequence");
     {
         #line hidden
-        if((al != null))
+        if((sceneVar_Global_SwitchCameraBack != null))
         {
-            al.Play(new Melnoro.Sequence.SequenceEnded(point_5d079344_811e_4935_afb6_d04347ac96c8_After));
+            sceneVar_Global_SwitchCameraBack.Play(new Melnoro.Sequence.SequenceEnded(point_5d079344_811e_4935_afb6_d04347ac96c8_After));
         }
         else
         {
@@ -471,9 +481,9 @@ namespace Melnoro.Script.Generated
         {
             {
                 #line hidden
-                if((al != null))
+                if((sceneVar_Global_SwitchCameraBack != null))
                 {
-                    al.Play(new Melnoro.Sequence.SequenceEnded(point_5d079344_811e_4935_afb6_d04347ac96c8_After));
+                    sceneVar_Global_SwitchCameraBack.Play(new Melnoro.Sequence.SequenceEnded(point_5d079344_811e_4935_afb6_d04347ac96c8_After));
                 }
                 else
                 {
@@ -542,8 +552,8 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Examine chain for the blood message item: load, look, aj, then destroy. A missing step
-        /// is skipped rather than ending the chain.
+        /// Examine chain for the blood message item: load, look, sceneVar_Global_SwitchCameraBack,
+        /// then destroy. A missing step is skipped rather than ending the chain.
         /// </summary>
         public void point_dad9940f_e212_4b29_a961_9a65d9a9781f_In([In] System.Object sender, [In] System.EventArgs args)
         {
@@ -564,11 +574,11 @@ namespace Melnoro.Script.Generated
             UnityEngine.Debug.Log("Play Sequence: null sequence");
     {
         #line hidden
-        // If aj is null, the destroy sequence plays at once; otherwise it waits for aj's end
-        // callback.
-        if((aj != null))
+        // If sceneVar_Global_SwitchCameraBack is null, the destroy sequence plays at once;
+        // otherwise it waits for sceneVar_Global_SwitchCameraBack's end callback.
+        if((sceneVar_Global_SwitchCameraBack != null))
         {
-            aj.Play(new Melnoro.Sequence.SequenceEnded(point_1d15090b_3423_401a_ac0a_6e53f022a0fe_After));
+            sceneVar_Global_SwitchCameraBack.Play(new Melnoro.Sequence.SequenceEnded(point_1d15090b_3423_401a_ac0a_6e53f022a0fe_After));
         }
         else
         {
@@ -607,9 +617,9 @@ namespace Melnoro.Script.Generated
             UnityEngine.Debug.Log("Play Sequence: null sequence");
     {
         #line hidden
-        if((aj != null))
+        if((sceneVar_Global_SwitchCameraBack != null))
         {
-            aj.Play(new Melnoro.Sequence.SequenceEnded(point_1d15090b_3423_401a_ac0a_6e53f022a0fe_After));
+            sceneVar_Global_SwitchCameraBack.Play(new Melnoro.Sequence.SequenceEnded(point_1d15090b_3423_401a_ac0a_6e53f022a0fe_After));
         }
         else
         {
@@ -637,15 +647,16 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Continues after the blood message dialogue, with aj and then destroy.
+        /// Continues after the blood message dialogue, with sceneVar_Global_SwitchCameraBack and
+        /// then destroy.
         /// </summary>
         public void point_4c348037_dd44_4b34_9bb7_d35324cc96c5_After([In] System.Object sender, [In] System.EventArgs args)
         {
             {
                 #line hidden
-                if((aj != null))
+                if((sceneVar_Global_SwitchCameraBack != null))
                 {
-                    aj.Play(new Melnoro.Sequence.SequenceEnded(point_1d15090b_3423_401a_ac0a_6e53f022a0fe_After));
+                    sceneVar_Global_SwitchCameraBack.Play(new Melnoro.Sequence.SequenceEnded(point_1d15090b_3423_401a_ac0a_6e53f022a0fe_After));
                 }
                 else
                 {
@@ -704,7 +715,8 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Examine chain for the blood-buys-time item: load, look, ai, then destroy.
+        /// Examine chain for the blood-buys-time item: load, look,
+        /// sceneVar_Global_SwitchCameraBack, then destroy.
         /// </summary>
         public void point_bb7cbccd_edbc_4822_893d_f0e89f81083f_In([In] System.Object sender, [In] System.EventArgs args)
         {
@@ -725,10 +737,10 @@ namespace Melnoro.Script.Generated
             UnityEngine.Debug.Log("Play Sequence: null sequence");
     {
         #line hidden
-        // If ai is null, the destroy sequence plays at once below.
-        if((ai != null))
+        // If sceneVar_Global_SwitchCameraBack is null, the destroy sequence plays at once below.
+        if((sceneVar_Global_SwitchCameraBack != null))
         {
-            ai.Play(new Melnoro.Sequence.SequenceEnded(point_b299290c_32c0_437f_86d7_877092e30799_After));
+            sceneVar_Global_SwitchCameraBack.Play(new Melnoro.Sequence.SequenceEnded(point_b299290c_32c0_437f_86d7_877092e30799_After));
         }
         else
         {
@@ -767,9 +779,9 @@ namespace Melnoro.Script.Generated
             UnityEngine.Debug.Log("Play Sequence: null sequence");
     {
         #line hidden
-        if((ai != null))
+        if((sceneVar_Global_SwitchCameraBack != null))
         {
-            ai.Play(new Melnoro.Sequence.SequenceEnded(point_b299290c_32c0_437f_86d7_877092e30799_After));
+            sceneVar_Global_SwitchCameraBack.Play(new Melnoro.Sequence.SequenceEnded(point_b299290c_32c0_437f_86d7_877092e30799_After));
         }
         else
         {
@@ -797,15 +809,16 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Continues after the look dialogue, with ai and then destroy.
+        /// Continues after the look dialogue, with sceneVar_Global_SwitchCameraBack and then
+        /// destroy.
         /// </summary>
         public void point_0d6f96ea_3558_4c6d_b48a_8f292ceeda97_After([In] System.Object sender, [In] System.EventArgs args)
         {
             {
                 #line hidden
-                if((ai != null))
+                if((sceneVar_Global_SwitchCameraBack != null))
                 {
-                    ai.Play(new Melnoro.Sequence.SequenceEnded(point_b299290c_32c0_437f_86d7_877092e30799_After));
+                    sceneVar_Global_SwitchCameraBack.Play(new Melnoro.Sequence.SequenceEnded(point_b299290c_32c0_437f_86d7_877092e30799_After));
                 }
                 else
                 {
@@ -914,8 +927,8 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Examine chain for the only-blood item: load, look, ag, then destroy. Null steps are
-        /// logged and skipped.
+        /// Examine chain for the only-blood item: load, look, sceneVar_Global_SwitchCameraBack,
+        /// then destroy. Null steps are logged and skipped.
         /// </summary>
         public void point_7a7c515f_f0b9_4fbf_90ff_b0cc186aa2f1_In([In] System.Object sender, [In] System.EventArgs args)
         {
@@ -936,10 +949,10 @@ namespace Melnoro.Script.Generated
             UnityEngine.Debug.Log("Play Sequence: null sequence");
     {
         #line hidden
-        // If ag is null, the destroy sequence plays at once.
-        if((ag != null))
+        // If sceneVar_Global_SwitchCameraBack is null, the destroy sequence plays at once.
+        if((sceneVar_Global_SwitchCameraBack != null))
         {
-            ag.Play(new Melnoro.Sequence.SequenceEnded(point_50aeb830_cb92_48c8_b936_97d36e48dd58_After));
+            sceneVar_Global_SwitchCameraBack.Play(new Melnoro.Sequence.SequenceEnded(point_50aeb830_cb92_48c8_b936_97d36e48dd58_After));
         }
         else
         {
@@ -978,9 +991,9 @@ namespace Melnoro.Script.Generated
             UnityEngine.Debug.Log("Play Sequence: null sequence");
     {
         #line hidden
-        if((ag != null))
+        if((sceneVar_Global_SwitchCameraBack != null))
         {
-            ag.Play(new Melnoro.Sequence.SequenceEnded(point_50aeb830_cb92_48c8_b936_97d36e48dd58_After));
+            sceneVar_Global_SwitchCameraBack.Play(new Melnoro.Sequence.SequenceEnded(point_50aeb830_cb92_48c8_b936_97d36e48dd58_After));
         }
         else
         {
@@ -1008,15 +1021,16 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Continues after the look dialogue, with ag and then destroy.
+        /// Continues after the look dialogue, with sceneVar_Global_SwitchCameraBack and then
+        /// destroy.
         /// </summary>
         public void point_cebcfcb0_4fcd_462d_8e21_d9348d9d9397_After([In] System.Object sender, [In] System.EventArgs args)
         {
             {
                 #line hidden
-                if((ag != null))
+                if((sceneVar_Global_SwitchCameraBack != null))
                 {
-                    ag.Play(new Melnoro.Sequence.SequenceEnded(point_50aeb830_cb92_48c8_b936_97d36e48dd58_After));
+                    sceneVar_Global_SwitchCameraBack.Play(new Melnoro.Sequence.SequenceEnded(point_50aeb830_cb92_48c8_b936_97d36e48dd58_After));
                 }
                 else
                 {

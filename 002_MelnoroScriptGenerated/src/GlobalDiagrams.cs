@@ -30,18 +30,11 @@ namespace Melnoro.Script.Generated
         public Sequence sceneVar_Inventory_Music_NoUse;
         public Sequence sceneVar_Inventory_TalkErica_CallCordelia;
         public Sequence sceneVar_Inventory_TalkErica_CallAnyoneElse;
-        public Sequence q;
         public Sequence sceneVar_Inventory_TalkErica_CallRose;
         public Sequence sceneVar_Inventory_TalkErica_CallMcAdams_AtHouse;
         public Sequence sceneVar_Inventory_TalkErica_CallJohn;
         public Sequence sceneVar_Inventory_TalkErica_CallDad;
         public Sequence sceneVar_HintBook_RemovePage_Hint_AntiqueShop_03_LookUpFlag;
-        public Sequence r;
-        public Sequence s;
-        public Sequence t;
-        public Sequence u;
-        public Sequence v;
-        public Sequence w;
         public Sequence sceneVar_Inventory_TalkErica_PlayMoebius;
         public Sequence sceneVar_Towers_GardenBalcony_GoToMainStation;
         public Sequence sceneVar_Abandoned_Warehouse_Int_TalkErica_PostCog_TooSoon;
@@ -51,9 +44,6 @@ namespace Melnoro.Script.Generated
         public Sequence sceneVar_Cutscene_PreComic03;
         public Sequence sceneVar_Cutscene_PreComic04;
         public Sequence sceneVar_Global_SwitchCameraBack;
-        public Sequence x;
-        public Sequence y;
-        public Sequence z;
         public Sequence sceneVar_HintBook_RemovePage_Hint_AntiqueShop_11_UseSynergy;
         public Sequence sceneVar_AntiqueShop_Interior_ProjectionTutorial;
         public Sequence sceneVar_HintBook_AddPage_Dossier_FBIFile_JohnsPostIt;
@@ -66,8 +56,6 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public GameObject sceneVar_Cordelia;
         public GameObject sceneVar_Erica;
-        public GameObject aa;
-        public GameObject ab;
     
         // Flows
         public PosScriptSubroutine_Add flow_c01d9fd0_657d_4ddc_8825_99c0d1d2288e_;
@@ -279,37 +267,22 @@ namespace Melnoro.Script.Generated
         public Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_03_GetTrinkets;
         public Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_12_HaveFigurine;
         public Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_13_UseMaxOnPhoto;
-        public Sequence ac;
         public Sequence sceneVar_Inventory_DestroyCoffinTrap;
-        public Sequence ad;
         public Sequence sceneVar_Inventory_DestroyYouBleedHeBreathes;
-        public Sequence ae;
-        public Sequence af;
         public Sequence sceneVar_Inventory_DestroySpikesStripe;
         public Sequence sceneVar_Inventory_DestroyScottsTrap;
-        public Sequence ag;
-        public Sequence ah;
         public Sequence sceneVar_Inventory_DestroyOnlyReedBlood;
         public Sequence sceneVar_Inventory_DestroyIronMaiden;
-        public Sequence ai;
         public Sequence sceneVar_Inventory_DestroyBloodBuysHimTime;
-        public Sequence aj;
         public Sequence sceneVar_Inventory_DestroyYourBloodWillSaveHim;
-        public Sequence ak;
-        public Sequence al;
         public Sequence sceneVar_Inventory_DestroyEricaWheel;
         public Sequence sceneVar_Inventory_DestroyBarsAndMoon;
-        public Sequence am;
         public Sequence sceneVar_Inventory_DestroyGeorgeSiblingsTrap;
-        public Sequence an;
         public Sequence sceneVar_Inventory_DestroyGlassShardWheel;
-        public Sequence ao;
         public Sequence sceneVar_Inventory_DestroyMax;
-        public Sequence ap;
         public Sequence sceneVar_Inventory_DestroyErica;
         public Sequence sceneVar_Inventory_TalkCordelia_MaxFigurine_Look;
         public Sequence sceneVar_Inventory_TalkCordelia_MaxFigurine_Look_AfterClue;
-        public Sequence aq;
         /// <summary>
         /// Most of the item-action setters are PosScriptInv_SetItemActions fields. Combine actions
         /// have their own type, PosScriptInv_SetCombineAction, at 269 and 321.
