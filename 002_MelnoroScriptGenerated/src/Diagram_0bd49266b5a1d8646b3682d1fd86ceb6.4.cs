@@ -13,19 +13,19 @@ namespace Melnoro.Script.Generated
 	// the same chain runs inline, so the hint page is still added and the tail still runs.
 	if (sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_FirstTime_Part1 != null)
 	{
-		((ISequence)sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_FirstTime_Part1).Play(new SequenceEnded(point_d2497795_1834_4ca6_a6fe_c9b5caf57b66_After));
+		sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_FirstTime_Part1.Play(new SequenceEnded(point_d2497795_1834_4ca6_a6fe_c9b5caf57b66_After));
 	}
 	else
 	{
 		Debug.Log("Play Sequence: null sequence");
 		if (sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_FirstTime != null)
 		{
-			((ISequence)sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_FirstTime).Play(new SequenceEnded(point_366ad1b9_657b_4dbf_affc_d6cb605e55a2_After));
+			sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_FirstTime.Play(new SequenceEnded(point_366ad1b9_657b_4dbf_affc_d6cb605e55a2_After));
 			// The hint page is played right after the talk starts, not after it ends, so the page
 			// is added even if the talk never completes.
 			if (sceneVar_HintBook_AddPage_Hint_Interrogation_01_OverallMission != null)
 			{
-				((ISequence)sceneVar_HintBook_AddPage_Hint_Interrogation_01_OverallMission).Play(null);
+				sceneVar_HintBook_AddPage_Hint_Interrogation_01_OverallMission.Play(null);
 			}
 			else
 			{
@@ -37,7 +37,7 @@ namespace Melnoro.Script.Generated
 			Debug.Log("Play Sequence: null sequence");
 			if (sceneVar_HintBook_AddPage_Hint_Interrogation_01_OverallMission != null)
 			{
-				((ISequence)sceneVar_HintBook_AddPage_Hint_Interrogation_01_OverallMission).Play(null);
+				sceneVar_HintBook_AddPage_Hint_Interrogation_01_OverallMission.Play(null);
 			}
 			else
 			{
@@ -58,10 +58,10 @@ namespace Melnoro.Script.Generated
 {
 	if (sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_FirstTime != null)
 	{
-		((ISequence)sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_FirstTime).Play(new SequenceEnded(point_366ad1b9_657b_4dbf_affc_d6cb605e55a2_After));
+		sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_FirstTime.Play(new SequenceEnded(point_366ad1b9_657b_4dbf_affc_d6cb605e55a2_After));
 		if (sceneVar_HintBook_AddPage_Hint_Interrogation_01_OverallMission != null)
 		{
-			((ISequence)sceneVar_HintBook_AddPage_Hint_Interrogation_01_OverallMission).Play(null);
+			sceneVar_HintBook_AddPage_Hint_Interrogation_01_OverallMission.Play(null);
 		}
 		else
 		{
@@ -73,7 +73,7 @@ namespace Melnoro.Script.Generated
 		Debug.Log("Play Sequence: null sequence");
 		if (sceneVar_HintBook_AddPage_Hint_Interrogation_01_OverallMission != null)
 		{
-			((ISequence)sceneVar_HintBook_AddPage_Hint_Interrogation_01_OverallMission).Play(null);
+			sceneVar_HintBook_AddPage_Hint_Interrogation_01_OverallMission.Play(null);
 		}
 		else
 		{
@@ -121,7 +121,7 @@ namespace Melnoro.Script.Generated
 	{
 		if (sceneVar_General_Walking_Disable != null)
 		{
-			((ISequence)sceneVar_General_Walking_Disable).Play(null);
+			sceneVar_General_Walking_Disable.Play(null);
 			// Unlocked_Regression is set on both branches, so it does not depend on whether the
 			// walking-disable sequence exists.
 			_GlobalVariables_.Unlocked_Regression = true;
@@ -136,7 +136,7 @@ namespace Melnoro.Script.Generated
 		// clears it inline at the end instead, so neither path leaves it set.
 		if (sceneVar_Global_FadeIn != null)
 		{
-			((ISequence)sceneVar_Global_FadeIn).Play(new SequenceEnded(point_c523e946_e7a5_46d3_9437_c1a9f9c9e8ae_After));
+			sceneVar_Global_FadeIn.Play(new SequenceEnded(point_c523e946_e7a5_46d3_9437_c1a9f9c9e8ae_After));
 			// This repeats the outer test and is always true here. As a result, the passed-out and
 			// tortured restores below run only after localVar_EscapeTime has been cleared, since
 			// the outer test would otherwise send control elsewhere.
@@ -148,14 +148,14 @@ namespace Melnoro.Script.Generated
 				{
 					if (sceneVar_FBIStation_InterrogationRoom_SaveLoad_SkorobeusPassedOutPostCognition != null)
 					{
-						((ISequence)sceneVar_FBIStation_InterrogationRoom_SaveLoad_SkorobeusPassedOutPostCognition).Play(null);
+						sceneVar_FBIStation_InterrogationRoom_SaveLoad_SkorobeusPassedOutPostCognition.Play(null);
 						// This test rechecks the flag that was just tested, so the passed-out pose
 						// always leads to EscapeSequenceStart and never to the Skorobeus variant.
 						if (_GlobalVariables_.FBIStation_InterrogationRoom_SkorobeusIsPassedOut)
 						{
 							if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart != null)
 							{
-								((ISequence)sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart).Play(new SequenceEnded(point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After));
+								sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart.Play(new SequenceEnded(point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After));
 							}
 							else
 							{
@@ -169,7 +169,7 @@ namespace Melnoro.Script.Generated
 						}
 						else if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus != null)
 						{
-							((ISequence)sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus).Play(new SequenceEnded(point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After));
+							sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus.Play(new SequenceEnded(point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After));
 						}
 						else
 						{
@@ -193,7 +193,7 @@ namespace Melnoro.Script.Generated
 						{
 							if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart != null)
 							{
-								((ISequence)sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart).Play(new SequenceEnded(point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After));
+								sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart.Play(new SequenceEnded(point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After));
 							}
 							else
 							{
@@ -204,7 +204,7 @@ namespace Melnoro.Script.Generated
 						}
 						else if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus != null)
 						{
-							((ISequence)sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus).Play(new SequenceEnded(point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After));
+							sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus.Play(new SequenceEnded(point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After));
 						}
 						else
 						{
@@ -218,12 +218,12 @@ namespace Melnoro.Script.Generated
 				}
 				else if (sceneVar_FBIStation_InterrogationRoom_SaveLoad_SkorobeusAgainstWall != null)
 				{
-					((ISequence)sceneVar_FBIStation_InterrogationRoom_SaveLoad_SkorobeusAgainstWall).Play(null);
+					sceneVar_FBIStation_InterrogationRoom_SaveLoad_SkorobeusAgainstWall.Play(null);
 					if (_GlobalVariables_.FBIStation_InterrogationRoom_SkorobeusIsPassedOut)
 					{
 						if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart != null)
 						{
-							((ISequence)sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart).Play(new SequenceEnded(point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After));
+							sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart.Play(new SequenceEnded(point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After));
 						}
 						else
 						{
@@ -234,7 +234,7 @@ namespace Melnoro.Script.Generated
 					}
 					else if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus != null)
 					{
-						((ISequence)sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus).Play(new SequenceEnded(point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After));
+						sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus.Play(new SequenceEnded(point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After));
 					}
 					else
 					{
@@ -252,7 +252,7 @@ namespace Melnoro.Script.Generated
 					{
 						if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart != null)
 						{
-							((ISequence)sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart).Play(new SequenceEnded(point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After));
+							sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart.Play(new SequenceEnded(point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After));
 						}
 						else
 						{
@@ -263,7 +263,7 @@ namespace Melnoro.Script.Generated
 					}
 					else if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus != null)
 					{
-						((ISequence)sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus).Play(new SequenceEnded(point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After));
+						sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus.Play(new SequenceEnded(point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After));
 					}
 					else
 					{
@@ -278,7 +278,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_FBIStation_InterrogationRoom_SaveLoad_SkorobeusPassedOut != null)
 				{
-					((ISequence)sceneVar_FBIStation_InterrogationRoom_SaveLoad_SkorobeusPassedOut).Play(null);
+					sceneVar_FBIStation_InterrogationRoom_SaveLoad_SkorobeusPassedOut.Play(null);
 					point_9a624cb8_e36b_4105_861a_a756d1b79169_In(sender, null);
 				}
 				else
@@ -291,7 +291,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_FBIStation_InterrogationRoom_SaveLoadEricaTorturingSkorobeus != null)
 				{
-					((ISequence)sceneVar_FBIStation_InterrogationRoom_SaveLoadEricaTorturingSkorobeus).Play(null);
+					sceneVar_FBIStation_InterrogationRoom_SaveLoadEricaTorturingSkorobeus.Play(null);
 				}
 				else
 				{
@@ -310,12 +310,12 @@ namespace Melnoro.Script.Generated
 				{
 					if (sceneVar_FBIStation_InterrogationRoom_SaveLoad_SkorobeusPassedOutPostCognition != null)
 					{
-						((ISequence)sceneVar_FBIStation_InterrogationRoom_SaveLoad_SkorobeusPassedOutPostCognition).Play(null);
+						sceneVar_FBIStation_InterrogationRoom_SaveLoad_SkorobeusPassedOutPostCognition.Play(null);
 						if (_GlobalVariables_.FBIStation_InterrogationRoom_SkorobeusIsPassedOut)
 						{
 							if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart != null)
 							{
-								((ISequence)sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart).Play(new SequenceEnded(point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After));
+								sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart.Play(new SequenceEnded(point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After));
 							}
 							else
 							{
@@ -326,7 +326,7 @@ namespace Melnoro.Script.Generated
 						}
 						else if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus != null)
 						{
-							((ISequence)sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus).Play(new SequenceEnded(point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After));
+							sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus.Play(new SequenceEnded(point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After));
 						}
 						else
 						{
@@ -344,7 +344,7 @@ namespace Melnoro.Script.Generated
 						{
 							if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart != null)
 							{
-								((ISequence)sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart).Play(new SequenceEnded(point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After));
+								sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart.Play(new SequenceEnded(point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After));
 							}
 							else
 							{
@@ -355,7 +355,7 @@ namespace Melnoro.Script.Generated
 						}
 						else if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus != null)
 						{
-							((ISequence)sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus).Play(new SequenceEnded(point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After));
+							sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus.Play(new SequenceEnded(point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After));
 						}
 						else
 						{
@@ -369,12 +369,12 @@ namespace Melnoro.Script.Generated
 				}
 				else if (sceneVar_FBIStation_InterrogationRoom_SaveLoad_SkorobeusAgainstWall != null)
 				{
-					((ISequence)sceneVar_FBIStation_InterrogationRoom_SaveLoad_SkorobeusAgainstWall).Play(null);
+					sceneVar_FBIStation_InterrogationRoom_SaveLoad_SkorobeusAgainstWall.Play(null);
 					if (_GlobalVariables_.FBIStation_InterrogationRoom_SkorobeusIsPassedOut)
 					{
 						if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart != null)
 						{
-							((ISequence)sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart).Play(new SequenceEnded(point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After));
+							sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart.Play(new SequenceEnded(point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After));
 						}
 						else
 						{
@@ -385,7 +385,7 @@ namespace Melnoro.Script.Generated
 					}
 					else if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus != null)
 					{
-						((ISequence)sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus).Play(new SequenceEnded(point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After));
+						sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus.Play(new SequenceEnded(point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After));
 					}
 					else
 					{
@@ -402,7 +402,7 @@ namespace Melnoro.Script.Generated
 					{
 						if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart != null)
 						{
-							((ISequence)sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart).Play(new SequenceEnded(point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After));
+							sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart.Play(new SequenceEnded(point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After));
 						}
 						else
 						{
@@ -413,7 +413,7 @@ namespace Melnoro.Script.Generated
 					}
 					else if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus != null)
 					{
-						((ISequence)sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus).Play(new SequenceEnded(point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After));
+						sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus.Play(new SequenceEnded(point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After));
 					}
 					else
 					{
@@ -428,7 +428,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_FBIStation_InterrogationRoom_SaveLoad_SkorobeusPassedOut != null)
 				{
-					((ISequence)sceneVar_FBIStation_InterrogationRoom_SaveLoad_SkorobeusPassedOut).Play(null);
+					sceneVar_FBIStation_InterrogationRoom_SaveLoad_SkorobeusPassedOut.Play(null);
 					point_9a624cb8_e36b_4105_861a_a756d1b79169_In(sender, null);
 				}
 				else
@@ -441,7 +441,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_FBIStation_InterrogationRoom_SaveLoadEricaTorturingSkorobeus != null)
 				{
-					((ISequence)sceneVar_FBIStation_InterrogationRoom_SaveLoadEricaTorturingSkorobeus).Play(null);
+					sceneVar_FBIStation_InterrogationRoom_SaveLoadEricaTorturingSkorobeus.Play(null);
 				}
 				else
 				{

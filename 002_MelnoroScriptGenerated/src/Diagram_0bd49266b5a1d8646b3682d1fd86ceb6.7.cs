@@ -16,7 +16,7 @@ namespace Melnoro.Script.Generated
       var self = this;
       if (sceneVar_FBIStation_InterrogationRoom_Regression_FadeInPassedOut != null)
       {
-        sceneVar_FBIStation_InterrogationRoom_Regression_FadeInPassedOut.Play((Melnoro.Sequence.SequenceEnded)point_1c900210_8d4a_43d6_82ea_d104d888c2f2_After);
+        sceneVar_FBIStation_InterrogationRoom_Regression_FadeInPassedOut.Play(point_1c900210_8d4a_43d6_82ea_d104d888c2f2_After);
       }
       else
       {
@@ -24,14 +24,14 @@ namespace Melnoro.Script.Generated
         { _GlobalVariables_.Friend_Hide = false; };
         if (sceneVar_FBIStation_InterrogationRoom_TalkErica_Regression_Exit != null)
         {
-          sceneVar_FBIStation_InterrogationRoom_TalkErica_Regression_Exit.Play((Melnoro.Sequence.SequenceEnded)point_5cea25e8_0c38_4dbf_948f_934be01a1c6f_After);
+          sceneVar_FBIStation_InterrogationRoom_TalkErica_Regression_Exit.Play(point_5cea25e8_0c38_4dbf_948f_934be01a1c6f_After);
         }
         else
         {
           UnityEngine.Debug.Log("Play Sequence: null sequence");
           if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusUnconscious != null)
           {
-            sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusUnconscious.Play((Melnoro.Sequence.SequenceEnded)point_a56d3bbf_1ce6_4af5_b1cb_e8bbc16273e6_After);
+            sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusUnconscious.Play(point_a56d3bbf_1ce6_4af5_b1cb_e8bbc16273e6_After);
             // The Subtract point runs right after the McAdams sequence starts, without waiting for
             // its callback. That way the score change is applied once whether or not the sequence
             // exists.
@@ -45,7 +45,7 @@ namespace Melnoro.Script.Generated
             self.point_7f66b4b6_99ca_4f08_9ceb_e98ab3d1cd8c_Subtract(sender, default);
             if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart != null)
             {
-              sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart.Play((Melnoro.Sequence.SequenceEnded)point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After);
+              sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart.Play(point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After);
             }
             else
             {
@@ -72,14 +72,14 @@ namespace Melnoro.Script.Generated
       { _GlobalVariables_.Friend_Hide = false; };
       if (sceneVar_FBIStation_InterrogationRoom_TalkErica_Regression_Exit != null)
       {
-        sceneVar_FBIStation_InterrogationRoom_TalkErica_Regression_Exit.Play((Melnoro.Sequence.SequenceEnded)point_5cea25e8_0c38_4dbf_948f_934be01a1c6f_After);
+        sceneVar_FBIStation_InterrogationRoom_TalkErica_Regression_Exit.Play(point_5cea25e8_0c38_4dbf_948f_934be01a1c6f_After);
       }
       else
       {
         UnityEngine.Debug.Log("Play Sequence: null sequence");
         if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusUnconscious != null)
         {
-          sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusUnconscious.Play((Melnoro.Sequence.SequenceEnded)point_a56d3bbf_1ce6_4af5_b1cb_e8bbc16273e6_After);
+          sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusUnconscious.Play(point_a56d3bbf_1ce6_4af5_b1cb_e8bbc16273e6_After);
           self.point_7f66b4b6_99ca_4f08_9ceb_e98ab3d1cd8c_Subtract(sender, default);
         }
         else
@@ -88,7 +88,7 @@ namespace Melnoro.Script.Generated
           self.point_7f66b4b6_99ca_4f08_9ceb_e98ab3d1cd8c_Subtract(sender, default);
           if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart != null)
           {
-            sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart.Play((Melnoro.Sequence.SequenceEnded)point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After);
+            sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart.Play(point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After);
           }
           else
           {
@@ -112,7 +112,7 @@ namespace Melnoro.Script.Generated
       var self = this;
       if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusUnconscious != null)
       {
-        sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusUnconscious.Play((Melnoro.Sequence.SequenceEnded)point_a56d3bbf_1ce6_4af5_b1cb_e8bbc16273e6_After);
+        sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusUnconscious.Play(point_a56d3bbf_1ce6_4af5_b1cb_e8bbc16273e6_After);
         self.point_7f66b4b6_99ca_4f08_9ceb_e98ab3d1cd8c_Subtract(sender, default);
       }
       else
@@ -121,7 +121,7 @@ namespace Melnoro.Script.Generated
         self.point_7f66b4b6_99ca_4f08_9ceb_e98ab3d1cd8c_Subtract(sender, default);
         if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart != null)
         {
-          sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart.Play((Melnoro.Sequence.SequenceEnded)point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After);
+          sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart.Play(point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After);
         }
         else
         {
@@ -143,7 +143,7 @@ namespace Melnoro.Script.Generated
       var self = this;
       if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart != null)
       {
-        sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart.Play((Melnoro.Sequence.SequenceEnded)point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After);
+        sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStart.Play(point_2c7986cf_f7fe_4e0b_a0b7_a9d575171048_After);
       }
       else
       {
@@ -164,21 +164,21 @@ namespace Melnoro.Script.Generated
       var self = this;
       if (sceneVar_Cutscene_Skorobeus != null)
       {
-        sceneVar_Cutscene_Skorobeus.Play((Melnoro.Sequence.SequenceEnded)point_fe253c68_6256_4686_ad3e_53cf90765a37_After);
+        sceneVar_Cutscene_Skorobeus.Play(point_fe253c68_6256_4686_ad3e_53cf90765a37_After);
       }
       else
       {
         UnityEngine.Debug.Log("Play Sequence: null sequence");
         if (sceneVar_FBIStation_InterrogationRoom_Regression_FadeInOnly != null)
         {
-          sceneVar_FBIStation_InterrogationRoom_Regression_FadeInOnly.Play((Melnoro.Sequence.SequenceEnded)point_ac2d06c8_056a_4c91_ab2a_f73230197cae_After);
+          sceneVar_FBIStation_InterrogationRoom_Regression_FadeInOnly.Play(point_ac2d06c8_056a_4c91_ab2a_f73230197cae_After);
         }
         else
         {
           UnityEngine.Debug.Log("Play Sequence: null sequence");
           if (sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeusMcAdams_SkorobeusConfesses != null)
           {
-            sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeusMcAdams_SkorobeusConfesses.Play((Melnoro.Sequence.SequenceEnded)point_8f2a57ea_c536_4057_b15b_139312a4891a_After);
+            sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeusMcAdams_SkorobeusConfesses.Play(point_8f2a57ea_c536_4057_b15b_139312a4891a_After);
             // The Add point runs as soon as the confession sequence starts, and also on its null
             // path, so Friend_Skorobeus is raised exactly once per pass through this branch.
             self.point_bf614e98_3c7a_42c1_bf50_b1ab6e1fed41_Add(sender, default);
@@ -189,14 +189,14 @@ namespace Melnoro.Script.Generated
             self.point_bf614e98_3c7a_42c1_bf50_b1ab6e1fed41_Add(sender, default);
             if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusConfesses != null)
             {
-              sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusConfesses.Play((Melnoro.Sequence.SequenceEnded)point_ea691c02_960f_41b3_9e1e_bc53316c98f2_After);
+              sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusConfesses.Play(point_ea691c02_960f_41b3_9e1e_bc53316c98f2_After);
             }
             else
             {
               UnityEngine.Debug.Log("Play Sequence: null sequence");
               if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus != null)
               {
-                sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus.Play((Melnoro.Sequence.SequenceEnded)point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After);
+                sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus.Play(point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After);
               }
               else
               {
@@ -234,14 +234,14 @@ namespace Melnoro.Script.Generated
       var self = this;
       if (sceneVar_FBIStation_InterrogationRoom_Regression_FadeInOnly != null)
       {
-        sceneVar_FBIStation_InterrogationRoom_Regression_FadeInOnly.Play((Melnoro.Sequence.SequenceEnded)point_ac2d06c8_056a_4c91_ab2a_f73230197cae_After);
+        sceneVar_FBIStation_InterrogationRoom_Regression_FadeInOnly.Play(point_ac2d06c8_056a_4c91_ab2a_f73230197cae_After);
       }
       else
       {
         UnityEngine.Debug.Log("Play Sequence: null sequence");
         if (sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeusMcAdams_SkorobeusConfesses != null)
         {
-          sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeusMcAdams_SkorobeusConfesses.Play((Melnoro.Sequence.SequenceEnded)point_8f2a57ea_c536_4057_b15b_139312a4891a_After);
+          sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeusMcAdams_SkorobeusConfesses.Play(point_8f2a57ea_c536_4057_b15b_139312a4891a_After);
           self.point_bf614e98_3c7a_42c1_bf50_b1ab6e1fed41_Add(sender, default);
         }
         else
@@ -250,14 +250,14 @@ namespace Melnoro.Script.Generated
           self.point_bf614e98_3c7a_42c1_bf50_b1ab6e1fed41_Add(sender, default);
           if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusConfesses != null)
           {
-            sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusConfesses.Play((Melnoro.Sequence.SequenceEnded)point_ea691c02_960f_41b3_9e1e_bc53316c98f2_After);
+            sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusConfesses.Play(point_ea691c02_960f_41b3_9e1e_bc53316c98f2_After);
           }
           else
           {
             UnityEngine.Debug.Log("Play Sequence: null sequence");
             if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus != null)
             {
-              sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus.Play((Melnoro.Sequence.SequenceEnded)point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After);
+              sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus.Play(point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After);
             }
             else
             {
@@ -282,7 +282,7 @@ namespace Melnoro.Script.Generated
       var self = this;
       if (sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeusMcAdams_SkorobeusConfesses != null)
       {
-        sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeusMcAdams_SkorobeusConfesses.Play((Melnoro.Sequence.SequenceEnded)point_8f2a57ea_c536_4057_b15b_139312a4891a_After);
+        sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeusMcAdams_SkorobeusConfesses.Play(point_8f2a57ea_c536_4057_b15b_139312a4891a_After);
         self.point_bf614e98_3c7a_42c1_bf50_b1ab6e1fed41_Add(sender, default);
       }
       else
@@ -291,14 +291,14 @@ namespace Melnoro.Script.Generated
         self.point_bf614e98_3c7a_42c1_bf50_b1ab6e1fed41_Add(sender, default);
         if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusConfesses != null)
         {
-          sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusConfesses.Play((Melnoro.Sequence.SequenceEnded)point_ea691c02_960f_41b3_9e1e_bc53316c98f2_After);
+          sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusConfesses.Play(point_ea691c02_960f_41b3_9e1e_bc53316c98f2_After);
         }
         else
         {
           UnityEngine.Debug.Log("Play Sequence: null sequence");
           if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus != null)
           {
-            sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus.Play((Melnoro.Sequence.SequenceEnded)point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After);
+            sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus.Play(point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After);
           }
           else
           {
@@ -322,14 +322,14 @@ namespace Melnoro.Script.Generated
       var self = this;
       if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusConfesses != null)
       {
-        sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusConfesses.Play((Melnoro.Sequence.SequenceEnded)point_ea691c02_960f_41b3_9e1e_bc53316c98f2_After);
+        sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EnterWhileSkorobeusConfesses.Play(point_ea691c02_960f_41b3_9e1e_bc53316c98f2_After);
       }
       else
       {
         UnityEngine.Debug.Log("Play Sequence: null sequence");
         if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus != null)
         {
-          sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus.Play((Melnoro.Sequence.SequenceEnded)point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After);
+          sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus.Play(point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After);
         }
         else
         {
@@ -351,7 +351,7 @@ namespace Melnoro.Script.Generated
       var self = this;
       if (sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus != null)
       {
-        sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus.Play((Melnoro.Sequence.SequenceEnded)point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After);
+        sceneVar_FBIStation_InterrogationRoom_TalkMcAdams_EscapeSequenceStartSkorobeus.Play(point_cd5eff4c_9c0c_4039_9b22_a1f33cff53c9_After);
       }
       else
       {
@@ -390,7 +390,7 @@ namespace Melnoro.Script.Generated
       // without one, it happens immediately.
       if (sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_TopicKeith_TorturingSecondTime != null)
       {
-        sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_TopicKeith_TorturingSecondTime.Play((Melnoro.Sequence.SequenceEnded)point_521d2d69_3d9d_4ec9_add9_b5f5f885d2d6_After);
+        sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_TopicKeith_TorturingSecondTime.Play(point_521d2d69_3d9d_4ec9_add9_b5f5f885d2d6_After);
       }
       else
       {
@@ -421,7 +421,7 @@ namespace Melnoro.Script.Generated
       var self = this;
       if (sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_Torture_FirstTime != null)
       {
-        sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_Torture_FirstTime.Play((Melnoro.Sequence.SequenceEnded)point_bc72de92_9c4e_4474_be00_07ff49539126_After);
+        sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_Torture_FirstTime.Play(point_bc72de92_9c4e_4474_be00_07ff49539126_After);
         { localVar_SkorobeusTortured = true; };
         self.point_7277d59a_ee25_4648_923e_ac9f5ef3c63c_Subtract(sender, default);
         self.point_e196adde_9606_4c43_a224_49deae26b67b_In(sender, default);
@@ -457,14 +457,14 @@ namespace Melnoro.Script.Generated
     {
       if (sceneVar_FBIStation_InterrogationRoom_EricaEscapeFail != null)
       {
-        sceneVar_FBIStation_InterrogationRoom_EricaEscapeFail.Play((Melnoro.Sequence.SequenceEnded)point_3ae47117_ec8c_4dde_acac_eea7e1bc5a18_After);
+        sceneVar_FBIStation_InterrogationRoom_EricaEscapeFail.Play(point_3ae47117_ec8c_4dde_acac_eea7e1bc5a18_After);
       }
       else
       {
         UnityEngine.Debug.Log("Play Sequence: null sequence");
         if (sceneVar_FBIStation_InterrogationRoom_TalkEricaMcAdams_TopicRunBy != null)
         {
-          sceneVar_FBIStation_InterrogationRoom_TalkEricaMcAdams_TopicRunBy.Play((Melnoro.Sequence.SequenceEnded)point_15673214_8ec8_4ca3_8137_5dc4677a73b1_After);
+          sceneVar_FBIStation_InterrogationRoom_TalkEricaMcAdams_TopicRunBy.Play(point_15673214_8ec8_4ca3_8137_5dc4677a73b1_After);
         }
         else
         {
@@ -493,7 +493,7 @@ namespace Melnoro.Script.Generated
     {
       if (sceneVar_FBIStation_InterrogationRoom_TalkEricaMcAdams_TopicRunBy != null)
       {
-        sceneVar_FBIStation_InterrogationRoom_TalkEricaMcAdams_TopicRunBy.Play((Melnoro.Sequence.SequenceEnded)point_15673214_8ec8_4ca3_8137_5dc4677a73b1_After);
+        sceneVar_FBIStation_InterrogationRoom_TalkEricaMcAdams_TopicRunBy.Play(point_15673214_8ec8_4ca3_8137_5dc4677a73b1_After);
       }
       else
       {
@@ -538,7 +538,7 @@ namespace Melnoro.Script.Generated
       // Play is called, not in the callback.
       if (sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_TopicCabin_TorturingFirstTime != null)
       {
-        sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_TopicCabin_TorturingFirstTime.Play((Melnoro.Sequence.SequenceEnded)point_6571a419_bdc5_4b7f_ae28_6458ec1acf5b_After);
+        sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_TopicCabin_TorturingFirstTime.Play(point_6571a419_bdc5_4b7f_ae28_6458ec1acf5b_After);
         { localVar_FBI_InterrogationRoom_AskedCabinFirstTime = true; };
       }
       else

@@ -9,10 +9,10 @@ namespace Melnoro.Script.Generated
             // to its completion handler; the hint page is removed straight away on both paths.
             if ((sceneVar_FBIStation_InterrogationRoom_EricaEscapeSuccess != null))
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_EricaEscapeSuccess).Play(point_04cb7ea4_60d6_44f4_89d4_506255bf5502_After);
+                sceneVar_FBIStation_InterrogationRoom_EricaEscapeSuccess.Play(point_04cb7ea4_60d6_44f4_89d4_506255bf5502_After);
                 if ((sceneVar_HintBook_RemovePage_Hint_Interrogation_01_OverallMission != null))
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Interrogation_01_OverallMission).Play(null);
+                    sceneVar_HintBook_RemovePage_Hint_Interrogation_01_OverallMission.Play(null);
                 }
                 else
                 {
@@ -24,7 +24,7 @@ namespace Melnoro.Script.Generated
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 if ((sceneVar_HintBook_RemovePage_Hint_Interrogation_01_OverallMission != null))
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Interrogation_01_OverallMission).Play(null);
+                    sceneVar_HintBook_RemovePage_Hint_Interrogation_01_OverallMission.Play(null);
                 }
                 else
                 {
@@ -35,7 +35,7 @@ namespace Melnoro.Script.Generated
                 // moves on when the escape sequence is missing. Keep the two in step.
                 if ((sceneVar_FBIStation_InterrogationRoom_TalkErica_TopicPushHolmberg != null))
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_TalkErica_TopicPushHolmberg).Play(point_a0b29eb3_a519_4668_a9bf_eb0843f629b2_After);
+                    sceneVar_FBIStation_InterrogationRoom_TalkErica_TopicPushHolmberg.Play(point_a0b29eb3_a519_4668_a9bf_eb0843f629b2_After);
                     // The follow-up point is entered at once, while the topic sequence is still
                     // playing; the act change waits for that sequence to finish.
                     self.point_4f6c038b_b128_499a_a286_f6006ff70336_In(sender, null);
@@ -51,7 +51,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.InAct1 = false;
                     if ((sceneVar_FBIStation_InterrogationRoom_GoTo_Lakehouse_Ext_Act3 != null))
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_GoTo_Lakehouse_Ext_Act3).Play(null);
+                        sceneVar_FBIStation_InterrogationRoom_GoTo_Lakehouse_Ext_Act3.Play(null);
                         // The current friend is cleared after the act 3 transition sequence is
                         // started, not after it ends, because Play with null has no completion
                         // callback.
@@ -73,7 +73,7 @@ namespace Melnoro.Script.Generated
             Diagram_0bd49266b5a1d8646b3682d1fd86ceb6 self = this;
             if ((sceneVar_FBIStation_InterrogationRoom_TalkErica_TopicPushHolmberg != null))
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_TalkErica_TopicPushHolmberg).Play(point_a0b29eb3_a519_4668_a9bf_eb0843f629b2_After);
+                sceneVar_FBIStation_InterrogationRoom_TalkErica_TopicPushHolmberg.Play(point_a0b29eb3_a519_4668_a9bf_eb0843f629b2_After);
                 self.point_4f6c038b_b128_499a_a286_f6006ff70336_In(sender, null);
             }
             else
@@ -85,7 +85,7 @@ namespace Melnoro.Script.Generated
                 _GlobalVariables_.InAct1 = false;
                 if ((sceneVar_FBIStation_InterrogationRoom_GoTo_Lakehouse_Ext_Act3 != null))
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_GoTo_Lakehouse_Ext_Act3).Play(null);
+                    sceneVar_FBIStation_InterrogationRoom_GoTo_Lakehouse_Ext_Act3.Play(null);
                     _GlobalVariables_.Friend_Current = null;
                     self.point_d246e141_6556_4849_ad2f_c17ef58f3a6e_In(sender, null);
                 }
@@ -110,7 +110,7 @@ namespace Melnoro.Script.Generated
             _GlobalVariables_.InAct1 = false;
             if ((sceneVar_FBIStation_InterrogationRoom_GoTo_Lakehouse_Ext_Act3 != null))
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_GoTo_Lakehouse_Ext_Act3).Play(null);
+                sceneVar_FBIStation_InterrogationRoom_GoTo_Lakehouse_Ext_Act3.Play(null);
                 _GlobalVariables_.Friend_Current = null;
                 self.point_d246e141_6556_4849_ad2f_c17ef58f3a6e_In(sender, null);
             }
@@ -129,7 +129,7 @@ namespace Melnoro.Script.Generated
             // stalls waiting for a callback that will not come.
             if ((sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_TopicCabin_TorturingSecondTime != null))
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_TopicCabin_TorturingSecondTime).Play(point_29cded07_8f8b_4b29_affb_85198fd0dabf_After);
+                sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_TopicCabin_TorturingSecondTime.Play(point_29cded07_8f8b_4b29_affb_85198fd0dabf_After);
             }
             else
             {
@@ -208,7 +208,7 @@ namespace Melnoro.Script.Generated
         {
             if ((sceneVar_FBIStation_InterrogationRoom_TalkErica_Skorobeus_Look != null))
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_TalkErica_Skorobeus_Look).Play(null);
+                sceneVar_FBIStation_InterrogationRoom_TalkErica_Skorobeus_Look.Play(null);
             }
             else
             {
@@ -258,7 +258,7 @@ namespace Melnoro.Script.Generated
             // follow-up points in the same order.
             if ((sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_TopicCordelia_BeforeTorture != null))
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_TopicCordelia_BeforeTorture).Play(point_7cb913e6_ace5_458b_b5ba_81b92551d70a_After);
+                sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_TopicCordelia_BeforeTorture.Play(point_7cb913e6_ace5_458b_b5ba_81b92551d70a_After);
             }
             else
             {
@@ -294,7 +294,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_Choke_ThirdTime != null))
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_Choke_ThirdTime).Play(point_d631e185_0321_48b6_b6a2_3f1f79ddc458_After);
+                    sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_Choke_ThirdTime.Play(point_d631e185_0321_48b6_b6a2_3f1f79ddc458_After);
                     self.point_86e4717c_8a26_4ebf_8929_102024b368ad_In(sender, null);
                     self.point_094229b7_29ca_4901_9e43_057399151b03_Subtract(sender, null);
                 }
@@ -314,7 +314,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_Choke_SecondTime != null))
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_Choke_SecondTime).Play(point_9c968d91_9f3e_4643_857d_79d9598d011e_After);
+                    sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_Choke_SecondTime.Play(point_9c968d91_9f3e_4643_857d_79d9598d011e_After);
                     self.point_1ad9262f_c560_4992_9d8d_1b57821e37ec_Subtract(sender, null);
                 }
                 else
@@ -329,7 +329,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_Choke_FirstTime != null))
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_Choke_FirstTime).Play(point_aebea9e1_03a9_4c90_8dd2_f10883ba67b5_After);
+                    sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_Choke_FirstTime.Play(point_aebea9e1_03a9_4c90_8dd2_f10883ba67b5_After);
                 }
                 else
                 {
@@ -404,7 +404,7 @@ namespace Melnoro.Script.Generated
         {
             if ((sceneVar_FBIStation_InterrogationRoom_TalkErica_SkorobeusPassedOut_Look != null))
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_TalkErica_SkorobeusPassedOut_Look).Play(null);
+                sceneVar_FBIStation_InterrogationRoom_TalkErica_SkorobeusPassedOut_Look.Play(null);
             }
             else
             {
@@ -417,7 +417,7 @@ namespace Melnoro.Script.Generated
             Diagram_0bd49266b5a1d8646b3682d1fd86ceb6 self = this;
             if ((sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_TopicKeith_BeforeTorture != null))
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_TopicKeith_BeforeTorture).Play(point_bbddf1a8_9c63_4047_8202_115e82f958f3_After);
+                sceneVar_FBIStation_InterrogationRoom_TalkEricaSkorobeus_TopicKeith_BeforeTorture.Play(point_bbddf1a8_9c63_4047_8202_115e82f958f3_After);
             }
             else
             {
