@@ -15,7 +15,7 @@ namespace Melnoro.Script.Generated
             {
                 if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_TalkSteliosJohn_ExpectingARedhead_WaitTooLong_SecondTime, null))
                 {
-                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkSteliosJohn_ExpectingARedhead_WaitTooLong_SecondTime).Play(this.point_bde758d1_6994_4853_8d48_c81723b2fe8b_After);
+                    this.sceneVar_Abandoned_Warehouse_Int_TalkSteliosJohn_ExpectingARedhead_WaitTooLong_SecondTime.Play(this.point_bde758d1_6994_4853_8d48_c81723b2fe8b_After);
                     // This is called right after Play returns, without waiting for the sequence to
                     // finish. The next step and the friendship reset therefore happen while the
                     // sequence is still playing.
@@ -46,7 +46,7 @@ namespace Melnoro.Script.Generated
                 // missing-sequence branch likewise only logs.
                 if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_TalkEricaStelios_Book_WaitTooLong, null))
                 {
-                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkEricaStelios_Book_WaitTooLong).Play(null);
+                    this.sceneVar_Abandoned_Warehouse_Int_TalkEricaStelios_Book_WaitTooLong.Play(null);
                 }
                 else
                 {
@@ -85,7 +85,7 @@ namespace Melnoro.Script.Generated
                 // mirrored in the other.
                 if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomIn, null))
                 {
-                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomIn).Play(this.point_fb0ed1a5_27ad_44f8_adb1_75c51eea3ce2_After);
+                    this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomIn.Play(this.point_fb0ed1a5_27ad_44f8_adb1_75c51eea3ce2_After);
                 }
                 else
                 {
@@ -98,7 +98,7 @@ namespace Melnoro.Script.Generated
                     {
                         if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaExpectingBlonde, null))
                         {
-                            ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaExpectingBlonde).Play(this.point_fc930369_1ca5_4e76_b0c2_f80cec846079_After);
+                            this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaExpectingBlonde.Play(this.point_fc930369_1ca5_4e76_b0c2_f80cec846079_After);
                         }
                         else
                         {
@@ -108,7 +108,7 @@ namespace Melnoro.Script.Generated
                             // point_008b4e69.
                             if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
                             {
-                                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                                this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
                             }
                             else
                             {
@@ -123,14 +123,14 @@ namespace Melnoro.Script.Generated
                         {
                             if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaShipmentNumber, null))
                             {
-                                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaShipmentNumber).Play(this.point_6de3edbe_2ac4_4757_bc2d_e681993d0da1_After);
+                                this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaShipmentNumber.Play(this.point_6de3edbe_2ac4_4757_bc2d_e681993d0da1_After);
                             }
                             else
                             {
                                 Debug.Log("Play Sequence: null sequence");
                                 if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
                                 {
-                                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                                    this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
                                 }
                                 else
                                 {
@@ -145,14 +145,14 @@ namespace Melnoro.Script.Generated
                             {
                                 if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaJaySentErica, null))
                                 {
-                                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaJaySentErica).Play(this.point_d8da5a65_1239_495a_9d09_b0528daeaff1_After);
+                                    this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaJaySentErica.Play(this.point_d8da5a65_1239_495a_9d09_b0528daeaff1_After);
                                 }
                                 else
                                 {
                                     Debug.Log("Play Sequence: null sequence");
                                     if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
                                     {
-                                        ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                                        this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
                                     }
                                     else
                                     {
@@ -171,14 +171,14 @@ namespace Melnoro.Script.Generated
                                     {
                                         if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaWhatsYourName, null))
                                         {
-                                            ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaWhatsYourName).Play(this.point_d4a498db_488d_4be1_809a_c164ef496f9e_After);
+                                            this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaWhatsYourName.Play(this.point_d4a498db_488d_4be1_809a_c164ef496f9e_After);
                                         }
                                         else
                                         {
                                             Debug.Log("Play Sequence: null sequence");
                                             if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
                                             {
-                                                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                                                this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
                                             }
                                             else
                                             {
@@ -189,7 +189,7 @@ namespace Melnoro.Script.Generated
                                     }
                                     else if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
                                     {
-                                        ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                                        this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
                                     }
                                     else
                                     {
@@ -205,14 +205,14 @@ namespace Melnoro.Script.Generated
                                     {
                                         if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaDrawerDown, null))
                                         {
-                                            ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaDrawerDown).Play(this.point_dd2ad90e_9d04_4813_825e_580e062be85c_After);
+                                            this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaDrawerDown.Play(this.point_dd2ad90e_9d04_4813_825e_580e062be85c_After);
                                         }
                                         else
                                         {
                                             Debug.Log("Play Sequence: null sequence");
                                             if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
                                             {
-                                                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                                                this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
                                             }
                                             else
                                             {
@@ -235,7 +235,7 @@ namespace Melnoro.Script.Generated
                 // continues the flow.
                 if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaThirdTime, null))
                 {
-                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaThirdTime).Play(this.point_a91eb7c9_deaa_47c9_a418_438e279b4a27_After);
+                    this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaThirdTime.Play(this.point_a91eb7c9_deaa_47c9_a418_438e279b4a27_After);
                 }
                 else
                 {
@@ -244,7 +244,7 @@ namespace Melnoro.Script.Generated
                     Debug.Log("Play Sequence: null sequence");
                     if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomIn, null))
                     {
-                        ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomIn).Play(this.point_fb0ed1a5_27ad_44f8_adb1_75c51eea3ce2_After);
+                        this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomIn.Play(this.point_fb0ed1a5_27ad_44f8_adb1_75c51eea3ce2_After);
                     }
                     else
                     {
@@ -253,14 +253,14 @@ namespace Melnoro.Script.Generated
                         {
                             if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaExpectingBlonde, null))
                             {
-                                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaExpectingBlonde).Play(this.point_fc930369_1ca5_4e76_b0c2_f80cec846079_After);
+                                this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaExpectingBlonde.Play(this.point_fc930369_1ca5_4e76_b0c2_f80cec846079_After);
                             }
                             else
                             {
                                 Debug.Log("Play Sequence: null sequence");
                                 if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
                                 {
-                                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                                    this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
                                 }
                                 else
                                 {
@@ -275,14 +275,14 @@ namespace Melnoro.Script.Generated
                             {
                                 if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaShipmentNumber, null))
                                 {
-                                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaShipmentNumber).Play(this.point_6de3edbe_2ac4_4757_bc2d_e681993d0da1_After);
+                                    this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaShipmentNumber.Play(this.point_6de3edbe_2ac4_4757_bc2d_e681993d0da1_After);
                                 }
                                 else
                                 {
                                     Debug.Log("Play Sequence: null sequence");
                                     if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
                                     {
-                                        ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                                        this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
                                     }
                                     else
                                     {
@@ -297,14 +297,14 @@ namespace Melnoro.Script.Generated
                                 {
                                     if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaJaySentErica, null))
                                     {
-                                        ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaJaySentErica).Play(this.point_d8da5a65_1239_495a_9d09_b0528daeaff1_After);
+                                        this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaJaySentErica.Play(this.point_d8da5a65_1239_495a_9d09_b0528daeaff1_After);
                                     }
                                     else
                                     {
                                         Debug.Log("Play Sequence: null sequence");
                                         if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
                                         {
-                                            ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                                            this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
                                         }
                                         else
                                         {
@@ -321,14 +321,14 @@ namespace Melnoro.Script.Generated
                                         {
                                             if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaWhatsYourName, null))
                                             {
-                                                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaWhatsYourName).Play(this.point_d4a498db_488d_4be1_809a_c164ef496f9e_After);
+                                                this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaWhatsYourName.Play(this.point_d4a498db_488d_4be1_809a_c164ef496f9e_After);
                                             }
                                             else
                                             {
                                                 Debug.Log("Play Sequence: null sequence");
                                                 if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
                                                 {
-                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                                                    this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
                                                 }
                                                 else
                                                 {
@@ -339,7 +339,7 @@ namespace Melnoro.Script.Generated
                                         }
                                         else if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
                                         {
-                                            ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                                            this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
                                         }
                                         else
                                         {
@@ -353,14 +353,14 @@ namespace Melnoro.Script.Generated
                                         {
                                             if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaDrawerDown, null))
                                             {
-                                                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaDrawerDown).Play(this.point_dd2ad90e_9d04_4813_825e_580e062be85c_After);
+                                                this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaDrawerDown.Play(this.point_dd2ad90e_9d04_4813_825e_580e062be85c_After);
                                             }
                                             else
                                             {
                                                 Debug.Log("Play Sequence: null sequence");
                                                 if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
                                                 {
-                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                                                    this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
                                                 }
                                                 else
                                                 {
@@ -391,14 +391,14 @@ namespace Melnoro.Script.Generated
             {
                 if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaExpectingBlonde, null))
                 {
-                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaExpectingBlonde).Play(this.point_fc930369_1ca5_4e76_b0c2_f80cec846079_After);
+                    this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaExpectingBlonde.Play(this.point_fc930369_1ca5_4e76_b0c2_f80cec846079_After);
                 }
                 else
                 {
                     Debug.Log("Play Sequence: null sequence");
                     if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
                     {
-                        ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                        this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
                     }
                     else
                     {
@@ -413,14 +413,14 @@ namespace Melnoro.Script.Generated
                 {
                     if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaShipmentNumber, null))
                     {
-                        ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaShipmentNumber).Play(this.point_6de3edbe_2ac4_4757_bc2d_e681993d0da1_After);
+                        this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaShipmentNumber.Play(this.point_6de3edbe_2ac4_4757_bc2d_e681993d0da1_After);
                     }
                     else
                     {
                         Debug.Log("Play Sequence: null sequence");
                         if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
                         {
-                            ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                            this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
                         }
                         else
                         {
@@ -435,14 +435,14 @@ namespace Melnoro.Script.Generated
                     {
                         if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaJaySentErica, null))
                         {
-                            ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaJaySentErica).Play(this.point_d8da5a65_1239_495a_9d09_b0528daeaff1_After);
+                            this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaJaySentErica.Play(this.point_d8da5a65_1239_495a_9d09_b0528daeaff1_After);
                         }
                         else
                         {
                             Debug.Log("Play Sequence: null sequence");
                             if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
                             {
-                                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                                this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
                             }
                             else
                             {
@@ -461,14 +461,14 @@ namespace Melnoro.Script.Generated
                             {
                                 if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaWhatsYourName, null))
                                 {
-                                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaWhatsYourName).Play(this.point_d4a498db_488d_4be1_809a_c164ef496f9e_After);
+                                    this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaWhatsYourName.Play(this.point_d4a498db_488d_4be1_809a_c164ef496f9e_After);
                                 }
                                 else
                                 {
                                     Debug.Log("Play Sequence: null sequence");
                                     if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
                                     {
-                                        ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                                        this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
                                     }
                                     else
                                     {
@@ -479,7 +479,7 @@ namespace Melnoro.Script.Generated
                             }
                             else if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
                             {
-                                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                                this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
                             }
                             else
                             {
@@ -495,14 +495,14 @@ namespace Melnoro.Script.Generated
                             {
                                 if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaDrawerDown, null))
                                 {
-                                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaDrawerDown).Play(this.point_dd2ad90e_9d04_4813_825e_580e062be85c_After);
+                                    this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaDrawerDown.Play(this.point_dd2ad90e_9d04_4813_825e_580e062be85c_After);
                                 }
                                 else
                                 {
                                     Debug.Log("Play Sequence: null sequence");
                                     if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
                                     {
-                                        ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                                        this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
                                     }
                                     else
                                     {
@@ -526,7 +526,7 @@ namespace Melnoro.Script.Generated
             Diagram_64ad214148aae7f4ea6b2ddba31d506a _this = this;
             if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
             {
-                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
             }
             else
             {
@@ -571,7 +571,7 @@ namespace Melnoro.Script.Generated
             Diagram_64ad214148aae7f4ea6b2ddba31d506a _this = this;
             if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
             {
-                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
             }
             else
             {
@@ -588,7 +588,7 @@ namespace Melnoro.Script.Generated
             Diagram_64ad214148aae7f4ea6b2ddba31d506a _this = this;
             if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
             {
-                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
             }
             else
             {
@@ -606,7 +606,7 @@ namespace Melnoro.Script.Generated
             Diagram_64ad214148aae7f4ea6b2ddba31d506a _this = this;
             if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
             {
-                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
             }
             else
             {
@@ -623,7 +623,7 @@ namespace Melnoro.Script.Generated
             Diagram_64ad214148aae7f4ea6b2ddba31d506a _this = this;
             if (!object.ReferenceEquals(this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut, null))
             {
-                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut).Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
+                this.sceneVar_Abandoned_Warehouse_Int_Jetta_ZoomOut.Play(this.point_e5c8bdac_9cac_4f4d_8c2e_da725ee46504_After);
             }
             else
             {

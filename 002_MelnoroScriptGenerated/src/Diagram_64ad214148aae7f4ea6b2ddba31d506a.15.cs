@@ -32,7 +32,7 @@ namespace Melnoro.Script.Generated
             // nothing happens if the sequence is missing.
             if (this.sceneVar_Abandoned_Warehouse_Int_TalkErica_PostCog_TooSoon != null)
             {
-                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkErica_PostCog_TooSoon).Play(null);
+                this.sceneVar_Abandoned_Warehouse_Int_TalkErica_PostCog_TooSoon.Play(null);
             }
             else
             {
@@ -52,21 +52,21 @@ namespace Melnoro.Script.Generated
             {
                 if (this.sceneVar_Abandoned_Warehouse_Int_JettaDead_EricaHides != null)
                 {
-                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_JettaDead_EricaHides).Play(this.point_dfe972ca_58cc_466f_b351_ac6c01303381_After);
+                    this.sceneVar_Abandoned_Warehouse_Int_JettaDead_EricaHides.Play(this.point_dfe972ca_58cc_466f_b351_ac6c01303381_After);
                 }
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if (this.sceneVar_Cutscene_SteliosVision != null)
                     {
-                        ((Melnoro.Sequence.ISequence)this.sceneVar_Cutscene_SteliosVision).Play(this.point_33f6c268_641e_4191_8159_d23895f57863_After);
+                        this.sceneVar_Cutscene_SteliosVision.Play(this.point_33f6c268_641e_4191_8159_d23895f57863_After);
                     }
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         if (this.sceneVar_Abandoned_Warehouse_Int_TalkEricaJohnKeithStelios_Wire_Hand_Part2 != null)
                         {
-                            ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkEricaJohnKeithStelios_Wire_Hand_Part2).Play(this.point_9767da33_0b22_4c58_a57c_bd55676e8cc1_After);
+                            this.sceneVar_Abandoned_Warehouse_Int_TalkEricaJohnKeithStelios_Wire_Hand_Part2.Play(this.point_9767da33_0b22_4c58_a57c_bd55676e8cc1_After);
                         }
                         else
                         {
@@ -80,7 +80,7 @@ namespace Melnoro.Script.Generated
             {
                 if (this.sceneVar_Abandoned_Warehouse_Int_JettaAlive_EricaHides != null)
                 {
-                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_JettaAlive_EricaHides).Play(this.point_c1a75df1_77e9_44c6_8d51_31ebb902abcc_After);
+                    this.sceneVar_Abandoned_Warehouse_Int_JettaAlive_EricaHides.Play(this.point_c1a75df1_77e9_44c6_8d51_31ebb902abcc_After);
                 }
                 else
                 {
@@ -92,14 +92,14 @@ namespace Melnoro.Script.Generated
                     this._GlobalVariables_.Abandoned_Warehouse_Int_JettaIsDead = true;
                     if (this.sceneVar_Cutscene_SteliosVision != null)
                     {
-                        ((Melnoro.Sequence.ISequence)this.sceneVar_Cutscene_SteliosVision).Play(this.point_33f6c268_641e_4191_8159_d23895f57863_After);
+                        this.sceneVar_Cutscene_SteliosVision.Play(this.point_33f6c268_641e_4191_8159_d23895f57863_After);
                     }
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         if (this.sceneVar_Abandoned_Warehouse_Int_TalkEricaJohnKeithStelios_Wire_Hand_Part2 != null)
                         {
-                            ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkEricaJohnKeithStelios_Wire_Hand_Part2).Play(this.point_9767da33_0b22_4c58_a57c_bd55676e8cc1_After);
+                            this.sceneVar_Abandoned_Warehouse_Int_TalkEricaJohnKeithStelios_Wire_Hand_Part2.Play(this.point_9767da33_0b22_4c58_a57c_bd55676e8cc1_After);
                         }
                         else
                         {
@@ -119,14 +119,14 @@ namespace Melnoro.Script.Generated
             // from the normal one.
             if (this.sceneVar_Cutscene_SteliosVision != null)
             {
-                ((Melnoro.Sequence.ISequence)this.sceneVar_Cutscene_SteliosVision).Play(this.point_33f6c268_641e_4191_8159_d23895f57863_After);
+                this.sceneVar_Cutscene_SteliosVision.Play(this.point_33f6c268_641e_4191_8159_d23895f57863_After);
             }
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 if (this.sceneVar_Abandoned_Warehouse_Int_TalkEricaJohnKeithStelios_Wire_Hand_Part2 != null)
                 {
-                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkEricaJohnKeithStelios_Wire_Hand_Part2).Play(this.point_9767da33_0b22_4c58_a57c_bd55676e8cc1_After);
+                    this.sceneVar_Abandoned_Warehouse_Int_TalkEricaJohnKeithStelios_Wire_Hand_Part2.Play(this.point_9767da33_0b22_4c58_a57c_bd55676e8cc1_After);
                 }
                 else
                 {
@@ -145,14 +145,14 @@ namespace Melnoro.Script.Generated
             this._GlobalVariables_.Abandoned_Warehouse_Int_JettaIsDead = true;
             if (this.sceneVar_Cutscene_SteliosVision != null)
             {
-                ((Melnoro.Sequence.ISequence)this.sceneVar_Cutscene_SteliosVision).Play(this.point_33f6c268_641e_4191_8159_d23895f57863_After);
+                this.sceneVar_Cutscene_SteliosVision.Play(this.point_33f6c268_641e_4191_8159_d23895f57863_After);
             }
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 if (this.sceneVar_Abandoned_Warehouse_Int_TalkEricaJohnKeithStelios_Wire_Hand_Part2 != null)
                 {
-                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkEricaJohnKeithStelios_Wire_Hand_Part2).Play(this.point_9767da33_0b22_4c58_a57c_bd55676e8cc1_After);
+                    this.sceneVar_Abandoned_Warehouse_Int_TalkEricaJohnKeithStelios_Wire_Hand_Part2.Play(this.point_9767da33_0b22_4c58_a57c_bd55676e8cc1_After);
                 }
                 else
                 {
@@ -196,7 +196,7 @@ namespace Melnoro.Script.Generated
             {
                 if (this.sceneVar_Abandoned_Warehouse_Int_TalkMcAdams_RememberJetta != null)
                 {
-                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkMcAdams_RememberJetta).Play(this.point_35c235f3_5358_474c_a583_d64768b5f70f_After);
+                    this.sceneVar_Abandoned_Warehouse_Int_TalkMcAdams_RememberJetta.Play(this.point_35c235f3_5358_474c_a583_d64768b5f70f_After);
                 }
                 else
                 {
@@ -243,7 +243,7 @@ namespace Melnoro.Script.Generated
             // view is missing, it runs straight away.
             if (this.sceneVar_Abandoned_Warehouse_Int_MainCameraView != null)
             {
-                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_MainCameraView).Play(this.point_0a2cf3ee_f5b1_4bfb_a534_749a092a5546_After);
+                this.sceneVar_Abandoned_Warehouse_Int_MainCameraView.Play(this.point_0a2cf3ee_f5b1_4bfb_a534_749a092a5546_After);
             }
             else
             {
@@ -313,7 +313,7 @@ namespace Melnoro.Script.Generated
         {
             if (this.sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicJayDidntSendMe != null)
             {
-                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicJayDidntSendMe).Play(this.point_3896f40f_4b47_4a9d_a1bf_47beb03ecc8b_After);
+                this.sceneVar_Abandoned_Warehouse_Int_TalkErica_TopicJayDidntSendMe.Play(this.point_3896f40f_4b47_4a9d_a1bf_47beb03ecc8b_After);
             }
             else
             {
@@ -322,7 +322,7 @@ namespace Melnoro.Script.Generated
                 // path of this method ends by setting the WarehouseShipment message.
                 if (this.sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica != null)
                 {
-                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica).Play(this.point_9b1d77bf_560a_4784_a331_8356dfbe635f_After);
+                    this.sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica.Play(this.point_9b1d77bf_560a_4784_a331_8356dfbe635f_After);
                 }
                 else
                 {
@@ -333,7 +333,7 @@ namespace Melnoro.Script.Generated
                     this._GlobalVariables_.GameOverScreen_DeathMesssageString = "WarehouseShipment";
                     if (this.sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null)
                     {
-                        ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver).Play(null);
+                        this.sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play(null);
                     }
                     else
                     {
@@ -348,7 +348,7 @@ namespace Melnoro.Script.Generated
             // sets the game-over message. The null fallback does those steps inline.
             if (this.sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica != null)
             {
-                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica).Play(this.point_9b1d77bf_560a_4784_a331_8356dfbe635f_After);
+                this.sceneVar_Abandoned_Warehouse_Int_Stelios_GunShootErica.Play(this.point_9b1d77bf_560a_4784_a331_8356dfbe635f_After);
             }
             else
             {
@@ -356,7 +356,7 @@ namespace Melnoro.Script.Generated
                 this._GlobalVariables_.GameOverScreen_DeathMesssageString = "WarehouseShipment";
                 if (this.sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null)
                 {
-                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver).Play(null);
+                    this.sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play(null);
                 }
                 else
                 {
@@ -371,7 +371,7 @@ namespace Melnoro.Script.Generated
             this._GlobalVariables_.GameOverScreen_DeathMesssageString = "WarehouseShipment";
             if (this.sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver != null)
             {
-                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver).Play(null);
+                this.sceneVar_Abandoned_Warehouse_Int_GoTo_GameOver.Play(null);
             }
             else
             {
@@ -416,7 +416,7 @@ namespace Melnoro.Script.Generated
 
             if (this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe != null)
             {
-                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe).Play(this.point_b1140e5d_43cf_407f_8110_8c9f0fcc6e55_After);
+                this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe.Play(this.point_b1140e5d_43cf_407f_8110_8c9f0fcc6e55_After);
             }
             else
             {
@@ -427,7 +427,7 @@ namespace Melnoro.Script.Generated
                 {
                     if (this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe3 != null)
                     {
-                        ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe3).Play(this.point_e6afdd55_80de_454d_8cea_647efea89788_After);
+                        this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe3.Play(this.point_e6afdd55_80de_454d_8cea_647efea89788_After);
                     }
                     else
                     {
@@ -439,14 +439,14 @@ namespace Melnoro.Script.Generated
                 {
                     if (this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe2 != null)
                     {
-                        ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe2).Play(this.point_710b2caf_797a_46b0_b12d_b3a88f1f4a56_After);
+                        this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe2.Play(this.point_710b2caf_797a_46b0_b12d_b3a88f1f4a56_After);
                     }
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         if (this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe3 != null)
                         {
-                            ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe3).Play(this.point_e6afdd55_80de_454d_8cea_647efea89788_After);
+                            this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe3.Play(this.point_e6afdd55_80de_454d_8cea_647efea89788_After);
                         }
                         else
                         {
@@ -467,7 +467,7 @@ namespace Melnoro.Script.Generated
             {
                 if (this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe3 != null)
                 {
-                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe3).Play(this.point_e6afdd55_80de_454d_8cea_647efea89788_After);
+                    this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe3.Play(this.point_e6afdd55_80de_454d_8cea_647efea89788_After);
                 }
                 else
                 {
@@ -479,14 +479,14 @@ namespace Melnoro.Script.Generated
             {
                 if (this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe2 != null)
                 {
-                    ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe2).Play(this.point_710b2caf_797a_46b0_b12d_b3a88f1f4a56_After);
+                    this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe2.Play(this.point_710b2caf_797a_46b0_b12d_b3a88f1f4a56_After);
                 }
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if (this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe3 != null)
                     {
-                        ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe3).Play(this.point_e6afdd55_80de_454d_8cea_647efea89788_After);
+                        this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe3.Play(this.point_e6afdd55_80de_454d_8cea_647efea89788_After);
                     }
                     else
                     {
@@ -516,7 +516,7 @@ namespace Melnoro.Script.Generated
 
             if (this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe3 != null)
             {
-                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe3).Play(this.point_e6afdd55_80de_454d_8cea_647efea89788_After);
+                this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosJettaMcAdams_JaySentMe3.Play(this.point_e6afdd55_80de_454d_8cea_647efea89788_After);
             }
             else
             {
@@ -533,7 +533,7 @@ namespace Melnoro.Script.Generated
             flow_f6d02acf_1e05_4093_bc0b_12c5cdee2323_.In(false);
             if (this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosMcAdams_SureCallHim != null)
             {
-                ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosMcAdams_SureCallHim).Play(this.point_cc4dc38b_2fa3_4b1c_9e05_88632f1e7334_After);
+                this.sceneVar_Abandoned_Warehouse_Int_TalkEricaSteliosMcAdams_SureCallHim.Play(this.point_cc4dc38b_2fa3_4b1c_9e05_88632f1e7334_After);
                 // This call is made right after Play starts, not from the callback, so
                 // point_ee71274f runs while SureCallHim is still playing. The rest of that branch
                 // waits for point_cc4dc38b_After.
@@ -551,7 +551,7 @@ namespace Melnoro.Script.Generated
                 // for it.
                 if (this.sceneVar_HintBook_AddPage_Hint_Warehouse_Int_05_ArielOrVanessa != null)
                 {
-                    ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Warehouse_Int_05_ArielOrVanessa).Play(null);
+                    this.sceneVar_HintBook_AddPage_Hint_Warehouse_Int_05_ArielOrVanessa.Play(null);
                     context.point_572df2a8_f3db_4490_97e9_7873f24465c4_In(sender, null);
                 }
                 else

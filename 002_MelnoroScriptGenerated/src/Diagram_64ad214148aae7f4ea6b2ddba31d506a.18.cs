@@ -12,7 +12,7 @@ namespace Melnoro.Script.Generated
       // can't be re-engaged while the cutscene runs.
       if(this.sceneVar_Abandoned_Warehouse_Int_TalkEricaStelios_TopicDrawer_CenterOne != null)
       {
-        ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_TalkEricaStelios_TopicDrawer_CenterOne).Play(point_a6d7cde7_1467_4988_8518_ef88a30ceb79_After);
+        this.sceneVar_Abandoned_Warehouse_Int_TalkEricaStelios_TopicDrawer_CenterOne.Play(point_a6d7cde7_1467_4988_8518_ef88a30ceb79_After);
         this.localVar_CanTalKToStelios = false;
       }
       else
@@ -56,7 +56,7 @@ namespace Melnoro.Script.Generated
       this.flow_6b617d77_ce37_4292_8234_a796fc9bb257_.In(this.sceneVar_AccountingBook_Interaction);
       if(this.sceneVar_Abandoned_Warehouse_Int_ZoomIntoBook != null)
       {
-        ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_ZoomIntoBook).Play(null);
+        this.sceneVar_Abandoned_Warehouse_Int_ZoomIntoBook.Play(null);
       }
       else
       {
@@ -73,7 +73,7 @@ namespace Melnoro.Script.Generated
       // immediately either way.
       if(this.sceneVar_HintBook_RemovePage_Hint_Warehouse_Int_06_WhichDrawer != null)
       {
-        ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Hint_Warehouse_Int_06_WhichDrawer).Play(null);
+        this.sceneVar_HintBook_RemovePage_Hint_Warehouse_Int_06_WhichDrawer.Play(null);
         self.point_6a594826_337f_475e_929f_1c7b9923452f_In(sender,null);
       }
       else
@@ -107,7 +107,7 @@ namespace Melnoro.Script.Generated
       // continuation the After handler would call.
       if(this.sceneVar_Abandoned_Warehouse_Int_MainCameraView != null)
       {
-        ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_MainCameraView).Play(point_8a660c95_a2dd_4e40_800e_31552de4d31b_After);
+        this.sceneVar_Abandoned_Warehouse_Int_MainCameraView.Play(point_8a660c95_a2dd_4e40_800e_31552de4d31b_After);
       }
       else
       {
@@ -172,10 +172,10 @@ namespace Melnoro.Script.Generated
       // always runs exactly once, in each of the four present/missing combinations.
       if(this.sceneVar_Global_FadeIn != null)
       {
-        ((Melnoro.Sequence.ISequence)this.sceneVar_Global_FadeIn).Play(null);
+        this.sceneVar_Global_FadeIn.Play(null);
         if(this.sceneVar_General_Walking_Disable != null)
         {
-          ((Melnoro.Sequence.ISequence)this.sceneVar_General_Walking_Disable).Play(null);
+          this.sceneVar_General_Walking_Disable.Play(null);
           self.point_a682ccdb_81fd_487f_a9be_7e38966f29ea_In(sender,null);
         }
         else
@@ -189,7 +189,7 @@ namespace Melnoro.Script.Generated
         UnityEngine.Debug.Log("Play Sequence: null sequence");
         if(this.sceneVar_General_Walking_Disable != null)
         {
-          ((Melnoro.Sequence.ISequence)this.sceneVar_General_Walking_Disable).Play(null);
+          this.sceneVar_General_Walking_Disable.Play(null);
           self.point_a682ccdb_81fd_487f_a9be_7e38966f29ea_In(sender,null);
         }
         else
@@ -206,7 +206,7 @@ namespace Melnoro.Script.Generated
     {
       if(this.sceneVar_Abandoned_Warehouse_Int_Crate_SetupPanels != null)
       {
-        ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Crate_SetupPanels).Play(null);
+        this.sceneVar_Abandoned_Warehouse_Int_Crate_SetupPanels.Play(null);
       }
       else
       {
@@ -252,7 +252,7 @@ namespace Melnoro.Script.Generated
       {
         if(this.sceneVar_Abandoned_Warehouse_Int_ShowGunOnCounter != null)
         {
-          ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_ShowGunOnCounter).Play(null);
+          this.sceneVar_Abandoned_Warehouse_Int_ShowGunOnCounter.Play(null);
           self.point_10625156_f7b2_44fb_a0d1_27b7d0485bf5_In(sender,null);
         }
         else
@@ -265,7 +265,7 @@ namespace Melnoro.Script.Generated
       {
         if(this.sceneVar_Abandoned_Warehouse_Int_Stelios_GunMount != null)
         {
-          ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Stelios_GunMount).Play(null);
+          this.sceneVar_Abandoned_Warehouse_Int_Stelios_GunMount.Play(null);
           self.point_d6ae0592_74a4_49c3_9a1a_ece8cfc2a26e_In(sender,null);
         }
         else
@@ -281,7 +281,7 @@ namespace Melnoro.Script.Generated
         self.point_6df0f3c7_ccb6_4467_b65c_5c8b8df1d48e_In(sender,null);
         if(this.sceneVar_Abandoned_Warehouse_Int_ShowBookOnConter != null)
         {
-          ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_ShowBookOnConter).Play(null);
+          this.sceneVar_Abandoned_Warehouse_Int_ShowBookOnConter.Play(null);
         }
         else
         {
@@ -309,7 +309,7 @@ namespace Melnoro.Script.Generated
         {
           if(this.sceneVar_Abandoned_Warehouse_Int_JettaDead != null)
           {
-            ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_JettaDead).Play(null);
+            this.sceneVar_Abandoned_Warehouse_Int_JettaDead.Play(null);
           }
           else
           {
@@ -345,7 +345,7 @@ namespace Melnoro.Script.Generated
       {
         if(this.sceneVar_Abandoned_Warehouse_Int_JettaDead != null)
         {
-          ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_JettaDead).Play(null);
+          this.sceneVar_Abandoned_Warehouse_Int_JettaDead.Play(null);
         }
         else
         {
@@ -356,7 +356,7 @@ namespace Melnoro.Script.Generated
       {
         if(this.sceneVar_Abandoned_Warehouse_Int_SaveLoad_JettaIdle != null)
         {
-          ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_SaveLoad_JettaIdle).Play(null);
+          this.sceneVar_Abandoned_Warehouse_Int_SaveLoad_JettaIdle.Play(null);
         }
         else
         {
@@ -377,7 +377,7 @@ namespace Melnoro.Script.Generated
       {
         if(this.sceneVar_Abandoned_Warehouse_Int_Erica_AtCounter != null)
         {
-          ((Melnoro.Sequence.ISequence)this.sceneVar_Abandoned_Warehouse_Int_Erica_AtCounter).Play(null);
+          this.sceneVar_Abandoned_Warehouse_Int_Erica_AtCounter.Play(null);
         }
         else
         {
@@ -388,7 +388,7 @@ namespace Melnoro.Script.Generated
       {
         if(this.sceneVar_General_Walking_Disable != null)
         {
-          ((Melnoro.Sequence.ISequence)this.sceneVar_General_Walking_Disable).Play(null);
+          this.sceneVar_General_Walking_Disable.Play(null);
         }
         else
         {

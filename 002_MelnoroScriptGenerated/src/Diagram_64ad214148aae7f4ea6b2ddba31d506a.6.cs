@@ -710,9 +710,9 @@ namespace Melnoro.Script.Generated
 		{
 			var @this = this;
 			if (@this.sceneVar_Abandoned_Warehouse_Int_JettaAlive_SetUp != null) {
-				((ISequence)@this.sceneVar_Abandoned_Warehouse_Int_JettaAlive_SetUp).Play((SequenceEnded)null);
+				@this.sceneVar_Abandoned_Warehouse_Int_JettaAlive_SetUp.Play(null);
 				if (@this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaFourthTime != null) {
-					((ISequence)@this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaFourthTime).Play(@this.point_065ec8bd_e2c2_4992_8114_f181a8b83044_After);
+					@this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaFourthTime.Play(@this.point_065ec8bd_e2c2_4992_8114_f181a8b83044_After);
 					// This runs immediately, not when the sequence ends, so SteliosGunDown is
 					// cleared while LookAtJettaFourthTime may still be playing.
 					@this.point_7227cea8_b0f4_426a_83f5_943feefcad56_In(sender,null);
@@ -728,7 +728,7 @@ namespace Melnoro.Script.Generated
 			else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				if (@this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaFourthTime != null) {
-					((ISequence)@this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaFourthTime).Play(@this.point_065ec8bd_e2c2_4992_8114_f181a8b83044_After);
+					@this.sceneVar_Abandoned_Warehouse_Int_TalkStelios_LookAtJettaFourthTime.Play(@this.point_065ec8bd_e2c2_4992_8114_f181a8b83044_After);
 					@this.point_7227cea8_b0f4_426a_83f5_943feefcad56_In(sender,null);
 				}
 				else {
@@ -758,7 +758,7 @@ namespace Melnoro.Script.Generated
 			var @this = this;
 			@this.flow_ee8fac5f_f804_4789_b6ae_c291353fee88_.In();
 			if (@this.sceneVar_Abandoned_Warehouse_Int_DisableJetta != null) {
-				((ISequence)@this.sceneVar_Abandoned_Warehouse_Int_DisableJetta).Play((SequenceEnded)null);
+				@this.sceneVar_Abandoned_Warehouse_Int_DisableJetta.Play(null);
 				@this.point_b345a0b7_5dcd_4179_932a_a85f36fd2dc2_In(sender,null);
 			}
 			else {

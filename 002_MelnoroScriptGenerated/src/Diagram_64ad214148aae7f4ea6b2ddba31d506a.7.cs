@@ -22,7 +22,7 @@ namespace Melnoro.Script.Generated {
             // branch below are then handled by point_8aaf1872_..._After once the conversation
             // finishes.
             if ((sceneVar_Abandoned_Warehouse_Int_TalkEricaStelios_TopicDontRuinTheShipment != null)) {
-                ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Int_TalkEricaStelios_TopicDontRuinTheShipment).Play(point_8aaf1872_fb07_4b90_ade1_0c28d5f9ac75_After);
+                sceneVar_Abandoned_Warehouse_Int_TalkEricaStelios_TopicDontRuinTheShipment.Play(point_8aaf1872_fb07_4b90_ade1_0c28d5f9ac75_After);
                 return;
             }
             else {
@@ -40,7 +40,7 @@ namespace Melnoro.Script.Generated {
             // run in this method only when sceneVar_Abandoned_Warehouse_Int_SteliosOnPhone is null.
             if (localVar_NeedName) {
                 if ((sceneVar_Abandoned_Warehouse_Int_SteliosOnPhone != null)) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Int_SteliosOnPhone).Play(point_b5a6176f_ec2f_4751_a600_18e9b28030b0_After);
+                    sceneVar_Abandoned_Warehouse_Int_SteliosOnPhone.Play(point_b5a6176f_ec2f_4751_a600_18e9b28030b0_After);
                     return;
                 }
                 else {
@@ -56,7 +56,7 @@ namespace Melnoro.Script.Generated {
                 // happen. Reordering these blocks changes which conversation the player gets.
                 if (localVar_EricaRedheadSent) {
                     if ((sceneVar_Abandoned_Warehouse_Int_TalkSteliosJohn_ExpectingARedhead_singleQuestion != null)) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Int_TalkSteliosJohn_ExpectingARedhead_singleQuestion).Play(point_679f6c67_d70d_43d8_811c_fc78246966db_After);
+                        sceneVar_Abandoned_Warehouse_Int_TalkSteliosJohn_ExpectingARedhead_singleQuestion.Play(point_679f6c67_d70d_43d8_811c_fc78246966db_After);
                         return;
                     }
                     else {
@@ -70,7 +70,7 @@ namespace Melnoro.Script.Generated {
                     // without waiting for the page sequence to finish. It is also called when the
                     // page is missing, so that step runs in both cases.
                     if ((sceneVar_HintBook_AddPage_Hint_Warehouse_Int_01_Redhead != null)) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Warehouse_Int_01_Redhead).Play(null);
+                        sceneVar_HintBook_AddPage_Hint_Warehouse_Int_01_Redhead.Play(null);
                         _static_ref_var_not_in_c_sharp.point_3de1b3d6_1ffb_428b_b437_f998b99ae8d4_In(sender, null);
                         return;
                     }
@@ -84,7 +84,7 @@ namespace Melnoro.Script.Generated {
                 // point.
                 if (localVar_NeedShipmentNumber) {
                     if ((sceneVar_Abandoned_Warehouse_Int_TalkStelios_shipmentNumber != null)) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Int_TalkStelios_shipmentNumber).Play(point_7166f13a_2716_4f78_b918_ddf2a019df39_After);
+                        sceneVar_Abandoned_Warehouse_Int_TalkStelios_shipmentNumber.Play(point_7166f13a_2716_4f78_b918_ddf2a019df39_After);
                         return;
                     }
                     else {
@@ -92,7 +92,7 @@ namespace Melnoro.Script.Generated {
                     }
                     _static_ref_var_not_in_c_sharp.point_47aeffcb_02fe_4878_b4d2_b2041b3fb789_In(sender, null);
                     if ((sceneVar_HintBook_AddPage_Hint_Warehouse_Int_02_CrateNumber != null)) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Warehouse_Int_02_CrateNumber).Play(null);
+                        sceneVar_HintBook_AddPage_Hint_Warehouse_Int_02_CrateNumber.Play(null);
                         _static_ref_var_not_in_c_sharp.point_f74bd44f_5e64_4bd2_9468_b6f0d81edc10_In(sender, null);
                         return;
                     }
@@ -106,7 +106,7 @@ namespace Melnoro.Script.Generated {
                 // point.
                 if (localVar_JaySentErica) {
                     if ((sceneVar_Abandoned_Warehouse_Int_TalkStelios_DidJaysentyou != null)) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Int_TalkStelios_DidJaysentyou).Play(point_27c6fc3b_e277_4647_be41_e7ff63f3d4c5_After);
+                        sceneVar_Abandoned_Warehouse_Int_TalkStelios_DidJaysentyou.Play(point_27c6fc3b_e277_4647_be41_e7ff63f3d4c5_After);
                         return;
                     }
                     else {
@@ -114,7 +114,7 @@ namespace Melnoro.Script.Generated {
                     }
                     _static_ref_var_not_in_c_sharp.point_c43f6085_c480_4aa8_a93f_87b0e5483623_In(sender, null);
                     if ((sceneVar_HintBook_AddPage_Hint_Warehouse_Int_03_JaySentYou != null)) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Warehouse_Int_03_JaySentYou).Play(null);
+                        sceneVar_HintBook_AddPage_Hint_Warehouse_Int_03_JaySentYou.Play(null);
                         _static_ref_var_not_in_c_sharp.point_0e2cb85e_2534_4089_a4ec_5d83837cf89e_In(sender, null);
                         return;
                     }
@@ -137,7 +137,7 @@ namespace Melnoro.Script.Generated {
                 if (localVar_NeedName) {
                     _static_ref_var_not_in_c_sharp.point_bd0c631d_46b7_4776_b3ec_35da2898ec32_In(sender, null);
                     if ((sceneVar_HintBook_AddPage_Hint_Warehouse_Int_05_ArielOrVanessa != null)) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Warehouse_Int_05_ArielOrVanessa).Play(null);
+                        sceneVar_HintBook_AddPage_Hint_Warehouse_Int_05_ArielOrVanessa.Play(null);
                         _static_ref_var_not_in_c_sharp.point_572df2a8_f3db_4490_97e9_7873f24465c4_In(sender, null);
                         return;
                     }
@@ -151,7 +151,7 @@ namespace Melnoro.Script.Generated {
                 // point.
                 if (localVar_NeedDrawer) {
                     if ((sceneVar_Abandoned_Warehouse_Int_TalkStelios_Wherebook != null)) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Int_TalkStelios_Wherebook).Play(point_93099e16_a80c_40a1_aa1f_09eeb9a1a6ac_After);
+                        sceneVar_Abandoned_Warehouse_Int_TalkStelios_Wherebook.Play(point_93099e16_a80c_40a1_aa1f_09eeb9a1a6ac_After);
                         return;
                     }
                     else {
@@ -159,7 +159,7 @@ namespace Melnoro.Script.Generated {
                     }
                     _static_ref_var_not_in_c_sharp.point_99cda288_904f_4915_b97d_d8a35984df85_In(sender, null);
                     if ((sceneVar_HintBook_AddPage_Hint_Warehouse_Int_06_WhichDrawer != null)) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Warehouse_Int_06_WhichDrawer).Play(null);
+                        sceneVar_HintBook_AddPage_Hint_Warehouse_Int_06_WhichDrawer.Play(null);
                         _static_ref_var_not_in_c_sharp.point_ab0926f9_7eb0_41fb_8033_5fbd777fd437_In(sender, null);
                         return;
                     }
@@ -182,7 +182,7 @@ namespace Melnoro.Script.Generated {
             // hint page come from this method.
             if (localVar_EricaRedheadSent) {
                 if ((sceneVar_Abandoned_Warehouse_Int_TalkSteliosJohn_ExpectingARedhead_singleQuestion != null)) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Int_TalkSteliosJohn_ExpectingARedhead_singleQuestion).Play(point_679f6c67_d70d_43d8_811c_fc78246966db_After);
+                    sceneVar_Abandoned_Warehouse_Int_TalkSteliosJohn_ExpectingARedhead_singleQuestion.Play(point_679f6c67_d70d_43d8_811c_fc78246966db_After);
                     return;
                 }
                 else {
@@ -192,7 +192,7 @@ namespace Melnoro.Script.Generated {
                 // The page sequence is played without a callback, so the follow-up point runs
                 // immediately, whether the page played or was null.
                 if ((sceneVar_HintBook_AddPage_Hint_Warehouse_Int_01_Redhead != null)) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Warehouse_Int_01_Redhead).Play(null);
+                    sceneVar_HintBook_AddPage_Hint_Warehouse_Int_01_Redhead.Play(null);
                     _static_ref_var_not_in_c_sharp.point_3de1b3d6_1ffb_428b_b437_f998b99ae8d4_In(sender, null);
                     return;
                 }
@@ -204,7 +204,7 @@ namespace Melnoro.Script.Generated {
             }
             if (localVar_NeedShipmentNumber) {
                 if ((sceneVar_Abandoned_Warehouse_Int_TalkStelios_shipmentNumber != null)) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Int_TalkStelios_shipmentNumber).Play(point_7166f13a_2716_4f78_b918_ddf2a019df39_After);
+                    sceneVar_Abandoned_Warehouse_Int_TalkStelios_shipmentNumber.Play(point_7166f13a_2716_4f78_b918_ddf2a019df39_After);
                     return;
                 }
                 else {
@@ -212,7 +212,7 @@ namespace Melnoro.Script.Generated {
                 }
                 _static_ref_var_not_in_c_sharp.point_47aeffcb_02fe_4878_b4d2_b2041b3fb789_In(sender, null);
                 if ((sceneVar_HintBook_AddPage_Hint_Warehouse_Int_02_CrateNumber != null)) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Warehouse_Int_02_CrateNumber).Play(null);
+                    sceneVar_HintBook_AddPage_Hint_Warehouse_Int_02_CrateNumber.Play(null);
                     _static_ref_var_not_in_c_sharp.point_f74bd44f_5e64_4bd2_9468_b6f0d81edc10_In(sender, null);
                     return;
                 }
@@ -224,7 +224,7 @@ namespace Melnoro.Script.Generated {
             }
             if (localVar_JaySentErica) {
                 if ((sceneVar_Abandoned_Warehouse_Int_TalkStelios_DidJaysentyou != null)) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Int_TalkStelios_DidJaysentyou).Play(point_27c6fc3b_e277_4647_be41_e7ff63f3d4c5_After);
+                    sceneVar_Abandoned_Warehouse_Int_TalkStelios_DidJaysentyou.Play(point_27c6fc3b_e277_4647_be41_e7ff63f3d4c5_After);
                     return;
                 }
                 else {
@@ -232,7 +232,7 @@ namespace Melnoro.Script.Generated {
                 }
                 _static_ref_var_not_in_c_sharp.point_c43f6085_c480_4aa8_a93f_87b0e5483623_In(sender, null);
                 if ((sceneVar_HintBook_AddPage_Hint_Warehouse_Int_03_JaySentYou != null)) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Warehouse_Int_03_JaySentYou).Play(null);
+                    sceneVar_HintBook_AddPage_Hint_Warehouse_Int_03_JaySentYou.Play(null);
                     _static_ref_var_not_in_c_sharp.point_0e2cb85e_2534_4089_a4ec_5d83837cf89e_In(sender, null);
                     return;
                 }
@@ -252,7 +252,7 @@ namespace Melnoro.Script.Generated {
             if (localVar_NeedName) {
                 _static_ref_var_not_in_c_sharp.point_bd0c631d_46b7_4776_b3ec_35da2898ec32_In(sender, null);
                 if ((sceneVar_HintBook_AddPage_Hint_Warehouse_Int_05_ArielOrVanessa != null)) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Warehouse_Int_05_ArielOrVanessa).Play(null);
+                    sceneVar_HintBook_AddPage_Hint_Warehouse_Int_05_ArielOrVanessa.Play(null);
                     _static_ref_var_not_in_c_sharp.point_572df2a8_f3db_4490_97e9_7873f24465c4_In(sender, null);
                     return;
                 }
@@ -265,7 +265,7 @@ namespace Melnoro.Script.Generated {
             // If no flag is set, the method falls through and ends without playing anything.
             if (localVar_NeedDrawer) {
                 if ((sceneVar_Abandoned_Warehouse_Int_TalkStelios_Wherebook != null)) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Int_TalkStelios_Wherebook).Play(point_93099e16_a80c_40a1_aa1f_09eeb9a1a6ac_After);
+                    sceneVar_Abandoned_Warehouse_Int_TalkStelios_Wherebook.Play(point_93099e16_a80c_40a1_aa1f_09eeb9a1a6ac_After);
                     return;
                 }
                 else {
@@ -273,7 +273,7 @@ namespace Melnoro.Script.Generated {
                 }
                 _static_ref_var_not_in_c_sharp.point_99cda288_904f_4915_b97d_d8a35984df85_In(sender, null);
                 if ((sceneVar_HintBook_AddPage_Hint_Warehouse_Int_06_WhichDrawer != null)) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Warehouse_Int_06_WhichDrawer).Play(null);
+                    sceneVar_HintBook_AddPage_Hint_Warehouse_Int_06_WhichDrawer.Play(null);
                     _static_ref_var_not_in_c_sharp.point_ab0926f9_7eb0_41fb_8033_5fbd777fd437_In(sender, null);
                     return;
                 }
@@ -310,7 +310,7 @@ namespace Melnoro.Script.Generated {
                 // If sceneVar_Abandoned_Warehouse_Int_SteliosOnPhone plays, this callback ends. The
                 // flow moves on to point_b5a6176f_..._After instead of the branches below.
                 if ((sceneVar_Abandoned_Warehouse_Int_SteliosOnPhone != null)) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Int_SteliosOnPhone).Play(point_b5a6176f_ec2f_4751_a600_18e9b28030b0_After);
+                    sceneVar_Abandoned_Warehouse_Int_SteliosOnPhone.Play(point_b5a6176f_ec2f_4751_a600_18e9b28030b0_After);
                     return;
                 }
                 else {
@@ -324,7 +324,7 @@ namespace Melnoro.Script.Generated {
                 // WasteClientsTime, NeedName, NeedDrawer. Only the first true one acts.
                 if (localVar_EricaRedheadSent) {
                     if ((sceneVar_Abandoned_Warehouse_Int_TalkSteliosJohn_ExpectingARedhead_singleQuestion != null)) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Int_TalkSteliosJohn_ExpectingARedhead_singleQuestion).Play(point_679f6c67_d70d_43d8_811c_fc78246966db_After);
+                        sceneVar_Abandoned_Warehouse_Int_TalkSteliosJohn_ExpectingARedhead_singleQuestion.Play(point_679f6c67_d70d_43d8_811c_fc78246966db_After);
                         return;
                     }
                     else {
@@ -334,7 +334,7 @@ namespace Melnoro.Script.Generated {
                     // Hint pages have no callback. The follow-up point runs at once, and it also
                     // runs when the page is null.
                     if ((sceneVar_HintBook_AddPage_Hint_Warehouse_Int_01_Redhead != null)) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Warehouse_Int_01_Redhead).Play(null);
+                        sceneVar_HintBook_AddPage_Hint_Warehouse_Int_01_Redhead.Play(null);
                         _static_ref_var_not_in_c_sharp.point_3de1b3d6_1ffb_428b_b437_f998b99ae8d4_In(sender, null);
                         return;
                     }
@@ -346,7 +346,7 @@ namespace Melnoro.Script.Generated {
                 }
                 if (localVar_NeedShipmentNumber) {
                     if ((sceneVar_Abandoned_Warehouse_Int_TalkStelios_shipmentNumber != null)) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Int_TalkStelios_shipmentNumber).Play(point_7166f13a_2716_4f78_b918_ddf2a019df39_After);
+                        sceneVar_Abandoned_Warehouse_Int_TalkStelios_shipmentNumber.Play(point_7166f13a_2716_4f78_b918_ddf2a019df39_After);
                         return;
                     }
                     else {
@@ -354,7 +354,7 @@ namespace Melnoro.Script.Generated {
                     }
                     _static_ref_var_not_in_c_sharp.point_47aeffcb_02fe_4878_b4d2_b2041b3fb789_In(sender, null);
                     if ((sceneVar_HintBook_AddPage_Hint_Warehouse_Int_02_CrateNumber != null)) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Warehouse_Int_02_CrateNumber).Play(null);
+                        sceneVar_HintBook_AddPage_Hint_Warehouse_Int_02_CrateNumber.Play(null);
                         _static_ref_var_not_in_c_sharp.point_f74bd44f_5e64_4bd2_9468_b6f0d81edc10_In(sender, null);
                         return;
                     }
@@ -366,7 +366,7 @@ namespace Melnoro.Script.Generated {
                 }
                 if (localVar_JaySentErica) {
                     if ((sceneVar_Abandoned_Warehouse_Int_TalkStelios_DidJaysentyou != null)) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Int_TalkStelios_DidJaysentyou).Play(point_27c6fc3b_e277_4647_be41_e7ff63f3d4c5_After);
+                        sceneVar_Abandoned_Warehouse_Int_TalkStelios_DidJaysentyou.Play(point_27c6fc3b_e277_4647_be41_e7ff63f3d4c5_After);
                         return;
                     }
                     else {
@@ -374,7 +374,7 @@ namespace Melnoro.Script.Generated {
                     }
                     _static_ref_var_not_in_c_sharp.point_c43f6085_c480_4aa8_a93f_87b0e5483623_In(sender, null);
                     if ((sceneVar_HintBook_AddPage_Hint_Warehouse_Int_03_JaySentYou != null)) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Warehouse_Int_03_JaySentYou).Play(null);
+                        sceneVar_HintBook_AddPage_Hint_Warehouse_Int_03_JaySentYou.Play(null);
                         _static_ref_var_not_in_c_sharp.point_0e2cb85e_2534_4089_a4ec_5d83837cf89e_In(sender, null);
                         return;
                     }
@@ -394,7 +394,7 @@ namespace Melnoro.Script.Generated {
                 if (localVar_NeedName) {
                     _static_ref_var_not_in_c_sharp.point_bd0c631d_46b7_4776_b3ec_35da2898ec32_In(sender, null);
                     if ((sceneVar_HintBook_AddPage_Hint_Warehouse_Int_05_ArielOrVanessa != null)) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Warehouse_Int_05_ArielOrVanessa).Play(null);
+                        sceneVar_HintBook_AddPage_Hint_Warehouse_Int_05_ArielOrVanessa.Play(null);
                         _static_ref_var_not_in_c_sharp.point_572df2a8_f3db_4490_97e9_7873f24465c4_In(sender, null);
                         return;
                     }
@@ -406,7 +406,7 @@ namespace Melnoro.Script.Generated {
                 }
                 if (localVar_NeedDrawer) {
                     if ((sceneVar_Abandoned_Warehouse_Int_TalkStelios_Wherebook != null)) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Int_TalkStelios_Wherebook).Play(point_93099e16_a80c_40a1_aa1f_09eeb9a1a6ac_After);
+                        sceneVar_Abandoned_Warehouse_Int_TalkStelios_Wherebook.Play(point_93099e16_a80c_40a1_aa1f_09eeb9a1a6ac_After);
                         return;
                     }
                     else {
@@ -414,7 +414,7 @@ namespace Melnoro.Script.Generated {
                     }
                     _static_ref_var_not_in_c_sharp.point_99cda288_904f_4915_b97d_d8a35984df85_In(sender, null);
                     if ((sceneVar_HintBook_AddPage_Hint_Warehouse_Int_06_WhichDrawer != null)) {
-                        ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Warehouse_Int_06_WhichDrawer).Play(null);
+                        sceneVar_HintBook_AddPage_Hint_Warehouse_Int_06_WhichDrawer.Play(null);
                         _static_ref_var_not_in_c_sharp.point_ab0926f9_7eb0_41fb_8033_5fbd777fd437_In(sender, null);
                         return;
                     }
@@ -433,7 +433,7 @@ namespace Melnoro.Script.Generated {
             localVar_JettaShot = false;
             if (localVar_EricaRedheadSent) {
                 if ((sceneVar_Abandoned_Warehouse_Int_TalkSteliosJohn_ExpectingARedhead_singleQuestion != null)) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Int_TalkSteliosJohn_ExpectingARedhead_singleQuestion).Play(point_679f6c67_d70d_43d8_811c_fc78246966db_After);
+                    sceneVar_Abandoned_Warehouse_Int_TalkSteliosJohn_ExpectingARedhead_singleQuestion.Play(point_679f6c67_d70d_43d8_811c_fc78246966db_After);
                     return;
                 }
                 else {
@@ -441,7 +441,7 @@ namespace Melnoro.Script.Generated {
                 }
                 _static_ref_var_not_in_c_sharp.point_6fd10e14_88f1_4272_b135_39bebe476afe_In(sender, null);
                 if ((sceneVar_HintBook_AddPage_Hint_Warehouse_Int_01_Redhead != null)) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Warehouse_Int_01_Redhead).Play(null);
+                    sceneVar_HintBook_AddPage_Hint_Warehouse_Int_01_Redhead.Play(null);
                     _static_ref_var_not_in_c_sharp.point_3de1b3d6_1ffb_428b_b437_f998b99ae8d4_In(sender, null);
                     return;
                 }
@@ -453,7 +453,7 @@ namespace Melnoro.Script.Generated {
             }
             if (localVar_NeedShipmentNumber) {
                 if ((sceneVar_Abandoned_Warehouse_Int_TalkStelios_shipmentNumber != null)) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Int_TalkStelios_shipmentNumber).Play(point_7166f13a_2716_4f78_b918_ddf2a019df39_After);
+                    sceneVar_Abandoned_Warehouse_Int_TalkStelios_shipmentNumber.Play(point_7166f13a_2716_4f78_b918_ddf2a019df39_After);
                     return;
                 }
                 else {
@@ -461,7 +461,7 @@ namespace Melnoro.Script.Generated {
                 }
                 _static_ref_var_not_in_c_sharp.point_47aeffcb_02fe_4878_b4d2_b2041b3fb789_In(sender, null);
                 if ((sceneVar_HintBook_AddPage_Hint_Warehouse_Int_02_CrateNumber != null)) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Warehouse_Int_02_CrateNumber).Play(null);
+                    sceneVar_HintBook_AddPage_Hint_Warehouse_Int_02_CrateNumber.Play(null);
                     _static_ref_var_not_in_c_sharp.point_f74bd44f_5e64_4bd2_9468_b6f0d81edc10_In(sender, null);
                     return;
                 }
@@ -473,7 +473,7 @@ namespace Melnoro.Script.Generated {
             }
             if (localVar_JaySentErica) {
                 if ((sceneVar_Abandoned_Warehouse_Int_TalkStelios_DidJaysentyou != null)) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Int_TalkStelios_DidJaysentyou).Play(point_27c6fc3b_e277_4647_be41_e7ff63f3d4c5_After);
+                    sceneVar_Abandoned_Warehouse_Int_TalkStelios_DidJaysentyou.Play(point_27c6fc3b_e277_4647_be41_e7ff63f3d4c5_After);
                     return;
                 }
                 else {
@@ -481,7 +481,7 @@ namespace Melnoro.Script.Generated {
                 }
                 _static_ref_var_not_in_c_sharp.point_c43f6085_c480_4aa8_a93f_87b0e5483623_In(sender, null);
                 if ((sceneVar_HintBook_AddPage_Hint_Warehouse_Int_03_JaySentYou != null)) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Warehouse_Int_03_JaySentYou).Play(null);
+                    sceneVar_HintBook_AddPage_Hint_Warehouse_Int_03_JaySentYou.Play(null);
                     _static_ref_var_not_in_c_sharp.point_0e2cb85e_2534_4089_a4ec_5d83837cf89e_In(sender, null);
                     return;
                 }
@@ -500,7 +500,7 @@ namespace Melnoro.Script.Generated {
             if (localVar_NeedName) {
                 _static_ref_var_not_in_c_sharp.point_bd0c631d_46b7_4776_b3ec_35da2898ec32_In(sender, null);
                 if ((sceneVar_HintBook_AddPage_Hint_Warehouse_Int_05_ArielOrVanessa != null)) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Warehouse_Int_05_ArielOrVanessa).Play(null);
+                    sceneVar_HintBook_AddPage_Hint_Warehouse_Int_05_ArielOrVanessa.Play(null);
                     _static_ref_var_not_in_c_sharp.point_572df2a8_f3db_4490_97e9_7873f24465c4_In(sender, null);
                     return;
                 }
@@ -514,7 +514,7 @@ namespace Melnoro.Script.Generated {
             // further.
             if (localVar_NeedDrawer) {
                 if ((sceneVar_Abandoned_Warehouse_Int_TalkStelios_Wherebook != null)) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_Abandoned_Warehouse_Int_TalkStelios_Wherebook).Play(point_93099e16_a80c_40a1_aa1f_09eeb9a1a6ac_After);
+                    sceneVar_Abandoned_Warehouse_Int_TalkStelios_Wherebook.Play(point_93099e16_a80c_40a1_aa1f_09eeb9a1a6ac_After);
                     return;
                 }
                 else {
@@ -522,7 +522,7 @@ namespace Melnoro.Script.Generated {
                 }
                 _static_ref_var_not_in_c_sharp.point_99cda288_904f_4915_b97d_d8a35984df85_In(sender, null);
                 if ((sceneVar_HintBook_AddPage_Hint_Warehouse_Int_06_WhichDrawer != null)) {
-                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Warehouse_Int_06_WhichDrawer).Play(null);
+                    sceneVar_HintBook_AddPage_Hint_Warehouse_Int_06_WhichDrawer.Play(null);
                     _static_ref_var_not_in_c_sharp.point_ab0926f9_7eb0_41fb_8033_5fbd777fd437_In(sender, null);
                     return;
                 }
