@@ -26,7 +26,7 @@ namespace Melnoro.Script.Generated
             _GlobalVariables_.EventArg1 = "QTE_RECOVER_FaceInteraction";
             if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA).Play(null);
+                sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutA.Play(null);
             }
             else
             {
@@ -38,7 +38,7 @@ namespace Melnoro.Script.Generated
             _GlobalVariables_.EventArg2 = "QTE_RECOVER_FistInteraction";
             if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB).Play(null);
+                sceneVar_Catacomb_Lair_KeithFight_ChangeLayerOutB.Play(null);
             }
             else
             {
@@ -51,7 +51,7 @@ namespace Melnoro.Script.Generated
             // are two copies of one decision.
             if ((object)sceneVar_Catacomb_Lair_KeithFight_RECOVERYSuccess != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_RECOVERYSuccess).Play(new Melnoro.Sequence.SequenceEnded(point_83019b51_5ef4_46a9_bd06_e2dc84a93ded_After))
+                sceneVar_Catacomb_Lair_KeithFight_RECOVERYSuccess.Play(new Melnoro.Sequence.SequenceEnded(point_83019b51_5ef4_46a9_bd06_e2dc84a93ded_After))
                 ;
                 // ResetFailRecovery is sent on both paths, before the checkpoint logic, whether or
                 // not the scene played.
@@ -76,7 +76,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg1 = "QTE_01_LTArmInteraction";
                     if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
+                        sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
                     }
                     else
                     {
@@ -86,7 +86,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg2 = "QTE_01_ChestInteraction";
                     if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
+                        sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
                     }
                     else
                     {
@@ -96,7 +96,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg3 = "QTE_01_FaceInteraction1";
                     if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC).Play(null);
+                        sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC.Play(null);
                     }
                     else
                     {
@@ -107,7 +107,7 @@ namespace Melnoro.Script.Generated
                     // it, the prompts are armed a second time and the stage is set up inline.
                     if ((object)sceneVar_Catacomb_Lair_KeithFight_Start != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_Start).Play(new Melnoro.Sequence.SequenceEnded(point_e154d14c_9f9f_442b_b7e7_9c1008ab3731_After))
+                        sceneVar_Catacomb_Lair_KeithFight_Start.Play(new Melnoro.Sequence.SequenceEnded(point_e154d14c_9f9f_442b_b7e7_9c1008ab3731_After))
                         ;
                     }
                     else
@@ -116,7 +116,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg1 = "QTE_01_LTArmInteraction";
                         if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
+                            sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
                         }
                         else
                         {
@@ -126,7 +126,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg2 = "QTE_01_ChestInteraction";
                         if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
+                            sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
                         }
                         else
                         {
@@ -136,7 +136,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg3 = "QTE_01_FaceInteraction1";
                         if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC).Play(null);
+                            sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC.Play(null);
                         }
                         else
                         {
@@ -175,7 +175,7 @@ namespace Melnoro.Script.Generated
                     localVar_FAIL_01 = false;
                     if ((object)sceneVar_Catacomb_Lair_KeithFight_QTE_01_Success != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_QTE_01_Success).Play(new Melnoro.Sequence.SequenceEnded(point_2b4955aa_5c76_43a7_8296_ee4c74beeea4_After))
+                        sceneVar_Catacomb_Lair_KeithFight_QTE_01_Success.Play(new Melnoro.Sequence.SequenceEnded(point_2b4955aa_5c76_43a7_8296_ee4c74beeea4_After))
                         ;
                     }
                     else
@@ -191,7 +191,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg3 = "QTE_01_RTArmInteraction";
                         if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC).Play(null);
+                            sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC.Play(null);
                         }
                         else
                         {
@@ -201,7 +201,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg2 = "QTE_01_LTFistInteraction";
                         if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
+                            sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
                         }
                         else
                         {
@@ -212,7 +212,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg1 = "QTE_01_FaceInteraction2";
                         if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
+                            sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
                         }
                         else
                         {
@@ -238,7 +238,7 @@ namespace Melnoro.Script.Generated
                         localVar_FAIL_02 = false;
                         if ((object)sceneVar_Catacomb_Lair_KeithFight_QTE_02_Success != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_QTE_02_Success).Play(new Melnoro.Sequence.SequenceEnded(point_10f2704b_caa2_4dc4_8dd7_0e3d61c4141e_After))
+                            sceneVar_Catacomb_Lair_KeithFight_QTE_02_Success.Play(new Melnoro.Sequence.SequenceEnded(point_10f2704b_caa2_4dc4_8dd7_0e3d61c4141e_After))
                             ;
                         }
                         else
@@ -256,7 +256,7 @@ namespace Melnoro.Script.Generated
                             _GlobalVariables_.EventArg2 = "QTE_02_FistInteraction";
                             if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                             {
-                                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
+                                sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
                             }
                             else
                             {
@@ -277,7 +277,7 @@ namespace Melnoro.Script.Generated
                         localVar_FAIL_03 = false;
                         if ((object)sceneVar_Catacomb_Lair_KeithFight_QTE_03_Success != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_QTE_03_Success).Play(new Melnoro.Sequence.SequenceEnded(point_4f0019a5_de95_4589_9d82_c83e6097837a_After))
+                            sceneVar_Catacomb_Lair_KeithFight_QTE_03_Success.Play(new Melnoro.Sequence.SequenceEnded(point_4f0019a5_de95_4589_9d82_c83e6097837a_After))
                             ;
                         }
                         else
@@ -292,7 +292,7 @@ namespace Melnoro.Script.Generated
                             _GlobalVariables_.EventArg3 = "QTE_03_GroinInteraction";
                             if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null)
                             {
-                                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC).Play(null);
+                                sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC.Play(null);
                             }
                             else
                             {
@@ -302,7 +302,7 @@ namespace Melnoro.Script.Generated
                             _GlobalVariables_.EventArg2 = "QTE_03_KneeInteraction";
                             if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                             {
-                                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
+                                sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
                             }
                             else
                             {
@@ -313,7 +313,7 @@ namespace Melnoro.Script.Generated
                             _GlobalVariables_.EventArg1 = "QTE_03_ToesInteraction";
                             if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                             {
-                                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
+                                sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
                             }
                             else
                             {
@@ -337,14 +337,14 @@ namespace Melnoro.Script.Generated
                             localVar_FAIL_04 = false;
                             if ((object)sceneVar_Catacomb_Lair_KeithFight_QTE_04_Success != null)
                             {
-                                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_QTE_04_Success).Play(new Melnoro.Sequence.SequenceEnded(point_5141f6b0_b5a9_45b7_bd50_e5b320cb6be2_After))
+                                sceneVar_Catacomb_Lair_KeithFight_QTE_04_Success.Play(new Melnoro.Sequence.SequenceEnded(point_5141f6b0_b5a9_45b7_bd50_e5b320cb6be2_After))
                                 ;
                                 // Unlike the other stages, sceneVar_Catacomb_Lair_HideAllFightInts
                                 // plays on both paths, immediately after the success scene is
                                 // started or right after the missing-scene log.
                                 if ((object)sceneVar_Catacomb_Lair_HideAllFightInts != null)
                                 {
-                                    ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_HideAllFightInts).Play(null);
+                                    sceneVar_Catacomb_Lair_HideAllFightInts.Play(null);
                                 }
                                 else
                                 {
@@ -357,7 +357,7 @@ namespace Melnoro.Script.Generated
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                 if ((object)sceneVar_Catacomb_Lair_HideAllFightInts != null)
                                 {
-                                    ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_HideAllFightInts).Play(null);
+                                    sceneVar_Catacomb_Lair_HideAllFightInts.Play(null);
                                 }
                                 else
                                 {
@@ -374,7 +374,7 @@ namespace Melnoro.Script.Generated
                                 _GlobalVariables_.EventArg2 = "QTE_04_HeadInteraction";
                                 if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                                 {
-                                    ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
+                                    sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
                                 }
                                 else
                                 {
@@ -384,7 +384,7 @@ namespace Melnoro.Script.Generated
                                 _GlobalVariables_.EventArg1 = "QTE_04_KneeInteraction";
                                 if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                                 {
-                                    ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
+                                    sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
                                 }
                                 else
                                 {
@@ -406,7 +406,7 @@ namespace Melnoro.Script.Generated
                             localVar_FAIL_05 = false;
                             if ((object)sceneVar_Catacomb_Lair_KeithFight_QTE_05_Success != null)
                             {
-                                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_QTE_05_Success).Play(new Melnoro.Sequence.SequenceEnded(point_1c65dcf8_9c02_4c1a_a9e2_351f3e7c3371_After))
+                                sceneVar_Catacomb_Lair_KeithFight_QTE_05_Success.Play(new Melnoro.Sequence.SequenceEnded(point_1c65dcf8_9c02_4c1a_a9e2_351f3e7c3371_After))
                                 ;
                             }
                             else
@@ -423,7 +423,7 @@ namespace Melnoro.Script.Generated
                                 _GlobalVariables_.EventArg1 = "QTE_05_HeadInteraction";
                                 if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                                 {
-                                    ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
+                                    sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
                                 }
                                 else
                                 {
@@ -461,7 +461,7 @@ namespace Melnoro.Script.Generated
                 _GlobalVariables_.EventArg1 = "QTE_01_LTArmInteraction";
                 if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
+                    sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
                 }
                 else
                 {
@@ -471,7 +471,7 @@ namespace Melnoro.Script.Generated
                 _GlobalVariables_.EventArg2 = "QTE_01_ChestInteraction";
                 if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
+                    sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
                 }
                 else
                 {
@@ -481,7 +481,7 @@ namespace Melnoro.Script.Generated
                 _GlobalVariables_.EventArg3 = "QTE_01_FaceInteraction1";
                 if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null)
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC).Play(null);
+                    sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC.Play(null);
                 }
                 else
                 {
@@ -492,7 +492,7 @@ namespace Melnoro.Script.Generated
                 // are re-armed and the stage is set up inline.
                 if ((object)sceneVar_Catacomb_Lair_KeithFight_Start != null)
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_Start).Play(new Melnoro.Sequence.SequenceEnded(point_e154d14c_9f9f_442b_b7e7_9c1008ab3731_After))
+                    sceneVar_Catacomb_Lair_KeithFight_Start.Play(new Melnoro.Sequence.SequenceEnded(point_e154d14c_9f9f_442b_b7e7_9c1008ab3731_After))
                     ;
                 }
                 else
@@ -501,7 +501,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg1 = "QTE_01_LTArmInteraction";
                     if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
+                        sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
                     }
                     else
                     {
@@ -511,7 +511,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg2 = "QTE_01_ChestInteraction";
                     if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
+                        sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
                     }
                     else
                     {
@@ -521,7 +521,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg3 = "QTE_01_FaceInteraction1";
                     if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC).Play(null);
+                        sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC.Play(null);
                     }
                     else
                     {
@@ -551,7 +551,7 @@ namespace Melnoro.Script.Generated
                 localVar_FAIL_01 = false;
                 if ((object)sceneVar_Catacomb_Lair_KeithFight_QTE_01_Success != null)
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_QTE_01_Success).Play(new Melnoro.Sequence.SequenceEnded(point_2b4955aa_5c76_43a7_8296_ee4c74beeea4_After))
+                    sceneVar_Catacomb_Lair_KeithFight_QTE_01_Success.Play(new Melnoro.Sequence.SequenceEnded(point_2b4955aa_5c76_43a7_8296_ee4c74beeea4_After))
                     ;
                 }
                 else
@@ -566,7 +566,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg3 = "QTE_01_RTArmInteraction";
                     if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC).Play(null);
+                        sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC.Play(null);
                     }
                     else
                     {
@@ -576,7 +576,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg2 = "QTE_01_LTFistInteraction";
                     if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
+                        sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
                     }
                     else
                     {
@@ -587,7 +587,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg1 = "QTE_01_FaceInteraction2";
                     if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
+                        sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
                     }
                     else
                     {
@@ -612,7 +612,7 @@ namespace Melnoro.Script.Generated
                     localVar_FAIL_02 = false;
                     if ((object)sceneVar_Catacomb_Lair_KeithFight_QTE_02_Success != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_QTE_02_Success).Play(new Melnoro.Sequence.SequenceEnded(point_10f2704b_caa2_4dc4_8dd7_0e3d61c4141e_After))
+                        sceneVar_Catacomb_Lair_KeithFight_QTE_02_Success.Play(new Melnoro.Sequence.SequenceEnded(point_10f2704b_caa2_4dc4_8dd7_0e3d61c4141e_After))
                         ;
                     }
                     else
@@ -626,7 +626,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg2 = "QTE_02_FistInteraction";
                         if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
+                            sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
                         }
                         else
                         {
@@ -647,7 +647,7 @@ namespace Melnoro.Script.Generated
                     localVar_FAIL_03 = false;
                     if ((object)sceneVar_Catacomb_Lair_KeithFight_QTE_03_Success != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_QTE_03_Success).Play(new Melnoro.Sequence.SequenceEnded(point_4f0019a5_de95_4589_9d82_c83e6097837a_After))
+                        sceneVar_Catacomb_Lair_KeithFight_QTE_03_Success.Play(new Melnoro.Sequence.SequenceEnded(point_4f0019a5_de95_4589_9d82_c83e6097837a_After))
                         ;
                     }
                     else
@@ -660,7 +660,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg3 = "QTE_03_GroinInteraction";
                         if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC).Play(null);
+                            sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInC.Play(null);
                         }
                         else
                         {
@@ -670,7 +670,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg2 = "QTE_03_KneeInteraction";
                         if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
+                            sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
                         }
                         else
                         {
@@ -681,7 +681,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg1 = "QTE_03_ToesInteraction";
                         if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
+                            sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
                         }
                         else
                         {
@@ -705,11 +705,11 @@ namespace Melnoro.Script.Generated
                         localVar_FAIL_04 = false;
                         if ((object)sceneVar_Catacomb_Lair_KeithFight_QTE_04_Success != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_QTE_04_Success).Play(new Melnoro.Sequence.SequenceEnded(point_5141f6b0_b5a9_45b7_bd50_e5b320cb6be2_After))
+                            sceneVar_Catacomb_Lair_KeithFight_QTE_04_Success.Play(new Melnoro.Sequence.SequenceEnded(point_5141f6b0_b5a9_45b7_bd50_e5b320cb6be2_After))
                             ;
                             if ((object)sceneVar_Catacomb_Lair_HideAllFightInts != null)
                             {
-                                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_HideAllFightInts).Play(null);
+                                sceneVar_Catacomb_Lair_HideAllFightInts.Play(null);
                             }
                             else
                             {
@@ -722,7 +722,7 @@ namespace Melnoro.Script.Generated
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                             if ((object)sceneVar_Catacomb_Lair_HideAllFightInts != null)
                             {
-                                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_HideAllFightInts).Play(null);
+                                sceneVar_Catacomb_Lair_HideAllFightInts.Play(null);
                             }
                             else
                             {
@@ -737,7 +737,7 @@ namespace Melnoro.Script.Generated
                             _GlobalVariables_.EventArg2 = "QTE_04_HeadInteraction";
                             if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB != null)
                             {
-                                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB).Play(null);
+                                sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInB.Play(null);
                             }
                             else
                             {
@@ -747,7 +747,7 @@ namespace Melnoro.Script.Generated
                             _GlobalVariables_.EventArg1 = "QTE_04_KneeInteraction";
                             if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                             {
-                                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
+                                sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
                             }
                             else
                             {
@@ -768,7 +768,7 @@ namespace Melnoro.Script.Generated
                         localVar_FAIL_05 = false;
                         if ((object)sceneVar_Catacomb_Lair_KeithFight_QTE_05_Success != null)
                         {
-                            ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_QTE_05_Success).Play(new Melnoro.Sequence.SequenceEnded(point_1c65dcf8_9c02_4c1a_a9e2_351f3e7c3371_After))
+                            sceneVar_Catacomb_Lair_KeithFight_QTE_05_Success.Play(new Melnoro.Sequence.SequenceEnded(point_1c65dcf8_9c02_4c1a_a9e2_351f3e7c3371_After))
                             ;
                         }
                         else
@@ -781,7 +781,7 @@ namespace Melnoro.Script.Generated
                             _GlobalVariables_.EventArg1 = "QTE_05_HeadInteraction";
                             if ((object)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
                             {
-                                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
+                                sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
                             }
                             else
                             {

@@ -493,7 +493,7 @@ namespace Melnoro.Script.Generated
 				localVar_CurrentOrientaionPrefix = "PlatformLowerLeftSideClampEngaged";
 				if(this.sceneVar_Catacomb_Lair_Platform_RaiseLeftSide != null)
 				{
-					((ISequence)this.sceneVar_Catacomb_Lair_Platform_RaiseLeftSide).Play(point_3d8e361f_1d8c_4a29_a813_15f27c9d1566_After);
+					this.sceneVar_Catacomb_Lair_Platform_RaiseLeftSide.Play(point_3d8e361f_1d8c_4a29_a813_15f27c9d1566_After);
 					// The hint-book step runs right after the raise sequence starts, not after it
 					// finishes. The subroutine return comes later, from the After callback.
 					instance.point_f06a52db_a2f8_4dc8_9276_45ea2479ec16_In(sender, null);
@@ -525,7 +525,7 @@ namespace Melnoro.Script.Generated
 				// than 1, including 0 or a negative value.
 				if(this.sceneVar_Catacomb_Lair_Platform_Raise != null)
 				{
-					((ISequence)this.sceneVar_Catacomb_Lair_Platform_Raise).Play(point_05d8f09c_768c_4bb5_81cd_265bf453da10_After);
+					this.sceneVar_Catacomb_Lair_Platform_Raise.Play(point_05d8f09c_768c_4bb5_81cd_265bf453da10_After);
 				}
 				else
 				{
@@ -575,10 +575,10 @@ namespace Melnoro.Script.Generated
 				// either step is logged and skipped, and does not block the other.
 				if(this.sceneVar_HintBook_RemovePage_Hint_Catacombs_Lair_2_HowDoITouch != null)
 				{
-					((ISequence)this.sceneVar_HintBook_RemovePage_Hint_Catacombs_Lair_2_HowDoITouch).Play(null);
+					this.sceneVar_HintBook_RemovePage_Hint_Catacombs_Lair_2_HowDoITouch.Play(null);
 					if(this.sceneVar_HintBook_AddPage_Hint_Catacombs_Lair_3_HowDoILock != null)
 					{
-						((ISequence)this.sceneVar_HintBook_AddPage_Hint_Catacombs_Lair_3_HowDoILock).Play(null);
+						this.sceneVar_HintBook_AddPage_Hint_Catacombs_Lair_3_HowDoILock.Play(null);
 					}
 					else
 					{
@@ -590,7 +590,7 @@ namespace Melnoro.Script.Generated
 					Debug.Log("Play Sequence: null sequence");
 					if(this.sceneVar_HintBook_AddPage_Hint_Catacombs_Lair_3_HowDoILock != null)
 					{
-						((ISequence)this.sceneVar_HintBook_AddPage_Hint_Catacombs_Lair_3_HowDoILock).Play(null);
+						this.sceneVar_HintBook_AddPage_Hint_Catacombs_Lair_3_HowDoILock.Play(null);
 					}
 					else
 					{
@@ -622,7 +622,7 @@ namespace Melnoro.Script.Generated
 			_GlobalVariables_.EventArg1 = "QTE_01_LTArmInteraction";
 			if(this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA != null)
 			{
-				((ISequence)this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA).Play(null);
+				this.sceneVar_Catacomb_Lair_KeithFight_ChangeLayerInA.Play(null);
 			}
 			else
 			{
@@ -637,14 +637,14 @@ namespace Melnoro.Script.Generated
 			// sequence falls through to the next step, so the game-over screen is still reached.
 			if(this.sceneVar_Catacomb_Lair_KeithFight_FAILPunched != null)
 			{
-				((ISequence)this.sceneVar_Catacomb_Lair_KeithFight_FAILPunched).Play(point_4e970276_3923_47a1_bc5b_0f84c765ceef_After);
+				this.sceneVar_Catacomb_Lair_KeithFight_FAILPunched.Play(point_4e970276_3923_47a1_bc5b_0f84c765ceef_After);
 			}
 			else
 			{
 				Debug.Log("Play Sequence: null sequence");
 				if(this.sceneVar_Catacomb_Lair_KeithFight_KnifedGameOver != null)
 				{
-					((ISequence)this.sceneVar_Catacomb_Lair_KeithFight_KnifedGameOver).Play(point_516e80f5_4eef_451d_9bb0_0aef494c2bef_After);
+					this.sceneVar_Catacomb_Lair_KeithFight_KnifedGameOver.Play(point_516e80f5_4eef_451d_9bb0_0aef494c2bef_After);
 				}
 				else
 				{
@@ -655,7 +655,7 @@ namespace Melnoro.Script.Generated
 					_GlobalVariables_.GameOverScreen_DeathMesssageString = "CatacombsFailQTE";
 					if(this.sceneVar_Cemetery_TombInterior_GoTo_GameOver != null)
 					{
-						((ISequence)this.sceneVar_Cemetery_TombInterior_GoTo_GameOver).Play(null);
+						this.sceneVar_Cemetery_TombInterior_GoTo_GameOver.Play(null);
 					}
 					else
 					{
@@ -672,7 +672,7 @@ namespace Melnoro.Script.Generated
 			// point_4e970276..._In.
 			if(this.sceneVar_Catacomb_Lair_KeithFight_KnifedGameOver != null)
 			{
-				((ISequence)this.sceneVar_Catacomb_Lair_KeithFight_KnifedGameOver).Play(point_516e80f5_4eef_451d_9bb0_0aef494c2bef_After);
+				this.sceneVar_Catacomb_Lair_KeithFight_KnifedGameOver.Play(point_516e80f5_4eef_451d_9bb0_0aef494c2bef_After);
 			}
 			else
 			{
@@ -681,7 +681,7 @@ namespace Melnoro.Script.Generated
 				_GlobalVariables_.GameOverScreen_DeathMesssageString = "CatacombsFailQTE";
 				if(this.sceneVar_Cemetery_TombInterior_GoTo_GameOver != null)
 				{
-					((ISequence)this.sceneVar_Cemetery_TombInterior_GoTo_GameOver).Play(null);
+					this.sceneVar_Cemetery_TombInterior_GoTo_GameOver.Play(null);
 				}
 				else
 				{
@@ -697,7 +697,7 @@ namespace Melnoro.Script.Generated
 			_GlobalVariables_.GameOverScreen_DeathMesssageString = "CatacombsFailQTE";
 			if(this.sceneVar_Cemetery_TombInterior_GoTo_GameOver != null)
 			{
-				((ISequence)this.sceneVar_Cemetery_TombInterior_GoTo_GameOver).Play(null);
+				this.sceneVar_Cemetery_TombInterior_GoTo_GameOver.Play(null);
 			}
 			else
 			{
@@ -713,7 +713,7 @@ namespace Melnoro.Script.Generated
 			flow_b2329650_342c_491c_b386_dfcb41acf5c3_.In(false);
 			if(this.sceneVar_General_Walking_Disable != null)
 			{
-				((ISequence)this.sceneVar_General_Walking_Disable).Play(point_001335d9_659c_4c15_9bff_7158340a928e_After);
+				this.sceneVar_General_Walking_Disable.Play(point_001335d9_659c_4c15_9bff_7158340a928e_After);
 			}
 			else
 			{
@@ -780,7 +780,7 @@ namespace Melnoro.Script.Generated
 					{
 						if(this.sceneVar_Catacomb_Lair_TrapSpears_ComeDown != null)
 						{
-							((ISequence)this.sceneVar_Catacomb_Lair_TrapSpears_ComeDown).Play(point_6f7ba272_1e37_4056_b9ff_c6224a754e3b_After);
+							this.sceneVar_Catacomb_Lair_TrapSpears_ComeDown.Play(point_6f7ba272_1e37_4056_b9ff_c6224a754e3b_After);
 						}
 						else
 						{

@@ -40,7 +40,7 @@ namespace Melnoro.Script.Generated
                 // branch in this file follows the same rule.
                 if (sceneVar_Catacomb_Lair_Platform_LowerCentered != null)
                 {
-                    ((ISequence)sceneVar_Catacomb_Lair_Platform_LowerCentered).Play(new SequenceEnded(this.point_cc71e621_b8ab_477f_aca5_783781c2f8aa_After));
+                    sceneVar_Catacomb_Lair_Platform_LowerCentered.Play(new SequenceEnded(this.point_cc71e621_b8ab_477f_aca5_783781c2f8aa_After));
                 }
                 else
                 {
@@ -114,7 +114,7 @@ namespace Melnoro.Script.Generated
                 {
                     if (sceneVar_Catacomb_Lair_Platform_LowerRightSideClampEngaged != null)
                     {
-                        ((ISequence)sceneVar_Catacomb_Lair_Platform_LowerRightSideClampEngaged).Play(new SequenceEnded(this.point_b913a7ce_b154_4394_ae7b_ac00be2192d6_After));
+                        sceneVar_Catacomb_Lair_Platform_LowerRightSideClampEngaged.Play(new SequenceEnded(this.point_b913a7ce_b154_4394_ae7b_ac00be2192d6_After));
                     }
                     else
                     {
@@ -149,7 +149,7 @@ namespace Melnoro.Script.Generated
                     }
                     if (sceneVar_Catacomb_Lair_Platform_LowerRightSide != null)
                     {
-                        ((ISequence)sceneVar_Catacomb_Lair_Platform_LowerRightSide).Play(new SequenceEnded(this.point_7184be03_b9fd_4dfb_a282_6b8815c5d87c_After));
+                        sceneVar_Catacomb_Lair_Platform_LowerRightSide.Play(new SequenceEnded(this.point_7184be03_b9fd_4dfb_a282_6b8815c5d87c_After));
                     }
                     else
                     {
@@ -175,7 +175,7 @@ namespace Melnoro.Script.Generated
             {
                 if (sceneVar_Catacomb_Lair_Platform_Lower != null)
                 {
-                    ((ISequence)sceneVar_Catacomb_Lair_Platform_Lower).Play(new SequenceEnded(this.point_a1e4cbd7_ebf3_4114_9693_9b9531d5161c_After));
+                    sceneVar_Catacomb_Lair_Platform_Lower.Play(new SequenceEnded(this.point_a1e4cbd7_ebf3_4114_9693_9b9531d5161c_After));
                 }
                 else
                 {

@@ -13,7 +13,7 @@ namespace Melnoro.Script.Generated
         {{
                 if (sceneVar_Catacomb_Lair_TalkCordelia_Erica_Look != null)
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_TalkCordelia_Erica_Look).Play(null);
+                    sceneVar_Catacomb_Lair_TalkCordelia_Erica_Look.Play(null);
                 }
                 else
                 {
@@ -27,7 +27,7 @@ namespace Melnoro.Script.Generated
             _GlobalVariables_.Catacombs_Lair_FightWon = true;
             if (sceneVar_Catacomb_Lair_Video_FightEnd != null)
             {
-                ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_Video_FightEnd).Play(point_9a0bf07c_b9e8_41c1_bd61_d7fdad0555e1_After);
+                sceneVar_Catacomb_Lair_Video_FightEnd.Play(point_9a0bf07c_b9e8_41c1_bd61_d7fdad0555e1_After);
             }
             else
             {
@@ -36,7 +36,7 @@ namespace Melnoro.Script.Generated
                 {
                     if (sceneVar_Catacomb_Lair_GoTo_TombInterior != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_GoTo_TombInterior).Play(null);
+                        sceneVar_Catacomb_Lair_GoTo_TombInterior.Play(null);
                     }
                     else
                     {
@@ -47,7 +47,7 @@ namespace Melnoro.Script.Generated
                 {
                     if (sceneVar_Catacomb_Lair_KeithFight_Victory_GoToFinale != null)
                     {
-                        ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_KeithFight_Victory_GoToFinale).Play(null);
+                        sceneVar_Catacomb_Lair_KeithFight_Victory_GoToFinale.Play(null);
                     }
                     else
                     {
@@ -80,7 +80,7 @@ namespace Melnoro.Script.Generated
                 point_ea79fd29_4935_47ea_8fbc_3de74718dd08_In(sender, null);
                 if (sceneVar_Catacomb_Lair_SetEricaChains != null)
                 {
-                    ((Melnoro.Sequence.ISequence)sceneVar_Catacomb_Lair_SetEricaChains).Play(null);
+                    sceneVar_Catacomb_Lair_SetEricaChains.Play(null);
                 }
                 else
                 {
