@@ -48,7 +48,7 @@ namespace Melnoro.Script.Generated
             // still been set, but no completion callback fires.
             if ((sceneVar_OldSouthMeetingHall_Interior_HatKiller_Move != null))
             {
-                (sceneVar_OldSouthMeetingHall_Interior_HatKiller_Move as Melnoro.Sequence.ISequence).Play(point_eebf35ea_e006_43d9_96a2_afb1a5dc67c4_After);
+                sceneVar_OldSouthMeetingHall_Interior_HatKiller_Move.Play(point_eebf35ea_e006_43d9_96a2_afb1a5dc67c4_After);
             }
             else
             {
@@ -132,7 +132,7 @@ namespace Melnoro.Script.Generated
         {
             if ((sceneVar_OldSouthMeetingHall_Interior_Pulpit_Look_Conversation != null))
             {
-                (sceneVar_OldSouthMeetingHall_Interior_Pulpit_Look_Conversation as Melnoro.Sequence.ISequence).Play(null);
+                sceneVar_OldSouthMeetingHall_Interior_Pulpit_Look_Conversation.Play(null);
             }
             else
             {
@@ -151,7 +151,7 @@ namespace Melnoro.Script.Generated
                 {
                     if ((sceneVar_OldSouthMeetingHall_Interior_Pulpit_Talk_ThirdTime_Conversation != null))
                     {
-                        (sceneVar_OldSouthMeetingHall_Interior_Pulpit_Talk_ThirdTime_Conversation as Melnoro.Sequence.ISequence).Play(null);
+                        sceneVar_OldSouthMeetingHall_Interior_Pulpit_Talk_ThirdTime_Conversation.Play(null);
                     }
                     else
                     {
@@ -165,7 +165,7 @@ namespace Melnoro.Script.Generated
                     localVar_OSMH_Interior_PulpitTalkedTwice = !(localVar_OSMH_Interior_PulpitTalkedTwice);
                     if ((sceneVar_OldSouthMeetingHall_Interior_Pulpit_Talk_SecondTime_Conversation != null))
                     {
-                        (sceneVar_OldSouthMeetingHall_Interior_Pulpit_Talk_SecondTime_Conversation as Melnoro.Sequence.ISequence).Play(null);
+                        sceneVar_OldSouthMeetingHall_Interior_Pulpit_Talk_SecondTime_Conversation.Play(null);
                     }
                     else
                     {
@@ -180,7 +180,7 @@ namespace Melnoro.Script.Generated
                 localVar_OSMH_Interior_PulpitTalkedOnce = !(localVar_OSMH_Interior_PulpitTalkedOnce);
                 if ((sceneVar_OldSouthMeetingHall_Interior_Pulpit_Talk_FirstTime_Conversation != null))
                 {
-                    (sceneVar_OldSouthMeetingHall_Interior_Pulpit_Talk_FirstTime_Conversation as Melnoro.Sequence.ISequence).Play(null);
+                    sceneVar_OldSouthMeetingHall_Interior_Pulpit_Talk_FirstTime_Conversation.Play(null);
                 }
                 else
                 {
@@ -280,7 +280,7 @@ namespace Melnoro.Script.Generated
             // already run.
             if ((sceneVar_UnnamedSequence11 != null))
             {
-                (sceneVar_UnnamedSequence11 as Melnoro.Sequence.ISequence).Play(null);
+                sceneVar_UnnamedSequence11.Play(null);
             }
             else
             {
