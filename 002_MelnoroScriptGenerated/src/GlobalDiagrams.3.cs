@@ -209,7 +209,7 @@ public partial class GlobalDiagrams : Context {
 			// The sequence field can be null if Reset found nothing under its name. In that case
 			// nothing plays and control goes straight back to the interface.
 			if ((object)sceneVar_Inventory_TalkErica_CallCordelia != null) {
-				((Melnoro.Sequence.ISequence)sceneVar_Inventory_TalkErica_CallCordelia).Play(point_b09bfd75_452f_4b9e_8560_7877f37dda32_After);
+				sceneVar_Inventory_TalkErica_CallCordelia.Play(point_b09bfd75_452f_4b9e_8560_7877f37dda32_After);
 			} else {
 				// This only logs, then falls through to the return. Without the return below, the
 				// interface would stay inside the subroutine and wait for a completion callback
@@ -234,7 +234,7 @@ public partial class GlobalDiagrams : Context {
 			// This is the same null guard as in the branch above. A missing sequence skips the
 			// dialogue but still returns control to the interface.
 			if ((object)sceneVar_Inventory_TalkErica_CallDad != null) {
-				((Melnoro.Sequence.ISequence)sceneVar_Inventory_TalkErica_CallDad).Play(point_0cf0b6f7_5dcc_4247_98dc_994bede3ebf3_After);
+				sceneVar_Inventory_TalkErica_CallDad.Play(point_0cf0b6f7_5dcc_4247_98dc_994bede3ebf3_After);
 			} else {
 				// This logs and then returns at once, so the subroutine ends even when there is no
 				// dialogue.
@@ -280,7 +280,7 @@ public partial class GlobalDiagrams : Context {
 		// A null sequence means the lookup in Reset found nothing. The same fallback applies: log,
 		// then return control to the interface.
 		if ((object)sceneVar_Inventory_ContactsDad_Look != null) {
-			((Melnoro.Sequence.ISequence)sceneVar_Inventory_ContactsDad_Look).Play(point_e6cfdbd4_616a_4910_973c_7232d1dec972_After);
+			sceneVar_Inventory_ContactsDad_Look.Play(point_e6cfdbd4_616a_4910_973c_7232d1dec972_After);
 		} else {
 			UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 			if ((object)Melnoro.LogicManager.LogicManager.InterfaceManager != null) {

@@ -83,7 +83,7 @@ if ( flow_6799dae7_efa2_4252_aa21_232540d26dc6_.FirstTime )
 // return straight away.
 if ( (((object) this.sceneVar_AntiqueShop_Interior_ProjectionTutorial ) != null) )
 {
-(( global::Melnoro.Sequence.ISequence )this.sceneVar_AntiqueShop_Interior_ProjectionTutorial).Play( (global::Melnoro.Sequence.SequenceEnded)null );
+this.sceneVar_AntiqueShop_Interior_ProjectionTutorial.Play(null );
 // The tutorial is played with no end callback, so the return happens at once and does not wait for
 // the sequence to finish. Both branches give the same return so cognition never stays open.
 if ( (global::Melnoro.LogicManager.LogicManager.InterfaceManager != null) ) 
@@ -228,7 +228,7 @@ public void point_74f7775a_f854_4e5d_9d8c_3c0cc9e28118_In(
 	var __context__ = this;
 if ( (((object) this.sceneVar_AntiqueShop_Interior_TalkErica_PhotographPieces_Synergy ) != null) )
 {
-(( global::Melnoro.Sequence.ISequence )this.sceneVar_AntiqueShop_Interior_TalkErica_PhotographPieces_Synergy).Play( (global::Melnoro.Sequence.SequenceEnded)null );
+this.sceneVar_AntiqueShop_Interior_TalkErica_PhotographPieces_Synergy.Play(null );
 __context__.point_e80af8d1_0bb2_4047_9e6c_7f828184e2f3_In( sender, null);
 }
 else 
@@ -247,7 +247,7 @@ flow_e80af8d1_0bb2_4047_9e6c_7f828184e2f3_.In( "RosePhoto", false, false, true);
 _GlobalVariables_.AntiqueShop_Interior_Rose_NameTagKnown = (bool)(true);
 if ( (((object) this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_11_UseSynergy ) != null) )
 {
-(( global::Melnoro.Sequence.ISequence )this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_11_UseSynergy).Play( (global::Melnoro.Sequence.SequenceEnded)null );
+this.sceneVar_HintBook_RemovePage_Hint_AntiqueShop_11_UseSynergy.Play(null );
 }
 else 
 {
@@ -288,14 +288,14 @@ public void point_1512fa83_e797_4eb8_88d7_f2be0dace7a8_In(
 // is switched back right away, so both paths end with the camera restored.
 if ( (((object) this.sceneVar_Cutscene_PreComic01 ) != null) )
 {
-(( global::Melnoro.Sequence.ISequence )this.sceneVar_Cutscene_PreComic01).Play( new global::Melnoro.Sequence.SequenceEnded(__context__.point_1512fa83_e797_4eb8_88d7_f2be0dace7a8_After) );
+this.sceneVar_Cutscene_PreComic01.Play( new global::Melnoro.Sequence.SequenceEnded(__context__.point_1512fa83_e797_4eb8_88d7_f2be0dace7a8_After) );
 }
 else 
 {
 global::UnityEngine.Debug.Log("Play Sequence: null sequence");
 if ( (((object) this.sceneVar_Global_SwitchCameraBack ) != null) )
 {
-(( global::Melnoro.Sequence.ISequence )this.sceneVar_Global_SwitchCameraBack).Play( (global::Melnoro.Sequence.SequenceEnded)null );
+this.sceneVar_Global_SwitchCameraBack.Play(null );
 }
 else 
 {
@@ -309,7 +309,7 @@ public void point_1512fa83_e797_4eb8_88d7_f2be0dace7a8_After(
 	var __context__ = this;
 if ( (((object) this.sceneVar_Global_SwitchCameraBack ) != null) )
 {
-(( global::Melnoro.Sequence.ISequence )this.sceneVar_Global_SwitchCameraBack).Play( (global::Melnoro.Sequence.SequenceEnded)null );
+this.sceneVar_Global_SwitchCameraBack.Play(null );
 }
 else 
 {
@@ -362,14 +362,14 @@ public void point_4bbf8033_1763_45de_96bc_b7fe6dea7076_In(
 // is missing.
 if ( (((object) this.sceneVar_Cutscene_PreComic02 ) != null) )
 {
-(( global::Melnoro.Sequence.ISequence )this.sceneVar_Cutscene_PreComic02).Play( new global::Melnoro.Sequence.SequenceEnded(__context__.point_4bbf8033_1763_45de_96bc_b7fe6dea7076_After) );
+this.sceneVar_Cutscene_PreComic02.Play( new global::Melnoro.Sequence.SequenceEnded(__context__.point_4bbf8033_1763_45de_96bc_b7fe6dea7076_After) );
 }
 else 
 {
 global::UnityEngine.Debug.Log("Play Sequence: null sequence");
 if ( (((object) this.sceneVar_PreDiorama_Synergy_GradRing ) != null) )
 {
-(( global::Melnoro.Sequence.ISequence )this.sceneVar_PreDiorama_Synergy_GradRing).Play( (global::Melnoro.Sequence.SequenceEnded)null );
+this.sceneVar_PreDiorama_Synergy_GradRing.Play(null );
 }
 else 
 {
@@ -383,7 +383,7 @@ public void point_4bbf8033_1763_45de_96bc_b7fe6dea7076_After(
 	var __context__ = this;
 if ( (((object) this.sceneVar_PreDiorama_Synergy_GradRing ) != null) )
 {
-(( global::Melnoro.Sequence.ISequence )this.sceneVar_PreDiorama_Synergy_GradRing).Play( (global::Melnoro.Sequence.SequenceEnded)null );
+this.sceneVar_PreDiorama_Synergy_GradRing.Play(null );
 }
 else 
 {
@@ -398,14 +398,14 @@ public void point_f29563ef_1612_4297_a79e_a14a21203618_In(
 // cutscene is missing.
 if ( (((object) this.sceneVar_Cutscene_PreComic03 ) != null) )
 {
-(( global::Melnoro.Sequence.ISequence )this.sceneVar_Cutscene_PreComic03).Play( new global::Melnoro.Sequence.SequenceEnded(__context__.point_f29563ef_1612_4297_a79e_a14a21203618_After) );
+this.sceneVar_Cutscene_PreComic03.Play( new global::Melnoro.Sequence.SequenceEnded(__context__.point_f29563ef_1612_4297_a79e_a14a21203618_After) );
 }
 else 
 {
 global::UnityEngine.Debug.Log("Play Sequence: null sequence");
 if ( (((object) this.sceneVar_PreDiorama_Synergy_GoldenTooth ) != null) )
 {
-(( global::Melnoro.Sequence.ISequence )this.sceneVar_PreDiorama_Synergy_GoldenTooth).Play( (global::Melnoro.Sequence.SequenceEnded)null );
+this.sceneVar_PreDiorama_Synergy_GoldenTooth.Play(null );
 }
 else 
 {
@@ -419,7 +419,7 @@ public void point_f29563ef_1612_4297_a79e_a14a21203618_After(
 	var __context__ = this;
 if ( (((object) this.sceneVar_PreDiorama_Synergy_GoldenTooth ) != null) )
 {
-(( global::Melnoro.Sequence.ISequence )this.sceneVar_PreDiorama_Synergy_GoldenTooth).Play( (global::Melnoro.Sequence.SequenceEnded)null );
+this.sceneVar_PreDiorama_Synergy_GoldenTooth.Play(null );
 }
 else 
 {
@@ -463,14 +463,14 @@ public void point_05e47b4b_7542_4951_b2f1_e060c1497fd9_In(
 // cutscene is missing.
 if ( (((object) this.sceneVar_Cutscene_PreComic04 ) != null) )
 {
-(( global::Melnoro.Sequence.ISequence )this.sceneVar_Cutscene_PreComic04).Play( new global::Melnoro.Sequence.SequenceEnded(__context__.point_05e47b4b_7542_4951_b2f1_e060c1497fd9_After) );
+this.sceneVar_Cutscene_PreComic04.Play( new global::Melnoro.Sequence.SequenceEnded(__context__.point_05e47b4b_7542_4951_b2f1_e060c1497fd9_After) );
 }
 else 
 {
 global::UnityEngine.Debug.Log("Play Sequence: null sequence");
 if ( (((object) this.sceneVar_PreDiorama_Synergy_GoldWatch ) != null) )
 {
-(( global::Melnoro.Sequence.ISequence )this.sceneVar_PreDiorama_Synergy_GoldWatch).Play( (global::Melnoro.Sequence.SequenceEnded)null );
+this.sceneVar_PreDiorama_Synergy_GoldWatch.Play(null );
 }
 else 
 {
@@ -484,7 +484,7 @@ public void point_05e47b4b_7542_4951_b2f1_e060c1497fd9_After(
 	var __context__ = this;
 if ( (((object) this.sceneVar_PreDiorama_Synergy_GoldWatch ) != null) )
 {
-(( global::Melnoro.Sequence.ISequence )this.sceneVar_PreDiorama_Synergy_GoldWatch).Play( (global::Melnoro.Sequence.SequenceEnded)null );
+this.sceneVar_PreDiorama_Synergy_GoldWatch.Play(null );
 }
 else 
 {
@@ -639,7 +639,7 @@ if ( flow_c36406d6_e268_42b7_8ea1_c1553fb73964_.FirstTime )
 // callback. If the sequence is missing, the return happens at once.
 if ( (((object) this.sceneVar_HintBook_AddPage_Dossier_FBIFile_JohnsPostIt ) != null) )
 {
-(( global::Melnoro.Sequence.ISequence )this.sceneVar_HintBook_AddPage_Dossier_FBIFile_JohnsPostIt).Play( new global::Melnoro.Sequence.SequenceEnded(__context__.point_8c9c8b69_001d_4a6b_9da6_e55efd89f9f8_After) );
+this.sceneVar_HintBook_AddPage_Dossier_FBIFile_JohnsPostIt.Play( new global::Melnoro.Sequence.SequenceEnded(__context__.point_8c9c8b69_001d_4a6b_9da6_e55efd89f9f8_After) );
 }
 else 
 {
