@@ -22,7 +22,7 @@ namespace Melnoro.Script.Generated {
                 if (lhs_CompareTo_156dc1e0_27e2_48e8_93b7_e1861dc2462c_Status == InventoryItemStatus.Gray || lhs_CompareTo_156dc1e0_27e2_48e8_93b7_e1861dc2462c_Status == InventoryItemStatus.Buyable) {
                     // A missing sequence is only logged, never thrown, so the node keeps running.
                     if (nl != null) {
-                        ((Melnoro.Sequence.ISequence)nl).Play(null);
+                        nl.Play(null);
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -31,7 +31,7 @@ namespace Melnoro.Script.Generated {
                 // The status is read once, so at most one of the two branches runs per call.
                 if (lhs_CompareTo_156dc1e0_27e2_48e8_93b7_e1861dc2462c_Status == InventoryItemStatus.Unknown) {
                     if (mz != null) {
-                        ((Melnoro.Sequence.ISequence)mz).Play(null);
+                        mz.Play(null);
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
