@@ -102,7 +102,7 @@ namespace Melnoro.Script.Generated
           UnityEngine.Debug.Log(@"Play Sequence: null sequence");
           if (sceneVar_Cine_Intro_GoToEndCredits != null)
           {
-            sceneVar_Cine_Intro_GoToEndCredits.Play((Melnoro.Sequence.SequenceEnded) null);
+            sceneVar_Cine_Intro_GoToEndCredits.Play(null);
           }
           else
           {
@@ -116,7 +116,7 @@ namespace Melnoro.Script.Generated
         {
           // The fade is started without a callback, so the intro starts in the same call rather
           // than after the fade ends.
-          sceneVar_Global_FadeIn_Catacombs.Play((Melnoro.Sequence.SequenceEnded) null);
+          sceneVar_Global_FadeIn_Catacombs.Play(null);
           if (sceneVar_Cine_Intro_Catacombs_Play != null)
           {
             sceneVar_Cine_Intro_Catacombs_Play.Play(point_d189e201_de7b_43a7_a7ed_2597ee40222f_After);
@@ -126,7 +126,7 @@ namespace Melnoro.Script.Generated
             UnityEngine.Debug.Log(@"Play Sequence: null sequence");
             if (sceneVar_Cine_Intro_GoToCatacombsLair != null)
             {
-              sceneVar_Cine_Intro_GoToCatacombsLair.Play((Melnoro.Sequence.SequenceEnded) null);
+              sceneVar_Cine_Intro_GoToCatacombsLair.Play(null);
             }
             else
             {
@@ -148,7 +148,7 @@ namespace Melnoro.Script.Generated
             UnityEngine.Debug.Log(@"Play Sequence: null sequence");
             if (sceneVar_Cine_Intro_GoToCatacombsLair != null)
             {
-              sceneVar_Cine_Intro_GoToCatacombsLair.Play((Melnoro.Sequence.SequenceEnded) null);
+              sceneVar_Cine_Intro_GoToCatacombsLair.Play(null);
             }
             else
             {
@@ -161,7 +161,7 @@ namespace Melnoro.Script.Generated
       {
         if (sceneVar_Global_FadeIn != null)
         {
-          sceneVar_Global_FadeIn.Play((Melnoro.Sequence.SequenceEnded) null);
+          sceneVar_Global_FadeIn.Play(null);
           if (sceneVar_Cine_Intro_PreviouslyVid != null)
           {
             sceneVar_Cine_Intro_PreviouslyVid.Play(point_821317ef_fb1f_4ebd_93b0_0b457e00010e_After);
@@ -171,7 +171,7 @@ namespace Melnoro.Script.Generated
             UnityEngine.Debug.Log(@"Play Sequence: null sequence");
             if (sceneVar_Cine_Intro_GoTo_WareHouseExterior != null)
             {
-              sceneVar_Cine_Intro_GoTo_WareHouseExterior.Play((Melnoro.Sequence.SequenceEnded) null);
+              sceneVar_Cine_Intro_GoTo_WareHouseExterior.Play(null);
             }
             else
             {
@@ -191,7 +191,7 @@ namespace Melnoro.Script.Generated
             UnityEngine.Debug.Log(@"Play Sequence: null sequence");
             if (sceneVar_Cine_Intro_GoTo_WareHouseExterior != null)
             {
-              sceneVar_Cine_Intro_GoTo_WareHouseExterior.Play((Melnoro.Sequence.SequenceEnded) null);
+              sceneVar_Cine_Intro_GoTo_WareHouseExterior.Play(null);
             }
             else
             {
@@ -206,7 +206,7 @@ namespace Melnoro.Script.Generated
     {
       if (sceneVar_Cine_Intro_GoToEndCredits != null)
       {
-        sceneVar_Cine_Intro_GoToEndCredits.Play((Melnoro.Sequence.SequenceEnded) null);
+        sceneVar_Cine_Intro_GoToEndCredits.Play(null);
       }
       else
       {
@@ -218,7 +218,7 @@ namespace Melnoro.Script.Generated
     {
       if (sceneVar_Cine_Intro_GoToCatacombsLair != null)
       {
-        sceneVar_Cine_Intro_GoToCatacombsLair.Play((Melnoro.Sequence.SequenceEnded) null);
+        sceneVar_Cine_Intro_GoToCatacombsLair.Play(null);
       }
       else
       {
@@ -230,7 +230,7 @@ namespace Melnoro.Script.Generated
     {
       if (sceneVar_Cine_Intro_GoTo_WareHouseExterior != null)
       {
-        sceneVar_Cine_Intro_GoTo_WareHouseExterior.Play((Melnoro.Sequence.SequenceEnded) null);
+        sceneVar_Cine_Intro_GoTo_WareHouseExterior.Play(null);
       }
       else
       {
