@@ -456,8 +456,7 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public void point_92d0b613_af5b_4b76_9ca2_d870deac83cc_In(object sender, System.EventArgs args)
         {
-            System.Int32 temp = _GlobalVariables_.Friend_Skorobeus;
-            if ((temp < 1))
+            if ((_GlobalVariables_.Friend_Skorobeus < 1))
             {
                 _GlobalVariables_.Friend_Skorobeus = 1;
             }
