@@ -15,8 +15,7 @@ namespace Melnoro.Script.Generated
 			[In]object sender,
 			[In]EventArgs args)
 		{
-			var subIntFriend_Stelios = _GlobalVariables_.Friend_Stelios;
-			if (subIntFriend_Stelios < 10)
+			if (_GlobalVariables_.Friend_Stelios < 10)
 			{
 				point_3ee90c6b_cff4_4554_bae1_cd01bcebbaa4_Add(sender, null);
 			}
@@ -632,8 +631,7 @@ namespace Melnoro.Script.Generated
 			[In]object sender,
 			[In]EventArgs args)
 		{
-			var subIntFriend_Stelios1 = _GlobalVariables_.Friend_Stelios;
-			if (subIntFriend_Stelios1 > 0)
+			if (_GlobalVariables_.Friend_Stelios > 0)
 			{
 				point_e33bffb4_063b_4116_8573_a05e83598082_Subtract(sender, null);
 			}
@@ -649,8 +647,7 @@ namespace Melnoro.Script.Generated
 			flow_e33bffb4_063b_4116_8573_a05e83598082_.Subtract(_GlobalVariables_.Friend_Stelios, 1, ref _GlobalVariables_.Friend_Stelios);
 			// Set temp = Game/Friend_Stelios
 			localVar_tempInt = _GlobalVariables_.Friend_Stelios;
-			var subIntFriend_Stelios2 = _GlobalVariables_.Friend_Stelios;
-			if (subIntFriend_Stelios2 == 0)
+			if (_GlobalVariables_.Friend_Stelios == 0)
 			{
 				// Set Abandoned_Warehouse/Int/JettaIsDead = true
 				_GlobalVariables_.Abandoned_Warehouse_Int_JettaIsDead = true;
@@ -794,8 +791,7 @@ namespace Melnoro.Script.Generated
 			// If Flow First Time
 			if (flow_6fb01f89_c76b_45e8_90dd_87dff2c80d25_.FirstTime)
 			{
-				var subIntFriend_Stelios3 = _GlobalVariables_.Friend_Stelios;
-				if (subIntFriend_Stelios3 > 0)
+				if (_GlobalVariables_.Friend_Stelios > 0)
 				{
 					point_e33bffb4_063b_4116_8573_a05e83598082_Subtract(sender, null);
 				}
