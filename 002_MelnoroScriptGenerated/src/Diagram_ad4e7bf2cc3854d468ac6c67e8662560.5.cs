@@ -262,9 +262,8 @@ public partial class Diagram_ad4e7bf2cc3854d468ac6c67e8662560 : Context
     public void point_5787bd61_b6da_4951_9091_11f9ad8c89fb_In([In] object sender, [In] System.EventArgs args)
     {
         #line 332
-        int hits = localVar_OSMH_Interior_GunHitsChandelier;
         // A count of 0 also plays the swing start, not only the first hit.
-        if (hits <= 1) {
+        if (localVar_OSMH_Interior_GunHitsChandelier <= 1) {
             
             #line 335
             if (sceneVar_OldSouthMeetingHall_Interior_HangingOrnement_SwingStart != null) {
