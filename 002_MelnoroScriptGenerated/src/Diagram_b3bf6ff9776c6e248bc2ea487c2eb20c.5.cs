@@ -825,8 +825,7 @@ namespace Melnoro.Script.Generated
 				
 				// The counter is read again here because it may have been reset to 0 above. The
 				// extra wait fires when the counter reaches 7, three ticks before the spear falls.
-				int switchValue5660 = ((int)localVar_TrapSpearsCounter);
-				if(switchValue5660 == 7)
+				if(localVar_TrapSpearsCounter == 7)
 				{
 					instance.point_b65a22af_0fb5_486b_8e2b_702100b20724_Wait(sender, null);
 				}
