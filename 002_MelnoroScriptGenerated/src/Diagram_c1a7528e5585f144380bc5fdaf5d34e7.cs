@@ -14,8 +14,7 @@ namespace Melnoro.Script.Generated {
         public global::Sequence nl;
         public void point_ae1cb380_d4ae_49f3_9160_53cfdd5de4b8_Out([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args) {
             {
-                Melnoro.Gameplay.InventoryItem lhs = this._GlobalVariables_.EggSandwich;
-                var lhs_CompareTo_156dc1e0_27e2_48e8_93b7_e1861dc2462c_Status = lhs.Status;
+                var lhs_CompareTo_156dc1e0_27e2_48e8_93b7_e1861dc2462c_Status = this._GlobalVariables_.EggSandwich.Status;
 
                 // Gray and Buyable both play nl; any status other than these and Unknown plays
                 // nothing.
