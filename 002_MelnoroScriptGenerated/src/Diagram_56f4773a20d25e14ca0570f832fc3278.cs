@@ -398,8 +398,7 @@ namespace Melnoro.Script.Generated
 						}
 						else if ("McAdams_Car".Equals(__var_switch))
 						{
-							var __var_switch1 = _GlobalVariables_.GameOverScreen_DeathMesssageString ?? "";
-							if ("CarMcAdamsGetsOut".Equals(__var_switch1))
+							if ("CarMcAdamsGetsOut".Equals(_GlobalVariables_.GameOverScreen_DeathMesssageString ?? ""))
 							{
 								if (sceneVar_GameOverScreen_McAdamsCar_McAdamsGotOut != null)
 								{
@@ -465,8 +464,7 @@ namespace Melnoro.Script.Generated
 						}
 						else if ("Catacomb_Lair".Equals(__var_switch))
 						{
-							var __var_switch1 = _GlobalVariables_.GameOverScreen_DeathMesssageString ?? "";
-							if ("CatacombsFailQTE".Equals(__var_switch1))
+							if ("CatacombsFailQTE".Equals(_GlobalVariables_.GameOverScreen_DeathMesssageString ?? ""))
 							{
 								if (sceneVar_GameOverScreen_CatacombLair_FailQTE != null)
 								{
@@ -482,8 +480,7 @@ namespace Melnoro.Script.Generated
 								// This rereads the same global as 437, so it sees the same value.
 								// Catacomb_Lair checks FailQTE first and WaitTooLong only after
 								// that.
-								var __var_switch2 = _GlobalVariables_.GameOverScreen_DeathMesssageString ?? "";
-								if ("CatacombsWaitTooLong".Equals(__var_switch2))
+								if ("CatacombsWaitTooLong".Equals(_GlobalVariables_.GameOverScreen_DeathMesssageString ?? ""))
 								{
 									if (sceneVar_GameOverScreen_CatacombLair_WaitTooLong != null)
 									{
@@ -645,8 +642,7 @@ namespace Melnoro.Script.Generated
 						}
 						else if ("McAdams_Car".Equals(__var_switch))
 						{
-							var __var_switch1 = _GlobalVariables_.GameOverScreen_DeathMesssageString ?? "";
-							if ("CarMcAdamsGetsOut".Equals(__var_switch1))
+							if ("CarMcAdamsGetsOut".Equals(_GlobalVariables_.GameOverScreen_DeathMesssageString ?? ""))
 							{
 								if (sceneVar_GameOverScreen_McAdamsCar_McAdamsGotOut != null)
 								{
@@ -712,8 +708,7 @@ namespace Melnoro.Script.Generated
 						}
 						else if ("Catacomb_Lair".Equals(__var_switch))
 						{
-							var __var_switch1 = _GlobalVariables_.GameOverScreen_DeathMesssageString ?? "";
-							if ("CatacombsFailQTE".Equals(__var_switch1))
+							if ("CatacombsFailQTE".Equals(_GlobalVariables_.GameOverScreen_DeathMesssageString ?? ""))
 							{
 								if (sceneVar_GameOverScreen_CatacombLair_FailQTE != null)
 								{
@@ -726,8 +721,7 @@ namespace Melnoro.Script.Generated
 							}
 							else
 							{
-								var __var_switch2 = _GlobalVariables_.GameOverScreen_DeathMesssageString ?? "";
-								if ("CatacombsWaitTooLong".Equals(__var_switch2))
+								if ("CatacombsWaitTooLong".Equals(_GlobalVariables_.GameOverScreen_DeathMesssageString ?? ""))
 								{
 									if (sceneVar_GameOverScreen_CatacombLair_WaitTooLong != null)
 									{
