@@ -206,7 +206,6 @@ namespace Melnoro.Script.Generated
 		{
 			// This diagram exposes no named variables, so every Get reports the name as not found
 			// and returns default(T).
-			var t = typeof(T);
 			switch (name)
 			{
 				default:
@@ -222,7 +221,6 @@ namespace Melnoro.Script.Generated
 			[In] T value)
 		{
 			// Every Set reports the name as not found and stores nothing.
-			var t = typeof(T);
 			switch (name)
 			{
 				default:
