@@ -101,7 +101,6 @@ namespace Melnoro.Script.Generated {
 		/// the default of T is returned.
 		/// </summary>
 		public override T Get<T>([In] string name) {
-			var t = typeof (T);
 			VariableNotFound(name);
 			return default(T);
 		}
@@ -111,7 +110,6 @@ namespace Melnoro.Script.Generated {
 		/// dropped.
 		/// </summary>
 		public override void Set<T>([In] string name, [In] T value) {
-			var t = typeof (T);
 			VariableNotFound(name);
 		}
 
