@@ -80,7 +80,6 @@ namespace Melnoro.Script.Generated
 
         public override T Get<T>([In] string name)
         {
-            System.Type type = typeof(T);        
             VariableNotFound(name);
             return default(T);
         }
@@ -88,7 +87,6 @@ namespace Melnoro.Script.Generated
 
         public override void Set<T>([In] string name, [In] T value)
         {
-            System.Type type = typeof(T);
             VariableNotFound(name);
         }
         
