@@ -70,14 +70,12 @@ namespace Melnoro.Script.Generated
         /// </summary>
         public override T Get<T>([In] String name)
         {
-            var type = typeof(T);
             VariableNotFound(name);
             return default(T);
         }
         
         public override void Set<T>([In] String name, [In] T value)
         {
-            var type = typeof(T);
             VariableNotFound(name);
         }
 
