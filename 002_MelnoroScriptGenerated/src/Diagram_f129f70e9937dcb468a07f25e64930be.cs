@@ -68,7 +68,6 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public override T Get < T > ( [ In ] string name )
 		{
-			System.Type type = typeof ( T ) ;
 			
 			VariableNotFound ( name ) ;
 			
@@ -77,7 +76,6 @@ namespace Melnoro.Script.Generated
 		
 		public override void Set < T > ( [ In ] string name , [ In ] T value )
 		{
-			System.Type type = typeof ( T ) ;
 			
 			VariableNotFound ( name ) ;
 		}
