@@ -173,8 +173,7 @@ public partial class GlobalDiagrams : Context {
 	/// back the default of T, which is null for reference types and zero for numbers.
 	/// </summary>
 	public override T Get<T>([In] string name) {
-		// The type is computed and left unused. The result does not depend on T.
-		Type @as = typeof(T);
+		// The result does not depend on T.
 		this.VariableNotFound(name);
 		return default(T);
 	}
@@ -183,7 +182,6 @@ public partial class GlobalDiagrams : Context {
 	/// stored.
 	/// </summary>
 	public override void Set<T>([In] string name, [In] T value) {
-		Type @as = typeof(T);
 		this.VariableNotFound(name);
 	}
 	/// <summary>
