@@ -200,10 +200,10 @@ public partial class GlobalDiagrams : Context {
 	public void point_fa02d6c7_624d_4fcd_8953_6661e59dde9a_In([In] object sender, [In] EventArgs args) {
 		// The status is read once and kept in a local, so both checks below test the same value
 		// even if the item changes while a sequence starts.
-		Melnoro.Gameplay.InventoryItemStatus @as = _GlobalVariables_.Caltrop.Status;
+		Melnoro.Gameplay.InventoryItemStatus caltropStatus = _GlobalVariables_.Caltrop.Status;
 		// Statuses 1 and 2 share this branch. The test below checks for 0, which is disjoint from
 		// 1 and 2, so at most one of the two branches runs for a given call.
-		if (@as == (Melnoro.Gameplay.InventoryItemStatus)2 || @as == (Melnoro.Gameplay.InventoryItemStatus)1) {
+		if (caltropStatus == (Melnoro.Gameplay.InventoryItemStatus)2 || caltropStatus == (Melnoro.Gameplay.InventoryItemStatus)1) {
 			// The sequence field can be null if Reset found nothing under its name. In that case
 			// nothing plays and control goes straight back to the interface.
 			if ((object)sceneVar_Inventory_TalkErica_CallCordelia != null) {
@@ -228,7 +228,7 @@ public partial class GlobalDiagrams : Context {
 		}
 		// Status 0 takes its own sequence and its own completion callback. That callback returns
 		// from the same subroutine name as the branch above.
-		if (@as == (Melnoro.Gameplay.InventoryItemStatus)0) {
+		if (caltropStatus == (Melnoro.Gameplay.InventoryItemStatus)0) {
 			// This is the same null guard as in the branch above. A missing sequence skips the
 			// dialogue but still returns control to the interface.
 			if ((object)sceneVar_Inventory_TalkErica_CallDad != null) {
