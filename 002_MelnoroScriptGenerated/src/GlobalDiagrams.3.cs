@@ -201,9 +201,9 @@ public partial class GlobalDiagrams : Context {
 		// The status is read once and kept in a local, so both checks below test the same value
 		// even if the item changes while a sequence starts.
 		Melnoro.Gameplay.InventoryItemStatus caltropStatus = _GlobalVariables_.Caltrop.Status;
-		// Statuses 1 and 2 share this branch. The test below checks for 0, which is disjoint from
-		// 1 and 2, so at most one of the two branches runs for a given call.
-		if (caltropStatus == (Melnoro.Gameplay.InventoryItemStatus)2 || caltropStatus == (Melnoro.Gameplay.InventoryItemStatus)1) {
+		// Examined and Active share this branch. The test below checks for Hidden, which is
+		// disjoint from both, so at most one of the two branches runs for a given call.
+		if (caltropStatus == Melnoro.Gameplay.InventoryItemStatus.Examined || caltropStatus == Melnoro.Gameplay.InventoryItemStatus.Active) {
 			// The sequence field can be null if Reset found nothing under its name. In that case
 			// nothing plays and control goes straight back to the interface.
 			if ((object)sceneVar_Inventory_TalkErica_CallCordelia != null) {
@@ -226,9 +226,9 @@ public partial class GlobalDiagrams : Context {
 				}
 			}
 		}
-		// Status 0 takes its own sequence and its own completion callback. That callback returns
+		// Hidden takes its own sequence and its own completion callback. That callback returns
 		// from the same subroutine name as the branch above.
-		if (caltropStatus == (Melnoro.Gameplay.InventoryItemStatus)0) {
+		if (caltropStatus == Melnoro.Gameplay.InventoryItemStatus.Hidden) {
 			// This is the same null guard as in the branch above. A missing sequence skips the
 			// dialogue but still returns control to the interface.
 			if ((object)sceneVar_Inventory_TalkErica_CallDad != null) {
