@@ -8,10 +8,6 @@ namespace Melnoro.Script.Generated
 {
 	public partial class Diagram_64ad214148aae7f4ea6b2ddba31d506a : Context
 	{
-		// DIAGRAM 64ad214148aae7f4ea6b2ddba31d506a INPROGRESS
-
-
-		
 		// AGENT CALL IN 
 		
 		// OBSERVE "Play Sequence"
