@@ -50,9 +50,9 @@ namespace Melnoro.Script.Generated {
                                     // follows happens from there, not from here. The same Running
                                     // == false guard everywhere means a sequence that is mid-play
                                     // is never restarted, and the chain moves on instead.
-                                    if (((this.kr != null)
-                                                && (this.kr.Running == false))) {
-                                        this.kr.Play(new Melnoro.Sequence.SequenceEnded(this.point_1390065a_089e_40f5_8d65_e141cefa7478_After));
+                                    if (((this.sceneVar_General_ReturnToMainCamera != null)
+                                                && (this.sceneVar_General_ReturnToMainCamera.Running == false))) {
+                                        this.sceneVar_General_ReturnToMainCamera.Play(new Melnoro.Sequence.SequenceEnded(this.point_1390065a_089e_40f5_8d65_e141cefa7478_After));
                                     }
                                     else {
                                         // This message is logged both when the sequence is null
@@ -86,13 +86,13 @@ namespace Melnoro.Script.Generated {
                                                         // at 200 sets it too, so both paths leave it true
                                                         // before the hint-book updates run.
                                                         this.localVar_InsetZoomedIn = true;
-                                                        if (((this.oa != null)
-                                                                    && (this.oa.Running == false))) {
-                                                            // oa and the hint-book sequences are started with no
+                                                        if (((this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision != null)
+                                                                    && (this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision.Running == false))) {
+                                                            // sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision and the hint-book sequences are started with no
                                                             // completion callback. Nothing here waits on them,
                                                             // so the steps after them follow at once in the same
                                                             // call.
-                                                            this.oa.Play(null);
+                                                            this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision.Play(null);
                                                             // The hint-book branches are written out for every
                                                             // outcome. Removing page 02, removing page 07 and
                                                             // the figurine check are each attempted even if an
@@ -175,8 +175,8 @@ namespace Melnoro.Script.Generated {
                                                             }
                                                         }
                                                         else {
-                                                            // Reached when oa itself was null or running. The
-                                                            // page updates below still run, so a missing oa does
+                                                            // Reached when sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision itself was null or running. The
+                                                            // page updates below still run, so a missing sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision does
                                                             // not block the hint-book changes.
                                                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                             if (((this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus != null)
@@ -248,14 +248,14 @@ namespace Melnoro.Script.Generated {
                                                     }
                                                     else {
                                                         // The Solved conversation could not start, so its
-                                                        // callback will not fire. The inset flag, oa and the
+                                                        // callback will not fire. The inset flag, sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision and the
                                                         // hint-book updates below repeat the branch above so
                                                         // the solved state is still applied.
                                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                         this.localVar_InsetZoomedIn = true;
-                                                        if (((this.oa != null)
-                                                                    && (this.oa.Running == false))) {
-                                                            this.oa.Play(null);
+                                                        if (((this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision != null)
+                                                                    && (this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision.Running == false))) {
+                                                            this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision.Play(null);
                                                             if (((this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus != null)
                                                                         && (this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Running == false))) {
                                                                 this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play(null);
@@ -391,13 +391,13 @@ namespace Melnoro.Script.Generated {
                                                             }
                                                         }
                                                         // Runs only when the Solved conversation could not
-                                                        // start. That is after the inset flag, the oa
+                                                        // start. That is after the inset flag, the sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision
                                                         // sequence and the hint-book steps in the else
                                                         // branch above.
                                                         this.point_df052a84_891f_47da_9375_41dd11b38e21_Subtract(sender, null);
                                                     }
                                                 }
-                                                // Runs only when kr, PuzzleSolved and ZoomIn all
+                                                // Runs only when sceneVar_General_ReturnToMainCamera, PuzzleSolved and ZoomIn all
                                                 // could not start. It runs whether or not LidOpen
                                                 // played.
                                                 this.point_2ca4f80d_393e_490e_af1b_d8a6dc3e9204_In(sender, null);

@@ -9,7 +9,7 @@ namespace Melnoro.Script.Generated
         /// <summary>
         /// Handles a press on table button 3. Playing as Cordelia only shows a look comment and
         /// never touches the buttons. Otherwise the button toggles. Before the first press
-        /// (CanPushButtons false) the start sequence sw runs first, and the same toggle follows in
+        /// (CanPushButtons false) the start sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand runs first, and the same toggle follows in
         /// that same call.
         /// </summary>
         public void point_c6e3113e_cf8d_4aa3_9dbe_0a8c41ce716a_In( [In]object sender, [In]EventArgs args )
@@ -19,16 +19,16 @@ namespace Melnoro.Script.Generated
             if( this._GlobalVariables_.Global_PlayerIsCordelia )
             {
                 // The Look sequence's After callback continues the Cordelia path. If it is
-                // missing, uy plays as a fallback with no callback, so nothing further follows.
+                // missing, sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines plays as a fallback with no callback, so nothing further follows.
                 if( (object)this.sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look != null )
                     ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look).Play( this.point_f1b11efe_d5f1_430e_86cf_b950d9f56de6_After );
                 else
                 {
                     Debug.Log( "Play Sequence: null sequence" );
-                    // uy is only a fallback. When both sequences are null, the press just logs
+                    // sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines is only a fallback. When both sequences are null, the press just logs
                     // twice and changes no state.
-                    if( (object)this.uy != null )
-                        ((Melnoro.Sequence.ISequence)this.uy).Play( null );
+                    if( (object)this.sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null )
+                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines).Play( null );
                     else
                         Debug.Log( "Play Sequence: null sequence" );
                 }
@@ -40,25 +40,25 @@ namespace Melnoro.Script.Generated
                 if( this.localVar_Button3Pressed )
                 {
                     this.localVar_Button3Pressed = false;
-                    // EventArg8 is written before tj or tk plays, so the shared press and release
+                    // EventArg8 is written before sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off or sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On plays, so the shared press and release
                     // sequences find the mesh of this button already set when they start.
                     this._GlobalVariables_.EventArg8 = "digital_button03_mesh";
-                    if( (object)this.tj != null )
-                        ((Melnoro.Sequence.ISequence)this.tj).Play( null );
+                    if( (object)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null )
+                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play( null );
                     else
                         Debug.Log( "Play Sequence: null sequence" );
                 }
                 else
                 {
-                    // The flag is set before tk plays, so the solve check, which runs after the
+                    // The flag is set before sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On plays, so the solve check, which runs after the
                     // animation or inline below, sees button 3 as down.
                     this.localVar_Button3Pressed = true;
                     this._GlobalVariables_.EventArg8 = "digital_button03_mesh";
-                    if( (object)this.tk != null )
-                        ((Melnoro.Sequence.ISequence)this.tk).Play( this.point_4d282984_21d4_4f3c_8ff8_7cca4c040004_After );
+                    if( (object)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null )
+                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play( this.point_4d282984_21d4_4f3c_8ff8_7cca4c040004_After );
                     else
                     {
-                        // With tk missing, no callback will ever fire, so the solve check that
+                        // With sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On missing, no callback will ever fire, so the solve check that
                         // point_4d282984_After would do runs right here instead.
                         Debug.Log( "Play Sequence: null sequence" );
                         // The CheckTableMapSolved flow is entered before the local solve test. It
@@ -76,9 +76,9 @@ namespace Melnoro.Script.Generated
                                         // point_4d282984_After. Keep the two in step.
                                         if( (((this.localVar_Button10Pressed == false) && (this.localVar_Button2Pressed == false)) && (this.localVar_Button6Pressed == false)) && (this.localVar_Button9Pressed == false) && (this.localVar_Button5Pressed == false) && (this.localVar_Button4Pressed == false) )
                                         {
-                                            if( (object)this.tt != null )
+                                            if( (object)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null )
                                             {
-                                                ((Melnoro.Sequence.ISequence)this.tt).Play( this.point_10f413a7_9687_4064_91f3_23195c39f312_After );
+                                                ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play( this.point_10f413a7_9687_4064_91f3_23195c39f312_After );
                                                 this.localVar_TableIsMap = false;
                                                 self.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In( sender, null );
                                                 if( (object)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null )
@@ -161,21 +161,21 @@ namespace Melnoro.Script.Generated
                     }
                 }
             }
-            else if( (object)this.sw != null )
+            else if( (object)this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand != null )
             {
-                ((Melnoro.Sequence.ISequence)this.sw).Play( null );
-                // Buttons are enabled right after sw starts. Play(null) does not wait for it to
+                ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand).Play( null );
+                // Buttons are enabled right after sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand starts. Play(null) does not wait for it to
                 // finish, so this first press toggles button 3 in the same call. Later presses
                 // take the CanPushButtons branch above.
                 this.localVar_CanPushButtons = true;
                 if( this.localVar_Button3Pressed )
                 {
                     // The same toggle as in the CanPushButtons branch, repeated for the first
-                    // press after sw.
+                    // press after sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand.
                     this.localVar_Button3Pressed = false;
                     this._GlobalVariables_.EventArg8 = "digital_button03_mesh";
-                    if( (object)this.tj != null )
-                        ((Melnoro.Sequence.ISequence)this.tj).Play( null );
+                    if( (object)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null )
+                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play( null );
                     else
                         Debug.Log( "Play Sequence: null sequence" );
                 }
@@ -183,12 +183,12 @@ namespace Melnoro.Script.Generated
                 {
                     this.localVar_Button3Pressed = true;
                     this._GlobalVariables_.EventArg8 = "digital_button03_mesh";
-                    if( (object)this.tk != null )
-                        ((Melnoro.Sequence.ISequence)this.tk).Play( this.point_4d282984_21d4_4f3c_8ff8_7cca4c040004_After );
+                    if( (object)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null )
+                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play( this.point_4d282984_21d4_4f3c_8ff8_7cca4c040004_After );
                     else
                     {
                         Debug.Log( "Play Sequence: null sequence" );
-                        // This is the inline solve check for a first press where tk is null. It
+                        // This is the inline solve check for a first press where sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On is null. It
                         // mirrors point_4d282984_After.
                         self.point_ea01c901_8cac_481d_8510_d5987958f5f6_In( sender, null );
                         if( this.localVar_Button7Pressed )
@@ -201,9 +201,9 @@ namespace Melnoro.Script.Generated
                                     {
                                         if( (((this.localVar_Button10Pressed == false) && (this.localVar_Button2Pressed == false)) && (this.localVar_Button6Pressed == false)) && (this.localVar_Button9Pressed == false) && (this.localVar_Button5Pressed == false) && (this.localVar_Button4Pressed == false) )
                                         {
-                                            if( (object)this.tt != null )
+                                            if( (object)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null )
                                             {
-                                                ((Melnoro.Sequence.ISequence)this.tt).Play( this.point_10f413a7_9687_4064_91f3_23195c39f312_After );
+                                                ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play( this.point_10f413a7_9687_4064_91f3_23195c39f312_After );
                                                 this.localVar_TableIsMap = false;
                                                 self.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In( sender, null );
                                                 if( (object)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null )
@@ -289,15 +289,15 @@ namespace Melnoro.Script.Generated
             else
             {
                 Debug.Log( "Play Sequence: null sequence" );
-                // With sw missing, the start step only logs. Buttons are still enabled and the
+                // With sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand missing, the start step only logs. Buttons are still enabled and the
                 // press still toggles, so the puzzle stays playable.
                 this.localVar_CanPushButtons = true;
                 if( this.localVar_Button3Pressed )
                 {
                     this.localVar_Button3Pressed = false;
                     this._GlobalVariables_.EventArg8 = "digital_button03_mesh";
-                    if( (object)this.tj != null )
-                        ((Melnoro.Sequence.ISequence)this.tj).Play( null );
+                    if( (object)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null )
+                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play( null );
                     else
                         Debug.Log( "Play Sequence: null sequence" );
                 }
@@ -305,12 +305,12 @@ namespace Melnoro.Script.Generated
                 {
                     this.localVar_Button3Pressed = true;
                     this._GlobalVariables_.EventArg8 = "digital_button03_mesh";
-                    if( (object)this.tk != null )
-                        ((Melnoro.Sequence.ISequence)this.tk).Play( this.point_4d282984_21d4_4f3c_8ff8_7cca4c040004_After );
+                    if( (object)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null )
+                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play( this.point_4d282984_21d4_4f3c_8ff8_7cca4c040004_After );
                     else
                     {
                         Debug.Log( "Play Sequence: null sequence" );
-                        // This is the inline solve check after a missing start sequence with tk
+                        // This is the inline solve check after a missing start sequence with sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On
                         // null. It mirrors point_4d282984_After.
                         self.point_ea01c901_8cac_481d_8510_d5987958f5f6_In( sender, null );
                         if( this.localVar_Button7Pressed )
@@ -323,9 +323,9 @@ namespace Melnoro.Script.Generated
                                     {
                                         if( (((this.localVar_Button10Pressed == false) && (this.localVar_Button2Pressed == false)) && (this.localVar_Button6Pressed == false)) && (this.localVar_Button9Pressed == false) && (this.localVar_Button5Pressed == false) && (this.localVar_Button4Pressed == false) )
                                         {
-                                            if( (object)this.tt != null )
+                                            if( (object)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null )
                                             {
-                                                ((Melnoro.Sequence.ISequence)this.tt).Play( this.point_10f413a7_9687_4064_91f3_23195c39f312_After );
+                                                ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play( this.point_10f413a7_9687_4064_91f3_23195c39f312_After );
                                                 this.localVar_TableIsMap = false;
                                                 self.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In( sender, null );
                                                 if( (object)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null )
@@ -410,9 +410,9 @@ namespace Melnoro.Script.Generated
             }
         }
         /// <summary>
-        /// Solve check for button 3. It runs as the completion callback of tk, so the table is
+        /// Solve check for button 3. It runs as the completion callback of sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On, so the table is
         /// judged only after the press animation has finished. The three branches of the button-3
-        /// handler repeat this body inline for the case where tk is null, and any change here must
+        /// handler repeat this body inline for the case where sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On is null, and any change here must
         /// be copied into all of them.
         /// </summary>
         public void point_4d282984_21d4_4f3c_8ff8_7cca4c040004_After( [In]object sender, [In]EventArgs args )
@@ -438,12 +438,12 @@ namespace Melnoro.Script.Generated
                             // down fails the check, even if all four required ones are pressed.
                             if( (((this.localVar_Button10Pressed == false) && (this.localVar_Button2Pressed == false)) && (this.localVar_Button6Pressed == false)) && (this.localVar_Button9Pressed == false) && (this.localVar_Button5Pressed == false) && (this.localVar_Button4Pressed == false) )
                             {
-                                // When tt exists, only the map state change and SolvedMap_Disable
+                                // When sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff exists, only the map state change and SolvedMap_Disable
                                 // run here. The teleport, the Erica and Cordelia talk and the hint
-                                // page changes appear only in the branch where tt is null.
-                                if( (object)this.tt != null )
+                                // page changes appear only in the branch where sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff is null.
+                                if( (object)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null )
                                 {
-                                    ((Melnoro.Sequence.ISequence)this.tt).Play( this.point_10f413a7_9687_4064_91f3_23195c39f312_After );
+                                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play( this.point_10f413a7_9687_4064_91f3_23195c39f312_After );
                                     // TableIsMap is cleared as soon as the solution is detected,
                                     // before the follow-up sequences run. Code that reads it
                                     // during those sequences already sees the table as no longer a
@@ -469,7 +469,7 @@ namespace Melnoro.Script.Generated
                                 }
                                 else
                                 {
-                                    // With tt missing, every follow-up step runs in this call in a
+                                    // With sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff missing, every follow-up step runs in this call in a
                                     // fixed order: map state, disable, teleport, then talk and
                                     // hints.
                                     Debug.Log( "Play Sequence: null sequence" );

@@ -73,9 +73,9 @@ namespace Melnoro.Script.Generated
                             // step is therefore started at once, without waiting for the one
                             // before it to end. A missing sequence only logs and does not stop the
                             // later steps.
-                            if ((object) oa != null)
+                            if ((object) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision != null)
                             {
-                                ((Melnoro.Sequence.ISequence) oa).Play(null);
+                                ((Melnoro.Sequence.ISequence) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision).Play(null);
                                 // Removing page 02 and removing page 07 are independent. Any mix
                                 // of present and absent page sequences still reaches the figurine
                                 // check, so the new hint does not depend on either removal.
@@ -287,9 +287,9 @@ namespace Melnoro.Script.Generated
                             localVar_InsetZoomedIn = true;
                             // From here on, the steps are the same as in the branch where the
                             // conversation is present.
-                            if ((object) oa != null)
+                            if ((object) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision != null)
                             {
-                                ((Melnoro.Sequence.ISequence) oa).Play(null);
+                                ((Melnoro.Sequence.ISequence) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision).Play(null);
                                 if ((object) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus != null)
                                 {
                                     ((Melnoro.Sequence.ISequence) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus).Play(null);

@@ -57,9 +57,9 @@ namespace Melnoro.Script.Generated
                         localVar_InsetZoomedIn = true;
                         // Play(null) passes no completion callback, so nothing waits on this
                         // sequence. Each later step starts straight after the call returns.
-                        if ((object)oa != null)
+                        if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision != null)
                         {
-                            ((ISequence)oa).Play(null);
+                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision).Play(null);
                             // The nesting below only makes every combination of present and
                             // missing hint sequences explicit. In each branch, each sequence that
                             // exists is played once, in the same order: remove page 02, remove
@@ -245,9 +245,9 @@ namespace Melnoro.Script.Generated
                         localVar_InsetZoomedIn = true;
                         // This is the same sequence of steps as the branch where the dialogue
                         // exists, repeated so this path matches it.
-                        if ((object)oa != null)
+                        if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision != null)
                         {
-                            ((ISequence)oa).Play(null);
+                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision).Play(null);
                             if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus != null)
                             {
                                 ((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus).Play(null);

@@ -24,8 +24,8 @@ namespace Melnoro.Script.Generated {
                 }
                 // The inset is marked zoomed only on the fallback path.
                 localVar_InsetZoomedIn = true;
-                if ((object)oa != null) {
-                    ((ISequence)oa).Play(null);
+                if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision != null) {
+                    ((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision).Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }

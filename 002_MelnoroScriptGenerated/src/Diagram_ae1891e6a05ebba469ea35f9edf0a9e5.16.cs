@@ -11,7 +11,7 @@ namespace Melnoro.Script.Generated
     {
         /// <summary>
         /// Handler run after a sequence finishes. Whether or not the sarcophagus-solved sequence
-        /// exists, the same steps follow: set the inset flag, play oa, remove hint pages 02 and 07,
+        /// exists, the same steps follow: set the inset flag, play sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision, remove hint pages 02 and 07,
         /// then maybe add page 08. Each missing sequence is logged and skipped, so the nested
         /// branches differ only in which Play calls happen.
         /// </summary>
@@ -31,9 +31,9 @@ namespace Melnoro.Script.Generated
                 // run.
                 localVar_InsetZoomedIn = true;
 
-                if (oa != null)
+                if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision != null)
                 {
-                    oa.Play();
+                    sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision.Play();
 
                     if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus != null)
                     {
@@ -209,9 +209,9 @@ namespace Melnoro.Script.Generated
 
                 localVar_InsetZoomedIn = true;
 
-                if (oa != null)
+                if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision != null)
                 {
-                    oa.Play();
+                    sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision.Play();
 
                     if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus != null)
                     {
@@ -434,7 +434,7 @@ namespace Melnoro.Script.Generated
         }
         
         /// <summary>
-        /// Counts lever moves. The fifth move starts the follow-up step; every other move plays mc
+        /// Counts lever moves. The fifth move starts the follow-up step; every other move plays sceneVar_LakeHouse_Basement_Sarcophagus_HandleResponse
         /// instead.
         /// </summary>
         public void point_34d9ed0b_d5f1_4a7f_b30c_17c0eb60d6ed_Add([System.Runtime.InteropServices.In] object sender, 
@@ -448,7 +448,7 @@ namespace Melnoro.Script.Generated
             int temp0 = localVar_LeversMoved;
     
             // Only an exact match of 5 triggers. A counter that skips past 5 never triggers again,
-            // so 6, 7 and so on each just play mc.
+            // so 6, 7 and so on each just play sceneVar_LakeHouse_Basement_Sarcophagus_HandleResponse.
             if (temp0 == 5)
             {	
                 diagram.point_9faeff54_e54d_4364_96b4_8cdb291137aa_In(sender, null);
@@ -456,9 +456,9 @@ namespace Melnoro.Script.Generated
         
             if (temp0 != 5)
             {	
-                if (mc != null)
+                if (sceneVar_LakeHouse_Basement_Sarcophagus_HandleResponse != null)
                 {	
-                    mc.Play();
+                    sceneVar_LakeHouse_Basement_Sarcophagus_HandleResponse.Play();
                 }
                 else
                 {	
@@ -519,7 +519,7 @@ namespace Melnoro.Script.Generated
         }
         
         /// <summary>
-        /// Passes true to the flow node. This method is also the last step of the si/sj chain
+        /// Passes true to the flow node. This method is also the last step of the sceneVar_ExitButton_Sarcophagus/sceneVar_ExitButton_Table chain
         /// below.
         /// </summary>
         public void point_305f0fd4_6ef0_4e36_b72a_0ed78b798893_In([System.Runtime.InteropServices.In] object sender, 
@@ -619,14 +619,14 @@ namespace Melnoro.Script.Generated
         }
         
         /// <summary>
-        /// Feeds si to its flow node, then hands off to the sj step. That step in turn ends by
+        /// Feeds sceneVar_ExitButton_Sarcophagus to its flow node, then hands off to the sceneVar_ExitButton_Table step. That step in turn ends by
         /// calling the true-passing step above.
         /// </summary>
         public void point_9b7c3a9e_2de5_4534_986e_0d6a8995f8b7_In([System.Runtime.InteropServices.In] object sender, 
             [System.Runtime.InteropServices.In] EventArgs args)
         {
             var diagram = this;
-            flow_9b7c3a9e_2de5_4534_986e_0d6a8995f8b7_.In(si);
+            flow_9b7c3a9e_2de5_4534_986e_0d6a8995f8b7_.In(sceneVar_ExitButton_Sarcophagus);
 
             diagram.point_d0a0f93e_985b_4c4a_b8e6_cb41477f9770_In(flow_9b7c3a9e_2de5_4534_986e_0d6a8995f8b7_, null);
         }
@@ -635,7 +635,7 @@ namespace Melnoro.Script.Generated
             [System.Runtime.InteropServices.In] EventArgs args)
         {
             var diagram = this;
-            flow_d0a0f93e_985b_4c4a_b8e6_cb41477f9770_.In(sj);
+            flow_d0a0f93e_985b_4c4a_b8e6_cb41477f9770_.In(sceneVar_ExitButton_Table);
 
             diagram.point_305f0fd4_6ef0_4e36_b72a_0ed78b798893_In(flow_d0a0f93e_985b_4c4a_b8e6_cb41477f9770_, null);
         }
@@ -663,11 +663,11 @@ namespace Melnoro.Script.Generated
             // the mesh.
             flow_03c5bbd9_6637_4eb3_9baa_46a5627a302f_.Set("SwitchSlide", localVar_TempString1, ref _GlobalVariables_.EventArg2);
        
-            if (vn != null)
+            if (sceneVar_LakeHouse_Basement_SarcophagusHandle_Slide != null)
             {
-                // Switch 4 is then updated from the vn completion callback. If vn is missing,
+                // Switch 4 is then updated from the sceneVar_LakeHouse_Basement_SarcophagusHandle_Slide completion callback. If sceneVar_LakeHouse_Basement_SarcophagusHandle_Slide is missing,
                 // switch 4 is prepared inline below instead.
-                vn.Play(diagram.point_a66e760f_94fd_4d49_bfe7_a947d617e92a_After);
+                sceneVar_LakeHouse_Basement_SarcophagusHandle_Slide.Play(diagram.point_a66e760f_94fd_4d49_bfe7_a947d617e92a_After);
             }
             else
             {

@@ -82,9 +82,9 @@ namespace Melnoro.Script.Generated
 			// Unlike the handle-2 step, this one plays its sequence with no callback and starts no
 			// slider audio.
 			flow_99111731_9963_4379_9c46_67d970513c01_.Set("SwitchSlide", localVar_TempString1, ref _GlobalVariables_.EventArg2);
-			if (vo != null)
+			if (sceneVar_LakeHouse_Basement_SarcophagusHandle_Slide != null)
 			{
-			vo.Play(null);
+			sceneVar_LakeHouse_Basement_SarcophagusHandle_Slide.Play(null);
 			}
 			else
 			{
@@ -136,9 +136,9 @@ namespace Melnoro.Script.Generated
 				status = _GlobalVariables_.GoldenBracelet.Status;
 				if (status == Melnoro.Gameplay.InventoryItemStatus.UNKNOWN || status == Melnoro.Gameplay.InventoryItemStatus.INVESTIGATED)
 				{
-					if (rl != null)
+					if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
 					{
-						rl.Play(null);
+						sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
 					}
 					else
 					{
@@ -166,9 +166,9 @@ namespace Melnoro.Script.Generated
 				status = _GlobalVariables_.GoldenBracelet.Status;
 				if (status == Melnoro.Gameplay.InventoryItemStatus.UNKNOWN || status == Melnoro.Gameplay.InventoryItemStatus.INVESTIGATED)
 				{
-					if (rl != null)
+					if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
 					{
-						rl.Play(null);
+						sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
 					}
 					else
 					{
@@ -210,9 +210,9 @@ namespace Melnoro.Script.Generated
 				if (localVar_CordeliaComment1)
 				{
 					localVar_CordeliaComment1 = false;
-					if (nz != null)
+					if (sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark != null)
 					{
-					nz.Play(null);
+					sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark.Play(null);
 					}
 					else
 					{
@@ -222,9 +222,9 @@ namespace Melnoro.Script.Generated
 				else
 				{
 					localVar_CordeliaComment1 = true;
-					if (kq != null)
+					if (sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusHandle_Hand != null)
 					{
-					kq.Play(null);
+					sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusHandle_Hand.Play(null);
 					}
 					else
 					{
@@ -234,9 +234,9 @@ namespace Melnoro.Script.Generated
 			}
 			else
 			{
-				if (me != null)
+				if (sceneVar_LakeHouse_Basement_Erica_TeleportToSarcophagus != null)
 				{
-				me.Play(null);
+				sceneVar_LakeHouse_Basement_Erica_TeleportToSarcophagus.Play(null);
 					// For other players the comment comes first, then the handle-2 step. The step
 					// runs even when the sequence is missing, so the handle still moves.
 					__parent_.point_a5cba9c7_9c3d_4d11_b0e0_a9932493a8fd_Add (sender, null );
@@ -424,11 +424,11 @@ namespace Melnoro.Script.Generated
 			flow_5ef7340a_fc2c_4fc0_af76_e2d3be02301c_.Set("SwitchSlide", localVar_TempString1, ref _GlobalVariables_.EventArg2);
 			// Handle-2 moves also need the value in EventArg5. The handle-4 path does not copy it.
 			_GlobalVariables_.EventArg5 = _GlobalVariables_.EventArg2;
-			if (ki != null)
+			if (sceneVar_LakeHouse_Basement_SarcophagusHandle_Slide != null)
 			{
 			// The follow-up runs as the sequence's completion callback, so it comes only after the
 			// slide has played.
-			ki.Play(point_3de8a026_02f2_4f91_adf2_a0095542c531_After);
+			sceneVar_LakeHouse_Basement_SarcophagusHandle_Slide.Play(point_3de8a026_02f2_4f91_adf2_a0095542c531_After);
 				// Slider audio starts while the slide sequence is still playing and does not wait
 				// for the callback.
 				__parent_.point_6b5a02aa_6f9a_435b_aa73_89cb96cea6db_In (sender, null );

@@ -19,26 +19,26 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 This = this;
 			// When the other playable character is active, the button state is never touched. Only
-			// the sy sequence plays, and uz follows it, through the callback or directly when sy
+			// the sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look sequence plays, and sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines follows it, through the callback or directly when sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look
 			// is null.
 			if ( _GlobalVariables_.Global_PlayerIsCordelia)
 			{
-				if (sy != null) 
+				if (sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look != null) 
 					{
-					((Melnoro.Sequence.ISequence)sy).Play(new global::Melnoro.Sequence.SequenceEnded(point_2e591c01_b66c_4b25_8568_7ed2b7ff4549_After)); }
+					((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look).Play(new global::Melnoro.Sequence.SequenceEnded(point_2e591c01_b66c_4b25_8568_7ed2b7ff4549_After)); }
 				else {UnityEngine.Debug.Log("Play Sequence: null sequence");
-					// Here sy is null, so no completion callback will fire. uz is played directly
+					// Here sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look is null, so no completion callback will fire. sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines is played directly
 					// so the follow-up still happens.
-					if (uz != null) 
+					if (sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null) 
 					{
-					((Melnoro.Sequence.ISequence)uz).Play(null); }
+					((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines).Play(null); }
 				else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 					}
 			}
 			else
 			{
 				// The first press while the flag is false goes through the else branch. That
-				// branch plays sx, sets the flag and then toggles the button in the same call, so
+				// branch plays sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand, sets the flag and then toggles the button in the same call, so
 				// the first press is not lost.
 				if ( localVar_CanPushButtons)
 				{
@@ -52,21 +52,21 @@ namespace Melnoro.Script.Generated
 						// read which button it acts on. The release and press paths set the same
 						// value.
 						_GlobalVariables_.EventArg8 = "digital_button08_mesh";
-						if (tl != null) 
+						if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null) 
 							{
-							((Melnoro.Sequence.ISequence)tl).Play(null); }
+							((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(null); }
 						else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 					}
 					else
 					{
 						localVar_Button8Pressed = true;
 						_GlobalVariables_.EventArg8 = "digital_button08_mesh";
-						// When tm exists, the solve check is deferred to its completion callback
+						// When sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On exists, the solve check is deferred to its completion callback
 						// so it runs after the press animation. The inline copy below runs only
-						// when tm is null. Either way the check runs once per press.
-						if (tm != null) 
+						// when sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On is null. Either way the check runs once per press.
+						if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) 
 						{
-						((Melnoro.Sequence.ISequence)tm).Play(new global::Melnoro.Sequence.SequenceEnded(point_61ac1204_2752_4c15_8b5b_0e2c3ca32ec5_After)); }
+						((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(new global::Melnoro.Sequence.SequenceEnded(point_61ac1204_2752_4c15_8b5b_0e2c3ca32ec5_After)); }
 					else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 						// Runs the CheckTableMapSolved flow before the button comparisons. It is
 						// called on every press attempt, whether or not the layout is correct.
@@ -88,13 +88,13 @@ namespace Melnoro.Script.Generated
 										if ((!localVar_Button10Pressed) && (!localVar_Button2Pressed) && (!localVar_Button6Pressed) && (!localVar_Button9Pressed) && (!localVar_Button5Pressed) && (!localVar_Button4Pressed))
 										{
 											// The solved state is applied in both branches of this
-											// test. When tt plays, the rest of the follow-up is
-											// left to its completion callback. When tt is null,
+											// test. When sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff plays, the rest of the follow-up is
+											// left to its completion callback. When sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff is null,
 											// the teleport, dialogue and hint steps run here
 											// instead.
-											if (tt != null) 
+											if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null) 
 												{
-												((Melnoro.Sequence.ISequence)tt).Play(new global::Melnoro.Sequence.SequenceEnded(point_10f413a7_9687_4064_91f3_23195c39f312_After));
+												((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new global::Melnoro.Sequence.SequenceEnded(point_10f413a7_9687_4064_91f3_23195c39f312_After));
 												// The table stops acting as a map as soon as the
 												// layout is accepted, before any follow-up sequence
 												// finishes.
@@ -192,34 +192,34 @@ namespace Melnoro.Script.Generated
 				}
 				else
 				{
-					// First press while buttons are disabled. sx plays without a callback, and the
+					// First press while buttons are disabled. sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand plays without a callback, and the
 					// flag is set right after the Play call returns. It does not wait for the
 					// sequence to end.
-					if (sx != null) 
+					if (sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand != null) 
 						{
-						((Melnoro.Sequence.ISequence)sx).Play(null);
+						((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand).Play(null);
 						// Set before the toggle so later presses skip this branch. Both the
-						// sx-present and sx-null paths set it.
+						// sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand-present and sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand-null paths set it.
 						localVar_CanPushButtons = true; /* Instruction: Assign */ 
 						if ( localVar_Button8Pressed)
 						{
 							localVar_Button8Pressed = false;
 							_GlobalVariables_.EventArg8 = "digital_button08_mesh";
-							if (tl != null) 
+							if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null) 
 								{
-								((Melnoro.Sequence.ISequence)tl).Play(null); }
+								((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(null); }
 							else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 						}
 						else
 						{
 							localVar_Button8Pressed = true;
 							_GlobalVariables_.EventArg8 = "digital_button08_mesh";
-							if (tm != null) 
+							if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) 
 							{
-							((Melnoro.Sequence.ISequence)tm).Play(new global::Melnoro.Sequence.SequenceEnded(point_61ac1204_2752_4c15_8b5b_0e2c3ca32ec5_After)); }
+							((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(new global::Melnoro.Sequence.SequenceEnded(point_61ac1204_2752_4c15_8b5b_0e2c3ca32ec5_After)); }
 						else {UnityEngine.Debug.Log("Play Sequence: null sequence");
-							// Same inline solve check as the enabled path. It runs only when tm is
-							// null, otherwise the tm callback performs it.
+							// Same inline solve check as the enabled path. It runs only when sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On is
+							// null, otherwise the sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On callback performs it.
 							This.point_3b2da10f_a71c_4f65_82c6_325a363c88e7_In(sender, null);
 							if ( localVar_Button7Pressed)
 							{
@@ -233,9 +233,9 @@ namespace Melnoro.Script.Generated
 											// 6, 9, 5 and 4 up.
 											if ((!localVar_Button10Pressed) && (!localVar_Button2Pressed) && (!localVar_Button6Pressed) && (!localVar_Button9Pressed) && (!localVar_Button5Pressed) && (!localVar_Button4Pressed))
 											{
-												if (tt != null) 
+												if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null) 
 													{
-													((Melnoro.Sequence.ISequence)tt).Play(new global::Melnoro.Sequence.SequenceEnded(point_10f413a7_9687_4064_91f3_23195c39f312_After));
+													((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new global::Melnoro.Sequence.SequenceEnded(point_10f413a7_9687_4064_91f3_23195c39f312_After));
 													localVar_TableIsMap = false; /* Instruction: Assign */ 
 													This.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
 													if (sceneVar_LakeHouse_Basement_SolvedMap_Disable != null) 
@@ -313,28 +313,28 @@ namespace Melnoro.Script.Generated
 						}
 					else
 					{
-						// sx is missing, but the buttons are still enabled and toggled exactly as
+						// sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand is missing, but the buttons are still enabled and toggled exactly as
 						// when it exists. A missing asset does not block the puzzle.
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
-						// Must stay in step with the sx-present branch so the first press behaves
+						// Must stay in step with the sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand-present branch so the first press behaves
 						// the same either way.
 						localVar_CanPushButtons = true; /* Instruction: Assign */ 
 						if ( localVar_Button8Pressed)
 						{
 							localVar_Button8Pressed = false;
 							_GlobalVariables_.EventArg8 = "digital_button08_mesh";
-							if (tl != null) 
+							if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null) 
 								{
-								((Melnoro.Sequence.ISequence)tl).Play(null); }
+								((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(null); }
 							else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 						}
 						else
 						{
 							localVar_Button8Pressed = true;
 							_GlobalVariables_.EventArg8 = "digital_button08_mesh";
-							if (tm != null) 
+							if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) 
 							{
-							((Melnoro.Sequence.ISequence)tm).Play(new global::Melnoro.Sequence.SequenceEnded(point_61ac1204_2752_4c15_8b5b_0e2c3ca32ec5_After)); }
+							((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(new global::Melnoro.Sequence.SequenceEnded(point_61ac1204_2752_4c15_8b5b_0e2c3ca32ec5_After)); }
 						else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 							This.point_3b2da10f_a71c_4f65_82c6_325a363c88e7_In(sender, null);
 							if ( localVar_Button7Pressed)
@@ -349,9 +349,9 @@ namespace Melnoro.Script.Generated
 											// copies must change together if the solution changes.
 											if ((!localVar_Button10Pressed) && (!localVar_Button2Pressed) && (!localVar_Button6Pressed) && (!localVar_Button9Pressed) && (!localVar_Button5Pressed) && (!localVar_Button4Pressed))
 											{
-												if (tt != null) 
+												if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null) 
 													{
-													((Melnoro.Sequence.ISequence)tt).Play(new global::Melnoro.Sequence.SequenceEnded(point_10f413a7_9687_4064_91f3_23195c39f312_After));
+													((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new global::Melnoro.Sequence.SequenceEnded(point_10f413a7_9687_4064_91f3_23195c39f312_After));
 													localVar_TableIsMap = false; /* Instruction: Assign */ 
 													This.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
 													if (sceneVar_LakeHouse_Basement_SolvedMap_Disable != null) 
@@ -432,14 +432,14 @@ namespace Melnoro.Script.Generated
 
 		}
 		/// <summary>
-		/// Completion handler for sy in the other-character branch. It chains uz so uz starts only
-		/// after sy ends.
+		/// Completion handler for sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look in the other-character branch. It chains sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines so sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines starts only
+		/// after sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look ends.
 		/// </summary>
 		public void point_2e591c01_b66c_4b25_8568_7ed2b7ff4549_After([In] Object sender, [In] EventArgs args)
 		{
-			if (uz != null) 
+			if (sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null) 
 				{
-				((Melnoro.Sequence.ISequence)uz).Play(null); }
+				((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines).Play(null); }
 			else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 
 		}
@@ -468,11 +468,11 @@ namespace Melnoro.Script.Generated
 							// inline copies in the press handler.
 							if ((!localVar_Button10Pressed) && (!localVar_Button2Pressed) && (!localVar_Button6Pressed) && (!localVar_Button9Pressed) && (!localVar_Button5Pressed) && (!localVar_Button4Pressed))
 							{
-								// When tt is null, the solved state is still applied and the
+								// When sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff is null, the solved state is still applied and the
 								// follow-up steps run here, so the puzzle can still be completed.
-								if (tt != null) 
+								if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null) 
 									{
-									((Melnoro.Sequence.ISequence)tt).Play(new global::Melnoro.Sequence.SequenceEnded(point_10f413a7_9687_4064_91f3_23195c39f312_After));
+									((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new global::Melnoro.Sequence.SequenceEnded(point_10f413a7_9687_4064_91f3_23195c39f312_After));
 									localVar_TableIsMap = false; /* Instruction: Assign */ 
 									This.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
 									if (sceneVar_LakeHouse_Basement_SolvedMap_Disable != null) 
@@ -497,7 +497,7 @@ namespace Melnoro.Script.Generated
 										_GlobalVariables_.Memory_LakeHouse_Available = false; /* Instruction: Assign */ 
 										This.point_38f11362_d4fb_4115_95d3_a2908ea8c1ae_In(sender, null);
 										}
-									// Runs only when tt is null. With tt present, these steps are
+									// Runs only when sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff is null. With sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff present, these steps are
 									// not started in this method.
 									if (sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null) 
 										{

@@ -46,12 +46,12 @@ namespace Melnoro.Script.Generated
 								switch (this.localVar_SarcophagusHandle4Pos) {
 								case 3:
 									// This is a fallback chain. Only the first non-null sequence
-									// among kr, PuzzleSolved, ZoomIn, LidOpen and Solved is
+									// among sceneVar_General_ReturnToMainCamera, PuzzleSolved, ZoomIn, LidOpen and Solved is
 									// played, with its own completion callback. A null entry only
-									// logs and moves on to the next one. When kr is set, nothing
+									// logs and moves on to the next one. When sceneVar_General_ReturnToMainCamera is set, nothing
 									// further in this method runs.
-									if (kr!=null) {
-										kr.Play (new Melnoro.Sequence.SequenceEnded(this.point_1390065a_089e_40f5_8d65_e141cefa7478_After));
+									if (sceneVar_General_ReturnToMainCamera!=null) {
+										sceneVar_General_ReturnToMainCamera.Play (new Melnoro.Sequence.SequenceEnded(this.point_1390065a_089e_40f5_8d65_e141cefa7478_After));
 									} else {
 										UnityEngine.Debug.Log("Play Sequence: null sequence");
 										if (sceneVar_LakeHouse_Basement_EricaWalkSarcophagus_PuzzleSolved!=null) {
@@ -77,12 +77,12 @@ namespace Melnoro.Script.Generated
 														// InsetZoomedIn is set once this point is reached,
 														// whether or not the Solved sequence exists.
 														this.localVar_InsetZoomedIn = true;
-														// oa and the 02 and 07 page-removal sequences are
+														// sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision and the 02 and 07 page-removal sequences are
 														// tried one after another. A null one only logs and
 														// does not stop the ones after it. The nesting
 														// repeats the same steps for each null combination.
-														if (oa!=null) {
-															oa.Play ((Melnoro.Sequence.SequenceEnded)null);
+														if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision!=null) {
+															sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision.Play ((Melnoro.Sequence.SequenceEnded)null);
 															if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus!=null) {
 																sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play ((Melnoro.Sequence.SequenceEnded)null);
 																if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus!=null) {
@@ -205,8 +205,8 @@ namespace Melnoro.Script.Generated
 														// callback is attached here. The same state change
 														// and hint-book updates run directly instead.
 														this.localVar_InsetZoomedIn = true;
-														if (oa!=null) {
-															oa.Play ((Melnoro.Sequence.SequenceEnded)null);
+														if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision!=null) {
+															sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision.Play ((Melnoro.Sequence.SequenceEnded)null);
 															if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus!=null) {
 																sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play ((Melnoro.Sequence.SequenceEnded)null);
 																if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus!=null) {

@@ -109,18 +109,18 @@ namespace Melnoro.Script.Generated
             // Cordelia's check comes first, so her presses never toggle buttons or unlock pushing.
             if (_GlobalVariables_.Global_PlayerIsCordelia)
             {
-                if ((object)sy != null)
+                if ((object)sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look != null)
                 {
-                    ((global::Melnoro.Sequence.ISequence)sy).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_2e591c01_b66c_4b25_8568_7ed2b7ff4549_After));
+                    ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_2e591c01_b66c_4b25_8568_7ed2b7ff4549_After));
                 }
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    // uz plays only as a fallback when sy is missing. With sy present,
-                    // continuation goes through sy's end callback.
-                    if ((object)uz != null)
+                    // sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines plays only as a fallback when sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look is missing. With sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look present,
+                    // continuation goes through sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look's end callback.
+                    if ((object)sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null)
                     {
-                        ((global::Melnoro.Sequence.ISequence)uz).Play(null);
+                        ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines).Play(null);
                     }
                     else
                     {
@@ -137,9 +137,9 @@ namespace Melnoro.Script.Generated
                     // EventArg8 names the mesh the press sequences animate. It is set on both the
                     // off and the on path.
                     _GlobalVariables_.EventArg8 = "digital_button07_mesh";
-                    if ((object)to != null)
+                    if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
                     {
-                        ((global::Melnoro.Sequence.ISequence)to).Play(null);
+                        ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(null);
                     }
                     else
                     {
@@ -152,16 +152,16 @@ namespace Melnoro.Script.Generated
                     // never solve the map.
                     localVar_Button7Pressed=true;
                     _GlobalVariables_.EventArg8 = "digital_button07_mesh";
-                    // When tn exists, the solution check is expected to run from its end callback,
+                    // When sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On exists, the solution check is expected to run from its end callback,
                     // not inline.
-                    if ((object)tn != null)
+                    if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                     {
-                        ((global::Melnoro.Sequence.ISequence)tn).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_551fe2f8_0360_4ee4_bdfb_926d5c66d6cc_After));
+                        ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_551fe2f8_0360_4ee4_bdfb_926d5c66d6cc_After));
                     }
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        // Inline fallback when tn is missing. It runs the post-press handler, then
+                        // Inline fallback when sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On is missing. It runs the post-press handler, then
                         // checks the combination immediately.
                         _context.point_55bc79ec_bac5_473c_90b2_55f347b7a2a8_In(sender, null);
                         if (localVar_Button7Pressed)
@@ -176,10 +176,10 @@ namespace Melnoro.Script.Generated
                                         // solution even if 7, 1, 3 and 8 are all on.
                                         if (!localVar_Button10Pressed && !localVar_Button2Pressed && !localVar_Button6Pressed && !localVar_Button9Pressed && !localVar_Button5Pressed && !localVar_Button4Pressed)
                                         {
-                                            if ((object)tt != null)
+                                            if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
                                             {
-                                                ((global::Melnoro.Sequence.ISequence)tt).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
-                                                // Map state is cleared right after tt starts, not
+                                                ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+                                                // Map state is cleared right after sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff starts, not
                                                 // when it ends.
                                                 localVar_TableIsMap=false;
                                                 _context.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
@@ -214,8 +214,8 @@ namespace Melnoro.Script.Generated
                                                     _GlobalVariables_.Memory_LakeHouse_Available = false;
                                                     _context.point_38f11362_d4fb_4115_95d3_a2908ea8c1ae_In(sender, null);
                                                 }
-                                                // Reached only when tt is missing. The teleport and
-                                                // the dialogue chain otherwise continue from tt's
+                                                // Reached only when sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff is missing. The teleport and
+                                                // the dialogue chain otherwise continue from sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff's
                                                 // callbacks.
                                                 if ((object)sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null)
                                                 {
@@ -299,12 +299,12 @@ namespace Melnoro.Script.Generated
             }
             else
             {
-                // First press while pushing is locked. sz plays, then pushing is enabled, and the
+                // First press while pushing is locked. sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand plays, then pushing is enabled, and the
                 // same press also counts as a button 7 toggle.
-                if ((object)sz != null)
+                if ((object)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand != null)
                 {
-                    ((global::Melnoro.Sequence.ISequence)sz).Play(null);
-                    // Set right after Play starts, so a second press during sz toggles normally.
+                    ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand).Play(null);
+                    // Set right after Play starts, so a second press during sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand toggles normally.
                     localVar_CanPushButtons=true;
                     // The same toggle and solution logic as the already-enabled branch. Changes
                     // must be made in all three copies.
@@ -312,9 +312,9 @@ namespace Melnoro.Script.Generated
                     {
                         localVar_Button7Pressed=false;
                         _GlobalVariables_.EventArg8 = "digital_button07_mesh";
-                        if ((object)to != null)
+                        if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
                         {
-                            ((global::Melnoro.Sequence.ISequence)to).Play(null);
+                            ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(null);
                         }
                         else
                         {
@@ -325,9 +325,9 @@ namespace Melnoro.Script.Generated
                     {
                         localVar_Button7Pressed=true;
                         _GlobalVariables_.EventArg8 = "digital_button07_mesh";
-                        if ((object)tn != null)
+                        if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                         {
-                            ((global::Melnoro.Sequence.ISequence)tn).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_551fe2f8_0360_4ee4_bdfb_926d5c66d6cc_After));
+                            ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_551fe2f8_0360_4ee4_bdfb_926d5c66d6cc_After));
                         }
                         else
                         {
@@ -343,9 +343,9 @@ namespace Melnoro.Script.Generated
                                         {
                                             if (!localVar_Button10Pressed && !localVar_Button2Pressed && !localVar_Button6Pressed && !localVar_Button9Pressed && !localVar_Button5Pressed && !localVar_Button4Pressed)
                                             {
-                                                if ((object)tt != null)
+                                                if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
                                                 {
-                                                    ((global::Melnoro.Sequence.ISequence)tt).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+                                                    ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
                                                     localVar_TableIsMap=false;
                                                     _context.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                                     if ((object)sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
@@ -452,18 +452,18 @@ namespace Melnoro.Script.Generated
                 }
                 else
                 {
-                    // sz is missing. Pushing is still enabled, so the puzzle does not lock up.
+                    // sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand is missing. Pushing is still enabled, so the puzzle does not lock up.
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    // Enabling here keeps this path equal to the sz path, except that no intro
+                    // Enabling here keeps this path equal to the sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand path, except that no intro
                     // plays.
                     localVar_CanPushButtons=true;
                     if (localVar_Button7Pressed)
                     {
                         localVar_Button7Pressed=false;
                         _GlobalVariables_.EventArg8 = "digital_button07_mesh";
-                        if ((object)to != null)
+                        if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
                         {
-                            ((global::Melnoro.Sequence.ISequence)to).Play(null);
+                            ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(null);
                         }
                         else
                         {
@@ -474,9 +474,9 @@ namespace Melnoro.Script.Generated
                     {
                         localVar_Button7Pressed=true;
                         _GlobalVariables_.EventArg8 = "digital_button07_mesh";
-                        if ((object)tn != null)
+                        if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                         {
-                            ((global::Melnoro.Sequence.ISequence)tn).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_551fe2f8_0360_4ee4_bdfb_926d5c66d6cc_After));
+                            ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_551fe2f8_0360_4ee4_bdfb_926d5c66d6cc_After));
                         }
                         else
                         {
@@ -494,9 +494,9 @@ namespace Melnoro.Script.Generated
                                             // 5, 6, 9 and 10 off.
                                             if (!localVar_Button10Pressed && !localVar_Button2Pressed && !localVar_Button6Pressed && !localVar_Button9Pressed && !localVar_Button5Pressed && !localVar_Button4Pressed)
                                             {
-                                                if ((object)tt != null)
+                                                if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
                                                 {
-                                                    ((global::Melnoro.Sequence.ISequence)tt).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+                                                    ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
                                                     localVar_TableIsMap=false;
                                                     _context.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                                     if ((object)sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)

@@ -41,7 +41,7 @@ ref _GlobalVariables_.EventArg3
 									// The solve sequences are started one after another in this
 									// order. Each null sequence is only logged and skipped, so the
 									// rest still play.
-									if (kr != null) {kr.Play(point_1390065a_089e_40f5_8d65_e141cefa7478_After);} else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
+									if (sceneVar_General_ReturnToMainCamera != null) {sceneVar_General_ReturnToMainCamera.Play(point_1390065a_089e_40f5_8d65_e141cefa7478_After);} else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 									if (sceneVar_LakeHouse_Basement_EricaWalkSarcophagus_PuzzleSolved != null) {sceneVar_LakeHouse_Basement_EricaWalkSarcophagus_PuzzleSolved.Play(point_1f391c26_9dd4_4d98_9711_fea5ebd67742_After);} else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 									if (sceneVar_LakeHouse_Basement_SarcophagusInset_ZoomIn != null) {sceneVar_LakeHouse_Basement_SarcophagusInset_ZoomIn.Play(point_dba5abea_4291_4551_827f_1391e38c2c79_After);} else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 									if (sceneVar_LakeHouse_Basement_SarcophagusInset_LidOpen != null) {sceneVar_LakeHouse_Basement_SarcophagusInset_LidOpen.Play(point_243e1021_9b09_4ad5_a295_f0a484b3a755_After);} else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
@@ -49,7 +49,7 @@ ref _GlobalVariables_.EventArg3
 									// Set right after the zoom-in and lid sequences are started,
 									// so later logic treats the inset as zoomed in.
 									localVar_InsetZoomedIn = true;
-									if (oa != null) {oa.Play(null);} else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
+									if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision != null) {sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision.Play(null);} else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 									if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus != null) {sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play(null);} else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 									if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null) {sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);} else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 									// The trinket hint page is added only if the trap figurine was

@@ -8,7 +8,7 @@ namespace Melnoro.Script.Generated
     {
         /// <summary>
         /// Handler for a press on table button 2. When the player is Cordelia, the button state is
-        /// left untouched and only uv, then va, play. Otherwise button 2 toggles, but only while
+        /// left untouched and only sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look, then sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines, play. Otherwise button 2 toggles, but only while
         /// localVar_CanPushButtons is true.
         /// </summary>
         public void point_2f13f3e2_1688_4c28_99db_93a8b56ec16c_In(
@@ -20,18 +20,18 @@ namespace Melnoro.Script.Generated
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 __as = this;
             if (this._GlobalVariables_.Global_PlayerIsCordelia)
             {
-                // When uv is null, va is played straight away, so the Cordelia path still reaches
-                // va. When uv exists, va plays from uv's completion callback.
-                if ((this.uv != null))
+                // When sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look is null, sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines is played straight away, so the Cordelia path still reaches
+                // sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines. When sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look exists, sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines plays from sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look's completion callback.
+                if ((this.sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look != null))
                 {
-                    ((Melnoro.Sequence.ISequence)this.uv).Play(new Melnoro.Sequence.SequenceEnded(__as.point_a43c1e28_9ac8_4243_98fc_697b31cb8040_After));
+                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look).Play(new Melnoro.Sequence.SequenceEnded(__as.point_a43c1e28_9ac8_4243_98fc_697b31cb8040_After));
                 }
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if ((this.va != null))
+                    if ((this.sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null))
                     {
-                        ((Melnoro.Sequence.ISequence)this.va).Play(null);
+                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines).Play(null);
                     }
                     else
                     {
@@ -44,7 +44,7 @@ namespace Melnoro.Script.Generated
                 if (this.localVar_CanPushButtons)
                 {
                     // The flag is already true inside this branch, so this assignment changes
-                    // nothing. It mirrors the assignment made after sv finishes.
+                    // nothing. It mirrors the assignment made after sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand finishes.
                     this.localVar_CanPushButtons = true;
                     // Button 2 toggles. A pressed button is released and the map is checked. A
                     // released button is pressed, and no map check runs in that case.
@@ -54,11 +54,11 @@ namespace Melnoro.Script.Generated
                         // EventArg8 names the button mesh and is set before the animation starts,
                         // so the sequence can read which mesh to move.
                         this._GlobalVariables_.EventArg8 = "digital_button02_mesh";
-                        // The map check only runs after the release animation tp ends, through its
-                        // callback. When tp is null, the same check runs inline in the code below.
-                        if ((this.tp != null))
+                        // The map check only runs after the release animation sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off ends, through its
+                        // callback. When sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off is null, the same check runs inline in the code below.
+                        if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null))
                         {
-                            ((Melnoro.Sequence.ISequence)this.tp).Play(new Melnoro.Sequence.SequenceEnded(__as.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
+                            ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(new Melnoro.Sequence.SequenceEnded(__as.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
                         }
                         else
                         {
@@ -80,9 +80,9 @@ namespace Melnoro.Script.Generated
                                             // !Button2Pressed term always holds here.
                                             if (((((((!this.localVar_Button10Pressed && !this.localVar_Button2Pressed) && !this.localVar_Button6Pressed) && !this.localVar_Button9Pressed) && !this.localVar_Button5Pressed) && !this.localVar_Button4Pressed)))
                                             {
-                                                if ((this.tt != null))
+                                                if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null))
                                                 {
-                                                    ((Melnoro.Sequence.ISequence)this.tt).Play(new Melnoro.Sequence.SequenceEnded(__as.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new Melnoro.Sequence.SequenceEnded(__as.point_10f413a7_9687_4064_91f3_23195c39f312_After));
                                                     this.localVar_TableIsMap = false;
                                                     __as.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                                     if ((this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null))
@@ -207,9 +207,9 @@ namespace Melnoro.Script.Generated
                         // Button2Pressed fails the rule, since the solution needs button 2 up.
                         this.localVar_Button2Pressed = true;
                         this._GlobalVariables_.EventArg8 = "digital_button02_mesh";
-                        if ((this.tq != null))
+                        if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null))
                         {
-                            ((Melnoro.Sequence.ISequence)this.tq).Play(null);
+                            ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(null);
                         }
                         else
                         {
@@ -221,26 +221,26 @@ namespace Melnoro.Script.Generated
                 }
                 else
                 {
-                    // When button pushing is not yet enabled, sv plays first. Its end callback
-                    // enables pushing and then handles this same press. When sv is null, that work
+                    // When button pushing is not yet enabled, sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand plays first. Its end callback
+                    // enables pushing and then handles this same press. When sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand is null, that work
                     // runs inline below.
-                    if ((this.sv != null))
+                    if ((this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand != null))
                     {
-                        ((Melnoro.Sequence.ISequence)this.sv).Play(new Melnoro.Sequence.SequenceEnded(__as.point_baed04d7_a688_4222_b18a_9a73478ae51a_After));
+                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand).Play(new Melnoro.Sequence.SequenceEnded(__as.point_baed04d7_a688_4222_b18a_9a73478ae51a_After));
                     }
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         // Once set here, localVar_CanPushButtons stays true, so later presses skip
-                        // sv.
+                        // sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand.
                         this.localVar_CanPushButtons = true;
                         if (this.localVar_Button2Pressed)
                         {
                             this.localVar_Button2Pressed = false;
                             this._GlobalVariables_.EventArg8 = "digital_button02_mesh";
-                            if ((this.tp != null))
+                            if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null))
                             {
-                                ((Melnoro.Sequence.ISequence)this.tp).Play(new Melnoro.Sequence.SequenceEnded(__as.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
+                                ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(new Melnoro.Sequence.SequenceEnded(__as.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
                             }
                             else
                             {
@@ -259,9 +259,9 @@ namespace Melnoro.Script.Generated
                                                 // class.
                                                 if (((((((!this.localVar_Button10Pressed && !this.localVar_Button2Pressed) && !this.localVar_Button6Pressed) && !this.localVar_Button9Pressed) && !this.localVar_Button5Pressed) && !this.localVar_Button4Pressed)))
                                                 {
-                                                    if ((this.tt != null))
+                                                    if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null))
                                                     {
-                                                        ((Melnoro.Sequence.ISequence)this.tt).Play(new Melnoro.Sequence.SequenceEnded(__as.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+                                                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new Melnoro.Sequence.SequenceEnded(__as.point_10f413a7_9687_4064_91f3_23195c39f312_After));
                                                         this.localVar_TableIsMap = false;
                                                         __as.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                                         if ((this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null))
@@ -384,9 +384,9 @@ namespace Melnoro.Script.Generated
                         {
                             this.localVar_Button2Pressed = true;
                             this._GlobalVariables_.EventArg8 = "digital_button02_mesh";
-                            if ((this.tq != null))
+                            if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null))
                             {
-                                ((Melnoro.Sequence.ISequence)this.tq).Play(null);
+                                ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(null);
                             }
                             else
                             {
@@ -404,15 +404,15 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Completion callback for uv on the Cordelia path. It chains into va.
+        /// Completion callback for sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look on the Cordelia path. It chains into sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.
         /// </summary>
         public void point_a43c1e28_9ac8_4243_98fc_697b31cb8040_After(
             [In] object sender,
             [In] System.EventArgs args)
         {
-            if ((this.va != null))
+            if ((this.sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null))
             {
-                ((Melnoro.Sequence.ISequence)this.va).Play(null);
+                ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines).Play(null);
             }
             else
             {
@@ -422,8 +422,8 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Completion callback for tp, the release animation of button 2. It runs the map check
-        /// that the inline path performs when tp is null.
+        /// Completion callback for sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off, the release animation of button 2. It runs the map check
+        /// that the inline path performs when sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off is null.
         /// </summary>
         public void point_7386099c_6dd2_40d3_9860_44d3246705a1_After(
             [In] object sender,
@@ -446,13 +446,13 @@ namespace Melnoro.Script.Generated
                             // depend on which path reached the check.
                             if (((((((!this.localVar_Button10Pressed && !this.localVar_Button2Pressed) && !this.localVar_Button6Pressed) && !this.localVar_Button9Pressed) && !this.localVar_Button5Pressed) && !this.localVar_Button4Pressed)))
                             {
-                                // When tt exists, it is started and the success steps below run at
+                                // When sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff exists, it is started and the success steps below run at
                                 // once, without waiting for it to end. The quad-cog teleport, the
-                                // puzzle-solved talk and the hint-book pages run only when tt is
-                                // null. Otherwise they are left to the tt completion callback.
-                                if ((this.tt != null))
+                                // puzzle-solved talk and the hint-book pages run only when sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff is
+                                // null. Otherwise they are left to the sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff completion callback.
+                                if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null))
                                 {
-                                    ((Melnoro.Sequence.ISequence)this.tt).Play(new Melnoro.Sequence.SequenceEnded(__as.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+                                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new Melnoro.Sequence.SequenceEnded(__as.point_10f413a7_9687_4064_91f3_23195c39f312_After));
                                     // localVar_TableIsMap is cleared before any follow-up scene
                                     // runs, so any code reading it during those scenes already
                                     // sees the table as no longer a map.
@@ -492,7 +492,7 @@ namespace Melnoro.Script.Generated
                                     }
 
                                     // The cog teleport and the following steps run here only on
-                                    // the branch where tt is null.
+                                    // the branch where sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff is null.
                                     if ((this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null))
                                     {
                                         ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(new Melnoro.Sequence.SequenceEnded(__as.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
@@ -599,7 +599,7 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Completion callback for sv. It enables button pushing and then performs the same toggle
+        /// Completion callback for sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand. It enables button pushing and then performs the same toggle
         /// as a direct press, so the first press is not lost while the intro sequence plays.
         /// </summary>
         public void point_baed04d7_a688_4222_b18a_9a73478ae51a_After(
@@ -614,9 +614,9 @@ namespace Melnoro.Script.Generated
             {
                 this.localVar_Button2Pressed = false;
                 this._GlobalVariables_.EventArg8 = "digital_button02_mesh";
-                if ((this.tp != null))
+                if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null))
                 {
-                    ((Melnoro.Sequence.ISequence)this.tp).Play(new Melnoro.Sequence.SequenceEnded(__as.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
+                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(new Melnoro.Sequence.SequenceEnded(__as.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
                 }
                 else
                 {
@@ -635,10 +635,10 @@ namespace Melnoro.Script.Generated
                                     if (((((((!this.localVar_Button10Pressed && !this.localVar_Button2Pressed) && !this.localVar_Button6Pressed) && !this.localVar_Button9Pressed) && !this.localVar_Button5Pressed) && !this.localVar_Button4Pressed)))
                                     {
                                         // As in the other copies, the teleport and the hint-book
-                                        // steps run here only when tt is null.
-                                        if ((this.tt != null))
+                                        // steps run here only when sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff is null.
+                                        if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null))
                                         {
-                                            ((Melnoro.Sequence.ISequence)this.tt).Play(new Melnoro.Sequence.SequenceEnded(__as.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+                                            ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new Melnoro.Sequence.SequenceEnded(__as.point_10f413a7_9687_4064_91f3_23195c39f312_After));
                                             this.localVar_TableIsMap = false;
                                             __as.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                             if ((this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null))
@@ -760,13 +760,13 @@ namespace Melnoro.Script.Generated
             }
             else
             {
-                // When the first press arrives through sv, it presses button 2 if it was released,
+                // When the first press arrives through sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand, it presses button 2 if it was released,
                 // and no map check runs.
                 this.localVar_Button2Pressed = true;
                 this._GlobalVariables_.EventArg8 = "digital_button02_mesh";
-                if ((this.tq != null))
+                if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null))
                 {
-                    ((Melnoro.Sequence.ISequence)this.tq).Play(null);
+                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(null);
                 }
                 else
                 {

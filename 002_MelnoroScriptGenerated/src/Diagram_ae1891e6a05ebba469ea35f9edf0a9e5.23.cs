@@ -115,7 +115,7 @@ namespace Melnoro.Script.Generated
 		public void point_96bfffdd_b0d2_42a6_a28a_437438ea1aeb_In([global::System.Runtime.InteropServices.In] System.Object sender, [global::System.Runtime.InteropServices.In] System.EventArgs args)
 		{
 			var _this = this;
-			// vd is disabled only once the bars and moon figurine is Collectible or Has. Any other
+			// sceneVar_FigurinesGroupInteraction is disabled only once the bars and moon figurine is Collectible or Has. Any other
 			// status leaves it active.
 			var compareValue = _GlobalVariables_.BarsAndMoonFigurine.Status;
 			if (compareValue == global::Melnoro.Gameplay.InventoryItemStatus.Collectible || compareValue == global::Melnoro.Gameplay.InventoryItemStatus.Has)
@@ -125,7 +125,7 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_d17264b5_b183_46f0_b3ac_d56544881653_In([global::System.Runtime.InteropServices.In] System.Object sender, [global::System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			flow_d17264b5_b183_46f0_b3ac_d56544881653_.In(vd);
+			flow_d17264b5_b183_46f0_b3ac_d56544881653_.In(sceneVar_FigurinesGroupInteraction);
 		}
 		public void point_1d295c15_2843_48db_8c25_50ddddfb0df1_In([global::System.Runtime.InteropServices.In] System.Object sender, [global::System.Runtime.InteropServices.In] System.EventArgs args)
 		{
@@ -181,12 +181,12 @@ namespace Melnoro.Script.Generated
 			if (_GlobalVariables_.Global_PlayerIsCordelia)
 			{
 				// Cordelia alternates between two lines on each use. The flag flips before
-				// playing, so the two sequences take turns: ny, then the hand line, then ny.
+				// playing, so the two sequences take turns: sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark, then the hand line, then sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark.
 				if (localVar_CordeliaComment1)
 				{
 					localVar_CordeliaComment1 = false;
-					if (ny != null)
-						((global::Melnoro.Sequence.ISequence)ny).Play(null);
+					if (sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark != null)
+						((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark).Play(null);
 					else
 						global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 				}
@@ -201,10 +201,10 @@ namespace Melnoro.Script.Generated
 			}
 			else
 			{
-				if (mg != null)
+				if (sceneVar_LakeHouse_Basement_Erica_TeleportToSarcophagus != null)
 				{
-					((global::Melnoro.Sequence.ISequence)mg).Play(null);
-					// The handle advances whether or not mg exists, so a missing sequence never
+					((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_Erica_TeleportToSarcophagus).Play(null);
+					// The handle advances whether or not sceneVar_LakeHouse_Basement_Erica_TeleportToSarcophagus exists, so a missing sequence never
 					// stalls the position cycle.
 					_this.point_deea0b6b_a606_4d77_b1c2_2c720c8a6731_Add(sender,null);
 				}
@@ -258,37 +258,37 @@ namespace Melnoro.Script.Generated
 			var _this = this;
 			if (_GlobalVariables_.Global_PlayerIsCordelia)
 			{
-				// The follow-up va plays inline only when uv is missing. Otherwise uv's end
+				// The follow-up sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines plays inline only when sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look is missing. Otherwise sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look's end
 				// callback continues the chain.
-				if (uv != null)
-					((global::Melnoro.Sequence.ISequence)uv).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_a43c1e28_9ac8_4243_98fc_697b31cb8040_After));
+				if (sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look != null)
+					((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_a43c1e28_9ac8_4243_98fc_697b31cb8040_After));
 				else
 				{
 					global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
-					if (va != null)
-						((global::Melnoro.Sequence.ISequence)va).Play(null);
+					if (sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null)
+						((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines).Play(null);
 					else
 						global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 				}
 			}
 			else
 			{
-				// Buttons take input only after the intro sequence sv has enabled them. Once
-				// enabled, a press skips sv and toggles button 4 at once.
+				// Buttons take input only after the intro sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand has enabled them. Once
+				// enabled, a press skips sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand and toggles button 4 at once.
 				if (localVar_CanPushButtons)
 				{
 					localVar_CanPushButtons = true;
 					// Button 4 acts as a toggle. Releasing it runs the combination check, and
-					// pressing it down only plays tq. A correct setup can therefore be confirmed
+					// pressing it down only plays sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On. A correct setup can therefore be confirmed
 					// only on a release of button 4.
 					if (localVar_Button4Pressed)
 					{
 						localVar_Button4Pressed = false;
 						_GlobalVariables_.EventArg8 = "digital_button04_mesh";
-						// When tp exists, its end callback takes over and nothing below runs in
-						// this call. The combination is checked inline only when tp is null.
-						if (tp != null)
-							((global::Melnoro.Sequence.ISequence)tp).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
+						// When sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off exists, its end callback takes over and nothing below runs in
+						// this call. The combination is checked inline only when sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off is null.
+						if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
+							((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
 						else
 						{
 							global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -306,14 +306,14 @@ namespace Melnoro.Script.Generated
 											// above, so its test here always passes on this path.
 											if (!localVar_Button10Pressed && !localVar_Button2Pressed && !localVar_Button6Pressed && !localVar_Button9Pressed && !localVar_Button5Pressed && !localVar_Button4Pressed)
 											{
-												// When tt exists, only the map swap and the memory
+												// When sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff exists, only the map swap and the memory
 												// lock run here. The teleport, the solved dialogue
-												// and the hint book pages are left to tt's end
-												// callback. When tt is null, they all run below in
+												// and the hint book pages are left to sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff's end
+												// callback. When sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff is null, they all run below in
 												// this same call.
-												if (tt != null)
+												if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
 												{
-													((global::Melnoro.Sequence.ISequence)tt).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+													((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
 													// TableIsMap is cleared before the follow-up calls
 													// so that any dialogue chosen afterwards already
 													// sees the solved state.
@@ -415,31 +415,31 @@ namespace Melnoro.Script.Generated
 						// this press.
 						localVar_Button4Pressed = true;
 						_GlobalVariables_.EventArg8 = "digital_button04_mesh";
-						if (tq != null)
-							((global::Melnoro.Sequence.ISequence)tq).Play(null);
+						if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
+							((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(null);
 						else
 							global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 					}
 				}
 				else
 				{
-					// When sv is missing, the buttons are enabled immediately, and the same press
+					// When sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand is missing, the buttons are enabled immediately, and the same press
 					// is then handled exactly like a press on an enabled table. The block below
 					// mirrors the enabled branch step for step, so any change to one must be made
 					// to both.
-					if (sv != null)
-						((global::Melnoro.Sequence.ISequence)sv).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_0cee7b1e_43eb_4a25_aacc_a35ffd1c65fb_After));
+					if (sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand != null)
+						((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_0cee7b1e_43eb_4a25_aacc_a35ffd1c65fb_After));
 					else
 					{
 						global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
-						// CanPushButtons is set before the toggle so that later presses skip sv.
+						// CanPushButtons is set before the toggle so that later presses skip sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand.
 						localVar_CanPushButtons = true;
 						if (localVar_Button4Pressed)
 						{
 							localVar_Button4Pressed = false;
 							_GlobalVariables_.EventArg8 = "digital_button04_mesh";
-							if (tp != null)
-								((global::Melnoro.Sequence.ISequence)tp).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
+							if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
+								((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
 							else
 							{
 								global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -456,9 +456,9 @@ namespace Melnoro.Script.Generated
 												// branch: 7, 1, 3 and 8 down, all others up.
 												if (!localVar_Button10Pressed && !localVar_Button2Pressed && !localVar_Button6Pressed && !localVar_Button9Pressed && !localVar_Button5Pressed && !localVar_Button4Pressed)
 												{
-													if (tt != null)
+													if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
 													{
-														((global::Melnoro.Sequence.ISequence)tt).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+														((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
 														localVar_TableIsMap = false;
 														_this.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender,null);
 														if (sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
@@ -549,8 +549,8 @@ namespace Melnoro.Script.Generated
 						{
 							localVar_Button4Pressed = true;
 							_GlobalVariables_.EventArg8 = "digital_button04_mesh";
-							if (tq != null)
-								((global::Melnoro.Sequence.ISequence)tq).Play(null);
+							if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
+								((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(null);
 							else
 								global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 						}

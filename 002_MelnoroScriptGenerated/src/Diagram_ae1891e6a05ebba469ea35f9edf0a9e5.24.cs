@@ -11,7 +11,7 @@ namespace Melnoro.Script.Generated {
         public void point_0cee7b1e_43eb_4a25_aacc_a35ffd1c65fb_After([In()] object sender, [In()] System.EventArgs args)
         {
             // Toggles button 4. Pressing it again releases it and re-runs the solution check
-            // below; pressing it while released only marks it pressed and plays tq.
+            // below; pressing it while released only marks it pressed and plays sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 local = this;
             // Input is re-enabled before any sequence plays, so a press arriving while the
             // follow-up scenes run is not blocked by this method.
@@ -21,11 +21,11 @@ namespace Melnoro.Script.Generated {
                 // The mesh name is written to EventArg8 before either sequence plays, so the
                 // sequence can read which button it animates. Both branches set the same value.
                 _GlobalVariables_.EventArg8 = "digital_button04_mesh";
-                if ((tp != null)) {
-                    // When tp exists, the solution check is not run here. Only the null-sequence
+                if ((sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)) {
+                    // When sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off exists, the solution check is not run here. Only the null-sequence
                     // fallback reaches it directly, so the flags are evaluated only after
-                    // releasing button 4 when tp is missing.
-                    tp.Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
+                    // releasing button 4 when sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off is missing.
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
                 }
                 else {
                     Debug.Log("Play Sequence: null sequence");
@@ -46,8 +46,8 @@ namespace Melnoro.Script.Generated {
                                                     && (localVar_Button4Pressed == false)) 
                                                     && true) 
                                                     && true)) {
-                                        if ((tt != null)) {
-                                            tt.Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
+                                        if ((sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)) {
+                                            sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
                                             // The table stops acting as a map as soon as the
                                             // solved sequence starts, not when it finishes.
                                             localVar_TableIsMap = false;
@@ -79,9 +79,9 @@ namespace Melnoro.Script.Generated {
                                                 _GlobalVariables_.Memory_LakeHouse_Available = false;
                                                 local.point_38f11362_d4fb_4115_95d3_a2908ea8c1ae_In(sender, null);
                                             }
-                                            // Only the branch where tt is missing reaches the
-                                            // teleport and hint-book steps. With tt present they
-                                            // are left to point_10f413a7 after tt finishes.
+                                            // Only the branch where sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff is missing reaches the
+                                            // teleport and hint-book steps. With sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff present they
+                                            // are left to point_10f413a7 after sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff finishes.
                                             if ((sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null)) {
                                                 sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play(point_e59863a9_c752_4556_98a6_87653e5c29db_After);
                                             }
@@ -149,8 +149,8 @@ namespace Melnoro.Script.Generated {
             else {
                 localVar_Button4Pressed = true;
                 _GlobalVariables_.EventArg8 = "digital_button04_mesh";
-                if ((tq != null)) {
-                    tq.Play(null);
+                if ((sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)) {
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                 }
                 else {
                     Debug.Log("Play Sequence: null sequence");
@@ -185,22 +185,22 @@ namespace Melnoro.Script.Generated {
             // both hold the same slide for the following steps.
             flow_571db59a_458a_4483_bf2b_65245505ef84_.Set("SwitchSlide", localVar_TempString1, ref _GlobalVariables_.EventArg2);
             _GlobalVariables_.EventArg7 = _GlobalVariables_.EventArg2;
-            if ((kl != null)) {
-                kl.Play(point_488f7f02_bafc_4572_85b3_cae8cb4e4d60_After);
-                // point_5247ce33 runs right after kl starts, without waiting for it.
-                // point_9e5fe4c0 runs only after kl completes, through point_488f7f02.
+            if ((sceneVar_LakeHouse_Basement_SarcophagusHandle_Slide != null)) {
+                sceneVar_LakeHouse_Basement_SarcophagusHandle_Slide.Play(point_488f7f02_bafc_4572_85b3_cae8cb4e4d60_After);
+                // point_5247ce33 runs right after sceneVar_LakeHouse_Basement_SarcophagusHandle_Slide starts, without waiting for it.
+                // point_9e5fe4c0 runs only after sceneVar_LakeHouse_Basement_SarcophagusHandle_Slide completes, through point_488f7f02.
                 local.point_5247ce33_7df9_4896_a885_0d4091f91434_In(sender, null);
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
-                // Without kl, both steps run immediately in the same order as the normal path.
+                // Without sceneVar_LakeHouse_Basement_SarcophagusHandle_Slide, both steps run immediately in the same order as the normal path.
                 local.point_5247ce33_7df9_4896_a885_0d4091f91434_In(sender, null);
                 local.point_9e5fe4c0_ebe7_4087_b7da_8ffe293b2013_Set(sender, null);
             }
         }
         
         /// <summary>
-        /// Completion handler for kl. It finishes the slide change by running point_9e5fe4c0.
+        /// Completion handler for sceneVar_LakeHouse_Basement_SarcophagusHandle_Slide. It finishes the slide change by running point_9e5fe4c0.
         /// </summary>
         public void point_488f7f02_bafc_4572_85b3_cae8cb4e4d60_After([In()] object sender, [In()] System.EventArgs args)
         {

@@ -45,15 +45,15 @@ namespace Melnoro.Script.Generated {
 								bool tempBool121 = (tempInt56 == tempInt57);
 								if (tempBool121) {
 									// This is a fallback chain. Only the first non-null sequence
-									// among kr, PuzzleSolved, ZoomIn, LidOpen and
+									// among sceneVar_General_ReturnToMainCamera, PuzzleSolved, ZoomIn, LidOpen and
 									// TalkEricaCordelia_Sarcophagus_Solved is played, together
 									// with its own completion callback. Each later one is tried
 									// only when every earlier one is null, so the rest of the
 									// solved flow is expected to continue from that callback.
-									global::Sequence tempSeq17 = this.kr;
+									global::Sequence tempSeq17 = this.sceneVar_General_ReturnToMainCamera;
 									bool tempBool122 = (tempSeq17 != null);
 									if (tempBool122) {
-										global::Sequence tempSeq18 = this.kr;
+										global::Sequence tempSeq18 = this.sceneVar_General_ReturnToMainCamera;
 										global::Melnoro.Sequence.ISequence tempSeqRef17 = tempSeq18;
 										Melnoro.Sequence.SequenceEnded tempDel17 = (Melnoro.Sequence.SequenceEnded) point_1390065a_089e_40f5_8d65_e141cefa7478_After;
 										// Play receives a completion delegate, so whatever follows
@@ -107,15 +107,15 @@ namespace Melnoro.Script.Generated {
 														bool tempBool127 = true;
 														this.localVar_InsetZoomedIn = tempBool127;
 														// The hint book updates are nested under this
-														// fallback level only. If kr, PuzzleSolved, ZoomIn
+														// fallback level only. If sceneVar_General_ReturnToMainCamera, PuzzleSolved, ZoomIn
 														// or LidOpen plays, the pages are not changed by
 														// this method.
-														global::Sequence tempSeq27 = this.oa;
+														global::Sequence tempSeq27 = this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision;
 														bool tempBool129 = (tempSeq27 != null);
 														if (tempBool129) {
-															global::Sequence tempSeq28 = this.oa;
+															global::Sequence tempSeq28 = this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision;
 															global::Melnoro.Sequence.ISequence tempSeqRef22 = tempSeq28;
-															// oa plays with no completion callback, so the hint
+															// sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision plays with no completion callback, so the hint
 															// book sequences below start straight away rather
 															// than after it.
 															tempSeqRef22.Play(null);
@@ -283,8 +283,8 @@ namespace Melnoro.Script.Generated {
 															}
 														}
 														else {
-															// When oa is null, the same page 02/07/08 updates
-															// run anyway, so oa being absent never blocks the
+															// When sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision is null, the same page 02/07/08 updates
+															// run anyway, so sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision being absent never blocks the
 															// hint book changes.
 															UnityEngine.Debug.Log("Play Sequence: null sequence");
 															global::Sequence tempSeq51 = this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus;
@@ -450,10 +450,10 @@ namespace Melnoro.Script.Generated {
 														// final solved sequence exists.
 														bool tempBool128 = true;
 														this.localVar_InsetZoomedIn = tempBool128;
-														global::Sequence tempSeq73 = this.oa;
+														global::Sequence tempSeq73 = this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision;
 														bool tempBool168 = (tempSeq73 != null);
 														if (tempBool168) {
-															global::Sequence tempSeq74 = this.oa;
+															global::Sequence tempSeq74 = this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision;
 															global::Melnoro.Sequence.ISequence tempSeqRef45 = tempSeq74;
 															tempSeqRef45.Play(null);
 															global::Sequence tempSeq75 = this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus;
@@ -768,7 +768,7 @@ namespace Melnoro.Script.Generated {
 												}
 												// This entry point runs after the LidOpen fallback
 												// level, whether LidOpen played or everything after
-												// it was null. It is reached only when kr,
+												// it was null. It is reached only when sceneVar_General_ReturnToMainCamera,
 												// PuzzleSolved and ZoomIn are all null.
 												inlinedDiagram.point_2ca4f80d_393e_490e_af1b_d8a6dc3e9204_In(sender, null);
 											}
@@ -858,14 +858,14 @@ namespace Melnoro.Script.Generated {
 		}
 
         /// <summary>
-        /// This plays ve with no completion callback. If ve is null, it only logs and nothing else
+        /// This plays sceneVar_LakeHouse_Basement_Take_YourBloodWillSaveHim_Figurine with no completion callback. If sceneVar_LakeHouse_Basement_Take_YourBloodWillSaveHim_Figurine is null, it only logs and nothing else
         /// happens.
         /// </summary>
         public void point_de291410_fc2b_496c_af8d_2521bad7216d_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
-			global::Sequence tempSeq = this.ve;
+			global::Sequence tempSeq = this.sceneVar_LakeHouse_Basement_Take_YourBloodWillSaveHim_Figurine;
 			bool tempBool = (tempSeq != null);
 			if (tempBool) {
-				global::Sequence tempSeq2 = this.ve;
+				global::Sequence tempSeq2 = this.sceneVar_LakeHouse_Basement_Take_YourBloodWillSaveHim_Figurine;
 				global::Melnoro.Sequence.ISequence tempSeqRef = tempSeq2;
 				tempSeqRef.Play(null);
 			}
@@ -879,17 +879,17 @@ namespace Melnoro.Script.Generated {
 		}
 
         /// <summary>
-        /// The look reaction depends on the current player. Cordelia gets jy, and otherwise the
+        /// The look reaction depends on the current player. Cordelia gets sceneVar_LakeHouse_Basement_TalkCordelia_OtherTraps_Look, and otherwise the
         /// Erica JanelleTrap look sequence plays. Either one is skipped with a log message if it is
         /// null.
         /// </summary>
         public void point_c31575f9_1ed6_4918_bb93_06ab584269ee_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
 			bool tempBool = this._GlobalVariables_.Global_PlayerIsCordelia;
 			if (tempBool) {
-				global::Sequence tempSeq = this.jy;
+				global::Sequence tempSeq = this.sceneVar_LakeHouse_Basement_TalkCordelia_OtherTraps_Look;
 				bool tempBool2 = (tempSeq != null);
 				if (tempBool2) {
-					global::Sequence tempSeq2 = this.jy;
+					global::Sequence tempSeq2 = this.sceneVar_LakeHouse_Basement_TalkCordelia_OtherTraps_Look;
 					global::Melnoro.Sequence.ISequence tempSeqRef = tempSeq2;
 					tempSeqRef.Play(null);
 				}

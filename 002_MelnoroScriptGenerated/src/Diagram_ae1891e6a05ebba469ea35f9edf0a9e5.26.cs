@@ -12,32 +12,32 @@ namespace Melnoro.Script.Generated
 
         /// <summary>
         /// This is the input handler for table button 5. Its body appears three times: here
-        /// directly, here after a missing tr, and in 7e8c363b after tr. All three must change
+        /// directly, here after a missing sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand, and in 7e8c363b after sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand. All three must change
         /// together.
         /// </summary>
         public void point_d5a29600_1028_4300_adf2_6367cb09463f_In([In] object sender, [In] global::System.EventArgs args)
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 _self_ = this;
-            // Cordelia cannot operate the buttons. She gets a different reaction: uw plays, then
-            // vb plays after it. If uw is missing, vb plays at once.
+            // Cordelia cannot operate the buttons. She gets a different reaction: sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look plays, then
+            // sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines plays after it. If sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look is missing, sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines plays at once.
             if (_GlobalVariables_.Global_PlayerIsCordelia)
             {
-                // vb is chained through uw's completion, so it plays only after uw ends. The null
-                // branch plays vb directly so the reaction is not skipped.
-                if ((object)uw != null)
-                    ((Melnoro.Sequence.ISequence)uw).Play(point_149a45cc_6f8e_43d6_8b47_9459adb2498c_After);
+                // sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines is chained through sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look's completion, so it plays only after sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look ends. The null
+                // branch plays sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines directly so the reaction is not skipped.
+                if ((object)sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look != null)
+                    ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look).Play(point_149a45cc_6f8e_43d6_8b47_9459adb2498c_After);
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if ((object)vb != null)
-                        ((Melnoro.Sequence.ISequence)vb).Play(null);
+                    if ((object)sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null)
+                        ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines).Play(null);
                     else
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
             }
             else
             {
-                // If buttons cannot be pushed yet, the tr sequence plays first and the press is
+                // If buttons cannot be pushed yet, the sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand sequence plays first and the press is
                 // handled by its completion. Once localVar_CanPushButtons is true, presses take
                 // effect immediately.
                 if (localVar_CanPushButtons)
@@ -49,18 +49,18 @@ namespace Melnoro.Script.Generated
                     {
                         localVar_Button5Pressed = false;
                         // EventArg8 is a shared slot that names the mesh for the sequence about to
-                        // play. It must be written just before tp or tq starts, because other
+                        // play. It must be written just before sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off or sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On starts, because other
                         // buttons overwrite it.
                         _GlobalVariables_.EventArg8 = "digital_button05_mesh";
-                        if ((object)tp != null)
-                            ((Melnoro.Sequence.ISequence)tp).Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
+                        if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
+                            ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
                         else
                         {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
-                            // The tp sequence is missing, so the work its completion handler would
+                            // The sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off sequence is missing, so the work its completion handler would
                             // do runs here inline. That is the 4aa16a75 handler followed by the
                             // win check. Removing this inline copy would leave the puzzle
-                            // unsolvable whenever tp is unassigned.
+                            // unsolvable whenever sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off is unassigned.
                             _self_.point_4aa16a75_8945_4f5c_83cd_bab347a943a0_In(sender,  null);
                             if (localVar_Button7Pressed)
                             {
@@ -78,16 +78,16 @@ namespace Melnoro.Script.Generated
                                             // check.
                                             if ((((((!localVar_Button10Pressed && !localVar_Button2Pressed) && !localVar_Button6Pressed) && !localVar_Button9Pressed) && !localVar_Button5Pressed) && !localVar_Button4Pressed))
                                             {
-                                                // When tt exists, only the table-is-map reset and
+                                                // When sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff exists, only the table-is-map reset and
                                                 // the memory steps run here. The teleport, dialogue
                                                 // and hint-book steps are not started in this
-                                                // branch; they happen only when tt is missing.
-                                                if ((object)tt != null)
+                                                // branch; they happen only when sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff is missing.
+                                                if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
                                                 {
-                                                    ((Melnoro.Sequence.ISequence)tt).Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
-                                                    // The flag is cleared right after tt starts, not
+                                                    ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
+                                                    // The flag is cleared right after sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff starts, not
                                                     // when it ends. Code that reads localVar_TableIsMap
-                                                    // during tt already sees false.
+                                                    // during sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff already sees false.
                                                     localVar_TableIsMap = false;
                                                     _self_.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender,  null);
                                                     // When the disable sequence exists, the memory flags
@@ -110,7 +110,7 @@ namespace Melnoro.Script.Generated
                                                 }
                                                 else
                                                 {
-                                                    // tt is missing, so everything runs at once in this
+                                                    // sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff is missing, so everything runs at once in this
                                                     // order: map flag cleared, 98cd87ae, map-disable or
                                                     // memory reset, and then the teleport, dialogue and
                                                     // hint chain.
@@ -218,14 +218,14 @@ namespace Melnoro.Script.Generated
                     }
                     else
                     {
-                        // Pressing down only records the state and plays tq. No win check runs,
+                        // Pressing down only records the state and plays sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On. No win check runs,
                         // because with button 5 down the required combination cannot hold.
                         localVar_Button5Pressed = true;
-                        // The mesh name is set before tq so the sequence reads button 5's mesh and
+                        // The mesh name is set before sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On so the sequence reads button 5's mesh and
                         // not one left by another button.
                         _GlobalVariables_.EventArg8 = "digital_button05_mesh";
-                        if ((object)tq != null)
-                            ((Melnoro.Sequence.ISequence)tq).Play(null);
+                        if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
+                            ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(null);
                         else
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                     }
@@ -233,12 +233,12 @@ namespace Melnoro.Script.Generated
                 else
                 {
                     // The press is deferred: 7e8c363b enables buttons and then applies this same
-                    // button-5 toggle once tr ends. The player's press is not lost, only delayed.
-                    if ((object)tr != null)
-                        ((Melnoro.Sequence.ISequence)tr).Play(point_7e8c363b_58a7_4253_9094_685441c8d425_After);
+                    // button-5 toggle once sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand ends. The player's press is not lost, only delayed.
+                    if ((object)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand != null)
+                        ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand).Play(point_7e8c363b_58a7_4253_9094_685441c8d425_After);
                     else
                     {
-                        // tr is missing, so buttons are enabled and the toggle runs at once. This
+                        // sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand is missing, so buttons are enabled and the toggle runs at once. This
                         // mirrors 7e8c363b line for line.
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         localVar_CanPushButtons = true;
@@ -246,8 +246,8 @@ namespace Melnoro.Script.Generated
                         {
                             localVar_Button5Pressed = false;
                             _GlobalVariables_.EventArg8 = "digital_button05_mesh";
-                            if ((object)tp != null)
-                                ((Melnoro.Sequence.ISequence)tp).Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
+                            if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
+                                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
                             else
                             {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -267,9 +267,9 @@ namespace Melnoro.Script.Generated
                                                 // had already played.
                                                 if ((((((!localVar_Button10Pressed && !localVar_Button2Pressed) && !localVar_Button6Pressed) && !localVar_Button9Pressed) && !localVar_Button5Pressed) && !localVar_Button4Pressed))
                                                 {
-                                                    if ((object)tt != null)
+                                                    if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
                                                     {
-                                                        ((Melnoro.Sequence.ISequence)tt).Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
+                                                        ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
                                                         localVar_TableIsMap = false;
                                                         _self_.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender,  null);
                                                         if ((object)sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
@@ -286,7 +286,7 @@ namespace Melnoro.Script.Generated
                                                     }
                                                     else
                                                     {
-                                                        // This is the same tt-null chain as in the first
+                                                        // This is the same sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff-null chain as in the first
                                                         // press path. The map flag, the disable step, the
                                                         // teleport and the hint updates all fire in one call
                                                         // with no waiting between them.
@@ -388,11 +388,11 @@ namespace Melnoro.Script.Generated
                         else
                         {
                             // This is the same press-down step as in the first press path. The
-                            // flag is set before the mesh name and before tq plays.
+                            // flag is set before the mesh name and before sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On plays.
                             localVar_Button5Pressed = true;
                             _GlobalVariables_.EventArg8 = "digital_button05_mesh";
-                            if ((object)tq != null)
-                                ((Melnoro.Sequence.ISequence)tq).Play(null);
+                            if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
+                                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(null);
                             else
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                         }
@@ -402,33 +402,33 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// This is the completion of uw for Cordelia's reaction. It plays vb with no follow-up
+        /// This is the completion of sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look for Cordelia's reaction. It plays sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines with no follow-up
         /// handler.
         /// </summary>
         public void point_149a45cc_6f8e_43d6_8b47_9459adb2498c_After([In] object sender, [In] global::System.EventArgs args)
         {
-            if ((object)vb != null)
-                ((Melnoro.Sequence.ISequence)vb).Play(null);
+            if ((object)sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null)
+                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines).Play(null);
             else
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
         }
 
         /// <summary>
-        /// This is the completion of tr. It enables buttons and applies the deferred button-5
+        /// This is the completion of sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand. It enables buttons and applies the deferred button-5
         /// press. Its body must stay equal to the inline press logic in the input handler.
         /// </summary>
         public void point_7e8c363b_58a7_4253_9094_685441c8d425_After([In] object sender, [In] global::System.EventArgs args)
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 _self_ = this;
-            // Setting this first means later presses skip tr and toggle directly. Without it,
-            // every press would replay tr.
+            // Setting this first means later presses skip sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand and toggle directly. Without it,
+            // every press would replay sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand.
             localVar_CanPushButtons = true;
             if (localVar_Button5Pressed)
             {
                 localVar_Button5Pressed = false;
                 _GlobalVariables_.EventArg8 = "digital_button05_mesh";
-                if ((object)tp != null)
-                    ((Melnoro.Sequence.ISequence)tp).Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
+                if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
+                    ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -442,14 +442,14 @@ namespace Melnoro.Script.Generated
                                 if (localVar_Button8Pressed)
                                 {
                                     // This is the winning test a third time, for presses that
-                                    // arrive after the tr sequence finishes. Any change to the
+                                    // arrive after the sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand sequence finishes. Any change to the
                                     // required set must be made here, in the direct press path and
-                                    // in the tr-null path.
+                                    // in the sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand-null path.
                                     if ((((((!localVar_Button10Pressed && !localVar_Button2Pressed) && !localVar_Button6Pressed) && !localVar_Button9Pressed) && !localVar_Button5Pressed) && !localVar_Button4Pressed))
                                     {
-                                        if ((object)tt != null)
+                                        if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
                                         {
-                                            ((Melnoro.Sequence.ISequence)tt).Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
+                                            ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
                                             localVar_TableIsMap = false;
                                             _self_.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender,  null);
                                             if ((object)sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
@@ -466,7 +466,7 @@ namespace Melnoro.Script.Generated
                                         }
                                         else
                                         {
-                                            // This is the same tt-null chain for the post-tr path.
+                                            // This is the same sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff-null chain for the post-sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand path.
                                             // The order is: flag, 98cd87ae, disable or memory
                                             // reset, teleport, dialogue, then hint pages.
                                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -565,12 +565,12 @@ namespace Melnoro.Script.Generated
             }
             else
             {
-                // This is the deferred press-down. It runs the same flag, mesh name and tq steps
+                // This is the deferred press-down. It runs the same flag, mesh name and sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On steps
                 // as the direct path.
                 localVar_Button5Pressed = true;
                 _GlobalVariables_.EventArg8 = "digital_button05_mesh";
-                if ((object)tq != null)
-                    ((Melnoro.Sequence.ISequence)tq).Play(null);
+                if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
+                    ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(null);
                 else
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
             }

@@ -35,9 +35,9 @@ namespace Melnoro.Script.Generated
 								// sequence is null does the code log it and try the next one
 								// inline. A missing asset therefore skips ahead rather than
 								// stopping the solve.
-								if ((kr != null))
+								if ((sceneVar_General_ReturnToMainCamera != null))
 								{
-									kr.Play(point_1390065a_089e_40f5_8d65_e141cefa7478_After);
+									sceneVar_General_ReturnToMainCamera.Play(point_1390065a_089e_40f5_8d65_e141cefa7478_After);
 								}
 								else
 								{
@@ -75,15 +75,15 @@ namespace Melnoro.Script.Generated
 													// can then treat the puzzle view as open even when
 													// the zoom sequence was skipped.
 													localVar_InsetZoomedIn = true;
-													// The oa, RemovePage 02 and RemovePage 07 checks are
+													// The sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision, RemovePage 02 and RemovePage 07 checks are
 													// fully unrolled into every null and non-null
 													// combination. Each step is attempted independently:
 													// a missing one is logged and the rest still run.
 													// Any change to one branch must be copied into all
 													// eight leaves.
-													if ((oa != null))
+													if ((sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision != null))
 													{
-														oa.Play(null);
+														sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision.Play(null);
 														if ((sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus != null))
 														{
 															sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play(null);
@@ -242,14 +242,14 @@ namespace Melnoro.Script.Generated
 												else
 												{
 													// This path runs only when every solve sequence from
-													// kr through the Solved talk is null. It still
-													// performs the zoom flag, oa and hint book updates,
+													// sceneVar_General_ReturnToMainCamera through the Solved talk is null. It still
+													// performs the zoom flag, sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision and hint book updates,
 													// so the puzzle state advances without any cutscene.
 													UnityEngine.Debug.Log("Play Sequence: null sequence");
 													localVar_InsetZoomedIn = true;
-													if ((oa != null))
+													if ((sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision != null))
 													{
-														oa.Play(null);
+														sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision.Play(null);
 														if ((sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus != null))
 														{
 															sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play(null);
@@ -533,18 +533,18 @@ namespace Melnoro.Script.Generated
 		
 		public void point_b82685e8_6834_4767_bc15_ce7bb6e47bc0_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] EventArgs args)
 		{
-			// vg plays once on either path. If vf exists, vg plays from vf's completion callback.
-			// If vf is missing, vg plays immediately.
-			if ((vf != null))
+			// sceneVar_LakeHouse_Basement_HideCordyProjectionInt plays once on either path. If sceneVar_LakeHouse_Basement_HideCordyPostcogInt exists, sceneVar_LakeHouse_Basement_HideCordyProjectionInt plays from sceneVar_LakeHouse_Basement_HideCordyPostcogInt's completion callback.
+			// If sceneVar_LakeHouse_Basement_HideCordyPostcogInt is missing, sceneVar_LakeHouse_Basement_HideCordyProjectionInt plays immediately.
+			if ((sceneVar_LakeHouse_Basement_HideCordyPostcogInt != null))
 			{
-				vf.Play(point_b82685e8_6834_4767_bc15_ce7bb6e47bc0_After);
+				sceneVar_LakeHouse_Basement_HideCordyPostcogInt.Play(point_b82685e8_6834_4767_bc15_ce7bb6e47bc0_After);
 			}
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
-				if ((vg != null))
+				if ((sceneVar_LakeHouse_Basement_HideCordyProjectionInt != null))
 				{
-					vg.Play(null);
+					sceneVar_LakeHouse_Basement_HideCordyProjectionInt.Play(null);
 				}
 				else
 				{
@@ -554,13 +554,13 @@ namespace Melnoro.Script.Generated
 		}
 		
 		/// <summary>
-		/// This is the completion callback for vf. If vg is null, it only logs.
+		/// This is the completion callback for sceneVar_LakeHouse_Basement_HideCordyPostcogInt. If sceneVar_LakeHouse_Basement_HideCordyProjectionInt is null, it only logs.
 		/// </summary>
 		public void point_b82685e8_6834_4767_bc15_ce7bb6e47bc0_After([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] EventArgs args)
 		{
-			if ((vg != null))
+			if ((sceneVar_LakeHouse_Basement_HideCordyProjectionInt != null))
 			{
-				vg.Play(null);
+				sceneVar_LakeHouse_Basement_HideCordyProjectionInt.Play(null);
 			}
 			else
 			{

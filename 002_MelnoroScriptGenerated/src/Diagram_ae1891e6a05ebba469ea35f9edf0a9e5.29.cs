@@ -9,14 +9,14 @@ namespace Melnoro.Script.Generated
 	public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : Context
 	{
 		/// <summary>
-		/// Pushes lm into the inflow pin first, then fires the two downstream points in order,
+		/// Pushes sceneVar_Slider1 into the inflow pin first, then fires the two downstream points in order,
 		/// passing the flow as sender.
 		/// </summary>
 		public void point_0570d428_1e7d_47c9_b053_a193db1c0fb2_In([In] object sender, [In] EventArgs args)
 		{
 			var context = this;
 			// [32589de52f55] Inflow Pin Reader
-			flow_0570d428_1e7d_47c9_b053_a193db1c0fb2_.In(lm);
+			flow_0570d428_1e7d_47c9_b053_a193db1c0fb2_.In(sceneVar_Slider1);
 			// The flow object, not the original sender, is passed as sender so the downstream
 			// points read from it.
 			context.point_95ad6e87_0b12_4422_b407_7821d2c41b61_In(flow_0570d428_1e7d_47c9_b053_a193db1c0fb2_, null);
@@ -30,7 +30,7 @@ namespace Melnoro.Script.Generated
 		}
 
 		/// <summary>
-		/// Table button 6 handler. Cordelia only sees the ux and then vc sequences and cannot
+		/// Table button 6 handler. Cordelia only sees the sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look and then sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines sequences and cannot
 		/// change any button state. Erica must first pass the localVar_CanPushButtons gate.
 		/// </summary>
 		public void point_4a480b10_15aa_4c57_8ebb_06e8f8f8b06c_In([In] object sender, [In] EventArgs args)
@@ -40,19 +40,19 @@ namespace Melnoro.Script.Generated
 			if (_GlobalVariables_.Global_PlayerIsCordelia)
 			{
 				// [856ad7e262e3] Play SequenceTemplate
-				if (ux != null)
+				if (sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look != null)
 				{
-					// When ux is non-null, vc plays from its After callback. Otherwise vc is tried
-					// directly, so both paths end up at vc.
-					ux.Play(point_1847718d_ef72_4393_9da7_d21866cd54d1_After);
+					// When sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look is non-null, sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines plays from its After callback. Otherwise sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines is tried
+					// directly, so both paths end up at sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.
+					sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look.Play(point_1847718d_ef72_4393_9da7_d21866cd54d1_After);
 				}
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					// [b635b66dd0ac] Play SequenceTemplate
-					if (vc != null)
+					if (sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null)
 					{
-						vc.Play(null);
+						sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play(null);
 					}
 					else
 					{
@@ -75,11 +75,11 @@ namespace Melnoro.Script.Generated
 						// [513c30ffdac7] Set Value
 						_GlobalVariables_.EventArg8 = "digital_button06_mesh";
 						// [2e5448cc2e38] Play SequenceTemplate
-						if (tp != null)
+						if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
 						{
 							// Same toggle logic as in point_257f6e93..._After, inlined because
 							// localVar_CanPushButtons is already true.
-							tp.Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
+							sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
 						}
 						else
 						{
@@ -101,9 +101,9 @@ namespace Melnoro.Script.Generated
 											if (!localVar_Button10Pressed && !localVar_Button2Pressed && !localVar_Button6Pressed && !localVar_Button9Pressed && !localVar_Button5Pressed && !localVar_Button4Pressed)
 											{
 												// [92edb8aae0be] Play SequenceTemplate
-												if (tt != null)
+												if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
 												{
-													tt.Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
+													sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
 													// [ef92001792fc] Set Value
 													localVar_TableIsMap = false;
 													context.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
@@ -230,9 +230,9 @@ namespace Melnoro.Script.Generated
 						// [513c30ffdac7] Set Value
 						_GlobalVariables_.EventArg8 = "digital_button06_mesh";
 						// [4da1bc7ac457] Play SequenceTemplate
-						if (tq != null)
+						if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
 						{
-							tq.Play(null);
+							sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
 						}
 						else
 						{
@@ -243,12 +243,12 @@ namespace Melnoro.Script.Generated
 				else
 				{
 					// [ed229a437267] Play SequenceTemplate
-					if (ts != null)
+					if (sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand != null)
 					{
-						// On the first press, ts plays and its callback sets
-						// localVar_CanPushButtons and handles the press. If ts is null, the same
+						// On the first press, sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand plays and its callback sets
+						// localVar_CanPushButtons and handles the press. If sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand is null, the same
 						// steps run inline below.
-						ts.Play(point_257f6e93_8ab0_4bb1_a501_ac6e66e8525f_After);
+						sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand.Play(point_257f6e93_8ab0_4bb1_a501_ac6e66e8525f_After);
 					}
 					else
 					{
@@ -263,9 +263,9 @@ namespace Melnoro.Script.Generated
 							// [513c30ffdac7] Set Value
 							_GlobalVariables_.EventArg8 = "digital_button06_mesh";
 							// [2e5448cc2e38] Play SequenceTemplate
-							if (tp != null)
+							if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
 							{
-								tp.Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
+								sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
 							}
 							else
 							{
@@ -287,9 +287,9 @@ namespace Melnoro.Script.Generated
 												if (!localVar_Button10Pressed && !localVar_Button2Pressed && !localVar_Button6Pressed && !localVar_Button9Pressed && !localVar_Button5Pressed && !localVar_Button4Pressed)
 												{
 													// [92edb8aae0be] Play SequenceTemplate
-													if (tt != null)
+													if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
 													{
-														tt.Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
+														sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
 														// [ef92001792fc] Set Value
 														localVar_TableIsMap = false;
 														context.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
@@ -416,9 +416,9 @@ namespace Melnoro.Script.Generated
 							// [513c30ffdac7] Set Value
 							_GlobalVariables_.EventArg8 = "digital_button06_mesh";
 							// [4da1bc7ac457] Play SequenceTemplate
-							if (tq != null)
+							if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
 							{
-								tq.Play(null);
+								sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
 							}
 							else
 							{
@@ -431,14 +431,14 @@ namespace Melnoro.Script.Generated
 		}
 
 		/// <summary>
-		/// Follow-up for the Cordelia branch of the button handler, played after ux ends.
+		/// Follow-up for the Cordelia branch of the button handler, played after sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look ends.
 		/// </summary>
 		public void point_1847718d_ef72_4393_9da7_d21866cd54d1_After([In] object sender, [In] EventArgs args)
 		{
 			// [b635b66dd0ac] Play SequenceTemplate
-			if (vc != null)
+			if (sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null)
 			{
-				vc.Play(null);
+				sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play(null);
 			}
 			else
 			{
@@ -447,9 +447,9 @@ namespace Melnoro.Script.Generated
 		}
 
 		/// <summary>
-		/// Runs after the ts sequence finishes, or inline from the Erica branch of the button 6
-		/// handler when ts is null. It sets localVar_CanPushButtons first, so later presses take
-		/// the direct path and skip ts.
+		/// Runs after the sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand sequence finishes, or inline from the Erica branch of the button 6
+		/// handler when sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand is null. It sets localVar_CanPushButtons first, so later presses take
+		/// the direct path and skip sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand.
 		/// </summary>
 		public void point_257f6e93_8ab0_4bb1_a501_ac6e66e8525f_After([In] object sender, [In] EventArgs args)
 		{
@@ -464,12 +464,12 @@ namespace Melnoro.Script.Generated
 				// [513c30ffdac7] Set Value
 				_GlobalVariables_.EventArg8 = "digital_button06_mesh";
 				// [2e5448cc2e38] Play SequenceTemplate
-				if (tp != null)
+				if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
 				{
-					// When tp exists, the rest of the release path moves into the tp callback. The
-					// solution check below runs here only when tp is null, so the chain does not
+					// When sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off exists, the rest of the release path moves into the sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off callback. The
+					// solution check below runs here only when sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off is null, so the chain does not
 					// stall.
-					tp.Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
+					sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
 				}
 				else
 				{
@@ -493,12 +493,12 @@ namespace Melnoro.Script.Generated
 									if (!localVar_Button10Pressed && !localVar_Button2Pressed && !localVar_Button6Pressed && !localVar_Button9Pressed && !localVar_Button5Pressed && !localVar_Button4Pressed)
 									{
 										// [92edb8aae0be] Play SequenceTemplate
-										if (tt != null)
+										if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
 										{
-											// The tt callback is passed, but the steps below do
+											// The sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff callback is passed, but the steps below do
 											// not wait for it. They run in the same call, right
-											// after tt starts.
-											tt.Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
+											// after sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff starts.
+											sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
 											// [ef92001792fc] Set Value
 											localVar_TableIsMap = false;
 											context.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
@@ -522,8 +522,8 @@ namespace Melnoro.Script.Generated
 										}
 										else
 										{
-											// With tt missing, this branch also tries the quad-cog
-											// teleport and the hint pages. The tt branch above
+											// With sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff missing, this branch also tries the quad-cog
+											// teleport and the hint pages. The sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff branch above
 											// does not do so here.
 											UnityEngine.Debug.Log("Play Sequence: null sequence");
 											// [ef92001792fc] Set Value
@@ -643,9 +643,9 @@ namespace Melnoro.Script.Generated
 				// [513c30ffdac7] Set Value
 				_GlobalVariables_.EventArg8 = "digital_button06_mesh";
 				// [4da1bc7ac457] Play SequenceTemplate
-				if (tq != null)
+				if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
 				{
-					tq.Play(null);
+					sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
 				}
 				else
 				{
@@ -655,7 +655,7 @@ namespace Melnoro.Script.Generated
 		}
 
 		/// <summary>
-		/// Sarcophagus look. Cordelia plays jz and Erica plays her own look line. A null sequence
+		/// Sarcophagus look. Cordelia plays sceneVar_LakeHouse_Basement_TalkCordelia_OtherTraps_Look and Erica plays her own look line. A null sequence
 		/// only logs.
 		/// </summary>
 		public void point_85e7376a_af09_4a44_8224_886d80ab8696_In([In] object sender, [In] EventArgs args)
@@ -664,9 +664,9 @@ namespace Melnoro.Script.Generated
 			if (_GlobalVariables_.Global_PlayerIsCordelia)
 			{
 				// [52521a5485a0] Play SequenceTemplate
-				if (jz != null)
+				if (sceneVar_LakeHouse_Basement_TalkCordelia_OtherTraps_Look != null)
 				{
-					jz.Play(null);
+					sceneVar_LakeHouse_Basement_TalkCordelia_OtherTraps_Look.Play(null);
 				}
 				else
 				{
@@ -762,8 +762,8 @@ namespace Melnoro.Script.Generated
 		}
 
 		/// <summary>
-		/// Erica only. Plays kn, then reaches point_0570d428 either from the kn callback or
-		/// directly when kn is null.
+		/// Erica only. Plays sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_PostCog, then reaches point_0570d428 either from the sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_PostCog callback or
+		/// directly when sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_PostCog is null.
 		/// </summary>
 		public void point_acb3697e_a694_4953_918c_d565679a4af2_In([In] object sender, [In] EventArgs args)
 		{
@@ -772,9 +772,9 @@ namespace Melnoro.Script.Generated
 			if (!_GlobalVariables_.Global_PlayerIsCordelia)
 			{
 				// [ff35c790e893] Play SequenceTemplate
-				if (kn != null)
+				if (sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_PostCog != null)
 				{
-					kn.Play(point_9adab5b2_035c_4ba6_aa79_1f5ba309eb66_After);
+					sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_PostCog.Play(point_9adab5b2_035c_4ba6_aa79_1f5ba309eb66_After);
 				}
 				else
 				{
@@ -785,7 +785,7 @@ namespace Melnoro.Script.Generated
 		}
 
 		/// <summary>
-		/// Callback after kn finishes. It continues the same chain as the null-kn path.
+		/// Callback after sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_PostCog finishes. It continues the same chain as the null-sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_PostCog path.
 		/// </summary>
 		public void point_9adab5b2_035c_4ba6_aa79_1f5ba309eb66_After([In] object sender, [In] EventArgs args)
 		{

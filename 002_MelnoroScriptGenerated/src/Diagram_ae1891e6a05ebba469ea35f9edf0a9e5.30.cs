@@ -113,21 +113,21 @@ namespace Melnoro.Script.Generated
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 context = this;
 
-            // When playing as Cordelia, button state is never touched. The ux sequence is
-            // preferred, and vc is a fallback played without a callback.
+            // When playing as Cordelia, button state is never touched. The sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look sequence is
+            // preferred, and sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines is a fallback played without a callback.
             if(_GlobalVariables_.Global_PlayerIsCordelia)
             {
-                if(ux != null)
+                if(sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look != null)
                 {
-                    ux.Play(point_1847718d_ef72_4393_9da7_d21866cd54d1_After);
+                    sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look.Play(point_1847718d_ef72_4393_9da7_d21866cd54d1_After);
                 }
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-                    if(vc != null)
+                    if(sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null)
                     {
-                        vc.Play(null);
+                        sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play(null);
                     }
                     else
                     {
@@ -140,14 +140,14 @@ namespace Melnoro.Script.Generated
             }
             else
             {
-                // When buttons cannot be pushed yet, the ts sequence plays first. Its After
+                // When buttons cannot be pushed yet, the sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand sequence plays first. Its After
                 // callback, point_3b224e3b…, then runs the same toggle logic, so the button state
-                // only changes once ts has finished.
+                // only changes once sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand has finished.
                 if(localVar_CanPushButtons)
                 {
                     localVar_CanPushButtons = true;
-                    // Button 10 is a toggle. If it was down, it is released, the tp sequence plays
-                    // and the combination is evaluated. If it was up, it is marked pressed and tq
+                    // Button 10 is a toggle. If it was down, it is released, the sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off sequence plays
+                    // and the combination is evaluated. If it was up, it is marked pressed and sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On
                     // plays with no follow-up.
                     if(localVar_Button10Pressed)
                     {
@@ -155,17 +155,17 @@ namespace Melnoro.Script.Generated
                         // EventArg8 names the mesh the following sequence acts on. It must be set
                         // before Play because the sequence reads it from the shared globals.
                         _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                        if(tp != null)
+                        if(sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
                         {
-                            // The combination check lives in tp's completion callback. The inline
-                            // copy below runs only when tp is missing, so the check always happens
+                            // The combination check lives in sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off's completion callback. The inline
+                            // copy below runs only when sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off is missing, so the check always happens
                             // exactly once.
-                            tp.Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
                         }
                         else
                         {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
-                            // Runs before the combination test on the missing-tp path, whether or
+                            // Runs before the combination test on the missing-sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off path, whether or
                             // not the puzzle is solved.
                             context.point_4aa16a75_8945_4f5c_83cd_bab347a943a0_In(sender, null);
                             // The solution is exactly buttons 7, 1, 3 and 8 pressed, with 10, 2,
@@ -184,14 +184,14 @@ namespace Melnoro.Script.Generated
                                             // a correct set of other buttons complete the puzzle.
                                             if(!(localVar_Button10Pressed || localVar_Button2Pressed || localVar_Button6Pressed || localVar_Button9Pressed || localVar_Button5Pressed || localVar_Button4Pressed))
                                             {
-                                                if(tt != null)
+                                                if(sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
                                                 {
-                                                    // With tt present, its callback receives control.
+                                                    // With sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff present, its callback receives control.
                                                     // localVar_TableIsMap is still cleared immediately
-                                                    // and not after tt ends, so table interactions
+                                                    // and not after sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff ends, so table interactions
                                                     // during the cutscene already see the table as no
                                                     // longer a map.
-                                                    tt.Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
+                                                    sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
                                                     localVar_TableIsMap = false;
                                                     // Called right after TableIsMap is cleared, so that
                                                     // call observes the new value.
@@ -219,10 +219,10 @@ namespace Melnoro.Script.Generated
                                                 }
                                                 else
                                                 {
-                                                    // tt is missing. Besides the shared map-clearing
+                                                    // sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff is missing. Besides the shared map-clearing
                                                     // steps, this branch also starts the cog teleport
                                                     // and the solved dialogue itself, which the
-                                                    // tt-present branch does not do here.
+                                                    // sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff-present branch does not do here.
                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                     localVar_TableIsMap = false;
                                                     context.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
@@ -355,9 +355,9 @@ namespace Melnoro.Script.Generated
                         // 10.
                         localVar_Button10Pressed = true;
                         _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                        if(tq != null)
+                        if(sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                         {
-                            tq.Play(null);
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                         }
                         else
                         {
@@ -371,12 +371,12 @@ namespace Melnoro.Script.Generated
                 }
                 else
                 {
-                    // Buttons are locked. ts plays first and unlocks them in its callback. The
+                    // Buttons are locked. sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand plays first and unlocks them in its callback. The
                     // inline block below is the same as point_3b224e3b…_After and covers a missing
-                    // ts. Keep both copies in step.
-                    if(ts != null)
+                    // sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand. Keep both copies in step.
+                    if(sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand != null)
                     {
-                        ts.Play(point_3b224e3b_c874_4af5_9c82_55f2d2e6e76b_After);
+                        sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand.Play(point_3b224e3b_c874_4af5_9c82_55f2d2e6e76b_After);
                     }
                     else
                     {
@@ -388,9 +388,9 @@ namespace Melnoro.Script.Generated
                         {
                             localVar_Button10Pressed = false;
                             _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                            if(tp != null)
+                            if(sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
                             {
-                                tp.Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
+                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
                             }
                             else
                             {
@@ -406,9 +406,9 @@ namespace Melnoro.Script.Generated
                                             {
                                                 if(!(localVar_Button10Pressed || localVar_Button2Pressed || localVar_Button6Pressed || localVar_Button9Pressed || localVar_Button5Pressed || localVar_Button4Pressed))
                                                 {
-                                                    if(tt != null)
+                                                    if(sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
                                                     {
-                                                        tt.Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
+                                                        sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
                                                         localVar_TableIsMap = false;
                                                         context.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                                         if(sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
@@ -542,9 +542,9 @@ namespace Melnoro.Script.Generated
                         {
                             localVar_Button10Pressed = true;
                             _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                            if(tq != null)
+                            if(sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                             {
-                                tq.Play(null);
+                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                             }
                             else
                             {
@@ -567,23 +567,23 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Completion callback of ts. It unlocks the buttons and then applies the button 10 toggle
-        /// and the combination check, exactly as the null-ts branch of point_a1d479b6…_In does.
+        /// Completion callback of sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand. It unlocks the buttons and then applies the button 10 toggle
+        /// and the combination check, exactly as the null-sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand branch of point_a1d479b6…_In does.
         /// </summary>
         public void point_3b224e3b_c874_4af5_9c82_55f2d2e6e76b_After(object sender, EventArgs args)
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 context = this;
 
-            // Must come first. Without it, every later button 10 event would keep taking the ts
+            // Must come first. Without it, every later button 10 event would keep taking the sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand
             // path.
             localVar_CanPushButtons = true;
             if(localVar_Button10Pressed)
             {
                 localVar_Button10Pressed = false;
                 _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                if(tp != null)
+                if(sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
                 {
-                    tp.Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
                 }
                 else
                 {
@@ -601,10 +601,10 @@ namespace Melnoro.Script.Generated
                                     // 8 pressed, and all others released.
                                     if(!(localVar_Button10Pressed || localVar_Button2Pressed || localVar_Button6Pressed || localVar_Button9Pressed || localVar_Button5Pressed || localVar_Button4Pressed))
                                     {
-                                        if(tt != null)
+                                        if(sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
                                         {
-                                            tt.Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
-                                            // Cleared whether or not tt exists, so the table stops
+                                            sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
+                                            // Cleared whether or not sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff exists, so the table stops
                                             // acting as a map even when the solved cutscene is
                                             // missing.
                                             localVar_TableIsMap = false;
@@ -626,7 +626,7 @@ namespace Melnoro.Script.Generated
                                         else
                                         {
                                             UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                            // Missing-tt fallback. It repeats the map-clearing
+                                            // Missing-sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff fallback. It repeats the map-clearing
                                             // steps, then starts the teleport, dialogue and hint
                                             // changes directly.
                                             localVar_TableIsMap = false;
@@ -749,9 +749,9 @@ namespace Melnoro.Script.Generated
             {
                 localVar_Button10Pressed = true;
                 _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                if(tq != null)
+                if(sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                 {
-                    tq.Play(null);
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                 }
                 else
                 {
@@ -847,7 +847,7 @@ namespace Melnoro.Script.Generated
 
         /// <summary>
         /// Does nothing at all when playing as Cordelia. For anyone else, point_0570d428 runs after
-        /// ko finishes, or immediately if ko is missing.
+        /// sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_PostCog finishes, or immediately if sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_PostCog is missing.
         /// </summary>
         public void point_5117efa9_8014_43b4_990b_97acb2cc4d01_In(object sender, EventArgs args)
         {
@@ -855,9 +855,9 @@ namespace Melnoro.Script.Generated
 
             if(!_GlobalVariables_.Global_PlayerIsCordelia)
             {
-                if(ko != null)
+                if(sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_PostCog != null)
                 {
-                    ko.Play(point_9979b953_226b_4f4d_927a_8d106b939ab4_After);
+                    sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_PostCog.Play(point_9979b953_226b_4f4d_927a_8d106b939ab4_After);
                 }
                 else
                 {
@@ -874,7 +874,7 @@ namespace Melnoro.Script.Generated
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 context = this;
 
-            // Completion callback of ko. It must call the same handler as the null-ko branch so
+            // Completion callback of sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_PostCog. It must call the same handler as the null-sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_PostCog branch so
             // both paths end in the same state.
             context.point_0570d428_1e7d_47c9_b053_a193db1c0fb2_In(sender, null);
         }

@@ -17,12 +17,12 @@ namespace Melnoro.Script.Generated
 			// The drop location comes from the shared event argument, so it must be read here,
 			// before anything else overwrites that global.
 			localVar_BarsAndMoon_Location = _GlobalVariables_.EventArg2;
-			if(ot is not null)
+			if(sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place is not null)
 			{
 				// The correctness check runs in the completion callback, so the slot is only
 				// marked correct after the placement sequence finishes. The audio starts at the
 				// same time as the sequence and does not wait for it.
-				ot.Play(point_5fd667f8_bc2d_4d13_a1b7_014823ea1218_After);
+				sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place.Play(point_5fd667f8_bc2d_4d13_a1b7_014823ea1218_After);
 				by.point_7cdaf795_64a6_4c33_ad59_720a7664c65c_In(sender, null);
 			}
 			else
@@ -83,16 +83,16 @@ namespace Melnoro.Script.Generated
 		}
 		
 		/// <summary>
-		/// On the Cordelia branch the look response plays sequence "ta"; otherwise the TalkErica
+		/// On the Cordelia branch the look response plays sequence "sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look"; otherwise the TalkErica
 		/// table-buttons line plays. Both are fire-and-forget with no continuation.
 		/// </summary>
 		public void point_52fb6b26_917f_4976_b073_008c19045883_In([System.Runtime.InteropServices.In]object sender, [System.Runtime.InteropServices.In]System.EventArgs args)
 		{
 			if(_GlobalVariables_.Global_PlayerIsCordelia)
 			{
-				if(ta is not null)
+				if(sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look is not null)
 				{
-					ta.Play(null);
+					sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look.Play(null);
 				}
 				else
 				{
@@ -284,9 +284,9 @@ namespace Melnoro.Script.Generated
 			var @as = this;
 			if(!_GlobalVariables_.Global_PlayerIsCordelia)
 			{
-				if(kp is not null)
+				if(sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_PostCog is not null)
 				{
-					kp.Play(point_41216b35_c31c_46aa_9b11_27c9bc5ae7bb_After);
+					sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_PostCog.Play(point_41216b35_c31c_46aa_9b11_27c9bc5ae7bb_After);
 				}
 				else
 				{
@@ -335,9 +335,9 @@ namespace Melnoro.Script.Generated
 			flow_2bac35dd_9316_4975_b633_21b40905c3ac_.In(_GlobalVariables_.BloodBuysHimTimeFigurine);
 			localVar_Fig3Down = true;
 			localVar_BloodBuysHimTime_Location = _GlobalVariables_.EventArg2;
-			if(ou is not null)
+			if(sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place is not null)
 			{
-				ou.Play(point_d5a5a7ab_cb6a_48fa_9e89_a16e803a902e_After);
+				sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place.Play(point_d5a5a7ab_cb6a_48fa_9e89_a16e803a902e_After);
 				by.point_a94024b2_4ee9_4e3f_8b19_dc9d295d0516_In(sender, null);
 			}
 			else
@@ -378,7 +378,7 @@ namespace Melnoro.Script.Generated
 		{
 			var @as = this;
 			_GlobalVariables_.EventArg1 = "GeoAnim_BloodBuysHimTime_Figurine";
-			// When localVar_L is false the drop is refused with sequence "ow", and no placement
+			// When localVar_L is false the drop is refused with sequence "sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit", and no placement
 			// state changes.
 			if(localVar_L)
 			{
@@ -386,9 +386,9 @@ namespace Melnoro.Script.Generated
 			}
 			else 
 			{
-				if(ow is not null)
+				if(sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit is not null)
 				{
-					ow.Play(null);
+					sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit.Play(null);
 				}
 				else
 				{
@@ -405,48 +405,48 @@ namespace Melnoro.Script.Generated
 		}
 		
 		/// <summary>
-		/// This starts a fixed chain that feeds ln, lo and lp into their flows in that order. Each
+		/// This starts a fixed chain that feeds sceneVar_Slider2, sceneVar_Slider3 and sceneVar_Slider4 into their flows in that order. Each
 		/// stage passes its flow as the sender of the next.
 		/// </summary>
 		public void point_4f18c941_2ff6_4f07_993b_0a438bd07f93_In([System.Runtime.InteropServices.In]object sender, [System.Runtime.InteropServices.In]System.EventArgs args)
 		{
 			var @as = this;
-			flow_4f18c941_2ff6_4f07_993b_0a438bd07f93_.In(ln);
+			flow_4f18c941_2ff6_4f07_993b_0a438bd07f93_.In(sceneVar_Slider2);
 			@as.point_2b2180d1_6134_4d52_9270_eb714b5c424f_In(flow_4f18c941_2ff6_4f07_993b_0a438bd07f93_, null);
 		}
 		
 		public void point_2b2180d1_6134_4d52_9270_eb714b5c424f_In([System.Runtime.InteropServices.In]object sender, [System.Runtime.InteropServices.In]System.EventArgs args)
 		{
 			var @as = this;
-			flow_2b2180d1_6134_4d52_9270_eb714b5c424f_.In(lo);
+			flow_2b2180d1_6134_4d52_9270_eb714b5c424f_.In(sceneVar_Slider3);
 			@as.point_57cda198_84e1_4829_b42e_05c7eaabb82f_In(flow_2b2180d1_6134_4d52_9270_eb714b5c424f_, null);
 		}
 		
 		/// <summary>
-		/// The "Disable" point is called before the ob/oc sequences start.
+		/// The "Disable" point is called before the sceneVar_LakeHouse_Basement_HideCordyPostcogInt/sceneVar_LakeHouse_Basement_HideCordyProjectionInt sequences start.
 		/// </summary>
 		public void point_57cda198_84e1_4829_b42e_05c7eaabb82f_In([System.Runtime.InteropServices.In]object sender, [System.Runtime.InteropServices.In]System.EventArgs args)
 		{
 			var @as = this;
-			flow_57cda198_84e1_4829_b42e_05c7eaabb82f_.In(lp);
+			flow_57cda198_84e1_4829_b42e_05c7eaabb82f_.In(sceneVar_Slider4);
 			@as.point_0626849a_a8ff_41b5_8857_ced4bb160380_In(flow_57cda198_84e1_4829_b42e_05c7eaabb82f_, null);
-			// Sequences ob and oc are chained so that oc starts only after ob completes. Either
+			// Sequences sceneVar_LakeHouse_Basement_HideCordyPostcogInt and sceneVar_LakeHouse_Basement_HideCordyProjectionInt are chained so that sceneVar_LakeHouse_Basement_HideCordyProjectionInt starts only after sceneVar_LakeHouse_Basement_HideCordyPostcogInt completes. Either
 			// one may be missing, and the chain skips ahead to the final point.
-			if(ob is not null)
+			if(sceneVar_LakeHouse_Basement_HideCordyPostcogInt is not null)
 			{
-				ob.Play(point_7ac87407_a93b_44e9_99f0_7f4ae4a53f23_After);
+				sceneVar_LakeHouse_Basement_HideCordyPostcogInt.Play(point_7ac87407_a93b_44e9_99f0_7f4ae4a53f23_After);
 			}
 			else
 			{
 				Debug.Log("Play Sequence: null sequence");
-				if(oc is not null)
+				if(sceneVar_LakeHouse_Basement_HideCordyProjectionInt is not null)
 				{
-					oc.Play(point_b3be4a57_dc0a_4374_9a35_b72796aefe5f_After);
+					sceneVar_LakeHouse_Basement_HideCordyProjectionInt.Play(point_b3be4a57_dc0a_4374_9a35_b72796aefe5f_After);
 				}
 				else
 				{
 					Debug.Log("Play Sequence: null sequence");
-					// When both ob and oc are missing, the final point is reached here and then
+					// When both sceneVar_LakeHouse_Basement_HideCordyPostcogInt and sceneVar_LakeHouse_Basement_HideCordyProjectionInt are missing, the final point is reached here and then
 					// again by the unconditional call below. That gives two calls, and the same
 					// second call also follows every other branch.
 					@as.point_90bf8fcf_d38d_4c3b_a35c_f42876b5d58e_In(sender, null);
@@ -454,7 +454,7 @@ namespace Melnoro.Script.Generated
 				
 			}
 			
-			// This call does not wait for ob or oc. It fires right away, and their completion
+			// This call does not wait for sceneVar_LakeHouse_Basement_HideCordyPostcogInt or sceneVar_LakeHouse_Basement_HideCordyProjectionInt. It fires right away, and their completion
 			// callbacks call the same point again later.
 			@as.point_90bf8fcf_d38d_4c3b_a35c_f42876b5d58e_In(sender, null);
 		}
@@ -467,9 +467,9 @@ namespace Melnoro.Script.Generated
 		public void point_7ac87407_a93b_44e9_99f0_7f4ae4a53f23_After([System.Runtime.InteropServices.In]object sender, [System.Runtime.InteropServices.In]System.EventArgs args)
 		{
 			var @as = this;
-			if(oc is not null)
+			if(sceneVar_LakeHouse_Basement_HideCordyProjectionInt is not null)
 			{
-				oc.Play(point_b3be4a57_dc0a_4374_9a35_b72796aefe5f_After);
+				sceneVar_LakeHouse_Basement_HideCordyProjectionInt.Play(point_b3be4a57_dc0a_4374_9a35_b72796aefe5f_After);
 			}
 			else
 			{
@@ -488,13 +488,13 @@ namespace Melnoro.Script.Generated
 		public void point_90bf8fcf_d38d_4c3b_a35c_f42876b5d58e_In([System.Runtime.InteropServices.In]object sender, [System.Runtime.InteropServices.In]System.EventArgs args)
 		{
 			var @as = this;
-			flow_90bf8fcf_d38d_4c3b_a35c_f42876b5d58e_.In(le);
+			flow_90bf8fcf_d38d_4c3b_a35c_f42876b5d58e_.In(sceneVar_Slider1PostCog);
 			@as.point_40437335_62ca_4448_a0a4_d289884c05b7_In(flow_90bf8fcf_d38d_4c3b_a35c_f42876b5d58e_, null);
 		}
 		
 		public void point_c77f8c9b_7229_4b63_912d_4f9f7cdc2c92_In([System.Runtime.InteropServices.In]object sender, [System.Runtime.InteropServices.In]System.EventArgs args)
 		{
-			flow_c77f8c9b_7229_4b63_912d_4f9f7cdc2c92_.In(uu);
+			flow_c77f8c9b_7229_4b63_912d_4f9f7cdc2c92_.In(sceneVar_ExitButton_Table);
 		}
 		
 		/// <summary>
@@ -548,9 +548,9 @@ namespace Melnoro.Script.Generated
 					Debug.Log("Play Sequence: null sequence");
 					@as.point_0570d428_1e7d_47c9_b053_a193db1c0fb2_In(sender, null);
 					// Setting this flag before the four-way check is what makes the slider-3 test
-					// below always pass here. All four slider flags must be true for "nx" to play.
+					// below always pass here. All four slider flags must be true for "sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark" to play.
 					localVar_LakeHouse_Basement_Precogged_Slider3 = true;
-					// Whichever slider is foreseen last triggers "nx". Earlier sliders fail this
+					// Whichever slider is foreseen last triggers "sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark". Earlier sliders fail this
 					// check and play nothing.
 					if(localVar_LakeHouse_Basement_Precogged_Slider1)
 					{
@@ -560,9 +560,9 @@ namespace Melnoro.Script.Generated
 							{
 								if(localVar_LakeHouse_Basement_Precogged_Slider4)
 								{
-									if(nx is not null)
+									if(sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark is not null)
 									{
-										nx.Play(null);
+										sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark.Play(null);
 									}
 									else
 									{
@@ -600,9 +600,9 @@ namespace Melnoro.Script.Generated
 					{
 						if(localVar_LakeHouse_Basement_Precogged_Slider4)
 						{
-							if(nx is not null)
+							if(sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark is not null)
 							{
-								nx.Play(null);
+								sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark.Play(null);
 							}
 							else
 							{
@@ -643,9 +643,9 @@ namespace Melnoro.Script.Generated
 			}
 			else 
 			{
-				if(ow is not null)
+				if(sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit is not null)
 				{
-					ow.Play(null);
+					sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit.Play(null);
 				}
 				else
 				{
@@ -668,9 +668,9 @@ namespace Melnoro.Script.Generated
 			// Reads the drop location from the shared event argument immediately, like the other
 			// figurine handlers.
 			localVar_CoffinTrap_Location = _GlobalVariables_.EventArg2;
-			if(ov is not null)
+			if(sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place is not null)
 			{
-				ov.Play(point_40f304ea_e3de_4c4a_ac67_0664901a198a_After);
+				sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place.Play(point_40f304ea_e3de_4c4a_ac67_0664901a198a_After);
 				by.point_d6fd9255_9c7d_4d45_bf5c_d78404671f9e_In(sender, null);
 			}
 			else

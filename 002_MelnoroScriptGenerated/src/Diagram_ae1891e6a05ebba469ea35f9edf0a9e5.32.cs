@@ -20,12 +20,12 @@ namespace Melnoro.Script.Generated
 						if (!localVar_Button10Pressed && !localVar_Button2Pressed && !localVar_Button6Pressed && !localVar_Button9Pressed && !localVar_Button5Pressed && !localVar_Button4Pressed)
 						{
 							// Captured before anything else runs, so that the quad-cog and
-							// puzzle-solved steps below run only on the fallback path. When tt
+							// puzzle-solved steps below run only on the fallback path. When sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff
 							// exists, its After callback carries the flow on instead.
-							bool tableSequenceMissing = tt == null;
-							if (tt != null)
+							bool tableSequenceMissing = sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff == null;
+							if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
 							{
-								tt.Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
+								sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
 							}
 							else
 							{
@@ -125,7 +125,7 @@ namespace Melnoro.Script.Generated
 				// still marks the slider.
 				point_0570d428_1e7d_47c9_b053_a193db1c0fb2_In(sender, null);
 				localVar_LakeHouse_Basement_Precogged_Slider1 = true;
-				// Slider1 was set just above, so only sliders 2 to 4 decide here. nx plays only
+				// Slider1 was set just above, so only sliders 2 to 4 decide here. sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark plays only
 				// once all four sliders have been precogged, in any order.
 				if (localVar_LakeHouse_Basement_Precogged_Slider1)
 				{
@@ -135,9 +135,9 @@ namespace Melnoro.Script.Generated
 						{
 							if (localVar_LakeHouse_Basement_Precogged_Slider4)
 							{
-								if (nx != null)
+								if (sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark != null)
 								{
-									nx.Play();
+									sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark.Play();
 								}
 								else
 								{
@@ -152,7 +152,7 @@ namespace Melnoro.Script.Generated
     }
     public void point_f41b8e3b_37fb_410d_808d_585637ac3250_After(object sender, System.EventArgs args)
     {
-    	// Runs after the slider 1 precog sequence finishes. It marks slider 1 and plays nx once
+    	// Runs after the slider 1 precog sequence finishes. It marks slider 1 and plays sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark once
     	// all four slider flags are set.
     	point_0570d428_1e7d_47c9_b053_a193db1c0fb2_In(sender, null);
 		localVar_LakeHouse_Basement_Precogged_Slider1 = true;
@@ -164,9 +164,9 @@ namespace Melnoro.Script.Generated
 				{
 					if (localVar_LakeHouse_Basement_Precogged_Slider4)
 					{
-						if (nx != null)
+						if (sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark != null)
 						{
-							nx.Play();
+							sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark.Play();
 						}
 						else
 						{
@@ -191,11 +191,11 @@ namespace Melnoro.Script.Generated
 		localVar_Fig5Down = true;
 		// The drop location comes from EventArg2. It must be set by the caller before this runs.
 		localVar_SpikesStripe_Location = _GlobalVariables_.EventArg2;
-		if (ox != null)
+		if (sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place != null)
 		{
-			ox.Play(point_77f2b967_e0b2_4085_af19_91cc7cc27213_After);
-			// The figurine audio starts at once, alongside ox, not after it. The correctness check
-			// waits for ox's After callback.
+			sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place.Play(point_77f2b967_e0b2_4085_af19_91cc7cc27213_After);
+			// The figurine audio starts at once, alongside sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place, not after it. The correctness check
+			// waits for sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place's After callback.
 			point_4c84924f_4721_49f1_a5c7_c2bd61a8c601_In(sender, null);
 		}
 		else
@@ -218,7 +218,7 @@ namespace Melnoro.Script.Generated
     }
     public void point_77f2b967_e0b2_4085_af19_91cc7cc27213_After(object sender, System.EventArgs args)
     {
-    	// Same check as the fallback branch, run once ox has finished.
+    	// Same check as the fallback branch, run once sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place has finished.
     	switch (localVar_FigurineCorrect)
 		{
 			case 5:
@@ -234,18 +234,18 @@ namespace Melnoro.Script.Generated
     }
     public void point_09fe498b_8e59_4335_b65d_1b030aae05cf_Set(object sender, System.EventArgs args)
     {
-    	// EventArg1 is set before either branch, so the placement path and oy both see this
+    	// EventArg1 is set before either branch, so the placement path and sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit both see this
     	// figurine's name.
     	_GlobalVariables_.EventArg1 = "GeoAnim_SpikesStripe_Figurine";
-		// The figurine is placed only when localVar_Square holds. Otherwise oy plays and no
+		// The figurine is placed only when localVar_Square holds. Otherwise sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit plays and no
 		// placement or location is recorded.
 		if (localVar_Square)
 		{
 			point_e16dd55b_a0aa_4762_9e44_589e4a5d9c04_In(sender, null);
 		}
-		else if (oy != null)
+		else if (sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit != null)
 		{
-			oy.Play();
+			sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit.Play();
 		}
 		else
 		{
@@ -279,9 +279,9 @@ namespace Melnoro.Script.Generated
 						{
 							if (localVar_LakeHouse_Basement_Precogged_Slider4)
 							{
-								if (nx != null)
+								if (sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark != null)
 								{
-									nx.Play();
+									sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark.Play();
 								}
 								else
 								{
@@ -306,9 +306,9 @@ namespace Melnoro.Script.Generated
 				{
 					if (localVar_LakeHouse_Basement_Precogged_Slider4)
 					{
-						if (nx != null)
+						if (sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark != null)
 						{
-							nx.Play();
+							sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark.Play();
 						}
 						else
 						{
@@ -329,7 +329,7 @@ namespace Melnoro.Script.Generated
     }
     public void point_e29fa7e3_0a37_4846_8b96_d1921d4f85e5_In(object sender, System.EventArgs args)
     {
-    	flow_e29fa7e3_0a37_4846_8b96_d1921d4f85e5_.In(kh);
+    	flow_e29fa7e3_0a37_4846_8b96_d1921d4f85e5_.In(sceneVar_BGMesh_LakeHouse_Interior_mesh);
     }
     public void point_72e1c495_ad2b_43c8_847e_70353d693e9a_In(object sender, System.EventArgs args)
     {
@@ -340,7 +340,7 @@ namespace Melnoro.Script.Generated
     }
     public void point_7d336524_e6a1_4029_9651_a89f76848f24_In(object sender, System.EventArgs args)
     {
-    	flow_7d336524_e6a1_4029_9651_a89f76848f24_.In(kd);
+    	flow_7d336524_e6a1_4029_9651_a89f76848f24_.In(sceneVar_BGMesh_LakeHouse_Interior_mesh_WithFigurines);
 		point_72e1c495_ad2b_43c8_847e_70353d693e9a_In(flow_7d336524_e6a1_4029_9651_a89f76848f24_, null);
     }
     public void point_d78d01b2_b4e5_440a_9207_4efff2e32c91_In(object sender, System.EventArgs args)
@@ -355,9 +355,9 @@ namespace Melnoro.Script.Generated
 		{
 			point_527af0db_bb5f_4769_b29e_7670efcfae69_In(sender, null);
 		}
-		else if (oy != null)
+		else if (sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit != null)
 		{
-			oy.Play();
+			sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit.Play();
 		}
 		else
 		{
@@ -369,9 +369,9 @@ namespace Melnoro.Script.Generated
     	flow_527af0db_bb5f_4769_b29e_7670efcfae69_.In(_GlobalVariables_.YouBleedHeBreathesFigurine);
 		localVar_Fig6Down = true;
 		localVar_YouBleedHeBreathes_Location = _GlobalVariables_.EventArg2;
-		if (oz != null)
+		if (sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place != null)
 		{
-			oz.Play(point_c78d2ffb_5964_4a0a_9241_4fc697e0bf01_After);
+			sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place.Play(point_c78d2ffb_5964_4a0a_9241_4fc697e0bf01_After);
 			point_fb127cb9_a93d_4877_a9c7_1ff94abb77af_In(sender, null);
 		}
 		else
@@ -507,7 +507,7 @@ namespace Melnoro.Script.Generated
     }
     public void point_c5d1fc15_3fe2_479b_8cb4_cd807f7ff34d_In(object sender, System.EventArgs args)
     {
-    	flow_c5d1fc15_3fe2_479b_8cb4_cd807f7ff34d_.In(tc);
+    	flow_c5d1fc15_3fe2_479b_8cb4_cd807f7ff34d_.In(sceneVar_Table_Zoom_Postcog_Interaction);
     }
     public void point_f8fa8e87_7a93_4e2b_9f43_2a0a2c158a55_In(object sender, System.EventArgs args)
     {
@@ -519,7 +519,7 @@ namespace Melnoro.Script.Generated
     }
     public void point_40979b39_42d6_4b75_99f3_a83999b58004_In(object sender, System.EventArgs args)
     {
-    	flow_40979b39_42d6_4b75_99f3_a83999b58004_.In(kf);
+    	flow_40979b39_42d6_4b75_99f3_a83999b58004_.In(sceneVar_BGMesh_LakeHouse_Interior_mesh);
 		if (sceneVar_LakeHouse_Basement_MapOnClickSounds != null)
 		{
 			sceneVar_LakeHouse_Basement_MapOnClickSounds.Play();
@@ -535,8 +535,8 @@ namespace Melnoro.Script.Generated
     }
     public void point_5cf3300d_9880_4b24_9efd_e1bd6f8b18a1_In(object sender, System.EventArgs args)
     {
-    	flow_5cf3300d_9880_4b24_9efd_e1bd6f8b18a1_.In(ke);
-		// Chained so the map click sound and the kf step always follow ke.
+    	flow_5cf3300d_9880_4b24_9efd_e1bd6f8b18a1_.In(sceneVar_BGMesh_LakeHouse_Interior_mesh_MapOn);
+		// Chained so the map click sound and the sceneVar_BGMesh_LakeHouse_Interior_mesh step always follow sceneVar_BGMesh_LakeHouse_Interior_mesh_MapOn.
 		point_40979b39_42d6_4b75_99f3_a83999b58004_In(flow_5cf3300d_9880_4b24_9efd_e1bd6f8b18a1_, null);
     }
 }

@@ -30,10 +30,10 @@ namespace Melnoro.Script.Generated {
                         if (localVar_LakeHouse_Basement_Precogged_Slider2) {
                             if (localVar_LakeHouse_Basement_Precogged_Slider3) {
                                 if (localVar_LakeHouse_Basement_Precogged_Slider4) {
-                                    if (nx != null) {
+                                    if (sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark != null) {
                                         // Played with no completion callback, so nothing in this
                                         // diagram chains off its end.
-                                        nx.Play(null);
+                                        sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark.Play(null);
                                     }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -57,8 +57,8 @@ namespace Melnoro.Script.Generated {
                 if (localVar_LakeHouse_Basement_Precogged_Slider2) {
                     if (localVar_LakeHouse_Basement_Precogged_Slider3) {
                         if (localVar_LakeHouse_Basement_Precogged_Slider4) {
-                            if (nx != null) {
-                                nx.Play(null);
+                            if (sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark != null) {
+                                sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark.Play(null);
                             }
                             else {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -75,17 +75,17 @@ namespace Melnoro.Script.Generated {
             flow_3d9456b9_ace3_418f_85b2_0d055879c974_.In("ReEnableSliders");
         }
         public void point_531464c3_e62b_47e1_8775_0a0a3a845cfc_In(object sender, System.EventArgs args) {
-            // Two-stage chain: tu, then us, then unlock memories. A null stage is skipped and the
+            // Two-stage chain: sceneVar_LakeHouse_Basement_WheelTableTop_HideRoadPaths, then sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink, then unlock memories. A null stage is skipped and the
             // chain goes on to the next stage, so the unlock is reached whichever sequences are
             // assigned.
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @this = this;
-            if (tu != null) {
-                tu.Play(point_531464c3_e62b_47e1_8775_0a0a3a845cfc_After);
+            if (sceneVar_LakeHouse_Basement_WheelTableTop_HideRoadPaths != null) {
+                sceneVar_LakeHouse_Basement_WheelTableTop_HideRoadPaths.Play(point_531464c3_e62b_47e1_8775_0a0a3a845cfc_After);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if (us != null) {
-                    us.Play(point_a17fdda8_64be_4418_b16b_787e6b3b66fc_After);
+                if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink != null) {
+                    sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink.Play(point_a17fdda8_64be_4418_b16b_787e6b3b66fc_After);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -101,12 +101,12 @@ namespace Melnoro.Script.Generated {
             }
         }
         /// <summary>
-        /// Runs after tu finishes. Same tail as the null branch in the method above.
+        /// Runs after sceneVar_LakeHouse_Basement_WheelTableTop_HideRoadPaths finishes. Same tail as the null branch in the method above.
         /// </summary>
         public void point_531464c3_e62b_47e1_8775_0a0a3a845cfc_After(object sender, System.EventArgs args) {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @this = this;
-            if (us != null) {
-                us.Play(point_a17fdda8_64be_4418_b16b_787e6b3b66fc_After);
+            if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink != null) {
+                sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink.Play(point_a17fdda8_64be_4418_b16b_787e6b3b66fc_After);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -117,7 +117,7 @@ namespace Melnoro.Script.Generated {
             }
         }
         /// <summary>
-        /// End of the chain after us. Re-opens memory access that the wheel-table handler closed.
+        /// End of the chain after sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink. Re-opens memory access that the wheel-table handler closed.
         /// </summary>
         public void point_a17fdda8_64be_4418_b16b_787e6b3b66fc_After(object sender, System.EventArgs args) {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @this = this;
@@ -140,11 +140,11 @@ namespace Melnoro.Script.Generated {
             flow_c9bfda2c_1c17_4cb4_87ce_1ef4dcf39edb_.In(_GlobalVariables_.ScottTrapFigurine);
             localVar_Fig7Down = true;
             localVar_ScottTrap_Location = _GlobalVariables_.EventArg2;
-            if (pa != null) {
+            if (sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place != null) {
                 // The random figurine audio starts at once, alongside the sequence. The
                 // correctness check is left to the After callback, so it waits until the sequence
                 // ends.
-                pa.Play(point_d8b9cf53_3c65_498c_8be7_4372ad209c3c_After);
+                sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place.Play(point_d8b9cf53_3c65_498c_8be7_4372ad209c3c_After);
                 @this.point_48954833_0116_425e_b748_ed2f75dc2f2c_In(sender, null);
             }
             else {
@@ -172,7 +172,7 @@ namespace Melnoro.Script.Generated {
         }
         /// <summary>
         /// EventArg1 is set before branching so the figurine animation name is available on both
-        /// paths. The figurine is placed only when localVar_Circle is true; otherwise pc plays,
+        /// paths. The figurine is placed only when localVar_Circle is true; otherwise sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit plays,
         /// which the other Set handlers share.
         /// </summary>
         public void point_c355e120_aca0_4cc6_a74a_39b94f0cb6ed_Set(object sender, System.EventArgs args) {
@@ -181,27 +181,27 @@ namespace Melnoro.Script.Generated {
             if (localVar_Circle) {
                 @this.point_c9bfda2c_1c17_4cb4_87ce_1ef4dcf39edb_In(sender, null);
             }
-            else if (pc != null) {
-                pc.Play(null);
+            else if (sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit != null) {
+                sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit.Play(null);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
             }
         }
         public void point_b76abe13_ef16_454c_a513_8a3a774fea06_In(object sender, System.EventArgs args) {
-            flow_b76abe13_ef16_454c_a513_8a3a774fea06_.In(kg);
+            flow_b76abe13_ef16_454c_a513_8a3a774fea06_.In(sceneVar_BGMesh_LakeHouse_Interior_mesh_MapOn);
         }
         public void point_26e528bf_7b5b_498a_8506_e7e820c5e90d_In(object sender, System.EventArgs args) {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @this = this;
-            flow_26e528bf_7b5b_498a_8506_e7e820c5e90d_.In(kc);
-            // Chained: the node for kc is fired first, then the node for kg, passing the first
+            flow_26e528bf_7b5b_498a_8506_e7e820c5e90d_.In(sceneVar_BGMesh_LakeHouse_Interior_mesh_WithFigurines);
+            // Chained: the node for sceneVar_BGMesh_LakeHouse_Interior_mesh_WithFigurines is fired first, then the node for sceneVar_BGMesh_LakeHouse_Interior_mesh_MapOn, passing the first
             // flow as sender.
             @this.point_b76abe13_ef16_454c_a513_8a3a774fea06_In(flow_26e528bf_7b5b_498a_8506_e7e820c5e90d_, null);
         }
         public void point_db27a087_be63_4a65_bcfd_d03693166a6c_In(object sender, System.EventArgs args) {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @this = this;
             // Cordelia only. Memory access is switched off here and turned back on at the end of
-            // the tu/us chain above.
+            // the sceneVar_LakeHouse_Basement_WheelTableTop_HideRoadPaths/sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink chain above.
             if (_GlobalVariables_.Global_PlayerIsCordelia) {
                 if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathBlue != null) {
                     sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathBlue.Play(point_c8e91b0f_422a_4c1a_8e38_f2cac74f026e_After);
@@ -227,7 +227,7 @@ namespace Melnoro.Script.Generated {
             @this.point_6fecac66_26f4_4e5d_990e_a8c85e994119_Wait(sender, null);
         }
         public void point_504f68a8_62d9_4996_97d5_0b8bb2f76a53_In(object sender, System.EventArgs args) {
-            flow_504f68a8_62d9_4996_97d5_0b8bb2f76a53_.In(tb);
+            flow_504f68a8_62d9_4996_97d5_0b8bb2f76a53_.In(sceneVar_Table_Zoom_Precog_Interaction);
         }
         public void point_bc3bd3f4_56f8_49ea_a475_23a0b2f7650d_In(object sender, System.EventArgs args) {
             flow_bc3bd3f4_56f8_49ea_a475_23a0b2f7650d_.In("RandomFigurineAudio");
@@ -241,8 +241,8 @@ namespace Melnoro.Script.Generated {
             if (localVar_Square) {
                 @this.point_2d04cb30_d01b_4afe_b758_60bf1f6c507e_In(sender, null);
             }
-            else if (pc != null) {
-                pc.Play(null);
+            else if (sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit != null) {
+                sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit.Play(null);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -253,8 +253,8 @@ namespace Melnoro.Script.Generated {
             flow_2d04cb30_d01b_4afe_b758_60bf1f6c507e_.In(_GlobalVariables_.EricaWheelTrapFigurine);
             localVar_Fig8Down = true;
             localVar_EricaWheelTrap_Location = _GlobalVariables_.EventArg2;
-            if (pb != null) {
-                pb.Play(point_31512715_7e3d_4206_b627_539b4e65772e_After);
+            if (sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place != null) {
+                sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place.Play(point_31512715_7e3d_4206_b627_539b4e65772e_After);
                 @this.point_bc3bd3f4_56f8_49ea_a475_23a0b2f7650d_In(sender, null);
             }
             else {
@@ -356,15 +356,15 @@ namespace Melnoro.Script.Generated {
             flow_1cf28399_c25a_4094_b989_c835b0d2397e_.In("ReEnableSliders");
         }
         public void point_2d224a27_8be1_4bdf_b238_1da698b43798_In(object sender, System.EventArgs args) {
-            flow_2d224a27_8be1_4bdf_b238_1da698b43798_.In(td);
+            flow_2d224a27_8be1_4bdf_b238_1da698b43798_.In(sceneVar_Table_Quadrant1_Postcog_Interaction);
         }
         public void point_ad9293d6_22ad_4149_afaa_f376e7dd4eb9_In(object sender, System.EventArgs args) {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @this = this;
             flow_ad9293d6_22ad_4149_afaa_f376e7dd4eb9_.In(_GlobalVariables_.OnlyReedBloodFigurine);
             localVar_Fig9Down = true;
             localVar_OnlyReedBlood_Location = _GlobalVariables_.EventArg2;
-            if (pd != null) {
-                pd.Play(point_2fdf258b_4db0_4213_a13d_6aad9801e4e0_After);
+            if (sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place != null) {
+                sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place.Play(point_2fdf258b_4db0_4213_a13d_6aad9801e4e0_After);
                 @this.point_31b50d67_9aaf_4b17_886b_1b469c3dba16_In(sender, null);
             }
             else {
@@ -388,7 +388,7 @@ namespace Melnoro.Script.Generated {
             }
         }
         /// <summary>
-        /// Figurine 9 is placed only when localVar_L is true; otherwise pf plays with no callback.
+        /// Figurine 9 is placed only when localVar_L is true; otherwise sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit plays with no callback.
         /// </summary>
         public void point_5ee8c982_7ecc_4ae3_adf2_bc497c65d9d8_Set(object sender, System.EventArgs args) {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @this = this;
@@ -396,8 +396,8 @@ namespace Melnoro.Script.Generated {
             if (localVar_L) {
                 @this.point_ad9293d6_22ad_4149_afaa_f376e7dd4eb9_In(sender, null);
             }
-            else if (pf != null) {
-                pf.Play(null);
+            else if (sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit != null) {
+                sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit.Play(null);
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -455,8 +455,8 @@ namespace Melnoro.Script.Generated {
             flow_fdc2284a_d7db_4a87_bffd_3f0a06341e7f_.In(_GlobalVariables_.GeorgeSiblingsTrapFigurine);
             localVar_Fig10Down = true;
             localVar_GeorgeSiblingsTrap_Location = _GlobalVariables_.EventArg2;
-            if (pe != null) {
-                pe.Play(point_01b3db01_c07a_4160_baf5_e84be2352b76_After);
+            if (sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place != null) {
+                sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place.Play(point_01b3db01_c07a_4160_baf5_e84be2352b76_After);
                 @this.point_3df74983_c4a9_494d_ac38_24dc4f94d77f_In(sender, null);
             }
             else {
@@ -480,7 +480,7 @@ namespace Melnoro.Script.Generated {
             }
         }
         public void point_06ad7452_2bf4_4765_8702_3ba15eda2027_In(object sender, System.EventArgs args) {
-            flow_06ad7452_2bf4_4765_8702_3ba15eda2027_.In(te);
+            flow_06ad7452_2bf4_4765_8702_3ba15eda2027_.In(sceneVar_Table_Quadrant2_Postcog_Interaction);
         }
     }
 }

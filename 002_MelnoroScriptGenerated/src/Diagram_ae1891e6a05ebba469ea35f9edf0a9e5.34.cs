@@ -45,9 +45,9 @@ namespace Melnoro.Script.Generated
             {
                 this_Diagram_ae1891e6a05ebba469ea35f9edf0a9e5.point_fdc2284a_d7db_4a87_bffd_3f0a06341e7f_In(sender, null);
             }
-            else if ((object)pi != null)
+            else if ((object)sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit != null)
             {
-                pi.Play();
+                sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit.Play();
             }
             else
             {
@@ -94,9 +94,9 @@ namespace Melnoro.Script.Generated
             flow_5456bda4_f64a_404d_9c61_52dfc4c977f7_.In(_GlobalVariables_.GlassShardWheelTrapFigurine);
             localVar_Fig11Down = true;
             localVar_GlassShardWheelTrap_Location = _GlobalVariables_.EventArg2;
-            if ((object)pg != null)
+            if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place != null)
             {
-                pg.Play(point_3369d3fb_3e27_4c02_8229_24d1d53e8d29_After);
+                sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place.Play(point_3369d3fb_3e27_4c02_8229_24d1d53e8d29_After);
                 this_Diagram_ae1891e6a05ebba469ea35f9edf0a9e5.point_62efba40_0fa2_45bc_9395_718217fafcaa_In(sender, null);
             }
             else
@@ -133,9 +133,9 @@ namespace Melnoro.Script.Generated
             {
                 this_Diagram_ae1891e6a05ebba469ea35f9edf0a9e5.point_5456bda4_f64a_404d_9c61_52dfc4c977f7_In(sender, null);
             }
-            else if ((object)pi != null)
+            else if ((object)sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit != null)
             {
-                pi.Play();
+                sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit.Play();
             }
             else
             {
@@ -175,7 +175,7 @@ namespace Melnoro.Script.Generated
         }
         public void point_b2c319a4_ae6a_479a_b651_3248a3a5f22e_In([In] System.Object sender, [In] System.EventArgs args)
         {
-            flow_b2c319a4_ae6a_479a_b651_3248a3a5f22e_.In(tf);
+            flow_b2c319a4_ae6a_479a_b651_3248a3a5f22e_.In(sceneVar_Table_Quadrant3_Postcog_Interaction);
         }
         public void point_6599da45_8f45_467c_a1e1_799d1664bcf5_In([In] System.Object sender, [In] System.EventArgs args)
         {
@@ -245,9 +245,9 @@ namespace Melnoro.Script.Generated
             {
                 this_Diagram_ae1891e6a05ebba469ea35f9edf0a9e5.point_42e3c48a_266b_434e_b5e1_1678ecf19b95_In(sender, null);
             }
-            else if ((object)pi != null)
+            else if ((object)sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit != null)
             {
-                pi.Play();
+                sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit.Play();
             }
             else
             {
@@ -262,9 +262,9 @@ namespace Melnoro.Script.Generated
             flow_42e3c48a_266b_434e_b5e1_1678ecf19b95_.In(_GlobalVariables_.YourBloodWillSaveHimFigurine);
             localVar_Fig12Down = true;
             localVar_YourBloodWillSaveHim_Location = _GlobalVariables_.EventArg2;
-            if ((object)ph != null)
+            if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place != null)
             {
-                ph.Play(point_684534a2_07f4_4c35_ab21_ea2dae011320_After);
+                sceneVar_LakeHouse_Basement_WheelTableTop_Figurine_Place.Play(point_684534a2_07f4_4c35_ab21_ea2dae011320_After);
                 this_Diagram_ae1891e6a05ebba469ea35f9edf0a9e5.point_484251c2_6498_477f_b929_ce93c3d7160e_In(sender, null);
             }
             else
@@ -320,7 +320,7 @@ namespace Melnoro.Script.Generated
         }
         public void point_122dcfa0_8ceb_4f15_b1e2_d70ea8498421_In([In] System.Object sender, [In] System.EventArgs args)
         {
-            flow_122dcfa0_8ceb_4f15_b1e2_d70ea8498421_.In(tg);
+            flow_122dcfa0_8ceb_4f15_b1e2_d70ea8498421_.In(sceneVar_Table_Quadrant4_Postcog_Interaction);
         }
         public void point_3e68d782_5ed2_46f8_8c2e_306275adb0d8_In([In] System.Object sender, [In] System.EventArgs args)
         {
@@ -439,9 +439,9 @@ namespace Melnoro.Script.Generated
             var this_Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 = this;
             if (_GlobalVariables_.Global_PlayerIsCordelia)
             {
-                if ((object)sh != null)
+                if ((object)sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null)
                 {
-                    sh.Play();
+                    sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play();
                 }
                 else
                 {
@@ -584,9 +584,9 @@ namespace Melnoro.Script.Generated
             var this_Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 = this;
             if (_GlobalVariables_.Global_PlayerIsCordelia)
             {
-                if ((object)sh != null)
+                if ((object)sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null)
                 {
-                    sh.Play();
+                    sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play();
                 }
                 else
                 {

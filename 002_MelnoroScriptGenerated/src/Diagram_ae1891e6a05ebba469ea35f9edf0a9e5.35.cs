@@ -365,9 +365,9 @@ namespace Melnoro.Script.Generated
 			// or flag changes.
 			if(_GlobalVariables_.Global_PlayerIsCordelia)
 			{ 
-				if(sg != null)
+				if(sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null)
 				{
-					sg.Play();
+					sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play();
 				}
 				else
 				{
@@ -411,9 +411,9 @@ namespace Melnoro.Script.Generated
 			// This records that the sarcophagus is solved. It is set on every run of this point,
 			// with no check for an earlier solve.
 			localVar_Lakehouse_BasemenT_SarcophagusSolved = true; 
-			if(mz != null)
+			if(sceneVar_General_Walking_Enable != null)
 			{
-				mz.Play();
+				sceneVar_General_Walking_Enable.Play();
 				// Zoom-out is enabled before the last step runs. Both calls happen whether or not
 				// the sequence exists.
 				point_ab7b3a44_89f9_4f39_a336_500d16549970_In(sender, null); 
@@ -436,7 +436,7 @@ namespace Melnoro.Script.Generated
 			[In]object sender,
 			[In]System.EventArgs args)
 		{
-			flow_4203bc47_6fbd_4467_bb83_60d9446e38f9_.In(ms);
+			flow_4203bc47_6fbd_4467_bb83_60d9446e38f9_.In(sceneVar_Erica);
 			point_5a516f60_b0dc_4f5b_a8ec_00ace3e88571_In(flow_4203bc47_6fbd_4467_bb83_60d9446e38f9_, null); 
 		}
 		#endregion
@@ -600,9 +600,9 @@ namespace Melnoro.Script.Generated
 			// nothing beyond playing the sequence.
 			if(_GlobalVariables_.Global_PlayerIsCordelia)
 			{ 
-				if(sg != null)
+				if(sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null)
 				{
-					sg.Play();
+					sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play();
 				}
 				else
 				{
@@ -748,11 +748,11 @@ namespace Melnoro.Script.Generated
 			if(flow_87294ecc_70d6_4104_8613_f11977c4c559_.True)
 			{ 
 				 
-				if(lt != null)
+				if(sceneVar_LakeHouse_Basement_HideSarcophagus != null)
 				{
 					// When this sequence exists, zoom-out and the solve both wait for its
 					// completion. The inline block below is the null-sequence path.
-					lt.Play(point_006e8be8_c97d_4c23_aa2b_ee301c51b92f_After);
+					sceneVar_LakeHouse_Basement_HideSarcophagus.Play(point_006e8be8_c97d_4c23_aa2b_ee301c51b92f_After);
 				}
 				else
 				{

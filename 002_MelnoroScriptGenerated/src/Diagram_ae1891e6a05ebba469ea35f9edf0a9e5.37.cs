@@ -212,7 +212,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : point dialog enter event | UUID: 7dd97a7b-4c28-4f01-8814-4cb22fb7952f
-			flow_7b26036c_257b_4fd7_83b1_78492efa72bd_.In(kw);
+			flow_7b26036c_257b_4fd7_83b1_78492efa72bd_.In(sceneVar_Slider1PostCog);
 			// Flow Link : point generic in
 			@as.point_2c8a2d28_5e5f_4902_bec8_df52ca5efb55_In(flow_7b26036c_257b_4fd7_83b1_78492efa72bd_,null);
 		}
@@ -225,7 +225,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Point_Generic | UUID: f1bedc3c-a104-469a-8066-ce59acf1dc7e
-			flow_bf179df7_efc9_481b_8854_4f8b2f2707a7_.In(ma);
+			flow_bf179df7_efc9_481b_8854_4f8b2f2707a7_.In(sceneVar_Table_Quadrant4_Postcog_Interaction);
 			// Flow Link : Point_Generic | UUID: 6ad2f7bc-fae9-45bd-9a18-2827c05e6a44
 			@as.point_e923d3b9_fe45_46d9_99cd_5676b04a5395_In(flow_bf179df7_efc9_481b_8854_4f8b2f2707a7_,null);
 		}
@@ -239,7 +239,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Ako | UUID: 9f1cb784-b784-713a-804d-55f568ca5634
-			flow_e923d3b9_fe45_46d9_99cd_5676b04a5395_.In(mb);
+			flow_e923d3b9_fe45_46d9_99cd_5676b04a5395_.In(sceneVar_Table_Quadrant4_Precog_Interaction);
 			// Branch : if Cordy Sphere is visible | UUID: c1b68062-998a-4513-b311-49b1b4ba7337
 			if (localVar_CordeliaFigurineVisible)
 			{
@@ -257,8 +257,8 @@ namespace Melnoro.Script.Generated
 						// effects do not depend on the cutscene asset.
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						// Sequence : play sphere effects | UUID: e44b0a7b-e731-4d7d-9a23-68fd8dfaeba2
-						if (oe != null) {
-							oe.Play(null);
+						if (sceneVar_LakeHouse_Basement_HideCordyPostcogInt != null) {
+							sceneVar_LakeHouse_Basement_HideCordyPostcogInt.Play(null);
 						}
 						else {
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -278,8 +278,8 @@ namespace Melnoro.Script.Generated
 						// sequence is missing.
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						// Sequence : play sphere effects | UUID: e789d71b-6b11-43f7-a778-563f273519f6
-						if (od != null) {
-							od.Play(null);
+						if (sceneVar_LakeHouse_Basement_HideCordyProjectionInt != null) {
+							sceneVar_LakeHouse_Basement_HideCordyProjectionInt.Play(null);
 						}
 						else {
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -298,8 +298,8 @@ namespace Melnoro.Script.Generated
 		public void point_d0adab83_4bc7_48e8_b487_adf343181d60_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
 			// Sequence : Collection : play the 'max is dreaming' anim on loop then play the sequence to remove it and re-enable the camera | UUID: 1faecd21-5fd1-415e-8383-48f7651a4f3e
-			if (oe != null) {
-				oe.Play(null);
+			if (sceneVar_LakeHouse_Basement_HideCordyPostcogInt != null) {
+				sceneVar_LakeHouse_Basement_HideCordyPostcogInt.Play(null);
 			}
 			else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -313,8 +313,8 @@ namespace Melnoro.Script.Generated
 		public void point_9d68252a_bbff_4405_b1d2_a452054fb083_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
 			// Sequence : Collection : play the 'max is dreaming' anim on loop then play the sequence to remove it and re-enable the camera | UUID: b8620993-6255-4d65-91eb-fc04b957e0fa
-			if (od != null) {
-				od.Play(null);
+			if (sceneVar_LakeHouse_Basement_HideCordyProjectionInt != null) {
+				sceneVar_LakeHouse_Basement_HideCordyProjectionInt.Play(null);
 			}
 			else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -367,7 +367,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Ako | UUID: 9f9e5ab6-defe-5237-892b-c9a214b465a5
-			flow_a76056a7_f240_481a_b8fc_3438a7a46ac4_.In(ly);
+			flow_a76056a7_f240_481a_b8fc_3438a7a46ac4_.In(sceneVar_Table_Quadrant3_Postcog_Interaction);
 			// Flow Link : Ako | UUID: 274e1b77-0b6c-3fec-baca-43f7ce0e92ad
 			@as.point_ffb4eda4_2347_4541_a0be_43ed0e663324_In(flow_a76056a7_f240_481a_b8fc_3438a7a46ac4_,null);
 		}
@@ -376,7 +376,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Ako | UUID: 65ba4a8b-5bf5-40f1-971c-5501c76ba376
-			flow_ffb4eda4_2347_4541_a0be_43ed0e663324_.In(lz);
+			flow_ffb4eda4_2347_4541_a0be_43ed0e663324_.In(sceneVar_Table_Quadrant3_Precog_Interaction);
 			// Continues the relay into the figurine-visibility stage.
 			@as.point_bf179df7_efc9_481b_8854_4f8b2f2707a7_In(flow_ffb4eda4_2347_4541_a0be_43ed0e663324_,null);
 		}
@@ -385,7 +385,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Ako | UUID: 255c0ae8-7ace-21cf-baf4-515473452a12
-			flow_c8d4812e_5524_4a98_a44c_22110dda4e23_.In(lx);
+			flow_c8d4812e_5524_4a98_a44c_22110dda4e23_.In(sceneVar_Table_Quadrant2_Precog_Interaction);
 			// Relay step that continues the chain onward.
 			@as.point_a76056a7_f240_481a_b8fc_3438a7a46ac4_In(flow_c8d4812e_5524_4a98_a44c_22110dda4e23_,null);
 		}
@@ -398,7 +398,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Point_Generic | UUID: e55ddce4-d369-4d62-83b6-2ceb477a5bf3
-			flow_1ee68472_e1b9_45fc_8942_323d5e90af20_.In(ld);
+			flow_1ee68472_e1b9_45fc_8942_323d5e90af20_.In(sceneVar_Slider4PreCog);
 			// Flow Link : Point_Generic | UUID: 459491e9-6f36-428f-87a8-09614cf8c2d8
 			@as.point_6f926cad_3e9f_43ff_a6b0_03cbff52db72_In(flow_1ee68472_e1b9_45fc_8942_323d5e90af20_,null);
 			// Branch : A: if Table Zoom still alive? | UUID: 41b94eb6-e8e9-415f-b6ea-cd32aa7c57d7
@@ -417,7 +417,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Step - 1 | UUID: c8c1b276-6989-4d6d-8cb6-34c57db070ab
-			flow_6f926cad_3e9f_43ff_a6b0_03cbff52db72_.In(lu);
+			flow_6f926cad_3e9f_43ff_a6b0_03cbff52db72_.In(sceneVar_Table_Quadrant1_Postcog_Interaction);
 			// Flow Link : Point_Generic | UUID: 1bdc272f-d9bf-45d3-838b-1a1f3e51a301
 			@as.point_c28310ee_ab03_4d38_8ee6_177fc865111d_In(flow_6f926cad_3e9f_43ff_a6b0_03cbff52db72_,null);
 		}
@@ -429,7 +429,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Ako | UUID: 31f7bc07-f500-211c-7b52-483fd1c768d2
-			flow_2c1577bc_7b05_468d_9a09_cd1e941876a8_.In(lr);
+			flow_2c1577bc_7b05_468d_9a09_cd1e941876a8_.In(sceneVar_Table_Zoom_Precog_Interaction);
 			// Hands off to "Step - 2", the terminal point, which calls nothing further.
 			@as.point_ed507756_50f4_444e_97f5_cac557f83c30_In(flow_2c1577bc_7b05_468d_9a09_cd1e941876a8_,null);
 		}
@@ -438,7 +438,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Ako | UUID: 435a9c36-65a3-3236-8018-55787277c578
-			flow_aaa1e533_8301_464a_b8e9_383ca23845fb_.In(lw);
+			flow_aaa1e533_8301_464a_b8e9_383ca23845fb_.In(sceneVar_Table_Quadrant2_Postcog_Interaction);
 			// Relay step that continues the chain onward.
 			@as.point_c8d4812e_5524_4a98_a44c_22110dda4e23_In(flow_aaa1e533_8301_464a_b8e9_383ca23845fb_,null);
 		}
@@ -447,7 +447,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Ako | UUID: 1a1d6acd-08d7-246c-90a6-c1f7c00e7c26
-			flow_fa5723d5_8027_4650_b553_bf029deb9b9c_.In(lb);
+			flow_fa5723d5_8027_4650_b553_bf029deb9b9c_.In(sceneVar_Slider2PreCog);
 			// Relay step that continues the chain onward.
 			@as.point_3efd0b73_4576_4de6_9f83_eaea08b37ca6_In(flow_fa5723d5_8027_4650_b553_bf029deb9b9c_,null);
 		}
@@ -456,7 +456,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Ako | UUID: fa871771-bbef-ba55-0b63-cffcf39ba7b9
-			flow_3efd0b73_4576_4de6_9f83_eaea08b37ca6_.In(lc);
+			flow_3efd0b73_4576_4de6_9f83_eaea08b37ca6_.In(sceneVar_Slider3PreCog);
 			// Relay step leading into the point that also checks the zoom state.
 			@as.point_1ee68472_e1b9_45fc_8942_323d5e90af20_In(flow_3efd0b73_4576_4de6_9f83_eaea08b37ca6_,null);
 		}
@@ -465,7 +465,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Ako | UUID: 16d71dea-d9aa-4e0e-2108-f5b474187b77
-			flow_f09a6b32_79ae_4e0c_b5de_50ac885879b1_.In(la);
+			flow_f09a6b32_79ae_4e0c_b5de_50ac885879b1_.In(sceneVar_Slider1PreCog);
 			// Relay step that continues the chain onward.
 			@as.point_fa5723d5_8027_4650_b553_bf029deb9b9c_In(flow_f09a6b32_79ae_4e0c_b5de_50ac885879b1_,null);
 		}
@@ -474,7 +474,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Ako
-			flow_c28310ee_ab03_4d38_8ee6_177fc865111d_.In(lv);
+			flow_c28310ee_ab03_4d38_8ee6_177fc865111d_.In(sceneVar_Table_Quadrant1_Precog_Interaction);
 			// Relay step that continues the chain onward.
 			@as.point_aaa1e533_8301_464a_b8e9_383ca23845fb_In(flow_c28310ee_ab03_4d38_8ee6_177fc865111d_,null);
 		}
@@ -486,7 +486,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Point_Generic | UUID: d79772d0-4eeb-4676-963b-c01add56b8c4
-			flow_5de611cb_a64c_4cd1_83e8_e7ac02ab2bee_.In(ks);
+			flow_5de611cb_a64c_4cd1_83e8_e7ac02ab2bee_.In(sceneVar_Slider1);
 			// Flow Link : Point_Generic | UUID: fce3aa32-68db-44bb-bcbc-1603a52fcbd3
 			@as.point_1d7d85dc_f5b3_4b37_bdfd_5342f3ad0587_In(flow_5de611cb_a64c_4cd1_83e8_e7ac02ab2bee_,null);
 		}
@@ -495,7 +495,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Ako | UUID: c0c5c548-fbff-4b74-ae27-ce935fa5bcb8
-			flow_1d7d85dc_f5b3_4b37_bdfd_5342f3ad0587_.In(kt);
+			flow_1d7d85dc_f5b3_4b37_bdfd_5342f3ad0587_.In(sceneVar_Slider2);
 			// Flow Link : Ako | UUID: 4cb0d3eb-99cc-4f28-81ac-3fa175d15711
 			@as.point_8dd45e12_422a_40c3_93bc_1652a578c956_In(flow_1d7d85dc_f5b3_4b37_bdfd_5342f3ad0587_,null);
 		}
@@ -507,7 +507,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Ako | UUID: 21089989-b7bd-4c11-b2c9-cd825ae0a49b
-			flow_88910cf1_8d1b_4a72_b169_e58f4cebeac2_.In(kz);
+			flow_88910cf1_8d1b_4a72_b169_e58f4cebeac2_.In(sceneVar_Slider4PostCog);
 			// Flow Link : point in 'generic' do 'private' pin value state on player : ma use this as private one | UUID: 10c50517-c31f-4441-bf80-d844c03a390f
 			@as.point_f09a6b32_79ae_4e0c_b5de_50ac885879b1_In(flow_88910cf1_8d1b_4a72_b169_e58f4cebeac2_,null);
 		}
@@ -520,7 +520,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Point_Galaxy | UUID: f28e6a89-2d8e-4fce-8d24-751b9f9211bf
-			flow_dfdac963_d7b8_41c8_8d1e_15112fecdf95_.In(kv);
+			flow_dfdac963_d7b8_41c8_8d1e_15112fecdf95_.In(sceneVar_Slider4);
 			// Branch : if the zoom is still alive | UUID: 873de1e0-12ba-4ca9-af5a-2f2a2b2d9ac4
 			if (localVar_TableZoomAlive)
 			{
@@ -551,7 +551,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Ako | UUID: f88d863f-f568-4151-a710-aaf360c3e2e9
-			flow_8dd45e12_422a_40c3_93bc_1652a578c956_.In(ku);
+			flow_8dd45e12_422a_40c3_93bc_1652a578c956_.In(sceneVar_Slider3);
 			// Flow Link : Point_Generic | UUID: f80321ba-63f8-4e4a-acef-f40e1b15e14d
 			@as.point_dfdac963_d7b8_41c8_8d1e_15112fecdf95_In(flow_8dd45e12_422a_40c3_93bc_1652a578c956_,null);
 		}
@@ -563,7 +563,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Ako | UUID: a0939dd8-c30d-4ea5-88ab-eaf13eebc298
-			flow_2c32535c_182f_4424_ba90_f34ff3d8298f_.In(ky);
+			flow_2c32535c_182f_4424_ba90_f34ff3d8298f_.In(sceneVar_Slider3PostCog);
 			@as.point_88910cf1_8d1b_4a72_b169_e58f4cebeac2_In(flow_2c32535c_182f_4424_ba90_f34ff3d8298f_,null);
 		}
 		
@@ -574,7 +574,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Ako | UUID: a4466e93-bd45-4582-8821-8f83fdb270af
-			flow_2c8a2d28_5e5f_4902_bec8_df52ca5efb55_.In(kx);
+			flow_2c8a2d28_5e5f_4902_bec8_df52ca5efb55_.In(sceneVar_Slider2PostCog);
 			// Flow Link : As ako - temp duplicate public value pin UUID 16d71dea-d9aa-4e0e-2108-f5b474187b77 | UUID: 31785be2-e139-41be-a6ef-704d7010e40e
 			@as.point_2c32535c_182f_4424_ba90_f34ff3d8298f_In(flow_2c8a2d28_5e5f_4902_bec8_df52ca5efb55_,null);
 		}
@@ -585,7 +585,7 @@ namespace Melnoro.Script.Generated
 		public void point_ed507756_50f4_444e_97f5_cac557f83c30_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
 			// Flow Link : Step - 2 | UUID: 79b7698a-03e3-4c2d-861f-8a2eea268aa1
-			flow_ed507756_50f4_444e_97f5_cac557f83c30_.In(lq);
+			flow_ed507756_50f4_444e_97f5_cac557f83c30_.In(sceneVar_Table_Zoom_Postcog_Interaction);
 		}
 		
 		/// <summary>
@@ -700,8 +700,8 @@ namespace Melnoro.Script.Generated
 			if (_GlobalVariables_.Global_PlayerIsCordelia)
 			{
 				// Sequence : Play dialog stapled trap wheel | UUID: e704e400-72a9-4237-bbca-ef0128529431
-				if (se != null) {
-					se.Play(null);
+				if (sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null) {
+					sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play(null);
 				}
 				else {
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -737,15 +737,15 @@ namespace Melnoro.Script.Generated
 			// Flow Link : Point_Generic | UUID: 850633eb-dfa7-44cc-8748-1eba345c4a0d
 			flow_de7055ac_cdbd_456b_b18b_ac4888706e12_.In(sceneVar_CordeliaFigurineInteraction);
 			// Sequence : Collection : play the 'cask is arriving' anim on loop then play the sequence to remove it and re-enable the camera | UUID: 7ac87407-a93b-44e9-99f0-7f4ae4a53f23
-			if (ob != null) {
+			if (sceneVar_LakeHouse_Basement_HideCordyPostcogInt != null) {
 				// The next point below runs without waiting for this sequence's callback.
-				ob.Play(point_7ac87407_a93b_44e9_99f0_7f4ae4a53f23_After);
+				sceneVar_LakeHouse_Basement_HideCordyPostcogInt.Play(point_7ac87407_a93b_44e9_99f0_7f4ae4a53f23_After);
 			}
 			else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				// Sequence : Collection : play the 'cask is arriving' anim on loop then play the sequence to remove it and re-enable the camera | UUID: b3be4a57-dc0a-4374-9a35-b72796aefe5f
-				if (oc != null) {
-					oc.Play(point_b3be4a57_dc0a_4374_9a35_b72796aefe5f_After);
+				if (sceneVar_LakeHouse_Basement_HideCordyProjectionInt != null) {
+					sceneVar_LakeHouse_Basement_HideCordyProjectionInt.Play(point_b3be4a57_dc0a_4374_9a35_b72796aefe5f_After);
 				}
 				else {
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -764,7 +764,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Ako | UUID: d8ddc5cf-3e87-4438-98d5-d82ee4bc4412
-			flow_e0958436_b85c_4fa8_81aa_73f4cb831bd5_.In(lg);
+			flow_e0958436_b85c_4fa8_81aa_73f4cb831bd5_.In(sceneVar_Slider3PostCog);
 			// Flow Link : Ako | UUID: 51b27061-1429-48ac-92e2-bc6befa9846d
 			@as.point_4c44a90b_bd29_403b_845f_303ebc38a4f9_In(flow_e0958436_b85c_4fa8_81aa_73f4cb831bd5_,null);
 		}
@@ -776,7 +776,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @as = this;
 			// Flow Link : Ako | UUID: ff0df5a1-2f72-4a97-8024-bfc29cadcf66
-			flow_4c44a90b_bd29_403b_845f_303ebc38a4f9_.In(lh);
+			flow_4c44a90b_bd29_403b_845f_303ebc38a4f9_.In(sceneVar_Slider4PostCog);
 			// Flow Link : as ako - temp duplicate public variable pin UUID: 19d66c98-a42d-48e5-b573-42e430b572ee | UUID: 9024dc17-3821-4347-9d05-67cdfc61cb9c
 			@as.point_18daf275_6219_4a58_9ab4_7b81f12e5b95_In(flow_4c44a90b_bd29_403b_845f_303ebc38a4f9_,null);
 		}

@@ -3,7 +3,7 @@ namespace Melnoro.Script.Generated
 	public partial class Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 : Context
 	{
 		/// <summary>
-		/// Entry of a chain that runs li, lj, lk, ll, then the quadrant interactions in order 1, 2,
+		/// Entry of a chain that runs sceneVar_Slider1PreCog, sceneVar_Slider2PreCog, sceneVar_Slider3PreCog, sceneVar_Slider4PreCog, then the quadrant interactions in order 1, 2,
 		/// 3, 4 (Postcog before Precog in each). The whole chain runs synchronously on one call
 		/// stack, so it finishes before this method returns.
 		/// </summary>
@@ -12,36 +12,36 @@ namespace Melnoro.Script.Generated
 			global::Melnoro.Script.Generated.Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 self = this;
 			// Each step passes its own flow node on as the sender of the next step, so a step's
 			// sender is the flow that ran just before it.
-			self.flow_18daf275_6219_4a58_9ab4_7b81f12e5b95_.In(self.li);
+			self.flow_18daf275_6219_4a58_9ab4_7b81f12e5b95_.In(self.sceneVar_Slider1PreCog);
 			self.point_9f391696_e709_4786_ae8b_b09b0b5e5bb0_In(self.flow_18daf275_6219_4a58_9ab4_7b81f12e5b95_, default(global::System.EventArgs));
 			return;
 		}
 		public void point_40437335_62ca_4448_a0a4_d289884c05b7_In([global::System.Runtime.InteropServices.InAttribute] global::System.Object sender, [global::System.Runtime.InteropServices.InAttribute] global::System.EventArgs args)
 		{
 			global::Melnoro.Script.Generated.Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 self = this;
-			self.flow_40437335_62ca_4448_a0a4_d289884c05b7_.In(self.lf);
+			self.flow_40437335_62ca_4448_a0a4_d289884c05b7_.In(self.sceneVar_Slider2PostCog);
 			self.point_e0958436_b85c_4fa8_81aa_73f4cb831bd5_In(self.flow_40437335_62ca_4448_a0a4_d289884c05b7_, default(global::System.EventArgs));
 			return;
 		}
 		public void point_19deadb1_fe93_4d32_a127_80ce4b58bd5f_In([global::System.Runtime.InteropServices.InAttribute] global::System.Object sender, [global::System.Runtime.InteropServices.InAttribute] global::System.EventArgs args)
 		{
 			global::Melnoro.Script.Generated.Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 self = this;
-			// Third step of the chain started at point_e03fc0fa (ks, kt, ku, kv). Its end branches
+			// Third step of the chain started at point_e03fc0fa (sceneVar_Slider1, sceneVar_Slider2, sceneVar_Slider3, sceneVar_Slider4). Its end branches
 			// on localVar_TableZoomAlive.
-			self.flow_19deadb1_fe93_4d32_a127_80ce4b58bd5f_.In(self.ku);
+			self.flow_19deadb1_fe93_4d32_a127_80ce4b58bd5f_.In(self.sceneVar_Slider3);
 			self.point_1fccd4b7_0002_4bff_8e8b_50c4d6db1a60_In(self.flow_19deadb1_fe93_4d32_a127_80ce4b58bd5f_, default(global::System.EventArgs));
 			return;
 		}
 		public void point_1fccd4b7_0002_4bff_8e8b_50c4d6db1a60_In([global::System.Runtime.InteropServices.InAttribute] global::System.Object sender, [global::System.Runtime.InteropServices.InAttribute] global::System.EventArgs args)
 		{
 			global::Melnoro.Script.Generated.Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 self = this;
-			self.flow_1fccd4b7_0002_4bff_8e8b_50c4d6db1a60_.In(self.kv);
+			self.flow_1fccd4b7_0002_4bff_8e8b_50c4d6db1a60_.In(self.sceneVar_Slider4);
 			// The flag is read after all four flows of this chain have run, so any change they
 			// make to it decides the branch. Exactly one of the two branches runs.
 			if ((self.localVar_TableZoomAlive == true))
 			{
 				// The incoming sender is forwarded here rather than this step's flow node. Branch
-				// targets therefore see the flow that ran before kv, not kv's own flow.
+				// targets therefore see the flow that ran before sceneVar_Slider4, not sceneVar_Slider4's own flow.
 				self.point_3b0ef3d5_c95e_4467_80bc_dd2a891d2fd8_In(sender, default(global::System.EventArgs));
 			}
 			else
@@ -52,41 +52,41 @@ namespace Melnoro.Script.Generated
 		}
 		/// <summary>
 		/// Second step of the chain from point_18daf275. Order matters because the quadrant steps
-		/// start only after lj, lk and ll.
+		/// start only after sceneVar_Slider2PreCog, sceneVar_Slider3PreCog and sceneVar_Slider4PreCog.
 		/// </summary>
 		public void point_9f391696_e709_4786_ae8b_b09b0b5e5bb0_In([global::System.Runtime.InteropServices.InAttribute] global::System.Object sender, [global::System.Runtime.InteropServices.InAttribute] global::System.EventArgs args)
 		{
 			global::Melnoro.Script.Generated.Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 self = this;
-			self.flow_9f391696_e709_4786_ae8b_b09b0b5e5bb0_.In(self.lj);
+			self.flow_9f391696_e709_4786_ae8b_b09b0b5e5bb0_.In(self.sceneVar_Slider2PreCog);
 			self.point_81ce5992_782c_4e55_afa2_9a365dae4e89_In(self.flow_9f391696_e709_4786_ae8b_b09b0b5e5bb0_, default(global::System.EventArgs));
 			return;
 		}
 		public void point_e03fc0fa_c224_4fd8_938b_2cc3649c035a_In([global::System.Runtime.InteropServices.InAttribute] global::System.Object sender, [global::System.Runtime.InteropServices.InAttribute] global::System.EventArgs args)
 		{
 			global::Melnoro.Script.Generated.Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 self = this;
-			self.flow_e03fc0fa_c224_4fd8_938b_2cc3649c035a_.In(self.ks);
+			self.flow_e03fc0fa_c224_4fd8_938b_2cc3649c035a_.In(self.sceneVar_Slider1);
 			self.point_e887d30c_27ea_415e_98d8_c8278d40a778_In(self.flow_e03fc0fa_c224_4fd8_938b_2cc3649c035a_, default(global::System.EventArgs));
 			return;
 		}
 		public void point_e887d30c_27ea_415e_98d8_c8278d40a778_In([global::System.Runtime.InteropServices.InAttribute] global::System.Object sender, [global::System.Runtime.InteropServices.InAttribute] global::System.EventArgs args)
 		{
 			global::Melnoro.Script.Generated.Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 self = this;
-			self.flow_e887d30c_27ea_415e_98d8_c8278d40a778_.In(self.kt);
+			self.flow_e887d30c_27ea_415e_98d8_c8278d40a778_.In(self.sceneVar_Slider2);
 			self.point_19deadb1_fe93_4d32_a127_80ce4b58bd5f_In(self.flow_e887d30c_27ea_415e_98d8_c8278d40a778_, default(global::System.EventArgs));
 			return;
 		}
 		public void point_81ce5992_782c_4e55_afa2_9a365dae4e89_In([global::System.Runtime.InteropServices.InAttribute] global::System.Object sender, [global::System.Runtime.InteropServices.InAttribute] global::System.EventArgs args)
 		{
 			global::Melnoro.Script.Generated.Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 self = this;
-			self.flow_81ce5992_782c_4e55_afa2_9a365dae4e89_.In(self.lk);
+			self.flow_81ce5992_782c_4e55_afa2_9a365dae4e89_.In(self.sceneVar_Slider3PreCog);
 			self.point_d0820861_4721_4309_ac75_bc5da860cbd8_In(self.flow_81ce5992_782c_4e55_afa2_9a365dae4e89_, default(global::System.EventArgs));
 			return;
 		}
 		public void point_d0820861_4721_4309_ac75_bc5da860cbd8_In([global::System.Runtime.InteropServices.InAttribute] global::System.Object sender, [global::System.Runtime.InteropServices.InAttribute] global::System.EventArgs args)
 		{
 			global::Melnoro.Script.Generated.Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 self = this;
-			// The ll flow runs before any quadrant interaction is touched.
-			self.flow_d0820861_4721_4309_ac75_bc5da860cbd8_.In(self.ll);
+			// The sceneVar_Slider4PreCog flow runs before any quadrant interaction is touched.
+			self.flow_d0820861_4721_4309_ac75_bc5da860cbd8_.In(self.sceneVar_Slider4PreCog);
 			// This call runs every quadrant step through Quadrant4 Precog before returning. The
 			// zoom check below therefore always comes after all eight quadrant flows.
 			self.point_d4302de1_5664_474b_8352_c7dc2914fed2_In(self.flow_d0820861_4721_4309_ac75_bc5da860cbd8_, default(global::System.EventArgs));
@@ -103,26 +103,26 @@ namespace Melnoro.Script.Generated
 		public void point_7ac87407_a93b_44e9_99f0_7f4ae4a53f23_In([global::System.Runtime.InteropServices.InAttribute] global::System.Object sender, [global::System.Runtime.InteropServices.InAttribute] global::System.EventArgs args)
 		{
 			global::Melnoro.Script.Generated.Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 self = this;
-			// Sequences are tried in turn: ob first, then oc only if ob is null, then
-			// point_90bf8fcf only if both are null. When ob exists, oc is not played from this
-			// method; what follows is left to ob's SequenceEnded callback.
-			if (((object)self.ob != null))
+			// Sequences are tried in turn: sceneVar_LakeHouse_Basement_HideCordyPostcogInt first, then sceneVar_LakeHouse_Basement_HideCordyProjectionInt only if sceneVar_LakeHouse_Basement_HideCordyPostcogInt is null, then
+			// point_90bf8fcf only if both are null. When sceneVar_LakeHouse_Basement_HideCordyPostcogInt exists, sceneVar_LakeHouse_Basement_HideCordyProjectionInt is not played from this
+			// method; what follows is left to sceneVar_LakeHouse_Basement_HideCordyPostcogInt's SequenceEnded callback.
+			if (((object)self.sceneVar_LakeHouse_Basement_HideCordyPostcogInt != null))
 			{
-				((global::Melnoro.Sequence.ISequence)(self.ob)).Play(new global::Melnoro.Sequence.SequenceEnded(self.point_7ac87407_a93b_44e9_99f0_7f4ae4a53f23_After));
+				((global::Melnoro.Sequence.ISequence)(self.sceneVar_LakeHouse_Basement_HideCordyPostcogInt)).Play(new global::Melnoro.Sequence.SequenceEnded(self.point_7ac87407_a93b_44e9_99f0_7f4ae4a53f23_After));
 			}
 			else
 			{
 				// A missing sequence is logged and skipped rather than treated as an error, so the
 				// flow keeps going.
 				global::UnityEngine.Debug.Log("Play Sequence: null sequence");
-				if (((object)self.oc != null))
+				if (((object)self.sceneVar_LakeHouse_Basement_HideCordyProjectionInt != null))
 				{
-					((global::Melnoro.Sequence.ISequence)(self.oc)).Play(new global::Melnoro.Sequence.SequenceEnded(self.point_b3be4a57_dc0a_4374_9a35_b72796aefe5f_After));
+					((global::Melnoro.Sequence.ISequence)(self.sceneVar_LakeHouse_Basement_HideCordyProjectionInt)).Play(new global::Melnoro.Sequence.SequenceEnded(self.point_b3be4a57_dc0a_4374_9a35_b72796aefe5f_After));
 				}
 				else
 				{
-					// Both log messages are identical, so the log alone does not tell whether ob
-					// or oc was missing.
+					// Both log messages are identical, so the log alone does not tell whether sceneVar_LakeHouse_Basement_HideCordyPostcogInt
+					// or sceneVar_LakeHouse_Basement_HideCordyProjectionInt was missing.
 					global::UnityEngine.Debug.Log("Play Sequence: null sequence");
 					// With no sequence to wait on, the next step runs at once instead of from a
 					// SequenceEnded callback.

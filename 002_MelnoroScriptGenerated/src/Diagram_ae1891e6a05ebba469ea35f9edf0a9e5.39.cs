@@ -34,7 +34,7 @@ namespace Melnoro.Script.Generated {
                 "digital_button09_mesh",
                 "digital_button10_mesh"
             };
-            ISequence[] sequences = { ug, uh, ui, uj, uk, ul, um, un, uo };
+            ISequence[] sequences = { sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On, sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On, sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On, sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On, sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On, sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On, sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On, sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On, sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On };
             // The last slot is null, so button ten's sequence plays with a null callback.
             SequenceEnded[] sequenceEnded = {
                 point_c4297c9f_969a_4807_bac9_f0f9cca9f0d5_After,

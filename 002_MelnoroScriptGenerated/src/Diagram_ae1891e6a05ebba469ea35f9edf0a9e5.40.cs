@@ -27,12 +27,12 @@ namespace Melnoro.Script.Generated
                     facto_c48df7b8_3e9f_43a9_9ed6_b2bf9f18e4d2 = ("digital_button04_mesh");
                     // EventArg8 is written before the null check, so a button whose sequence is
                     // missing still overwrites it. For example, with buttons 4 and 5 pressed and
-                    // ui null, it ends as "digital_button05_mesh". If no button flag is true,
+                    // sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On null, it ends as "digital_button05_mesh". If no button flag is true,
                     // EventArg8 keeps whatever value it had before.
                     _GlobalVariables_.EventArg8 = facto_c48df7b8_3e9f_43a9_9ed6_b2bf9f18e4d2;
                 }
                 {
-                    ISequence target_95855dfc_2ebc_4c00_bbce_b462dea0edc5 = ui;
+                    ISequence target_95855dfc_2ebc_4c00_bbce_b462dea0edc5 = sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On;
                     if (target_95855dfc_2ebc_4c00_bbce_b462dea0edc5 != null)
                     {
                         // EventArg8 already holds this button's mesh name when Play is called, so
@@ -53,7 +53,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg8 = facto_caf20c7b_c76e_4474_a0bc_79149ddba62f;
                 }
                 {
-                    ISequence target_922ec53b_f274_4b9b_b976_1863f8859496 = uj;
+                    ISequence target_922ec53b_f274_4b9b_b976_1863f8859496 = sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On;
                     if (target_922ec53b_f274_4b9b_b976_1863f8859496 != null)
                     {
                         target_922ec53b_f274_4b9b_b976_1863f8859496.Play(point_aedcf6d6_41f0_4a2e_8d4f_4b0a13164c0d_After);
@@ -71,7 +71,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg8 = facto_15fd15bd_8074_467c_876c_27330f91c777;
                 }
                 {
-                    ISequence target_281923ee_529c_4953_bef0_942c2ce82eab = uk;
+                    ISequence target_281923ee_529c_4953_bef0_942c2ce82eab = sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On;
                     if (target_281923ee_529c_4953_bef0_942c2ce82eab != null)
                     {
                         target_281923ee_529c_4953_bef0_942c2ce82eab.Play(point_2962748f_bcb1_4ab9_9795_7cf0a6b07afd_After);
@@ -89,7 +89,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg8 = facto_70fb6ccf_3eaf_4f06_bb49_3c52f8d8fa20;
                 }
                 {
-                    ISequence target_b94695fe_2eec_4a59_b71d_6a2e3b12dbaf = ul;
+                    ISequence target_b94695fe_2eec_4a59_b71d_6a2e3b12dbaf = sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On;
                     if (target_b94695fe_2eec_4a59_b71d_6a2e3b12dbaf != null)
                     {
                         target_b94695fe_2eec_4a59_b71d_6a2e3b12dbaf.Play(point_3ad0c6db_f4da_428c_84e4_edfd4d860ca0_After);
@@ -107,7 +107,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg8 = facto_97ca1a99_3127_47c5_87d6_c9ccf4327b69;
                 }
                 {
-                    ISequence target_171c6ce0_3dea_427f_ba62_0d9d9db961fb = um;
+                    ISequence target_171c6ce0_3dea_427f_ba62_0d9d9db961fb = sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On;
                     if (target_171c6ce0_3dea_427f_ba62_0d9d9db961fb != null)
                     {
                         target_171c6ce0_3dea_427f_ba62_0d9d9db961fb.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
@@ -125,7 +125,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg8 = facto_5b5e554d_597f_4e93_9000_bca7a957db28;
                 }
                 {
-                    ISequence target_993ddc8f_9a50_48dc_897f_4004357bcec5 = un;
+                    ISequence target_993ddc8f_9a50_48dc_897f_4004357bcec5 = sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On;
                     if (target_993ddc8f_9a50_48dc_897f_4004357bcec5 != null)
                     {
                         target_993ddc8f_9a50_48dc_897f_4004357bcec5.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
@@ -143,7 +143,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg8 = facto_eaefc149_11cf_415c_8df2_ab2c16969560;
                 }
                 {
-                    ISequence target_1df51759_04f1_4e0e_ab73_f73705dd84fc = uo;
+                    ISequence target_1df51759_04f1_4e0e_ab73_f73705dd84fc = sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On;
                     if (target_1df51759_04f1_4e0e_ab73_f73705dd84fc != null)
                         target_1df51759_04f1_4e0e_ab73_f73705dd84fc.Play(null);
                     else

@@ -11,9 +11,9 @@ namespace Melnoro.Script.Generated
         /// Runs when this point's step ends. Buttons 5 to 10 are tried in ascending order, and Play
         /// is called for the first one that is pressed and whose field is not null. At most one
         /// Play call happens per invocation, and a lower button always wins over a higher one.
-        /// Example: buttons 5, 7 and 10 are pressed, uj is null and ul is set. That gives one log
-        /// line, EventArg8 goes to "digital_button05_mesh" then "digital_button07_mesh", ul plays,
-        /// and button 10 is never looked at. If no flag is set, the method changes nothing.
+        /// Example: buttons 5, 7 and 10 are pressed and sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On is null. That gives three log
+        /// lines, EventArg8 goes to "digital_button05_mesh", "digital_button07_mesh" and then "digital_button10_mesh",
+        /// and nothing plays. If no flag is set, the method changes nothing.
         /// </summary>
         public void point_5a128d2d_9680_4722_9f3d_04c07a372fd1_After([In]object sender, [In]System.EventArgs args)
         {
@@ -25,19 +25,19 @@ namespace Melnoro.Script.Generated
             // happened to be pressed.
             if (localVar_Button5Pressed == true)
             {
-                // EventArg8 is written before uj is checked, so it names this button even when
+                // EventArg8 is written before sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On is checked, so it names this button even when
                 // nothing ends up playing. Later branches overwrite it, so after a fall-through it
-                // holds the last pressed button that was tried. With buttons 5 and 8 pressed, uj
-                // null and um set, it ends as "digital_button08_mesh". If none of buttons 5 to 10
+                // holds the last pressed button that was tried. With buttons 5 and 8 pressed and sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On
+                // null, it ends as "digital_button08_mesh". If none of buttons 5 to 10
                 // is pressed, it keeps whatever value it had before this call.
                 _GlobalVariables_.EventArg8 = "digital_button05_mesh";
-                if (uj != null)
+                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                 {
                     // Play ends this invocation, because nothing after it in the branch checks
                     // further buttons. A pressed higher button is therefore ignored once a lower
                     // one plays. Each of buttons 5 to 9 hands Play a different point's After
                     // handler, so the matched button decides which handler is passed on.
-                    uj.Play(point_aedcf6d6_41f0_4a2e_8d4f_4b0a13164c0d_After);
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_aedcf6d6_41f0_4a2e_8d4f_4b0a13164c0d_After);
                 }
                 else
                 {
@@ -51,9 +51,9 @@ namespace Melnoro.Script.Generated
                     if (localVar_Button6Pressed == true)
                     {
                         _GlobalVariables_.EventArg8 = "digital_button06_mesh";
-                        if (uk != null)
+                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                         {
-                            uk.Play(point_2962748f_bcb1_4ab9_9795_7cf0a6b07afd_After);
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_2962748f_bcb1_4ab9_9795_7cf0a6b07afd_After);
                         }
                         else
                         {
@@ -61,11 +61,11 @@ namespace Melnoro.Script.Generated
                             if (localVar_Button7Pressed == true)
                             {
                                 _GlobalVariables_.EventArg8 = "digital_button07_mesh";
-                                if (ul != null)
+                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                 {
                                     // All four copies of the button 7 block pass this same
                                     // handler, so changing it means changing all four.
-                                    ul.Play(point_3ad0c6db_f4da_428c_84e4_edfd4d860ca0_After);
+                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_3ad0c6db_f4da_428c_84e4_edfd4d860ca0_After);
                                 }
                                 else
                                 {
@@ -73,11 +73,11 @@ namespace Melnoro.Script.Generated
                                     if (localVar_Button8Pressed == true)
                                     {
                                         _GlobalVariables_.EventArg8 = "digital_button08_mesh";
-                                        if (um != null)
+                                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                         {
                                             // All eight copies of the button 8 block pass this
                                             // same handler.
-                                            um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
                                         }
                                         else
                                         {
@@ -85,11 +85,11 @@ namespace Melnoro.Script.Generated
                                             if (localVar_Button9Pressed == true)
                                             {
                                                 _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                                                if (un != null)
+                                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                                 {
                                                     // All sixteen copies of the button 9 block pass this
                                                     // same handler.
-                                                    un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                                                 }
                                                 else
                                                 {
@@ -101,20 +101,20 @@ namespace Melnoro.Script.Generated
                                                     if (localVar_Button10Pressed == true)
                                                     {
                                                         _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                                        if (uo != null)
+                                                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                                         {
                                                             // Button 10 is the only branch that passes null to
                                                             // Play instead of a point's After handler. Every
                                                             // copy of this call below does the same.
-                                                            uo.Play(null);
+                                                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                                         }
                                                         else
                                                         {
                                                             // Last button, and its field is null: the method
                                                             // returns with nothing played and EventArg8 left as
-                                                            // "digital_button10_mesh". Example: button 8 pressed
-                                                            // with um null, button 9 not pressed, and button 10
-                                                            // pressed with uo null gives two log lines and no
+                                                            // "digital_button10_mesh". Example: button 8 pressed,
+                                                            // button 9 not pressed, and button 10 pressed, with
+                                                            // sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On null, gives two log lines and no
                                                             // Play call.
                                                             Debug.Log("Play Sequence: null sequence");
                                                         }
@@ -130,9 +130,9 @@ namespace Melnoro.Script.Generated
                                                 if (localVar_Button10Pressed == true)
                                                 {
                                                     _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                                    if (uo != null)
+                                                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                                     {
-                                                        uo.Play(null);
+                                                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                                     }
                                                     else
                                                     {
@@ -147,9 +147,9 @@ namespace Melnoro.Script.Generated
                                         if (localVar_Button9Pressed == true)
                                         {
                                             _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                                            if (un != null)
+                                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                             {
-                                                un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                                             }
                                             else
                                             {
@@ -157,9 +157,9 @@ namespace Melnoro.Script.Generated
                                                 if (localVar_Button10Pressed == true)
                                                 {
                                                     _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                                    if (uo != null)
+                                                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                                     {
-                                                        uo.Play(null);
+                                                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                                     }
                                                     else
                                                     {
@@ -173,9 +173,9 @@ namespace Melnoro.Script.Generated
                                             if (localVar_Button10Pressed == true)
                                             {
                                                 _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                                if (uo != null)
+                                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                                 {
-                                                    uo.Play(null);
+                                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                                 }
                                                 else
                                                 {
@@ -194,9 +194,9 @@ namespace Melnoro.Script.Generated
                                 if (localVar_Button8Pressed == true)
                                 {
                                     _GlobalVariables_.EventArg8 = "digital_button08_mesh";
-                                    if (um != null)
+                                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                     {
-                                        um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
                                     }
                                     else
                                     {
@@ -204,9 +204,9 @@ namespace Melnoro.Script.Generated
                                         if (localVar_Button9Pressed == true)
                                         {
                                             _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                                            if (un != null)
+                                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                             {
-                                                un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                                             }
                                             else
                                             {
@@ -214,9 +214,9 @@ namespace Melnoro.Script.Generated
                                                 if (localVar_Button10Pressed == true)
                                                 {
                                                     _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                                    if (uo != null)
+                                                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                                     {
-                                                        uo.Play(null);
+                                                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                                     }
                                                     else
                                                     {
@@ -230,9 +230,9 @@ namespace Melnoro.Script.Generated
                                             if (localVar_Button10Pressed == true)
                                             {
                                                 _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                                if (uo != null)
+                                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                                 {
-                                                    uo.Play(null);
+                                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                                 }
                                                 else
                                                 {
@@ -247,9 +247,9 @@ namespace Melnoro.Script.Generated
                                     if (localVar_Button9Pressed == true)
                                     {
                                         _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                                        if (un != null)
+                                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                         {
-                                            un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                                         }
                                         else
                                         {
@@ -257,9 +257,9 @@ namespace Melnoro.Script.Generated
                                             if (localVar_Button10Pressed == true)
                                             {
                                                 _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                                if (uo != null)
+                                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                                 {
-                                                    uo.Play(null);
+                                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                                 }
                                                 else
                                                 {
@@ -273,9 +273,9 @@ namespace Melnoro.Script.Generated
                                         if (localVar_Button10Pressed == true)
                                         {
                                             _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                            if (uo != null)
+                                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                             {
-                                                uo.Play(null);
+                                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                             }
                                             else
                                             {
@@ -289,15 +289,15 @@ namespace Melnoro.Script.Generated
                     }
                     else
                     {
-                        // Button 5 was pressed but uj was null, and button 6 is not pressed, so
+                        // Button 5 was pressed but sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On was null, and button 6 is not pressed, so
                         // the search moves to button 7. EventArg8 holds "digital_button05_mesh"
                         // here and keeps it if none of buttons 7 to 10 is pressed.
                         if (localVar_Button7Pressed == true)
                         {
                             _GlobalVariables_.EventArg8 = "digital_button07_mesh";
-                            if (ul != null)
+                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                             {
-                                ul.Play(point_3ad0c6db_f4da_428c_84e4_edfd4d860ca0_After);
+                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_3ad0c6db_f4da_428c_84e4_edfd4d860ca0_After);
                             }
                             else
                             {
@@ -305,9 +305,9 @@ namespace Melnoro.Script.Generated
                                 if (localVar_Button8Pressed == true)
                                 {
                                     _GlobalVariables_.EventArg8 = "digital_button08_mesh";
-                                    if (um != null)
+                                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                     {
-                                        um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
                                     }
                                     else
                                     {
@@ -315,9 +315,9 @@ namespace Melnoro.Script.Generated
                                         if (localVar_Button9Pressed == true)
                                         {
                                             _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                                            if (un != null)
+                                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                             {
-                                                un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                                             }
                                             else
                                             {
@@ -325,9 +325,9 @@ namespace Melnoro.Script.Generated
                                                 if (localVar_Button10Pressed == true)
                                                 {
                                                     _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                                    if (uo != null)
+                                                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                                     {
-                                                        uo.Play(null);
+                                                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                                     }
                                                     else
                                                     {
@@ -341,9 +341,9 @@ namespace Melnoro.Script.Generated
                                             if (localVar_Button10Pressed == true)
                                             {
                                                 _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                                if (uo != null)
+                                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                                 {
-                                                    uo.Play(null);
+                                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                                 }
                                                 else
                                                 {
@@ -358,9 +358,9 @@ namespace Melnoro.Script.Generated
                                     if (localVar_Button9Pressed == true)
                                     {
                                         _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                                        if (un != null)
+                                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                         {
-                                            un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                                         }
                                         else
                                         {
@@ -368,9 +368,9 @@ namespace Melnoro.Script.Generated
                                             if (localVar_Button10Pressed == true)
                                             {
                                                 _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                                if (uo != null)
+                                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                                 {
-                                                    uo.Play(null);
+                                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                                 }
                                                 else
                                                 {
@@ -384,9 +384,9 @@ namespace Melnoro.Script.Generated
                                         if (localVar_Button10Pressed == true)
                                         {
                                             _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                            if (uo != null)
+                                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                             {
-                                                uo.Play(null);
+                                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                             }
                                             else
                                             {
@@ -402,9 +402,9 @@ namespace Melnoro.Script.Generated
                             if (localVar_Button8Pressed == true)
                             {
                                 _GlobalVariables_.EventArg8 = "digital_button08_mesh";
-                                if (um != null)
+                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                 {
-                                    um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
                                 }
                                 else
                                 {
@@ -412,9 +412,9 @@ namespace Melnoro.Script.Generated
                                     if (localVar_Button9Pressed == true)
                                     {
                                         _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                                        if (un != null)
+                                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                         {
-                                            un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                                         }
                                         else
                                         {
@@ -422,9 +422,9 @@ namespace Melnoro.Script.Generated
                                             if (localVar_Button10Pressed == true)
                                             {
                                                 _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                                if (uo != null)
+                                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                                 {
-                                                    uo.Play(null);
+                                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                                 }
                                                 else
                                                 {
@@ -438,9 +438,9 @@ namespace Melnoro.Script.Generated
                                         if (localVar_Button10Pressed == true)
                                         {
                                             _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                            if (uo != null)
+                                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                             {
-                                                uo.Play(null);
+                                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                             }
                                             else
                                             {
@@ -455,9 +455,9 @@ namespace Melnoro.Script.Generated
                                 if (localVar_Button9Pressed == true)
                                 {
                                     _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                                    if (un != null)
+                                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                     {
-                                        un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                                     }
                                     else
                                     {
@@ -465,9 +465,9 @@ namespace Melnoro.Script.Generated
                                         if (localVar_Button10Pressed == true)
                                         {
                                             _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                            if (uo != null)
+                                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                             {
-                                                uo.Play(null);
+                                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                             }
                                             else
                                             {
@@ -481,9 +481,9 @@ namespace Melnoro.Script.Generated
                                     if (localVar_Button10Pressed == true)
                                     {
                                         _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                        if (uo != null)
+                                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                         {
-                                            uo.Play(null);
+                                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                         }
                                         else
                                         {
@@ -503,9 +503,9 @@ namespace Melnoro.Script.Generated
                 if (localVar_Button6Pressed == true)
                 {
                     _GlobalVariables_.EventArg8 = "digital_button06_mesh";
-                    if (uk != null)
+                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                     {
-                        uk.Play(point_2962748f_bcb1_4ab9_9795_7cf0a6b07afd_After);
+                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_2962748f_bcb1_4ab9_9795_7cf0a6b07afd_After);
                     }
                     else
                     {
@@ -513,9 +513,9 @@ namespace Melnoro.Script.Generated
                         if (localVar_Button7Pressed == true)
                         {
                             _GlobalVariables_.EventArg8 = "digital_button07_mesh";
-                            if (ul != null)
+                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                             {
-                                ul.Play(point_3ad0c6db_f4da_428c_84e4_edfd4d860ca0_After);
+                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_3ad0c6db_f4da_428c_84e4_edfd4d860ca0_After);
                             }
                             else
                             {
@@ -523,9 +523,9 @@ namespace Melnoro.Script.Generated
                                 if (localVar_Button8Pressed == true)
                                 {
                                     _GlobalVariables_.EventArg8 = "digital_button08_mesh";
-                                    if (um != null)
+                                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                     {
-                                        um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
                                     }
                                     else
                                     {
@@ -533,9 +533,9 @@ namespace Melnoro.Script.Generated
                                         if (localVar_Button9Pressed == true)
                                         {
                                             _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                                            if (un != null)
+                                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                             {
-                                                un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                                             }
                                             else
                                             {
@@ -543,9 +543,9 @@ namespace Melnoro.Script.Generated
                                                 if (localVar_Button10Pressed == true)
                                                 {
                                                     _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                                    if (uo != null)
+                                                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                                     {
-                                                        uo.Play(null);
+                                                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                                     }
                                                     else
                                                     {
@@ -559,9 +559,9 @@ namespace Melnoro.Script.Generated
                                             if (localVar_Button10Pressed == true)
                                             {
                                                 _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                                if (uo != null)
+                                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                                 {
-                                                    uo.Play(null);
+                                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                                 }
                                                 else
                                                 {
@@ -576,9 +576,9 @@ namespace Melnoro.Script.Generated
                                     if (localVar_Button9Pressed == true)
                                     {
                                         _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                                        if (un != null)
+                                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                         {
-                                            un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                                         }
                                         else
                                         {
@@ -586,9 +586,9 @@ namespace Melnoro.Script.Generated
                                             if (localVar_Button10Pressed == true)
                                             {
                                                 _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                                if (uo != null)
+                                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                                 {
-                                                    uo.Play(null);
+                                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                                 }
                                                 else
                                                 {
@@ -602,9 +602,9 @@ namespace Melnoro.Script.Generated
                                         if (localVar_Button10Pressed == true)
                                         {
                                             _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                            if (uo != null)
+                                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                             {
-                                                uo.Play(null);
+                                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                             }
                                             else
                                             {
@@ -620,9 +620,9 @@ namespace Melnoro.Script.Generated
                             if (localVar_Button8Pressed == true)
                             {
                                 _GlobalVariables_.EventArg8 = "digital_button08_mesh";
-                                if (um != null)
+                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                 {
-                                    um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
                                 }
                                 else
                                 {
@@ -630,9 +630,9 @@ namespace Melnoro.Script.Generated
                                     if (localVar_Button9Pressed == true)
                                     {
                                         _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                                        if (un != null)
+                                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                         {
-                                            un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                                         }
                                         else
                                         {
@@ -640,9 +640,9 @@ namespace Melnoro.Script.Generated
                                             if (localVar_Button10Pressed == true)
                                             {
                                                 _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                                if (uo != null)
+                                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                                 {
-                                                    uo.Play(null);
+                                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                                 }
                                                 else
                                                 {
@@ -656,9 +656,9 @@ namespace Melnoro.Script.Generated
                                         if (localVar_Button10Pressed == true)
                                         {
                                             _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                            if (uo != null)
+                                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                             {
-                                                uo.Play(null);
+                                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                             }
                                             else
                                             {
@@ -673,9 +673,9 @@ namespace Melnoro.Script.Generated
                                 if (localVar_Button9Pressed == true)
                                 {
                                     _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                                    if (un != null)
+                                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                     {
-                                        un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                                     }
                                     else
                                     {
@@ -683,9 +683,9 @@ namespace Melnoro.Script.Generated
                                         if (localVar_Button10Pressed == true)
                                         {
                                             _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                            if (uo != null)
+                                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                             {
-                                                uo.Play(null);
+                                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                             }
                                             else
                                             {
@@ -699,9 +699,9 @@ namespace Melnoro.Script.Generated
                                     if (localVar_Button10Pressed == true)
                                     {
                                         _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                        if (uo != null)
+                                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                         {
-                                            uo.Play(null);
+                                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                         }
                                         else
                                         {
@@ -720,9 +720,9 @@ namespace Melnoro.Script.Generated
                     if (localVar_Button7Pressed == true)
                     {
                         _GlobalVariables_.EventArg8 = "digital_button07_mesh";
-                        if (ul != null)
+                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                         {
-                            ul.Play(point_3ad0c6db_f4da_428c_84e4_edfd4d860ca0_After);
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_3ad0c6db_f4da_428c_84e4_edfd4d860ca0_After);
                         }
                         else
                         {
@@ -730,9 +730,9 @@ namespace Melnoro.Script.Generated
                             if (localVar_Button8Pressed == true)
                             {
                                 _GlobalVariables_.EventArg8 = "digital_button08_mesh";
-                                if (um != null)
+                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                 {
-                                    um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
                                 }
                                 else
                                 {
@@ -740,9 +740,9 @@ namespace Melnoro.Script.Generated
                                     if (localVar_Button9Pressed == true)
                                     {
                                         _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                                        if (un != null)
+                                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                         {
-                                            un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                                         }
                                         else
                                         {
@@ -750,9 +750,9 @@ namespace Melnoro.Script.Generated
                                             if (localVar_Button10Pressed == true)
                                             {
                                                 _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                                if (uo != null)
+                                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                                 {
-                                                    uo.Play(null);
+                                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                                 }
                                                 else
                                                 {
@@ -766,9 +766,9 @@ namespace Melnoro.Script.Generated
                                         if (localVar_Button10Pressed == true)
                                         {
                                             _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                            if (uo != null)
+                                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                             {
-                                                uo.Play(null);
+                                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                             }
                                             else
                                             {
@@ -783,9 +783,9 @@ namespace Melnoro.Script.Generated
                                 if (localVar_Button9Pressed == true)
                                 {
                                     _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                                    if (un != null)
+                                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                     {
-                                        un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                                     }
                                     else
                                     {
@@ -793,9 +793,9 @@ namespace Melnoro.Script.Generated
                                         if (localVar_Button10Pressed == true)
                                         {
                                             _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                            if (uo != null)
+                                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                             {
-                                                uo.Play(null);
+                                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                             }
                                             else
                                             {
@@ -809,9 +809,9 @@ namespace Melnoro.Script.Generated
                                     if (localVar_Button10Pressed == true)
                                     {
                                         _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                        if (uo != null)
+                                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                         {
-                                            uo.Play(null);
+                                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                         }
                                         else
                                         {
@@ -827,9 +827,9 @@ namespace Melnoro.Script.Generated
                         if (localVar_Button8Pressed == true)
                         {
                             _GlobalVariables_.EventArg8 = "digital_button08_mesh";
-                            if (um != null)
+                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                             {
-                                um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
                             }
                             else
                             {
@@ -837,9 +837,9 @@ namespace Melnoro.Script.Generated
                                 if (localVar_Button9Pressed == true)
                                 {
                                     _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                                    if (un != null)
+                                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                     {
-                                        un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                                     }
                                     else
                                     {
@@ -847,9 +847,9 @@ namespace Melnoro.Script.Generated
                                         if (localVar_Button10Pressed == true)
                                         {
                                             _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                            if (uo != null)
+                                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                             {
-                                                uo.Play(null);
+                                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                             }
                                             else
                                             {
@@ -863,9 +863,9 @@ namespace Melnoro.Script.Generated
                                     if (localVar_Button10Pressed == true)
                                     {
                                         _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                        if (uo != null)
+                                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                         {
-                                            uo.Play(null);
+                                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                         }
                                         else
                                         {
@@ -880,9 +880,9 @@ namespace Melnoro.Script.Generated
                             if (localVar_Button9Pressed == true)
                             {
                                 _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                                if (un != null)
+                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                 {
-                                    un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                                 }
                                 else
                                 {
@@ -890,9 +890,9 @@ namespace Melnoro.Script.Generated
                                     if (localVar_Button10Pressed == true)
                                     {
                                         _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                        if (uo != null)
+                                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                         {
-                                            uo.Play(null);
+                                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                         }
                                         else
                                         {
@@ -909,9 +909,9 @@ namespace Melnoro.Script.Generated
                                 if (localVar_Button10Pressed == true)
                                 {
                                     _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                    if (uo != null)
+                                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                                     {
-                                        uo.Play(null);
+                                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                                     }
                                     else
                                     {

@@ -7,7 +7,7 @@ namespace Melnoro.Script.Generated
         /// Plays the animation of the first pressed button in order 6, 7, 8, 9, 10. Each button
         /// sequence's completion callback continues the chain from the next button, so pressed
         /// buttons animate one after another rather than at once. Example: with 6, 8 and 10
-        /// pressed, uk plays, then um, then uo.
+        /// pressed, sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On plays for button 6, then for 8, then for 10.
         /// </summary>
         public void point_aedcf6d6_41f0_4a2e_8d4f_4b0a13164c0d_After(
             [System.Runtime.InteropServices.In] object sender, 
@@ -18,8 +18,8 @@ namespace Melnoro.Script.Generated
             // moves on.
             if (localVar_Button6Pressed) {
                 _GlobalVariables_.EventArg8 = "digital_button06_mesh";
-                if (uk != null) {
-                    uk.Play(point_2962748f_bcb1_4ab9_9795_7cf0a6b07afd_After);
+                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_2962748f_bcb1_4ab9_9795_7cf0a6b07afd_After);
                     }
                 else {
                     // A null sequence has no completion callback to advance the chain, so each
@@ -28,31 +28,31 @@ namespace Melnoro.Script.Generated
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if (localVar_Button7Pressed) {
                         _GlobalVariables_.EventArg8 = "digital_button07_mesh";
-                        if (ul != null) {
-                            ul.Play(point_3ad0c6db_f4da_428c_84e4_edfd4d860ca0_After);
+                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_3ad0c6db_f4da_428c_84e4_edfd4d860ca0_After);
                             }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                             if (localVar_Button8Pressed) {
                                 _GlobalVariables_.EventArg8 = "digital_button08_mesh";
-                                if (um != null) {
-                                    um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
                                     }
                                 else {
                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                                     if (localVar_Button9Pressed) {
                                         _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                                        if (un != null) {
-                                            un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                                             }
                                         else {
                                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                                             if (localVar_Button10Pressed) {
                                                 _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                                if (uo != null) {
+                                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
                                                     // Button 10 is the last in the order, so its
                                                     // sequence is played with no callback.
-                                                    uo.Play();
+                                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                                                     }
                                                 else {
                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -61,8 +61,8 @@ namespace Melnoro.Script.Generated
                                         }
                                     } else if (localVar_Button10Pressed) {
                                         _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                        if (uo != null) {
-                                            uo.Play();
+                                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                                             }
                                         else {
                                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -71,15 +71,15 @@ namespace Melnoro.Script.Generated
                                 }
                         } else if (localVar_Button9Pressed) {
                             _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                            if (un != null) {
-                                un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                                 }
                             else {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                 if (localVar_Button10Pressed) {
                                     _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                    if (uo != null) {
-                                        uo.Play();
+                                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                                         }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -88,8 +88,8 @@ namespace Melnoro.Script.Generated
                                 }
                         } else if (localVar_Button10Pressed) {
                             _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                            if (uo != null) {
-                                uo.Play();
+                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                                 }
                             else {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -98,22 +98,22 @@ namespace Melnoro.Script.Generated
                         }
                 } else if (localVar_Button8Pressed) {
                     _GlobalVariables_.EventArg8 = "digital_button08_mesh";
-                    if (um != null) {
-                        um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
                         }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         if (localVar_Button9Pressed) {
                             _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                            if (un != null) {
-                                un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                                 }
                             else {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                 if (localVar_Button10Pressed) {
                                     _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                    if (uo != null) {
-                                        uo.Play();
+                                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                                         }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -122,8 +122,8 @@ namespace Melnoro.Script.Generated
                                 }
                         } else if (localVar_Button10Pressed) {
                             _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                            if (uo != null) {
-                                uo.Play();
+                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                                 }
                             else {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -132,15 +132,15 @@ namespace Melnoro.Script.Generated
                         }
                 } else if (localVar_Button9Pressed) {
                     _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                    if (un != null) {
-                        un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                         }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         if (localVar_Button10Pressed) {
                             _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                            if (uo != null) {
-                                uo.Play();
+                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                                 }
                             else {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -149,8 +149,8 @@ namespace Melnoro.Script.Generated
                         }
                 } else if (localVar_Button10Pressed) {
                     _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                    if (uo != null) {
-                        uo.Play();
+                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                         }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -160,29 +160,29 @@ namespace Melnoro.Script.Generated
                 }
             else if (localVar_Button7Pressed) {
                 _GlobalVariables_.EventArg8 = "digital_button07_mesh";
-                if (ul != null) {
-                    ul.Play(point_3ad0c6db_f4da_428c_84e4_edfd4d860ca0_After);
+                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_3ad0c6db_f4da_428c_84e4_edfd4d860ca0_After);
                     }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if (localVar_Button8Pressed) {
                         _GlobalVariables_.EventArg8 = "digital_button08_mesh";
-                        if (um != null) {
-                            um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
                             }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                             if (localVar_Button9Pressed) {
                                 _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                                if (un != null) {
-                                    un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                                     }
                                 else {
                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                                     if (localVar_Button10Pressed) {
                                         _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                        if (uo != null) {
-                                            uo.Play();
+                                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                                             }
                                         else {
                                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -191,8 +191,8 @@ namespace Melnoro.Script.Generated
                                 }
                         } else if (localVar_Button10Pressed) {
                             _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                            if (uo != null) {
-                                uo.Play();
+                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                                 }
                             else {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -201,15 +201,15 @@ namespace Melnoro.Script.Generated
                         }
                 } else if (localVar_Button9Pressed) {
                     _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                    if (un != null) {
-                        un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                         }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         if (localVar_Button10Pressed) {
                             _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                            if (uo != null) {
-                                uo.Play();
+                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                                 }
                             else {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -218,8 +218,8 @@ namespace Melnoro.Script.Generated
                         }
                 } else if (localVar_Button10Pressed) {
                     _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                    if (uo != null) {
-                        uo.Play();
+                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                         }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -229,22 +229,22 @@ namespace Melnoro.Script.Generated
                 }
             else if (localVar_Button8Pressed) {
                 _GlobalVariables_.EventArg8 = "digital_button08_mesh";
-                if (um != null) {
-                    um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
                     }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if (localVar_Button9Pressed) {
                         _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                        if (un != null) {
-                            un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                             }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                             if (localVar_Button10Pressed) {
                                 _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                if (uo != null) {
-                                    uo.Play();
+                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                                     }
                                 else {
                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -253,8 +253,8 @@ namespace Melnoro.Script.Generated
                             }
                     } else if (localVar_Button10Pressed) {
                         _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                        if (uo != null) {
-                            uo.Play();
+                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                             }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -264,15 +264,15 @@ namespace Melnoro.Script.Generated
                 }
             else if (localVar_Button9Pressed) {
                 _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                if (un != null) {
-                    un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                     }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if (localVar_Button10Pressed) {
                         _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                        if (uo != null) {
-                            uo.Play();
+                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                             }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -282,8 +282,8 @@ namespace Melnoro.Script.Generated
                 }
             else if (localVar_Button10Pressed) {
                 _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                if (uo != null) {
-                    uo.Play();
+                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                     }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -301,29 +301,29 @@ namespace Melnoro.Script.Generated
         {
             if (localVar_Button7Pressed) {
                 _GlobalVariables_.EventArg8 = "digital_button07_mesh";
-                if (ul != null) {
-                    ul.Play(point_3ad0c6db_f4da_428c_84e4_edfd4d860ca0_After);
+                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_3ad0c6db_f4da_428c_84e4_edfd4d860ca0_After);
                     }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if (localVar_Button8Pressed) {
                         _GlobalVariables_.EventArg8 = "digital_button08_mesh";
-                        if (um != null) {
-                            um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
                             }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                             if (localVar_Button9Pressed) {
                                 _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                                if (un != null) {
-                                    un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                                     }
                                 else {
                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                                     if (localVar_Button10Pressed) {
                                         _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                        if (uo != null) {
-                                            uo.Play();
+                                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                                             }
                                         else {
                                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -332,8 +332,8 @@ namespace Melnoro.Script.Generated
                                 }
                         } else if (localVar_Button10Pressed) {
                             _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                            if (uo != null) {
-                                uo.Play();
+                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                                 }
                             else {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -342,15 +342,15 @@ namespace Melnoro.Script.Generated
                         }
                 } else if (localVar_Button9Pressed) {
                     _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                    if (un != null) {
-                        un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                         }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         if (localVar_Button10Pressed) {
                             _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                            if (uo != null) {
-                                uo.Play();
+                            if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                                 }
                             else {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -359,8 +359,8 @@ namespace Melnoro.Script.Generated
                         }
                 } else if (localVar_Button10Pressed) {
                     _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                    if (uo != null) {
-                        uo.Play();
+                    if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                         }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -370,22 +370,22 @@ namespace Melnoro.Script.Generated
                 }
             else if (localVar_Button8Pressed) {
                 _GlobalVariables_.EventArg8 = "digital_button08_mesh";
-                if (um != null) {
-                    um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
                     }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if (localVar_Button9Pressed) {
                         _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                        if (un != null) {
-                            un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                             }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                             if (localVar_Button10Pressed) {
                                 _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                if (uo != null) {
-                                    uo.Play();
+                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                                     }
                                 else {
                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -394,8 +394,8 @@ namespace Melnoro.Script.Generated
                             }
                     } else if (localVar_Button10Pressed) {
                         _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                        if (uo != null) {
-                            uo.Play();
+                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                             }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -405,15 +405,15 @@ namespace Melnoro.Script.Generated
                 }
             else if (localVar_Button9Pressed) {
                 _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                if (un != null) {
-                    un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                     }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if (localVar_Button10Pressed) {
                         _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                        if (uo != null) {
-                            uo.Play();
+                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                             }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -423,8 +423,8 @@ namespace Melnoro.Script.Generated
                 }
             else if (localVar_Button10Pressed) {
                 _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                if (uo != null) {
-                    uo.Play();
+                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                     }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -441,22 +441,22 @@ namespace Melnoro.Script.Generated
         {
             if (localVar_Button8Pressed) {
                 _GlobalVariables_.EventArg8 = "digital_button08_mesh";
-                if (um != null) {
-                    um.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
+                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_b5f42546_bef7_4488_83c7_fb9acfca4561_After);
                     }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if (localVar_Button9Pressed) {
                         _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                        if (un != null) {
-                            un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                             }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                             if (localVar_Button10Pressed) {
                                 _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                                if (uo != null) {
-                                    uo.Play();
+                                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                                     }
                                 else {
                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -465,8 +465,8 @@ namespace Melnoro.Script.Generated
                             }
                     } else if (localVar_Button10Pressed) {
                         _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                        if (uo != null) {
-                            uo.Play();
+                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                             }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -476,15 +476,15 @@ namespace Melnoro.Script.Generated
                 }
             else if (localVar_Button9Pressed) {
                 _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                if (un != null) {
-                    un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                     }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if (localVar_Button10Pressed) {
                         _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                        if (uo != null) {
-                            uo.Play();
+                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                             }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -494,8 +494,8 @@ namespace Melnoro.Script.Generated
                 }
             else if (localVar_Button10Pressed) {
                 _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                if (uo != null) {
-                    uo.Play();
+                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                     }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -512,15 +512,15 @@ namespace Melnoro.Script.Generated
         {
             if (localVar_Button9Pressed) {
                 _GlobalVariables_.EventArg8 = "digital_button09_mesh";
-                if (un != null) {
-                    un.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
+                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_f7882fce_5df9_4b47_b921_bc03aea540bd_After);
                     }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if (localVar_Button10Pressed) {
                         _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                        if (uo != null) {
-                            uo.Play();
+                        if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                             }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -530,8 +530,8 @@ namespace Melnoro.Script.Generated
                 }
             else if (localVar_Button10Pressed) {
                 _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                if (uo != null) {
-                    uo.Play();
+                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                     }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -549,8 +549,8 @@ namespace Melnoro.Script.Generated
         {
             if (localVar_Button10Pressed) {
                 _GlobalVariables_.EventArg8 = "digital_button10_mesh";
-                if (uo != null) {
-                    uo.Play();
+                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) {
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play();
                     }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -559,7 +559,7 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// When the player is Cordelia only sd plays and the figurine is not taken; any other
+        /// When the player is Cordelia only sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines plays and the figurine is not taken; any other
         /// player takes it through the 54732813 step.
         /// </summary>
         public void point_5073dd2e_3bff_4fbf_be96_9ce1aeaa4a6b_In(
@@ -567,11 +567,11 @@ namespace Melnoro.Script.Generated
             [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 __thiS = this;
-            // The same player check guards point_24237cdd_..._In, which shares sd for the Cordelia
+            // The same player check guards point_24237cdd_..._In, which shares sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines for the Cordelia
             // case.
             if (_GlobalVariables_.Global_PlayerIsCordelia) {
-                if (sd != null) {
-                    sd.Play();
+                if (sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null) {
+                    sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play();
                     }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -706,7 +706,7 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Disables md first, then plays ob, or oc when ob is null, before continuing to the
+        /// Disables sceneVar_Table_SmithReedFigurinesArea_Interaction first, then plays sceneVar_LakeHouse_Basement_HideCordyPostcogInt, or sceneVar_LakeHouse_Basement_HideCordyProjectionInt when sceneVar_LakeHouse_Basement_HideCordyPostcogInt is null, before continuing to the
         /// 90bf8fcf step.
         /// </summary>
         public void point_ee44ba70_cb07_4c7d_bbb3_0edfc054a13d_In(
@@ -714,21 +714,21 @@ namespace Melnoro.Script.Generated
             [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 __thiS = this;
-            flow_ee44ba70_cb07_4c7d_bbb3_0edfc054a13d_.In(md);
-            if (ob != null) {
-                // Only ob's completion callback is wired; oc is tried only when ob is null, so ob
-                // and oc never both play from one call.
-                ob.Play(point_7ac87407_a93b_44e9_99f0_7f4ae4a53f23_After);
+            flow_ee44ba70_cb07_4c7d_bbb3_0edfc054a13d_.In(sceneVar_Table_SmithReedFigurinesArea_Interaction);
+            if (sceneVar_LakeHouse_Basement_HideCordyPostcogInt != null) {
+                // Only sceneVar_LakeHouse_Basement_HideCordyPostcogInt's completion callback is wired; sceneVar_LakeHouse_Basement_HideCordyProjectionInt is tried only when sceneVar_LakeHouse_Basement_HideCordyPostcogInt is null, so sceneVar_LakeHouse_Basement_HideCordyPostcogInt
+                // and sceneVar_LakeHouse_Basement_HideCordyProjectionInt never both play from one call.
+                sceneVar_LakeHouse_Basement_HideCordyPostcogInt.Play(point_7ac87407_a93b_44e9_99f0_7f4ae4a53f23_After);
                 }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if (oc != null) {
-                    oc.Play(point_b3be4a57_dc0a_4374_9a35_b72796aefe5f_After);
+                if (sceneVar_LakeHouse_Basement_HideCordyProjectionInt != null) {
+                    sceneVar_LakeHouse_Basement_HideCordyProjectionInt.Play(point_b3be4a57_dc0a_4374_9a35_b72796aefe5f_After);
                     }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    // When both ob and oc are missing, the 90bf8fcf step runs here and again just
-                    // below, so it fires twice; when ob or oc plays, it runs only once,
+                    // When both sceneVar_LakeHouse_Basement_HideCordyPostcogInt and sceneVar_LakeHouse_Basement_HideCordyProjectionInt are missing, the 90bf8fcf step runs here and again just
+                    // below, so it fires twice; when sceneVar_LakeHouse_Basement_HideCordyPostcogInt or sceneVar_LakeHouse_Basement_HideCordyProjectionInt plays, it runs only once,
                     // immediately, without waiting for either sequence to finish.
                     __thiS.point_90bf8fcf_d38d_4c3b_a35c_f42876b5d58e_In(sender, null);
                     }
@@ -746,8 +746,8 @@ namespace Melnoro.Script.Generated
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 __thiS = this;
             if (_GlobalVariables_.Global_PlayerIsCordelia) {
-                if (sd != null) {
-                    sd.Play();
+                if (sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null) {
+                    sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play();
                     }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");

@@ -125,13 +125,13 @@ namespace Melnoro.Script.Generated
 
         public void point_97246c53_8443_472d_8732_84676ead50d7_In(object sender, EventArgs args)
         {
-            // The ls sequence plays only while the inset is zoomed in. In any other state this
+            // The sceneVar_LakeHouse_Basement_SarcophagusInset_ZoomOut sequence plays only while the inset is zoomed in. In any other state this
             // input does nothing.
             if (localVar_InsetZoomedIn == true)
             {
-                if (ls != null)
+                if (sceneVar_LakeHouse_Basement_SarcophagusInset_ZoomOut != null)
                 {
-                    ls.Play();
+                    sceneVar_LakeHouse_Basement_SarcophagusInset_ZoomOut.Play();
                 }
                 else
                 {
@@ -144,13 +144,13 @@ namespace Melnoro.Script.Generated
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 ctx = this;
 
-            // While the player is Cordelia, the sc sequence plays and the glass shard take does
+            // While the player is Cordelia, the sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines sequence plays and the glass shard take does
             // not happen. Only the other character can take this figurine.
             if (_GlobalVariables_.Global_PlayerIsCordelia == true)
             {
-                if (sc != null)
+                if (sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null)
                 {
-                    sc.Play();
+                    sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play();
                 }
                 else
                 {
@@ -273,7 +273,7 @@ namespace Melnoro.Script.Generated
 
         /// <summary>
         /// Take handler for the "your blood will save him" figurine, paired with slot Fig12. The
-        /// take sequence is the oq field.
+        /// take sequence is the sceneVar_LakeHouse_Basement_Take_YourBloodWillSaveHim_Figurine field.
         /// </summary>
         public void point_eb6c2970_9571_42f6_96a5_5e6dca777a70_In(object sender, EventArgs args)
         {
@@ -281,9 +281,9 @@ namespace Melnoro.Script.Generated
 
             flow_eb6c2970_9571_42f6_96a5_5e6dca777a70_.In(_GlobalVariables_.YourBloodWillSaveHimFigurine);
 
-            if (oq != null)
+            if (sceneVar_LakeHouse_Basement_Take_YourBloodWillSaveHim_Figurine != null)
             {
-                oq.Play(point_4cd96dc9_2a11_4dba_a7ca_d199a3d724e7_After);
+                sceneVar_LakeHouse_Basement_Take_YourBloodWillSaveHim_Figurine.Play(point_4cd96dc9_2a11_4dba_a7ca_d199a3d724e7_After);
 
                 ctx.point_1d69eee2_c69d_4d78_a8c6_95cd9a0933f1_In(sender, null);
 
@@ -339,7 +339,7 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Completion callback for the oq take sequence. It clears YourBloodWillSaveHimCorrect and
+        /// Completion callback for the sceneVar_LakeHouse_Basement_Take_YourBloodWillSaveHim_Figurine take sequence. It clears YourBloodWillSaveHimCorrect and
         /// frees Fig12 if it was down.
         /// </summary>
         public void point_4cd96dc9_2a11_4dba_a7ca_d199a3d724e7_After(object sender, EventArgs args)
@@ -373,13 +373,13 @@ namespace Melnoro.Script.Generated
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 ctx = this;
 
-            // This is the same Cordelia gate as the glass shard entry. Cordelia gets the sc
+            // This is the same Cordelia gate as the glass shard entry. Cordelia gets the sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines
             // sequence instead of taking the figurine.
             if (_GlobalVariables_.Global_PlayerIsCordelia == true)
             {
-                if (sc != null)
+                if (sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null)
                 {
-                    sc.Play();
+                    sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play();
                 }
                 else
                 {
@@ -413,9 +413,9 @@ namespace Melnoro.Script.Generated
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 ctx = this;
 
-            // This is one link of a chain: mi, mj, mk, ml, mm, mn, mo, each node feeding the next
+            // This is one link of a chain: sceneVar_Table_Quadrant1_Precog_Interaction, sceneVar_Table_Quadrant2_Postcog_Interaction, sceneVar_Table_Quadrant2_Precog_Interaction, sceneVar_Table_Quadrant3_Postcog_Interaction, sceneVar_Table_Quadrant3_Precog_Interaction, sceneVar_Table_Quadrant4_Postcog_Interaction, sceneVar_Table_Quadrant4_Precog_Interaction, each node feeding the next
             // in that fixed order. Starting partway through the chain skips the earlier nodes.
-            flow_d12e2ede_a054_43d8_8e99_50549f390331_.In(mk);
+            flow_d12e2ede_a054_43d8_8e99_50549f390331_.In(sceneVar_Table_Quadrant2_Precog_Interaction);
             ctx.point_86db7c94_b548_4c4a_8f46_33c1b37bca27_In(flow_d12e2ede_a054_43d8_8e99_50549f390331_, null);
         }
 
@@ -423,7 +423,7 @@ namespace Melnoro.Script.Generated
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 ctx = this;
 
-            flow_86db7c94_b548_4c4a_8f46_33c1b37bca27_.In(ml);
+            flow_86db7c94_b548_4c4a_8f46_33c1b37bca27_.In(sceneVar_Table_Quadrant3_Postcog_Interaction);
             ctx.point_495a45bb_9580_4c61_859d_218000d3f414_In(flow_86db7c94_b548_4c4a_8f46_33c1b37bca27_, null);
         }
 
@@ -431,7 +431,7 @@ namespace Melnoro.Script.Generated
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 ctx = this;
 
-            flow_818b7c3c_2daf_4e6d_bc0d_16e4d8ea31ab_.In(mj);
+            flow_818b7c3c_2daf_4e6d_bc0d_16e4d8ea31ab_.In(sceneVar_Table_Quadrant2_Postcog_Interaction);
             ctx.point_d12e2ede_a054_43d8_8e99_50549f390331_In(flow_818b7c3c_2daf_4e6d_bc0d_16e4d8ea31ab_, null);
         }
 
@@ -439,7 +439,7 @@ namespace Melnoro.Script.Generated
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 ctx = this;
 
-            flow_534524f4_19d7_482a_bd15_0c82ec6d46aa_.In(mi);
+            flow_534524f4_19d7_482a_bd15_0c82ec6d46aa_.In(sceneVar_Table_Quadrant1_Precog_Interaction);
             ctx.point_818b7c3c_2daf_4e6d_bc0d_16e4d8ea31ab_In(flow_534524f4_19d7_482a_bd15_0c82ec6d46aa_, null);
         }
 
@@ -447,7 +447,7 @@ namespace Melnoro.Script.Generated
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 ctx = this;
 
-            flow_495a45bb_9580_4c61_859d_218000d3f414_.In(mm);
+            flow_495a45bb_9580_4c61_859d_218000d3f414_.In(sceneVar_Table_Quadrant3_Precog_Interaction);
             ctx.point_8d79349a_2363_4762_a85e_be7df8ad043b_In(flow_495a45bb_9580_4c61_859d_218000d3f414_, null);
         }
 
@@ -455,13 +455,13 @@ namespace Melnoro.Script.Generated
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 ctx = this;
 
-            flow_8d79349a_2363_4762_a85e_be7df8ad043b_.In(mn);
+            flow_8d79349a_2363_4762_a85e_be7df8ad043b_.In(sceneVar_Table_Quadrant4_Postcog_Interaction);
             ctx.point_dd63839b_7e07_4c33_8730_bc17a3569d1f_In(flow_8d79349a_2363_4762_a85e_be7df8ad043b_, null);
         }
 
         public void point_dd63839b_7e07_4c33_8730_bc17a3569d1f_In(object sender, EventArgs args)
         {
-            flow_dd63839b_7e07_4c33_8730_bc17a3569d1f_.In(mo);
+            flow_dd63839b_7e07_4c33_8730_bc17a3569d1f_.In(sceneVar_Table_Quadrant4_Precog_Interaction);
         }
 
         public void point_119979f4_1ea0_4e74_be37_ba0a0625ea5d_In(object sender, EventArgs args)
@@ -637,29 +637,29 @@ namespace Melnoro.Script.Generated
 
             // The "MapSolved" chatter broadcast fires before localVar_Solved is checked, so it is
             // sent on the unsolved path too.
-            flow_e3f71e42_be58_4c17_923d_6fc03b8c9359_.In(mq);
+            flow_e3f71e42_be58_4c17_923d_6fc03b8c9359_.In(sceneVar_Table_Zoom_Precog_Interaction);
             ctx.point_09161fe7_1802_4953_a2d5_5fd890af5a18_In(flow_e3f71e42_be58_4c17_923d_6fc03b8c9359_, null);
 
             if (localVar_Solved == true)
             {
                 ctx.point_e574f38a_a516_4f84_9730_0c99cf35c1c6_In(sender, null);
 
-                // After the solve, CordeliaFigurinePostCogged picks between the sl and sn sequence
-                // pairs. If the primary sequence is missing, the secondary (sm or so) plays
+                // After the solve, CordeliaFigurinePostCogged picks between the sceneVar_LakeHouse_Basement_HideCordyPostcogInt and sceneVar_LakeHouse_Basement_HideCordyProjectionInt sequence
+                // pairs. If the primary sequence is missing, the secondary (sceneVar_LakeHouse_Basement_ShowCordyProjectionInt or sceneVar_LakeHouse_Basement_ShowCordyPostcogInt) plays
                 // directly instead of through the primary's _After callback.
                 if (localVar_CordeliaFigurinePostCogged == true)
                 {
-                    if (sl != null)
+                    if (sceneVar_LakeHouse_Basement_HideCordyPostcogInt != null)
                     {
-                        sl.Play(point_ba038e9d_233e_411b_b905_12ddd6a526db_After);
+                        sceneVar_LakeHouse_Basement_HideCordyPostcogInt.Play(point_ba038e9d_233e_411b_b905_12ddd6a526db_After);
                     }
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-                        if (sm != null)
+                        if (sceneVar_LakeHouse_Basement_ShowCordyProjectionInt != null)
                         {
-                            sm.Play();
+                            sceneVar_LakeHouse_Basement_ShowCordyProjectionInt.Play();
                         }
                         else
                         {
@@ -669,17 +669,17 @@ namespace Melnoro.Script.Generated
                 }
                 else
                 {
-                    if (sn != null)
+                    if (sceneVar_LakeHouse_Basement_HideCordyProjectionInt != null)
                     {
-                        sn.Play(point_5dcac21e_c6dc_4655_a610_0cb41a6a4dad_After);
+                        sceneVar_LakeHouse_Basement_HideCordyProjectionInt.Play(point_5dcac21e_c6dc_4655_a610_0cb41a6a4dad_After);
                     }
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-                        if (so != null)
+                        if (sceneVar_LakeHouse_Basement_ShowCordyPostcogInt != null)
                         {
-                            so.Play();
+                            sceneVar_LakeHouse_Basement_ShowCordyPostcogInt.Play();
                         }
                         else
                         {
@@ -690,7 +690,7 @@ namespace Melnoro.Script.Generated
             }
             else
             {
-                // On the unsolved path, the "FigurinesUnsolved" broadcast fires and then the rj
+                // On the unsolved path, the "FigurinesUnsolved" broadcast fires and then the sceneVar_Table_Zoom_Postcog_Interaction
                 // chain starts.
                 ctx.point_6e3c55fe_b6e0_4687_a32d_ce20ad465605_In(sender, null);
                 ctx.point_f8b76862_4c75_4cd7_9eb8_285a18a78d0e_In(sender, null);
@@ -707,7 +707,7 @@ namespace Melnoro.Script.Generated
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 ctx = this;
 
-            flow_e574f38a_a516_4f84_9730_0c99cf35c1c6_.In(ql);
+            flow_e574f38a_a516_4f84_9730_0c99cf35c1c6_.In(sceneVar_Table_Zoom_Postcog_Interaction);
             ctx.point_ddc9493e_203b_4b92_922d_63c6b9ee7a73_In(flow_e574f38a_a516_4f84_9730_0c99cf35c1c6_, null);
         }
 
@@ -721,7 +721,7 @@ namespace Melnoro.Script.Generated
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 ctx = this;
 
-            flow_f8b76862_4c75_4cd7_9eb8_285a18a78d0e_.In(rj);
+            flow_f8b76862_4c75_4cd7_9eb8_285a18a78d0e_.In(sceneVar_Table_Zoom_Postcog_Interaction);
             ctx.point_fe7bec39_99c2_4041_8f9b_7f585b9ba6ed_In(flow_f8b76862_4c75_4cd7_9eb8_285a18a78d0e_, null);
         }
 
@@ -749,17 +749,17 @@ namespace Melnoro.Script.Generated
 
                 if (localVar_CordeliaFigurinePostCogged == true)
                 {
-                    if (sl != null)
+                    if (sceneVar_LakeHouse_Basement_HideCordyPostcogInt != null)
                     {
-                        sl.Play(point_ba038e9d_233e_411b_b905_12ddd6a526db_After);
+                        sceneVar_LakeHouse_Basement_HideCordyPostcogInt.Play(point_ba038e9d_233e_411b_b905_12ddd6a526db_After);
                     }
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-                        if (sm != null)
+                        if (sceneVar_LakeHouse_Basement_ShowCordyProjectionInt != null)
                         {
-                            sm.Play();
+                            sceneVar_LakeHouse_Basement_ShowCordyProjectionInt.Play();
                         }
                         else
                         {
@@ -769,17 +769,17 @@ namespace Melnoro.Script.Generated
                 }
                 else
                 {
-                    if (sn != null)
+                    if (sceneVar_LakeHouse_Basement_HideCordyProjectionInt != null)
                     {
-                        sn.Play(point_5dcac21e_c6dc_4655_a610_0cb41a6a4dad_After);
+                        sceneVar_LakeHouse_Basement_HideCordyProjectionInt.Play(point_5dcac21e_c6dc_4655_a610_0cb41a6a4dad_After);
                     }
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-                        if (so != null)
+                        if (sceneVar_LakeHouse_Basement_ShowCordyPostcogInt != null)
                         {
-                            so.Play();
+                            sceneVar_LakeHouse_Basement_ShowCordyPostcogInt.Play();
                         }
                         else
                         {

@@ -12,17 +12,17 @@ namespace Melnoro.Script.Generated
         // Links
 
         public void point_1f7290ea_9bc0_47fe_a647_372e759fe03e_In([In()] System.Object sender, [In()] EventArgs args) {
-            // Plays the quadrant cutscene, then pj, then continues to the eeaad746 point; any null
+            // Plays the quadrant cutscene, then sceneVar_LakeHouse_Basement_Hide_QuadCoga, then continues to the eeaad746 point; any null
             // sequence is logged and skipped so the chain still reaches that point.
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 fsm = this;
             if ((sceneVar_LakeHouse_Basement_TalkEricaCordelia_TablePins_SolveQuadrant != null)) {
                 ((Melnoro.Sequence.ISequence)(sceneVar_LakeHouse_Basement_TalkEricaCordelia_TablePins_SolveQuadrant)).Play(point_1f7290ea_9bc0_47fe_a647_372e759fe03e_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
-                // With the first sequence missing, pj starts directly instead of waiting for a
+                // With the first sequence missing, sceneVar_LakeHouse_Basement_Hide_QuadCoga starts directly instead of waiting for a
                 // completion callback.
-                if ((pj != null)) {
-                    ((Melnoro.Sequence.ISequence)(pj)).Play(point_821e7fb4_f5ff_4859_acd2_adc09820ae6e_After);
+                if ((sceneVar_LakeHouse_Basement_Hide_QuadCoga != null)) {
+                    ((Melnoro.Sequence.ISequence)(sceneVar_LakeHouse_Basement_Hide_QuadCoga)).Play(point_821e7fb4_f5ff_4859_acd2_adc09820ae6e_After);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                     // Passes null args, so the next point never receives the original event
@@ -32,13 +32,13 @@ namespace Melnoro.Script.Generated
             }
         }
         /// <summary>
-        /// Completion callback of the quadrant cutscene; it repeats the pj step so both paths end
+        /// Completion callback of the quadrant cutscene; it repeats the sceneVar_LakeHouse_Basement_Hide_QuadCoga step so both paths end
         /// the same way.
         /// </summary>
         public void point_1f7290ea_9bc0_47fe_a647_372e759fe03e_After([In()] System.Object sender, [In()] EventArgs args) {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 fsm = this;
-            if ((pj != null)) {
-                ((Melnoro.Sequence.ISequence)(pj)).Play(point_821e7fb4_f5ff_4859_acd2_adc09820ae6e_After);
+            if ((sceneVar_LakeHouse_Basement_Hide_QuadCoga != null)) {
+                ((Melnoro.Sequence.ISequence)(sceneVar_LakeHouse_Basement_Hide_QuadCoga)).Play(point_821e7fb4_f5ff_4859_acd2_adc09820ae6e_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
                 fsm.point_eeaad746_5d20_47cd_be71_713cbf78480e_In(sender, null);

@@ -181,7 +181,7 @@ namespace Melnoro.Script.Generated {
     }
     public void point_560e9ce2_0351_49fa_950c_d8d8719196d5_In([System.Runtime.InteropServices.In]object sender, [System.Runtime.InteropServices.In]global::System.EventArgs args) {
       Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @this = (Diagram_ae1891e6a05ebba469ea35f9edf0a9e5)this;
-      @this.flow_560e9ce2_0351_49fa_950c_d8d8719196d5_.In(@this.oh);
+      @this.flow_560e9ce2_0351_49fa_950c_d8d8719196d5_.In(@this.sceneVar_Table_Quadrant1_Precog_Interaction);
     }
     /// <summary>
     /// Sends "HideFigurinesForPreCog" into its flow step.
@@ -191,46 +191,46 @@ namespace Melnoro.Script.Generated {
       @this.flow_18cf7855_6b7d_4146_92ba_199cb87baf21_.In(("HideFigurinesForPreCog"));
     }
     /// <summary>
-    /// Starts a chain that passes ms, mt, mu, mv, mw, mx and my to their steps in order, one after
+    /// Starts a chain that passes sceneVar_Erica, sceneVar_GeorgeTrap_Interaction, sceneVar_JanelleTrap_Interaction, sceneVar_Sarcophagus_Interaction, sceneVar_SarcophagusCenter_Interaction, sceneVar_ScottTrap_Interaction and sceneVar_Stairs_Interaction to their steps in order, one after
     /// another. Each step passes its own flow object on as the sender of the next call. The chain
     /// ends by handing sceneVar_Table_Interaction to the last step, so the table is handled after
     /// all the figurine targets.
     /// </summary>
     public void point_4c2082df_b2de_44ec_82f6_fdbf9a87d916_In([System.Runtime.InteropServices.In]object sender, [System.Runtime.InteropServices.In]global::System.EventArgs args) {
       Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @this = (Diagram_ae1891e6a05ebba469ea35f9edf0a9e5)this;
-      @this.flow_4c2082df_b2de_44ec_82f6_fdbf9a87d916_.In(@this.ms);
+      @this.flow_4c2082df_b2de_44ec_82f6_fdbf9a87d916_.In(@this.sceneVar_Erica);
       // This call passes control down the chain. Removing a forwarding call like this one stops
       // every later step, including the table step.
       @this.point_cf31e7ed_af80_48ff_825d_f743f031bd3b_In(@this.flow_4c2082df_b2de_44ec_82f6_fdbf9a87d916_, ((global::System.EventArgs)(null)));
     }
     public void point_cf31e7ed_af80_48ff_825d_f743f031bd3b_In([System.Runtime.InteropServices.In]object sender, [System.Runtime.InteropServices.In]global::System.EventArgs args) {
       Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @this = (Diagram_ae1891e6a05ebba469ea35f9edf0a9e5)this;
-      @this.flow_cf31e7ed_af80_48ff_825d_f743f031bd3b_.In(@this.mt);
+      @this.flow_cf31e7ed_af80_48ff_825d_f743f031bd3b_.In(@this.sceneVar_GeorgeTrap_Interaction);
       @this.point_f7ba66f6_74b5_49f7_bfbd_7e3d864f402f_In(@this.flow_cf31e7ed_af80_48ff_825d_f743f031bd3b_, ((global::System.EventArgs)(null)));
     }
     public void point_f7ba66f6_74b5_49f7_bfbd_7e3d864f402f_In([System.Runtime.InteropServices.In]object sender, [System.Runtime.InteropServices.In]global::System.EventArgs args) {
       Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @this = (Diagram_ae1891e6a05ebba469ea35f9edf0a9e5)this;
-      @this.flow_f7ba66f6_74b5_49f7_bfbd_7e3d864f402f_.In(@this.mu);
+      @this.flow_f7ba66f6_74b5_49f7_bfbd_7e3d864f402f_.In(@this.sceneVar_JanelleTrap_Interaction);
       @this.point_e543fddd_5dea_4898_81c4_c097e134bbfa_In(@this.flow_f7ba66f6_74b5_49f7_bfbd_7e3d864f402f_, ((global::System.EventArgs)(null)));
     }
     public void point_e543fddd_5dea_4898_81c4_c097e134bbfa_In([System.Runtime.InteropServices.In]object sender, [System.Runtime.InteropServices.In]global::System.EventArgs args) {
       Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @this = (Diagram_ae1891e6a05ebba469ea35f9edf0a9e5)this;
-      @this.flow_e543fddd_5dea_4898_81c4_c097e134bbfa_.In(@this.mv);
+      @this.flow_e543fddd_5dea_4898_81c4_c097e134bbfa_.In(@this.sceneVar_Sarcophagus_Interaction);
       @this.point_5c375f8d_3c1d_4850_972c_3b5052b13055_In(@this.flow_e543fddd_5dea_4898_81c4_c097e134bbfa_, ((global::System.EventArgs)(null)));
     }
     public void point_5c375f8d_3c1d_4850_972c_3b5052b13055_In([System.Runtime.InteropServices.In]object sender, [System.Runtime.InteropServices.In]global::System.EventArgs args) {
       Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @this = (Diagram_ae1891e6a05ebba469ea35f9edf0a9e5)this;
-      @this.flow_5c375f8d_3c1d_4850_972c_3b5052b13055_.In(@this.mw);
+      @this.flow_5c375f8d_3c1d_4850_972c_3b5052b13055_.In(@this.sceneVar_SarcophagusCenter_Interaction);
       @this.point_7c5a5333_fd8d_4bd8_ab7a_32d284d6bbbb_In(@this.flow_5c375f8d_3c1d_4850_972c_3b5052b13055_, ((global::System.EventArgs)(null)));
     }
     public void point_7c5a5333_fd8d_4bd8_ab7a_32d284d6bbbb_In([System.Runtime.InteropServices.In]object sender, [System.Runtime.InteropServices.In]global::System.EventArgs args) {
       Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @this = (Diagram_ae1891e6a05ebba469ea35f9edf0a9e5)this;
-      @this.flow_7c5a5333_fd8d_4bd8_ab7a_32d284d6bbbb_.In(@this.mx);
+      @this.flow_7c5a5333_fd8d_4bd8_ab7a_32d284d6bbbb_.In(@this.sceneVar_ScottTrap_Interaction);
       @this.point_a1ecbcdf_abed_429a_b393_dbe34ebeb05e_In(@this.flow_7c5a5333_fd8d_4bd8_ab7a_32d284d6bbbb_, ((global::System.EventArgs)(null)));
     }
     public void point_a1ecbcdf_abed_429a_b393_dbe34ebeb05e_In([System.Runtime.InteropServices.In]object sender, [System.Runtime.InteropServices.In]global::System.EventArgs args) {
       Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @this = (Diagram_ae1891e6a05ebba469ea35f9edf0a9e5)this;
-      @this.flow_a1ecbcdf_abed_429a_b393_dbe34ebeb05e_.In(@this.my);
+      @this.flow_a1ecbcdf_abed_429a_b393_dbe34ebeb05e_.In(@this.sceneVar_Stairs_Interaction);
       @this.point_ddc469bb_fcc0_409b_ad6c_c37f2112ba6a_In(@this.flow_a1ecbcdf_abed_429a_b393_dbe34ebeb05e_, ((global::System.EventArgs)(null)));
     }
     public void point_ddc469bb_fcc0_409b_ad6c_c37f2112ba6a_In([System.Runtime.InteropServices.In]object sender, [System.Runtime.InteropServices.In]global::System.EventArgs args) {
@@ -247,7 +247,7 @@ namespace Melnoro.Script.Generated {
     }
     public void point_9cd623b8_e9a7_4dff_840f_f768f5466cf0_In([System.Runtime.InteropServices.In]object sender, [System.Runtime.InteropServices.In]global::System.EventArgs args) {
       Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 @this = (Diagram_ae1891e6a05ebba469ea35f9edf0a9e5)this;
-      @this.flow_9cd623b8_e9a7_4dff_840f_f768f5466cf0_.In(@this.oi);
+      @this.flow_9cd623b8_e9a7_4dff_840f_f768f5466cf0_.In(@this.sceneVar_Table_Quadrant2_Precog_Interaction);
     }
   }
 }

@@ -137,61 +137,61 @@ namespace Melnoro.Script.Generated
 		}
 		public void point_77a9adac_f08d_4c85_a665_5c0a6523be4b_In( [System.Runtime.InteropServices.In]System.Object sender,
 			[System.Runtime.InteropServices.In]System.EventArgs args ) {
-			// This enters the flow with oj only. Unlike the chained points, it does not continue
+			// This enters the flow with sceneVar_Table_Quadrant3_Precog_Interaction only. Unlike the chained points, it does not continue
 			// to any other point.
-			this.flow_77a9adac_f08d_4c85_a665_5c0a6523be4b_.In( this.oj );
+			this.flow_77a9adac_f08d_4c85_a665_5c0a6523be4b_.In( this.sceneVar_Table_Quadrant3_Precog_Interaction );
 		}
 		/// <summary>
-		/// This starts a fixed chain: nk, then nn, then nq, then nt. Each link enters its flow and
+		/// This starts a fixed chain: sceneVar_Slider1, then sceneVar_Slider2, then sceneVar_Slider3, then sceneVar_Slider4. Each link enters its flow and
 		/// then calls the next point directly. Entering at a later point skips the earlier links.
 		/// </summary>
 		public void point_8975b969_1a3e_4819_beb7_b1f5f4af40a4_In( [System.Runtime.InteropServices.In]System.Object sender,
 			[System.Runtime.InteropServices.In]System.EventArgs args ) {
 			var baseContext = this;
-			this.flow_8975b969_1a3e_4819_beb7_b1f5f4af40a4_.In( this.nk );
+			this.flow_8975b969_1a3e_4819_beb7_b1f5f4af40a4_.In( this.sceneVar_Slider1 );
 			// The flow just entered is passed on as the sender, and the args are always null.
 			baseContext.point_b3951f68_152f_49e2_945e_5259741cd686_In( this.flow_8975b969_1a3e_4819_beb7_b1f5f4af40a4_, null );
 		}
 		public void point_b3951f68_152f_49e2_945e_5259741cd686_In( [System.Runtime.InteropServices.In]System.Object sender,
 			[System.Runtime.InteropServices.In]System.EventArgs args ) {
 			var baseContext = this;
-			this.flow_b3951f68_152f_49e2_945e_5259741cd686_.In( this.nn );
+			this.flow_b3951f68_152f_49e2_945e_5259741cd686_.In( this.sceneVar_Slider2 );
 			baseContext.point_d7a2766c_8ca4_4eb0_9486_ce51231abbed_In( this.flow_b3951f68_152f_49e2_945e_5259741cd686_, null );
 		}
 		public void point_d7a2766c_8ca4_4eb0_9486_ce51231abbed_In( [System.Runtime.InteropServices.In]System.Object sender,
 			[System.Runtime.InteropServices.In]System.EventArgs args ) {
 			var baseContext = this;
-			this.flow_d7a2766c_8ca4_4eb0_9486_ce51231abbed_.In( this.nq );
+			this.flow_d7a2766c_8ca4_4eb0_9486_ce51231abbed_.In( this.sceneVar_Slider3 );
 			baseContext.point_d77f69be_4249_48b4_a8b9_f32b5ddebba6_In( this.flow_d7a2766c_8ca4_4eb0_9486_ce51231abbed_, null );
 		}
 		public void point_d77f69be_4249_48b4_a8b9_f32b5ddebba6_In( [System.Runtime.InteropServices.In]System.Object sender,
 			[System.Runtime.InteropServices.In]System.EventArgs args ) {
-			this.flow_d77f69be_4249_48b4_a8b9_f32b5ddebba6_.In( this.nt );
+			this.flow_d77f69be_4249_48b4_a8b9_f32b5ddebba6_.In( this.sceneVar_Slider4 );
 		}
 		/// <summary>
-		/// This starts a second fixed chain of the same form: nl, then no, then nr, then nu.
+		/// This starts a second fixed chain of the same form: sceneVar_Slider1PostCog, then sceneVar_Slider2PostCog, then sceneVar_Slider3PostCog, then sceneVar_Slider4PostCog.
 		/// </summary>
 		public void point_e437e979_ed03_4e0c_bdf8_7894864937b4_In( [System.Runtime.InteropServices.In]System.Object sender,
 			[System.Runtime.InteropServices.In]System.EventArgs args ) {
 			var baseContext = this;
-			this.flow_e437e979_ed03_4e0c_bdf8_7894864937b4_.In( this.nl );
+			this.flow_e437e979_ed03_4e0c_bdf8_7894864937b4_.In( this.sceneVar_Slider1PostCog );
 			baseContext.point_64ba366d_fedf_48f1_9b0a_16db4916e14a_In( this.flow_e437e979_ed03_4e0c_bdf8_7894864937b4_, null );
 		}
 		public void point_64ba366d_fedf_48f1_9b0a_16db4916e14a_In( [System.Runtime.InteropServices.In]System.Object sender,
 			[System.Runtime.InteropServices.In]System.EventArgs args ) {
 			var baseContext = this;
-			this.flow_64ba366d_fedf_48f1_9b0a_16db4916e14a_.In( this.no );
+			this.flow_64ba366d_fedf_48f1_9b0a_16db4916e14a_.In( this.sceneVar_Slider2PostCog );
 			baseContext.point_ddbba2f8_fc77_40be_8252_18d2991b199c_In( this.flow_64ba366d_fedf_48f1_9b0a_16db4916e14a_, null );
 		}
 		public void point_ddbba2f8_fc77_40be_8252_18d2991b199c_In( [System.Runtime.InteropServices.In]System.Object sender,
 			[System.Runtime.InteropServices.In]System.EventArgs args ) {
 			var baseContext = this;
-			this.flow_ddbba2f8_fc77_40be_8252_18d2991b199c_.In( this.nr );
+			this.flow_ddbba2f8_fc77_40be_8252_18d2991b199c_.In( this.sceneVar_Slider3PostCog );
 			baseContext.point_7cb14b09_204d_4688_8218_1ef25252ad99_In( this.flow_ddbba2f8_fc77_40be_8252_18d2991b199c_, null );
 		}
 		public void point_7cb14b09_204d_4688_8218_1ef25252ad99_In( [System.Runtime.InteropServices.In]System.Object sender,
 			[System.Runtime.InteropServices.In]System.EventArgs args ) {
-			this.flow_7cb14b09_204d_4688_8218_1ef25252ad99_.In( this.nu );
+			this.flow_7cb14b09_204d_4688_8218_1ef25252ad99_.In( this.sceneVar_Slider4PostCog );
 		}
 		public void point_59202100_5ac7_4c13_af16_e1bc4aabae2b_In( [System.Runtime.InteropServices.In]System.Object sender,
 			[System.Runtime.InteropServices.In]System.EventArgs args ) {

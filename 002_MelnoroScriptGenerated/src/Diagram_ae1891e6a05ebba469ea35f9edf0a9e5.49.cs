@@ -149,7 +149,7 @@ namespace Melnoro.Script.Generated
                     [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 context = this;
-            this.flow_96246a5b_b749_4591_ba00_a46e966148c2_.In(this.ok);
+            this.flow_96246a5b_b749_4591_ba00_a46e966148c2_.In(this.sceneVar_Table_Quadrant4_Precog_Interaction);
         }
         
         /// <summary>
@@ -161,7 +161,7 @@ namespace Melnoro.Script.Generated
                     [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 context = this;
-            this.flow_a9c36483_928a_4992_b8b1_fc80645d6d5e_.In(this.nm);
+            this.flow_a9c36483_928a_4992_b8b1_fc80645d6d5e_.In(this.sceneVar_Slider1PreCog);
             context.point_88cd1bf7_46ed_41a6_acb2_d5678a2f5c7c_In(this.flow_a9c36483_928a_4992_b8b1_fc80645d6d5e_, null);
         }
         
@@ -170,7 +170,7 @@ namespace Melnoro.Script.Generated
                     [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 context = this;
-            this.flow_88cd1bf7_46ed_41a6_acb2_d5678a2f5c7c_.In(this.np);
+            this.flow_88cd1bf7_46ed_41a6_acb2_d5678a2f5c7c_.In(this.sceneVar_Slider2PreCog);
             context.point_d60bf7d6_76ed_4a1b_a971_c018b6cb8ef7_In(this.flow_88cd1bf7_46ed_41a6_acb2_d5678a2f5c7c_, null);
         }
         
@@ -179,7 +179,7 @@ namespace Melnoro.Script.Generated
                     [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 context = this;
-            this.flow_d60bf7d6_76ed_4a1b_a971_c018b6cb8ef7_.In(this.ns);
+            this.flow_d60bf7d6_76ed_4a1b_a971_c018b6cb8ef7_.In(this.sceneVar_Slider3PreCog);
             context.point_d8916d33_9516_4df3_a8ab_ad5278f084cc_In(this.flow_d60bf7d6_76ed_4a1b_a971_c018b6cb8ef7_, null);
         }
         
@@ -188,7 +188,7 @@ namespace Melnoro.Script.Generated
                     [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 context = this;
-            this.flow_d8916d33_9516_4df3_a8ab_ad5278f084cc_.In(this.nv);
+            this.flow_d8916d33_9516_4df3_a8ab_ad5278f084cc_.In(this.sceneVar_Slider4PreCog);
         }
         
         public void point_398a7f05_7bdd_44c9_8247_62fea3404dd2_In(
@@ -196,7 +196,7 @@ namespace Melnoro.Script.Generated
                     [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 context = this;
-            this.flow_398a7f05_7bdd_44c9_8247_62fea3404dd2_.In(this.nw);
+            this.flow_398a7f05_7bdd_44c9_8247_62fea3404dd2_.In(this.sceneVar_SarcophagusCenter_Interaction);
         }
         
         public void point_5b5eca21_2ced_4983_be1a_7e965bd9911b_In(
@@ -274,7 +274,7 @@ namespace Melnoro.Script.Generated
                     [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 context = this;
-            this.flow_27f2bf7f_0d9f_46c7_881b_7aadf5fa0fef_.In(this.sb);
+            this.flow_27f2bf7f_0d9f_46c7_881b_7aadf5fa0fef_.In(this.sceneVar_CordeliaFigurineInteraction);
         }
         
         public void point_f6505fb2_cef3_4dd0_b454_cd631585149d_In(
@@ -301,13 +301,13 @@ namespace Melnoro.Script.Generated
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                // The knowledge flag is set before the sb flow and pn play, so both already see it
+                // The knowledge flag is set before the sceneVar_CordeliaFigurineInteraction flow and sceneVar_General_ReturnToMainCamera play, so both already see it
                 // as true.
                 _GlobalVariables_.LakeHouse_Basement_KnowAboutMaxFigurine = true;
                 context.point_27f2bf7f_0d9f_46c7_881b_7aadf5fa0fef_In(sender, null);
-                if ((this.pn != null)) {
-                    this.pn.Play(null);
-                    // The post-cog flag is set whether pn exists or not, and always before the
+                if ((this.sceneVar_General_ReturnToMainCamera != null)) {
+                    this.sceneVar_General_ReturnToMainCamera.Play(null);
+                    // The post-cog flag is set whether sceneVar_General_ReturnToMainCamera exists or not, and always before the
                     // hint update below.
                     this.localVar_CordeliaFigurinePostCogged = true;
                     context.point_357e13c2_e9c8_431e_8dbc_02bf5337a921_In(sender, null);
@@ -331,8 +331,8 @@ namespace Melnoro.Script.Generated
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 context = this;
             _GlobalVariables_.LakeHouse_Basement_KnowAboutMaxFigurine = true;
             context.point_27f2bf7f_0d9f_46c7_881b_7aadf5fa0fef_In(sender, null);
-            if ((this.pn != null)) {
-                this.pn.Play(null);
+            if ((this.sceneVar_General_ReturnToMainCamera != null)) {
+                this.sceneVar_General_ReturnToMainCamera.Play(null);
                 this.localVar_CordeliaFigurinePostCogged = true;
                 context.point_357e13c2_e9c8_431e_8dbc_02bf5337a921_In(sender, null);
             }

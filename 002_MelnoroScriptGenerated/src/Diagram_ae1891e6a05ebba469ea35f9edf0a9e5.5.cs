@@ -6,7 +6,7 @@ namespace Melnoro.Script.Generated
 {
 	/// <summary>
 	/// Per-room state for the game's scripting engine. Each localVar_ field can be looked up by its
-	/// name without the prefix, through Get&lt;T&gt;. Fields keep C# defaults (false, 0, null)
+	/// name without the prefix, through Get&sceneVar_LakeHouse_Basement_HideSarcophagus;T&gt;. Fields keep C# defaults (false, 0, null)
 	/// until assigned. Lookup names must match the strings in Get exactly, including their uneven
 	/// spelling and casing, such as "Lakehouse_BasemenT_SarcophagusSolved" and "CoffintrapCorrect".
 	/// </summary>

@@ -29,7 +29,7 @@ namespace Melnoro.Script.Generated
 		{
 			// The flow is entered before the hide sequence plays, so the flow's step runs first
 			// and the interactions are hidden afterwards.
-			flow_84741036_3690_4282_8ffb_77246213bc25_.In(sk);
+			flow_84741036_3690_4282_8ffb_77246213bc25_.In(sceneVar_FigurinesGroupInteraction);
 			if (sceneVar_LakeHouse_Basement_HideCenterAndFigurinesInteractions != null)
 			{
 				((ISequence)sceneVar_LakeHouse_Basement_HideCenterAndFigurinesInteractions).Play(null);
@@ -50,9 +50,9 @@ namespace Melnoro.Script.Generated
 		public void point_76626db0_2394_4954_81f7_171341ffa10f_In(
 			[In] object sender, [In] EventArgs args)
 		{
-			if (st != null)
+			if (sceneVar_LakeHouse_Basement_ShowCordyPostcogInt != null)
 			{
-				((ISequence)st).Play(null);
+				((ISequence)sceneVar_LakeHouse_Basement_ShowCordyPostcogInt).Play(null);
 			}
 			else
 			{

@@ -33,19 +33,19 @@ namespace Melnoro.Script.Generated
 			[System.Runtime.InteropServices.In] System.Object sender, 
 			[System.Runtime.InteropServices.In] System.EventArgs args) 
 		{
-			// The two checks are independent: with both flags set, uq and ur both play, one after
+			// The two checks are independent: with both flags set, sceneVar_LakeHouse_Basement_FigurinePuzzle_solved_Erica and sceneVar_LakeHouse_Basement_FigurinePuzzle_Solves_Max both play, one after
 			// the other, with no callback between them.
 			if (localVar_EricaFigurinePlaced)
 			{
-				if (uq != null)
-					((Melnoro.Sequence.ISequence)uq).Play(null);
+				if (sceneVar_LakeHouse_Basement_FigurinePuzzle_solved_Erica != null)
+					((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_FigurinePuzzle_solved_Erica).Play(null);
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
 			if (localVar_MaxFigurinePlaced)
 			{
-				if (ur != null)
-					((Melnoro.Sequence.ISequence)ur).Play(null);
+				if (sceneVar_LakeHouse_Basement_FigurinePuzzle_Solves_Max != null)
+					((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_FigurinePuzzle_Solves_Max).Play(null);
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -131,26 +131,26 @@ namespace Melnoro.Script.Generated
 				point_e574f38a_a516_4f84_9730_0c99cf35c1c6_In(sender, null);
 				if (localVar_CordeliaFigurinePostCogged)
 				{
-					// If sl is missing, sm plays as a fallback with no completion callback, so the
-					// step after sl never runs on that path.
-					if (sl != null)
-						((Melnoro.Sequence.ISequence)sl).Play(point_ba038e9d_233e_411b_b905_12ddd6a526db_After);
+					// If sceneVar_LakeHouse_Basement_HideCordyPostcogInt is missing, sceneVar_LakeHouse_Basement_ShowCordyProjectionInt plays as a fallback with no completion callback, so the
+					// step after sceneVar_LakeHouse_Basement_HideCordyPostcogInt never runs on that path.
+					if (sceneVar_LakeHouse_Basement_HideCordyPostcogInt != null)
+						((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_HideCordyPostcogInt).Play(point_ba038e9d_233e_411b_b905_12ddd6a526db_After);
 					else
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
-						if (sm != null)
-							((Melnoro.Sequence.ISequence)sm).Play(null);
+						if (sceneVar_LakeHouse_Basement_ShowCordyProjectionInt != null)
+							((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_ShowCordyProjectionInt).Play(null);
 						else
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 					}
 				}
-				else if (sn != null)
-					((Melnoro.Sequence.ISequence)sn).Play(point_5dcac21e_c6dc_4655_a610_0cb41a6a4dad_After);
+				else if (sceneVar_LakeHouse_Basement_HideCordyProjectionInt != null)
+					((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_HideCordyProjectionInt).Play(point_5dcac21e_c6dc_4655_a610_0cb41a6a4dad_After);
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
-					if (so != null)
-						((Melnoro.Sequence.ISequence)so).Play(null);
+					if (sceneVar_LakeHouse_Basement_ShowCordyPostcogInt != null)
+						((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_ShowCordyPostcogInt).Play(null);
 					else
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 				}
@@ -189,18 +189,18 @@ namespace Melnoro.Script.Generated
 			[System.Runtime.InteropServices.In] System.Object sender, 
 			[System.Runtime.InteropServices.In] System.EventArgs args) 
 		{
-			// Exactly one of rm or rz plays, chosen by whether the table is in its map state.
+			// Exactly one of sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink or sceneVar_LakeHouse_Basement_HideTablePrePostZooms plays, chosen by whether the table is in its map state.
 			if (localVar_TableIsMap)
 			{
-				if (rm != null)
-					((Melnoro.Sequence.ISequence)rm).Play(null);
+				if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink != null)
+					((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink).Play(null);
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
 			else
 			{
-				if (rz != null)
-					((Melnoro.Sequence.ISequence)rz).Play(null);
+				if (sceneVar_LakeHouse_Basement_HideTablePrePostZooms != null)
+					((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_HideTablePrePostZooms).Play(null);
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -231,13 +231,13 @@ namespace Melnoro.Script.Generated
 			[System.Runtime.InteropServices.In] System.Object sender, 
 			[System.Runtime.InteropServices.In] System.EventArgs args) 
 		{
-			// Only the Reserved status plays su; every other status does nothing.
+			// Only the Reserved status plays sceneVar_LakeHouse_Basement_HideMaxFigurine; every other status does nothing.
 			switch(_GlobalVariables_.MaxFigurine.Status) 
 			{
 				case Melnoro.Gameplay.InventoryItemStatus.Reserved:
 				{
-					if (su != null)
-						((Melnoro.Sequence.ISequence)su).Play(null);
+					if (sceneVar_LakeHouse_Basement_HideMaxFigurine != null)
+						((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_HideMaxFigurine).Play(null);
 					else
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 					break;

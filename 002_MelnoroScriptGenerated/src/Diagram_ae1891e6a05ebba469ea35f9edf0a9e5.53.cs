@@ -59,8 +59,8 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// End of the button-7 press sequence tn: the same steps as the inline fallback that runs when
-        /// tn is missing, the proxy and then the combination check.
+        /// End of the button-7 press sequence sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On: the same steps as the inline fallback that runs when
+        /// sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On is missing, the proxy and then the combination check.
         /// </summary>
         public void point_551fe2f8_0360_4ee4_bdfb_926d5c66d6cc_After([In] object sender, [In] EventArgs args)
         {
@@ -78,10 +78,10 @@ namespace Melnoro.Script.Generated
                             // solution even if 7, 1, 3 and 8 are all on.
                             if (!localVar_Button10Pressed && !localVar_Button2Pressed && !localVar_Button6Pressed && !localVar_Button9Pressed && !localVar_Button5Pressed && !localVar_Button4Pressed)
                             {
-                                if ((object)tt != null)
+                                if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
                                 {
-                                    ((global::Melnoro.Sequence.ISequence)tt).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
-                                    // Map state is cleared right after tt starts, not
+                                    ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+                                    // Map state is cleared right after sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff starts, not
                                     // when it ends.
                                     localVar_TableIsMap=false;
                                     _context.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
@@ -116,8 +116,8 @@ namespace Melnoro.Script.Generated
                                         _GlobalVariables_.Memory_LakeHouse_Available = false;
                                         _context.point_38f11362_d4fb_4115_95d3_a2908ea8c1ae_In(sender, null);
                                     }
-                                    // Reached only when tt is missing. The teleport and
-                                    // the dialogue chain otherwise continue from tt's
+                                    // Reached only when sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff is missing. The teleport and
+                                    // the dialogue chain otherwise continue from sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff's
                                     // callbacks.
                                     if ((object)sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null)
                                     {
@@ -208,9 +208,9 @@ namespace Melnoro.Script.Generated
             if (localVar_Button3Pressed)
             {
                 _GlobalVariables_.EventArg8 = "digital_button03_mesh";
-                if (uh != null)
+                if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                 {
-                    uh.Play(point_d27be43a_1dbd_4534_9dd2_58007b195443_After);
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(point_d27be43a_1dbd_4534_9dd2_58007b195443_After);
                     return;
                 }
                 Debug.Log("Play Sequence: null sequence");
@@ -448,9 +448,9 @@ namespace Melnoro.Script.Generated
             }
             else
             {
-                if (mf != null)
+                if (sceneVar_LakeHouse_Basement_Erica_TeleportToSarcophagus != null)
                 {
-                    mf.Play(null);
+                    sceneVar_LakeHouse_Basement_Erica_TeleportToSarcophagus.Play(null);
                 }
                 else
                 {

@@ -27,18 +27,18 @@ namespace Melnoro.Script.Generated
             {
                 if ((this.sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look != null))
                 {
-                    // uy is started from the end callback of this sequence, so it follows the look
+                    // sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines is started from the end callback of this sequence, so it follows the look
                     // remark instead of overlapping it.
                     this.sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look.Play(new Melnoro.Sequence.SequenceEnded(this.point_f1b11efe_d5f1_430e_86cf_b950d9f56de6_After));
                 }
                 else
                 {
-                    // Without the look sequence, uy plays at once and with no end callback. If uy
+                    // Without the look sequence, sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines plays at once and with no end callback. If sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines
                     // is missing too, the same message is logged twice.
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if ((this.uy != null))
+                    if ((this.sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null))
                     {
-                        this.uy.Play(null);
+                        this.sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play(null);
                     }
                     else
                     {
@@ -110,15 +110,15 @@ namespace Melnoro.Script.Generated
                                                         && !this.localVar_Button5Pressed) 
                                                         && !this.localVar_Button4Pressed)))
                                             {
-                                                // The solved path splits on whether tt exists. With
-                                                // tt, only the map flag, 98cd87ae_In and the
+                                                // The solved path splits on whether sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff exists. With
+                                                // sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff, only the map flag, 98cd87ae_In and the
                                                 // map-disable step run here. The cog teleport, the
                                                 // solved talk and the hint book swap appear only in
-                                                // the branch where tt is missing.
-                                                if ((this.tt != null))
+                                                // the branch where sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff is missing.
+                                                if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null))
                                                 {
-                                                    this.tt.Play(new Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
-                                                    // Cleared as soon as tt.Play returns, not when tt
+                                                    this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(new Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+                                                    // Cleared as soon as sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play returns, not when sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff
                                                     // ends; only the callback waits for the sequence.
                                                     this.localVar_TableIsMap = false;
                                                     this.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
@@ -141,7 +141,7 @@ namespace Melnoro.Script.Generated
                                                 }
                                                 else
                                                 {
-                                                    // Without tt the whole solve chain runs from here in
+                                                    // Without sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff the whole solve chain runs from here in
                                                     // order: map flag, 98cd87ae_In, map disable, cog
                                                     // teleport, then the solved talk and the hint book.
                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -306,12 +306,12 @@ namespace Melnoro.Script.Generated
                                                             && !this.localVar_Button5Pressed) 
                                                             && !this.localVar_Button4Pressed)))
                                                 {
-                                                    // Same split on tt as in the first copy. Only the
-                                                    // branch without tt reaches the teleport, the solved
+                                                    // Same split on sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff as in the first copy. Only the
+                                                    // branch without sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff reaches the teleport, the solved
                                                     // talk and the hint book.
-                                                    if ((this.tt != null))
+                                                    if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null))
                                                     {
-                                                        this.tt.Play(new Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+                                                        this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(new Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
                                                         this.localVar_TableIsMap = false;
                                                         this.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                                         if ((this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null))
@@ -475,10 +475,10 @@ namespace Melnoro.Script.Generated
                                                             && !this.localVar_Button5Pressed) 
                                                             && !this.localVar_Button4Pressed)))
                                                 {
-                                                    // Same split on tt as in the other copies.
-                                                    if ((this.tt != null))
+                                                    // Same split on sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff as in the other copies.
+                                                    if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null))
                                                     {
-                                                        this.tt.Play(new Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+                                                        this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(new Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
                                                         this.localVar_TableIsMap = false;
                                                         this.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                                         if ((this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null))
@@ -595,14 +595,14 @@ namespace Melnoro.Script.Generated
         }
         
         /// <summary>
-        /// End callback of the Cordelia look remark. It plays uy with no further callback and logs
-        /// if uy is missing. Unlike the fallback in the handler, this logs at most once.
+        /// End callback of the Cordelia look remark. It plays sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines with no further callback and logs
+        /// if sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines is missing. Unlike the fallback in the handler, this logs at most once.
         /// </summary>
         public void point_f1b11efe_d5f1_430e_86cf_b950d9f56de6_After([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
-            if ((this.uy != null))
+            if ((this.sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null))
             {
-                this.uy.Play(null);
+                this.sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play(null);
             }
             else
             {

@@ -54,9 +54,9 @@ namespace Melnoro.Script.Generated
             										// code in the else branch does that handler's work
             										// inline, so the chain still reaches its end without
             										// any cutscene.
-            										if ((object)tt != null)
+            										if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
             										{
-            											((ISequence)tt).Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
+            											((ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
             											// This runs right after the sequence is started, not
             											// when it finishes, so the table stops being a map
             											// while the first cutscene is still playing.
@@ -390,8 +390,8 @@ namespace Melnoro.Script.Generated
         {
 
             var self = this;
-            // The flow is given ut, and the flow object is then passed on as the sender.
-            flow_38f11362_d4fb_4115_95d3_a2908ea8c1ae_.In(ut);
+            // The flow is given sceneVar_ExitButton_Sarcophagus, and the flow object is then passed on as the sender.
+            flow_38f11362_d4fb_4115_95d3_a2908ea8c1ae_.In(sceneVar_ExitButton_Sarcophagus);
             self.point_c77f8c9b_7229_4b63_912d_4f9f7cdc2c92_In(flow_38f11362_d4fb_4115_95d3_a2908ea8c1ae_, null);
         }
 
@@ -476,16 +476,16 @@ namespace Melnoro.Script.Generated
             			// second sequence runs after the first, or alone if the first is null.
             			if (localVar_CordeliaFigurinePostCogged == true)
             			{
-            				if ((object)sl != null)
+            				if ((object)sceneVar_LakeHouse_Basement_HideCordyPostcogInt != null)
             				{
-            					((ISequence)sl).Play(point_ba038e9d_233e_411b_b905_12ddd6a526db_After);
+            					((ISequence)sceneVar_LakeHouse_Basement_HideCordyPostcogInt).Play(point_ba038e9d_233e_411b_b905_12ddd6a526db_After);
             				}
             				else
             				{
             					Debug.Log("Play Sequence: null sequence");
-            					if ((object)sm != null)
+            					if ((object)sceneVar_LakeHouse_Basement_ShowCordyProjectionInt != null)
             					{
-            						((ISequence)sm).Play(null);
+            						((ISequence)sceneVar_LakeHouse_Basement_ShowCordyProjectionInt).Play(null);
             					}
             					else
             					{
@@ -495,16 +495,16 @@ namespace Melnoro.Script.Generated
             			}
             			else
             			{
-            				if ((object)sn != null)
+            				if ((object)sceneVar_LakeHouse_Basement_HideCordyProjectionInt != null)
             				{
-            					((ISequence)sn).Play(point_5dcac21e_c6dc_4655_a610_0cb41a6a4dad_After);
+            					((ISequence)sceneVar_LakeHouse_Basement_HideCordyProjectionInt).Play(point_5dcac21e_c6dc_4655_a610_0cb41a6a4dad_After);
             				}
             				else
             				{
             					Debug.Log("Play Sequence: null sequence");
-            					if ((object)so != null)
+            					if ((object)sceneVar_LakeHouse_Basement_ShowCordyPostcogInt != null)
             					{
-            						((ISequence)so).Play(null);
+            						((ISequence)sceneVar_LakeHouse_Basement_ShowCordyPostcogInt).Play(null);
             					}
             					else
             					{
@@ -545,9 +545,9 @@ namespace Melnoro.Script.Generated
             				else
             				{
             					Debug.Log("Play Sequence: null sequence");
-            					if ((object)oo != null)
+            					if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink != null)
             					{
-            						((ISequence)oo).Play(point_ad1e59b4_9f1f_4d03_80ce_0f7af31c17ab_After);
+            						((ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink).Play(point_ad1e59b4_9f1f_4d03_80ce_0f7af31c17ab_After);
             					}
             					else
             					{
@@ -586,16 +586,16 @@ namespace Melnoro.Script.Generated
             		self.point_b7accd73_e0a4_4845_9851_633477aa8f51_In(sender, null);
             		if (localVar_CordeliaFigurinePostCogged == true)
             		{
-            			if ((object)sl != null)
+            			if ((object)sceneVar_LakeHouse_Basement_HideCordyPostcogInt != null)
             			{
-            				((ISequence)sl).Play(point_ba038e9d_233e_411b_b905_12ddd6a526db_After);
+            				((ISequence)sceneVar_LakeHouse_Basement_HideCordyPostcogInt).Play(point_ba038e9d_233e_411b_b905_12ddd6a526db_After);
             			}
             			else
             			{
             				Debug.Log("Play Sequence: null sequence");
-            				if ((object)sm != null)
+            				if ((object)sceneVar_LakeHouse_Basement_ShowCordyProjectionInt != null)
             				{
-            					((ISequence)sm).Play(null);
+            					((ISequence)sceneVar_LakeHouse_Basement_ShowCordyProjectionInt).Play(null);
             				}
             				else
             				{
@@ -605,16 +605,16 @@ namespace Melnoro.Script.Generated
             		}
             		else
             		{
-            			if ((object)sn != null)
+            			if ((object)sceneVar_LakeHouse_Basement_HideCordyProjectionInt != null)
             			{
-            				((ISequence)sn).Play(point_5dcac21e_c6dc_4655_a610_0cb41a6a4dad_After);
+            				((ISequence)sceneVar_LakeHouse_Basement_HideCordyProjectionInt).Play(point_5dcac21e_c6dc_4655_a610_0cb41a6a4dad_After);
             			}
             			else
             			{
             				Debug.Log("Play Sequence: null sequence");
-            				if ((object)so != null)
+            				if ((object)sceneVar_LakeHouse_Basement_ShowCordyPostcogInt != null)
             				{
-            					((ISequence)so).Play(null);
+            					((ISequence)sceneVar_LakeHouse_Basement_ShowCordyPostcogInt).Play(null);
             				}
             				else
             				{
@@ -650,9 +650,9 @@ namespace Melnoro.Script.Generated
             			else
             			{
             				Debug.Log("Play Sequence: null sequence");
-            				if ((object)oo != null)
+            				if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink != null)
             				{
-            					((ISequence)oo).Play(point_ad1e59b4_9f1f_4d03_80ce_0f7af31c17ab_After);
+            					((ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink).Play(point_ad1e59b4_9f1f_4d03_80ce_0f7af31c17ab_After);
             				}
             				else
             				{
@@ -677,16 +677,16 @@ namespace Melnoro.Script.Generated
             self.point_b7accd73_e0a4_4845_9851_633477aa8f51_In(sender, null);
             if (localVar_CordeliaFigurinePostCogged == true)
             {
-            	if ((object)sl != null)
+            	if ((object)sceneVar_LakeHouse_Basement_HideCordyPostcogInt != null)
             	{
-            		((ISequence)sl).Play(point_ba038e9d_233e_411b_b905_12ddd6a526db_After);
+            		((ISequence)sceneVar_LakeHouse_Basement_HideCordyPostcogInt).Play(point_ba038e9d_233e_411b_b905_12ddd6a526db_After);
             	}
             	else
             	{
             		Debug.Log("Play Sequence: null sequence");
-            		if ((object)sm != null)
+            		if ((object)sceneVar_LakeHouse_Basement_ShowCordyProjectionInt != null)
             		{
-            			((ISequence)sm).Play(null);
+            			((ISequence)sceneVar_LakeHouse_Basement_ShowCordyProjectionInt).Play(null);
             		}
             		else
             		{
@@ -696,16 +696,16 @@ namespace Melnoro.Script.Generated
             }
             else
             {
-            	if ((object)sn != null)
+            	if ((object)sceneVar_LakeHouse_Basement_HideCordyProjectionInt != null)
             	{
-            		((ISequence)sn).Play(point_5dcac21e_c6dc_4655_a610_0cb41a6a4dad_After);
+            		((ISequence)sceneVar_LakeHouse_Basement_HideCordyProjectionInt).Play(point_5dcac21e_c6dc_4655_a610_0cb41a6a4dad_After);
             	}
             	else
             	{
             		Debug.Log("Play Sequence: null sequence");
-            		if ((object)so != null)
+            		if ((object)sceneVar_LakeHouse_Basement_ShowCordyPostcogInt != null)
             		{
-            			((ISequence)so).Play(null);
+            			((ISequence)sceneVar_LakeHouse_Basement_ShowCordyPostcogInt).Play(null);
             		}
             		else
             		{
@@ -716,13 +716,13 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Plays the follow-up sequence sm with no further callback, so the chain ends here.
+        /// Plays the follow-up sequence sceneVar_LakeHouse_Basement_ShowCordyProjectionInt with no further callback, so the chain ends here.
         /// </summary>
         public void point_ba038e9d_233e_411b_b905_12ddd6a526db_After([In] object sender, [In] System.EventArgs args)
         {
-            if ((object)sm != null)
+            if ((object)sceneVar_LakeHouse_Basement_ShowCordyProjectionInt != null)
             {
-            	((ISequence)sm).Play(null);
+            	((ISequence)sceneVar_LakeHouse_Basement_ShowCordyProjectionInt).Play(null);
             }
             else
             {
@@ -731,13 +731,13 @@ namespace Melnoro.Script.Generated
         }
 
         /// <summary>
-        /// Plays the follow-up sequence so with no further callback, so the chain ends here.
+        /// Plays the follow-up sequence sceneVar_LakeHouse_Basement_ShowCordyPostcogInt with no further callback, so the chain ends here.
         /// </summary>
         public void point_5dcac21e_c6dc_4655_a610_0cb41a6a4dad_After([In] object sender, [In] System.EventArgs args)
         {
-            if ((object)so != null)
+            if ((object)sceneVar_LakeHouse_Basement_ShowCordyPostcogInt != null)
             {
-            	((ISequence)so).Play(null);
+            	((ISequence)sceneVar_LakeHouse_Basement_ShowCordyPostcogInt).Play(null);
             }
             else
             {

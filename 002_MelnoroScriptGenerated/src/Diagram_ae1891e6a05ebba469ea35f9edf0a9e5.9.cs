@@ -22,9 +22,9 @@ namespace Melnoro.Script.Generated
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
-				if (oo != null)
+				if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink != null)
 				{
-					oo.Play(point_ad1e59b4_9f1f_4d03_80ce_0f7af31c17ab_After);
+					sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink.Play(point_ad1e59b4_9f1f_4d03_80ce_0f7af31c17ab_After);
 				}
 				else
 				{
@@ -46,9 +46,9 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 _context = (Diagram_ae1891e6a05ebba469ea35f9edf0a9e5)this;
 			
-			if (oo != null)
+			if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink != null)
 			{
-				oo.Play(point_ad1e59b4_9f1f_4d03_80ce_0f7af31c17ab_After);
+				sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink.Play(point_ad1e59b4_9f1f_4d03_80ce_0f7af31c17ab_After);
 			}
 			else
 			{
@@ -134,9 +134,9 @@ namespace Melnoro.Script.Generated
 			// hold the current handle position as a string before this node runs.
 			flow_a174d327_fdfc_47a1_95ac_b090247faa9d_.Set("SwitchSlide", localVar_TempString1, ref _GlobalVariables_.EventArg2);
 			
-			if (vl != null)
+			if (sceneVar_LakeHouse_Basement_SarcophagusHandle_Slide != null)
 			{
-				vl.Play(point_7bcbe1e9_b571_4d13_b5a6_34b95fe84fa3_After);
+				sceneVar_LakeHouse_Basement_SarcophagusHandle_Slide.Play(point_7bcbe1e9_b571_4d13_b5a6_34b95fe84fa3_After);
 			}
 			else
 			{
@@ -165,9 +165,9 @@ namespace Melnoro.Script.Generated
 			
 			flow_6b37d1f5_3dd5_4648_91a3_df6d1149d5e3_.Set("SwitchSlide", localVar_TempString1, ref _GlobalVariables_.EventArg2);
 			
-			if (vm != null)
+			if (sceneVar_LakeHouse_Basement_SarcophagusHandle_Slide != null)
 			{
-				vm.Play(point_14b4746a_d987_4689_b013_80b94caa8c74_After);
+				sceneVar_LakeHouse_Basement_SarcophagusHandle_Slide.Play(point_14b4746a_d987_4689_b013_80b94caa8c74_After);
 			}
 			else
 			{
@@ -187,7 +187,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 _context = (Diagram_ae1891e6a05ebba469ea35f9edf0a9e5)this;
 			
-			flow_d3c86103_50a6_4acf_a7e2_bea633249baf_.In(ka);
+			flow_d3c86103_50a6_4acf_a7e2_bea633249baf_.In(sceneVar_Cordelia);
 			_context.point_76545aa8_c005_4f8e_a844_85ef7de83a89_In(flow_d3c86103_50a6_4acf_a7e2_bea633249baf_, null);
 		}
 
@@ -205,9 +205,9 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 _context = (Diagram_ae1891e6a05ebba469ea35f9edf0a9e5)this;
 			
-			// kb is applied before ka through the chained call, and the same order is used in
+			// sceneVar_Erica is applied before sceneVar_Cordelia through the chained call, and the same order is used in
 			// point_0dd17805.
-			flow_809bfba0_7016_4ff4_a1ab_227b2f9ac796_.In(kb);
+			flow_809bfba0_7016_4ff4_a1ab_227b2f9ac796_.In(sceneVar_Erica);
 			_context.point_d3c86103_50a6_4acf_a7e2_bea633249baf_In(flow_809bfba0_7016_4ff4_a1ab_227b2f9ac796_, null);
 		}
 
@@ -412,7 +412,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 _context = (Diagram_ae1891e6a05ebba469ea35f9edf0a9e5)this;
 			
-			flow_d3c92e98_598d_4ed4_bae6_c37051f02abd_.In(ka);
+			flow_d3c92e98_598d_4ed4_bae6_c37051f02abd_.In(sceneVar_Cordelia);
 			_context.point_76545aa8_c005_4f8e_a844_85ef7de83a89_In(flow_d3c92e98_598d_4ed4_bae6_c37051f02abd_, null);
 		}
 
@@ -420,7 +420,7 @@ namespace Melnoro.Script.Generated
 		{
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 _context = (Diagram_ae1891e6a05ebba469ea35f9edf0a9e5)this;
 			
-			flow_0dd17805_65df_40af_8e71_81ee2348e21e_.In(kb);
+			flow_0dd17805_65df_40af_8e71_81ee2348e21e_.In(sceneVar_Erica);
 			_context.point_d3c92e98_598d_4ed4_bae6_c37051f02abd_In(flow_0dd17805_65df_40af_8e71_81ee2348e21e_, null);
 		}
 

@@ -42,12 +42,10 @@ namespace Melnoro.Script.Generated {
     public UnityEngine.GameObject sceneVar_JanelleTrap_Interaction;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkCordelia_ScottTrap_Look;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkCordelia_OtherTraps_Look;
-    public global::Sequence jy;
     public UnityEngine.GameObject sceneVar_Sarcophagus_Interaction;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkErica_Sarcophagus_Hand;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkErica_Sarcophagus_Look;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkCordelia_Sarcophagus_Hand;
-    public global::Sequence jz;
     public UnityEngine.GameObject sceneVar_SarcophagusCenter_Interaction;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_Sarcophagus_ZoomIn_FirstTime;
     /// <summary>
@@ -99,8 +97,6 @@ namespace Melnoro.Script.Generated {
     /// localVar_TableZoomAlive, and none of the three follows the others.
     /// </summary>
     public bool localVar_TableIsMap;
-    public UnityEngine.GameObject ka;
-    public UnityEngine.GameObject kb;
     /// <summary>
     /// C# names are case-sensitive, so code that reads this flag must use the capital T exactly as
     /// declared. This field is also separate from localVar_Solved, so setting one leaves the other
@@ -113,16 +109,10 @@ namespace Melnoro.Script.Generated {
     /// </summary>
     public UnityEngine.GameObject sceneVar_BGMesh_LakeHouse_Interior_mesh_WithFigurines;
     public UnityEngine.GameObject sceneVar_BGMesh_LakeHouse_Interior_mesh;
-    public UnityEngine.GameObject kc;
     public bool localVar_TableZoom;
-    public UnityEngine.GameObject kd;
     public bool localVar_FigurineHolesShow;
     public global::Sequence sceneVar_LakeHouse_Basement_WheelTop_FigurineHolesOn;
     public UnityEngine.GameObject sceneVar_BGMesh_LakeHouse_Interior_mesh_MapOn;
-    public UnityEngine.GameObject ke;
-    public UnityEngine.GameObject kf;
-    public UnityEngine.GameObject kg;
-    public UnityEngine.GameObject kh;
     public global::Sequence sceneVar_LakeHouse_Basement_MapOnClickSounds;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicSarcophagus;
     /// <summary>
@@ -145,28 +135,18 @@ namespace Melnoro.Script.Generated {
     public UnityEngine.GameObject sceneVar_Slider1;
     public UnityEngine.GameObject sceneVar_Slider2;
     public int localVar_SarcophagusHandle2Pos;
-    public global::Sequence ki;
     public global::Sequence sceneVar_LakeHouse_Basement_Sarcophagus_HandleResponse;
-    public global::Sequence kj;
     public UnityEngine.GameObject sceneVar_Slider3;
     public int localVar_SarcophagusHandle3Pos;
-    public global::Sequence kk;
     public UnityEngine.GameObject sceneVar_Slider4;
-    public global::Sequence kl;
-    public global::Sequence km;
     public int localVar_SarcophagusHandle4Pos;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_PostCog;
-    public global::Sequence kn;
-    public global::Sequence ko;
-    public global::Sequence kp;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkErica_CordeliaPreCog_SarcophagusHandle1;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkErica_CordeliaPreCog_SarcophagusHandle2;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkErica_CordeliaPreCog_SarcophagusHandle3;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkErica_CordeliaPreCog_SarcophagusHandle4;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_Sarcophagus_Solved;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusHandle_Hand;
-    public global::Sequence kq;
-    public global::Sequence kr;
     public global::Sequence sceneVar_LakeHouse_Basement_SarcophagusInset_ZoomIn;
     public UnityEngine.GameObject sceneVar_Hair_Interaction;
     public UnityEngine.GameObject sceneVar_Nail_Interaction;
@@ -208,30 +188,6 @@ namespace Melnoro.Script.Generated {
     public UnityEngine.GameObject sceneVar_Slider2PreCog;
     public UnityEngine.GameObject sceneVar_Slider3PreCog;
     public UnityEngine.GameObject sceneVar_Slider4PreCog;
-    public UnityEngine.GameObject ks;
-    public UnityEngine.GameObject kt;
-    public UnityEngine.GameObject ku;
-    public UnityEngine.GameObject kv;
-    public UnityEngine.GameObject kw;
-    public UnityEngine.GameObject kx;
-    public UnityEngine.GameObject ky;
-    public UnityEngine.GameObject kz;
-    public UnityEngine.GameObject la;
-    public UnityEngine.GameObject lb;
-    public UnityEngine.GameObject lc;
-    public UnityEngine.GameObject ld;
-    public UnityEngine.GameObject le;
-    public UnityEngine.GameObject lf;
-    public UnityEngine.GameObject lg;
-    public UnityEngine.GameObject lh;
-    public UnityEngine.GameObject li;
-    public UnityEngine.GameObject lj;
-    public UnityEngine.GameObject lk;
-    public UnityEngine.GameObject ll;
-    public UnityEngine.GameObject lm;
-    public UnityEngine.GameObject ln;
-    public UnityEngine.GameObject lo;
-    public UnityEngine.GameObject lp;
     /// <summary>
     /// These two bools are false at start and independent of the twelve Down flags and the Correct
     /// flags.
@@ -244,8 +200,6 @@ namespace Melnoro.Script.Generated {
     /// </summary>
     public UnityEngine.GameObject sceneVar_Table_Zoom_Postcog_Interaction;
     public UnityEngine.GameObject sceneVar_Table_Zoom_Precog_Interaction;
-    public UnityEngine.GameObject lq;
-    public UnityEngine.GameObject lr;
     public UnityEngine.GameObject sceneVar_Table_Zoom_Interaction;
     public UnityEngine.GameObject sceneVar_ExitButton_SarcophagusInset;
     /// <summary>
@@ -253,8 +207,6 @@ namespace Melnoro.Script.Generated {
     /// is used.
     /// </summary>
     public bool localVar_InsetZoomedIn;
-    public global::Sequence ls;
-    public global::Sequence lt;
     /// <summary>
     /// These are four quadrants, each with a Postcog and a Precog object, for 4 × 2 = 8 fields.
     /// </summary>
@@ -266,19 +218,10 @@ namespace Melnoro.Script.Generated {
     public UnityEngine.GameObject sceneVar_Table_Quadrant3_Precog_Interaction;
     public UnityEngine.GameObject sceneVar_Table_Quadrant4_Postcog_Interaction;
     public UnityEngine.GameObject sceneVar_Table_Quadrant4_Precog_Interaction;
-    public UnityEngine.GameObject lu;
-    public UnityEngine.GameObject lv;
-    public UnityEngine.GameObject lw;
-    public UnityEngine.GameObject lx;
-    public UnityEngine.GameObject ly;
-    public UnityEngine.GameObject lz;
-    public UnityEngine.GameObject ma;
-    public UnityEngine.GameObject mb;
     /// <summary>
     /// This starts false on a fresh instance.
     /// </summary>
     public bool localVar_ComingFromVision;
-    public global::Sequence mc;
     public global::Sequence sceneVar_LakeHouse_Basement_SarcophagusInset_YouBleedTake;
     public global::Sequence sceneVar_LakeHouse_Basement_SarcophagusInset_YourBloodTake;
     /// <summary>
@@ -295,22 +238,8 @@ namespace Melnoro.Script.Generated {
     public UnityEngine.GameObject sceneVar_CordeliaFigurineInteraction;
     public UnityEngine.GameObject sceneVar_EricaFigurineInteraction;
     public UnityEngine.GameObject sceneVar_MaxFigurineInteraction;
-    public UnityEngine.GameObject md;
     public global::Sequence sceneVar_LakeHouse_Basement_Erica_TeleportToSarcophagus;
-    public global::Sequence me;
-    public global::Sequence mf;
-    public global::Sequence mg;
     public bool localVar_TableZoomAlive;
-    public UnityEngine.GameObject mh;
-    public UnityEngine.GameObject mi;
-    public UnityEngine.GameObject mj;
-    public UnityEngine.GameObject mk;
-    public UnityEngine.GameObject ml;
-    public UnityEngine.GameObject mm;
-    public UnityEngine.GameObject mn;
-    public UnityEngine.GameObject mo;
-    public UnityEngine.GameObject mp;
-    public UnityEngine.GameObject mq;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_Look;
     public global::Sequence sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink;
     public global::Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision;
@@ -319,25 +248,8 @@ namespace Melnoro.Script.Generated {
     public global::Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_03_GetTrinkets;
     public global::Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus;
     public global::Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets;
-    public UnityEngine.GameObject mr;
-    public UnityEngine.GameObject ms;
-    public UnityEngine.GameObject mt;
-    public UnityEngine.GameObject mu;
-    public UnityEngine.GameObject mv;
-    public UnityEngine.GameObject mw;
-    public UnityEngine.GameObject mx;
-    public UnityEngine.GameObject my;
     public UnityEngine.GameObject sceneVar_Table_Interaction;
     public global::Sequence sceneVar_General_Walking_Disable;
-    public global::Sequence mz;
-    public UnityEngine.GameObject na;
-    public UnityEngine.GameObject nb;
-    public UnityEngine.GameObject nc;
-    public UnityEngine.GameObject nd;
-    public UnityEngine.GameObject ne;
-    public UnityEngine.GameObject nf;
-    public UnityEngine.GameObject ng;
-    public UnityEngine.GameObject nh;
     public global::Sequence sceneVar_LakeHouse_Basement_Take_YouBleedHeBreathes_Figurine;
     public global::Sequence sceneVar_LakeHouse_Basement_Take_YourBloodWillSaveHim_Figurine;
     /// <summary>
@@ -348,8 +260,6 @@ namespace Melnoro.Script.Generated {
     public bool localVar_LakeHouse_Basement_Precogged_Slider2;
     public bool localVar_LakeHouse_Basement_Precogged_Slider3;
     public bool localVar_LakeHouse_Basement_Precogged_Slider4;
-    public UnityEngine.GameObject ni;
-    public UnityEngine.GameObject nj;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark;
     public bool localVar_EricaLeverLook;
     /// <summary>
@@ -358,46 +268,23 @@ namespace Melnoro.Script.Generated {
     /// 2,147,483,647 wrap to negative rather than throw.
     /// </summary>
     public int localVar_LeversMoved;
-    public UnityEngine.GameObject nk;
-    public UnityEngine.GameObject nl;
-    public UnityEngine.GameObject nm;
-    public UnityEngine.GameObject nn;
-    public UnityEngine.GameObject no;
-    public UnityEngine.GameObject np;
-    public UnityEngine.GameObject nq;
-    public UnityEngine.GameObject nr;
-    public UnityEngine.GameObject ns;
-    public UnityEngine.GameObject nt;
-    public UnityEngine.GameObject nu;
-    public UnityEngine.GameObject nv;
-    public UnityEngine.GameObject nw;
     /// <summary>
     /// The lower-case s is part of the name, so a reference spelled with a capital S is a different
     /// identifier and will not compile.
     /// </summary>
     public bool localVar_LakeHouse_Basement_sarcophagusRemark;
-    public global::Sequence nx;
-    public global::Sequence ny;
-    public global::Sequence nz;
-    public global::Sequence oa;
     public global::Sequence sceneVar_LakeHouse_Basement_HideCordyPostcogInt;
     public global::Sequence sceneVar_LakeHouse_Basement_ShowCordyPostcogInt;
     public global::Sequence sceneVar_LakeHouse_Basement_HideCordyProjectionInt;
     public global::Sequence sceneVar_LakeHouse_Basement_ShowCordyProjectionInt;
-    public global::Sequence ob;
-    public global::Sequence oc;
     public bool localVar_CordeliaComment1;
     /// <summary>
     /// These two Cordelia figurine flags and localVar_CordeliaFigurineVisible below are separate
     /// bools, all false at start.
     /// </summary>
     public bool localVar_CordeliaFigurinePostCogged;
-    public global::Sequence od;
-    public global::Sequence oe;
     public bool localVar_CordeliaFigurineVisible;
-    public UnityEngine.GameObject of;
     public UnityEngine.GameObject sceneVar_ExitButton_Table;
-    public global::Sequence og;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_Table_Zoom_FirstTime;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkErica_Table_Zoom_OtherTimes;
     /// <summary>
@@ -410,10 +297,6 @@ namespace Melnoro.Script.Generated {
     public UnityEngine.GameObject sceneVar_Table_CoffinTrap_Interaction;
     public UnityEngine.GameObject sceneVar_Table_BloodBuysHimTime_Interaction;
     public UnityEngine.GameObject sceneVar_Table_BarAndMoonTrap_Interaction;
-    public UnityEngine.GameObject oh;
-    public UnityEngine.GameObject oi;
-    public UnityEngine.GameObject oj;
-    public UnityEngine.GameObject ok;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkCordelia_TablePins_Quadrant_PreCog;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TablePins_SolveQuadrant;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkErica_CordeliaFigurine_Hand;
@@ -423,15 +306,12 @@ namespace Melnoro.Script.Generated {
     public global::Sequence sceneVar_LakeHouse_Basement_TalkErica_MaxFigurine_Look;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_FigurineProjection;
     public global::Sequence sceneVar_LakeHouse_Basement_GoTo_McAdams_Car;
-    public UnityEngine.GameObject ol;
-    public UnityEngine.GameObject om;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableMap_Look_FirstTime;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableMap_Look_OtherTimes;
     /// <summary>
     /// This starts false, so the not-yet-spoken state is the default for a new instance.
     /// </summary>
     public bool localVar_SpokenFirstTime;
-    public global::Sequence oo;
     /// <summary>
     /// There are twelve Take sequences for the trap figurines, split across several groups of
     /// declarations. YouBleedHeBreathes and YourBloodWillSaveHim are declared earlier.
@@ -441,10 +321,8 @@ namespace Melnoro.Script.Generated {
     public global::Sequence sceneVar_LakeHouse_Basement_Take_BloodBuysHimTime_Figurine;
     public global::Sequence sceneVar_LakeHouse_Basement_Take_CoffintTrap_Figurine;
     public global::Sequence sceneVar_LakeHouse_Basement_Take_SpikesStripe_Figurine;
-    public global::Sequence op;
     public global::Sequence sceneVar_LakeHouse_Basement_Take_GeorgeSiblingsTrap_Figurine;
     public global::Sequence sceneVar_LakeHouse_Basement_Take_GlassShardWheel_Figurine;
-    public global::Sequence oq;
     public global::Sequence sceneVar_LakeHouse_Basement_Take_EricaWheel_Figurine;
     public global::Sequence sceneVar_LakeHouse_Basement_Take_OnlyReedBlood_Figurine;
     public UnityEngine.GameObject sceneVar_Table_SpikedStripe_Interaction;
@@ -452,7 +330,6 @@ namespace Melnoro.Script.Generated {
     public UnityEngine.GameObject sceneVar_Table_EricaWheelTrap_Interaction;
     public global::Sequence sceneVar_LakeHouse_Basement_Take_ScottsTrap_Figurine;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TablePins_Look;
-    public UnityEngine.GameObject os;
     /// <summary>
     /// These are twelve figurine slots: four quadrants with three figurines each. The Down flags,
     /// Correct flags, location strings and QuickPlace sequences also come in twelves. None of these
@@ -502,23 +379,6 @@ namespace Melnoro.Script.Generated {
     /// </summary>
     public int localVar_FigurineCorrect;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkErica_TablePins_UseItem_Figurine_DoesntFit;
-    public global::Sequence ot;
-    public global::Sequence ou;
-    public global::Sequence ov;
-    public global::Sequence ow;
-    public global::Sequence ox;
-    public global::Sequence oy;
-    public global::Sequence oz;
-    public global::Sequence pa;
-    public global::Sequence pb;
-    public global::Sequence pc;
-    public global::Sequence pd;
-    public global::Sequence pe;
-    public global::Sequence pf;
-    public global::Sequence pg;
-    public global::Sequence ph;
-    public global::Sequence pi;
-    public global::Sequence pj;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkErica_TablePins_FigurineTake;
     /// <summary>
     /// Fig1Down to Fig12Down are twelve separate bools numbered 1 to 12, not 0 to 11. Code that
@@ -537,45 +397,18 @@ namespace Melnoro.Script.Generated {
     public bool localVar_Fig11Down;
     public bool localVar_Fig12Down;
     public UnityEngine.GameObject sceneVar_CordeliaFigurineInteraction_PostCog;
-    public UnityEngine.GameObject pk;
-    public UnityEngine.GameObject pl;
-    public UnityEngine.GameObject pm;
     public UnityEngine.GameObject sceneVar_Table_YouBleedHeBreathes_Interaction;
     public UnityEngine.GameObject sceneVar_Table_YourBloodWillSaveHim_Interaction;
     public global::Sequence sceneVar_LakeHouse_Basement_FigurinePuzzle_Solved_BrianReed;
-    public global::Sequence pn;
     public global::Sequence sceneVar_LakeHouse_Basement_CameraSwitch_WheelTable;
     public UnityEngine.GameObject sceneVar_CordeliaFigurineInteraction_Projection;
     public UnityEngine.GameObject sceneVar_GlassShardWheel_Figurine_Interaction;
     public global::Sequence sceneVar_LakeHouse_Basement_PrecoggedFigurines;
-    public global::Sequence po;
-    public global::Sequence pp;
-    public global::Sequence pq;
-    public global::Sequence pr;
-    public global::Sequence ps;
-    public global::Sequence pt;
-    public global::Sequence pu;
-    public global::Sequence pv;
-    public global::Sequence pw;
-    public global::Sequence px;
-    public global::Sequence py;
-    public global::Sequence pz;
-    public global::Sequence qa;
     /// <summary>
     /// This is one bool for all figurines, false at start, and separate from the per-figurine Down
     /// flags.
     /// </summary>
     public bool localVar_FigurineTaken;
-    public global::Sequence qb;
-    public global::Sequence qc;
-    public global::Sequence qd;
-    public global::Sequence qe;
-    public global::Sequence qf;
-    public global::Sequence qg;
-    public global::Sequence qh;
-    public global::Sequence qi;
-    public global::Sequence qj;
-    public global::Sequence qk;
     public UnityEngine.GameObject sceneVar_FigurinesGroupInteraction;
     public global::Sequence sceneVar_LakeHouse_Basement_DestroyTableZoom;
     public global::Sequence sceneVar_LakeHouse_Basement_DestroyFigruinesInteraction;
@@ -602,85 +435,23 @@ namespace Melnoro.Script.Generated {
     public global::Sequence sceneVar_LakeHouse_Basement_TalkCordelia_TablePins_Quadrant1_PreCog;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkCordelia_TablePins_Quadrant2_PreCog;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkCordelia_TablePins_Quadrant3_PreCog;
-    public UnityEngine.GameObject ql;
-    public UnityEngine.GameObject qm;
-    public UnityEngine.GameObject qn;
-    public UnityEngine.GameObject qo;
-    public UnityEngine.GameObject qp;
-    public UnityEngine.GameObject qq;
-    public UnityEngine.GameObject qr;
-    public UnityEngine.GameObject qs;
-    public UnityEngine.GameObject qt;
-    public UnityEngine.GameObject qu;
-    public UnityEngine.GameObject qv;
-    public UnityEngine.GameObject qw;
-    public UnityEngine.GameObject qx;
-    public UnityEngine.GameObject qy;
-    public UnityEngine.GameObject qz;
-    public UnityEngine.GameObject ra;
     public global::Sequence sceneVar_LakeHouse_Basement_PlaceCordeliaFigurineOnTable;
-    public UnityEngine.GameObject rb;
-    public UnityEngine.GameObject rc;
-    public UnityEngine.GameObject rd;
-    public UnityEngine.GameObject re;
-    public UnityEngine.GameObject rf;
-    public UnityEngine.GameObject rg;
-    public UnityEngine.GameObject rh;
-    public UnityEngine.GameObject ri;
-    public UnityEngine.GameObject rj;
-    public UnityEngine.GameObject rk;
     public global::Sequence sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff;
     public global::Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_04_CogOnMap;
     public global::Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants;
     public global::Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_07_OpenSarcophagus;
-    public global::Sequence rl;
     public global::Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_08_UseTrinkets;
     public global::Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_09_CognitionOnFigurine;
     public global::Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_09_CognitionOnFigurine;
     public global::Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_10_FindMaxFireGoing;
     public global::Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_16_Projection;
     public global::Sequence sceneVar_LakeHouse_Basement_HideMaxFigurine;
-    public global::Sequence rm;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines;
-    public global::Sequence rn;
-    public global::Sequence ro;
-    public global::Sequence rp;
-    public global::Sequence rq;
-    public global::Sequence rr;
-    public global::Sequence rs;
-    public global::Sequence rt;
-    public global::Sequence ru;
-    public global::Sequence rv;
-    public global::Sequence rw;
-    public global::Sequence rx;
-    public global::Sequence ry;
     public global::Sequence sceneVar_LakeHouse_Basement_HideTablePrePostZooms;
-    public global::Sequence rz;
-    public global::Sequence sa;
-    public UnityEngine.GameObject sb;
-    public global::Sequence sc;
-    public global::Sequence sd;
-    public global::Sequence se;
-    public global::Sequence sf;
-    public global::Sequence sg;
-    public global::Sequence sh;
     public global::Sequence sceneVar_Cutscene_Gagged02;
-    public UnityEngine.GameObject si;
-    public UnityEngine.GameObject sj;
     public global::Sequence sceneVar_LakeHouse_Basement_FigurineTakeSFX;
     public global::Sequence sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableRoadMapOn;
-    public UnityEngine.GameObject sk;
     public global::Sequence sceneVar_LakeHouse_Basement_HideCenterAndFigurinesInteractions;
-    public global::Sequence sl;
-    public global::Sequence sm;
-    public global::Sequence sn;
-    public global::Sequence so;
-    public global::Sequence sp;
-    public global::Sequence sq;
-    public global::Sequence sr;
-    public global::Sequence ss;
-    public global::Sequence st;
-    public global::Sequence su;
     /// <summary>
     /// These are ten button objects, Button1 to Button10. Button8 is declared later, beside its
     /// pressed flag. Declaration order has no effect on how a field is read or written.
@@ -697,126 +468,66 @@ namespace Melnoro.Script.Generated {
     public global::Sequence sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand;
-    public global::Sequence sv;
     /// <summary>
     /// There is a pressed flag for all ten buttons. They are declared out of numeric order (7, 1,
     /// 3, 8, 2, 4, 5, 9, 6, 10) and all start false.
     /// </summary>
     public bool localVar_Button7Pressed;
     public bool localVar_Button1Pressed;
-    public global::Sequence sw;
-    public global::Sequence sx;
-    public global::Sequence sy;
-    public global::Sequence sz;
-    public global::Sequence ta;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkErica_TableButtons_Look;
     public bool localVar_Button3Pressed;
     public bool localVar_Button8Pressed;
     public UnityEngine.GameObject sceneVar_Button8Interaction;
-    public UnityEngine.GameObject tb;
-    public UnityEngine.GameObject tc;
     public global::Sequence sceneVar_LakeHouse_Basement_SolvedMap_Disable;
     public global::Sequence sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathYellow;
     public global::Sequence sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathBlue;
-    public UnityEngine.GameObject td;
-    public UnityEngine.GameObject te;
-    public UnityEngine.GameObject tf;
-    public UnityEngine.GameObject tg;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkEricaCordelia_TablePins_Quadrant_PostCog;
-    public global::Sequence th;
     public global::Sequence sceneVar_LakeHouse_Basement_Teleport_QuadCogs;
-    public UnityEngine.GameObject ti;
     public global::Sequence sceneVar_LakeHouse_Basement_FigurinePuzzle_Solves_Max;
     public global::Sequence sceneVar_LakeHouse_Basement_FigurinePuzzle_solved_Erica;
     public global::Sequence sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off;
     public global::Sequence sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On;
-    public global::Sequence tj;
-    public global::Sequence tk;
-    public global::Sequence tl;
-    public global::Sequence tm;
-    public global::Sequence tn;
-    public global::Sequence to;
-    public global::Sequence tp;
-    public global::Sequence tq;
     public bool localVar_Button2Pressed;
     public bool localVar_Button4Pressed;
-    public global::Sequence tr;
     /// <summary>
     /// This starts false, so on a fresh instance the flag reads as buttons not yet pushable until
     /// something sets it.
     /// </summary>
     public bool localVar_CanPushButtons;
     public bool localVar_Button5Pressed;
-    public global::Sequence ts;
     public bool localVar_Button9Pressed;
     public bool localVar_Button6Pressed;
     public bool localVar_Button10Pressed;
-    public global::Sequence tt;
     /// <summary>
     /// These two placed flags are false at start and independent of the twelve Correct flags.
     /// </summary>
     public bool localVar_MaxFigurinePlaced;
     public bool localVar_EricaFigurinePlaced;
     public global::Sequence sceneVar_LakeHouse_Basement_TalkCordelia_MissingFigurine;
-    public global::Sequence tu;
-    public UnityEngine.GameObject tv;
     /// <summary>
     /// These are ten digital button meshes with two-digit suffixes, 01 to 10, unlike the Button1 to
     /// Button10 interaction names. A text search for one button has to try both forms.
     /// </summary>
     public UnityEngine.GameObject sceneVar_digital_button01_mesh;
-    public UnityEngine.GameObject tw;
     public UnityEngine.GameObject sceneVar_digital_button02_mesh;
-    public UnityEngine.GameObject tx;
     public UnityEngine.GameObject sceneVar_digital_button03_mesh;
-    public UnityEngine.GameObject ty;
     public UnityEngine.GameObject sceneVar_digital_button04_mesh;
-    public UnityEngine.GameObject tz;
-    public UnityEngine.GameObject ua;
     public UnityEngine.GameObject sceneVar_digital_button05_mesh;
     public UnityEngine.GameObject sceneVar_digital_button06_mesh;
-    public UnityEngine.GameObject ub;
-    public UnityEngine.GameObject uc;
     public UnityEngine.GameObject sceneVar_digital_button07_mesh;
     public UnityEngine.GameObject sceneVar_digital_button08_mesh;
-    public UnityEngine.GameObject ud;
-    public UnityEngine.GameObject ue;
     public UnityEngine.GameObject sceneVar_digital_button09_mesh;
     public UnityEngine.GameObject sceneVar_digital_button10_mesh;
-    public global::Sequence uf;
-    public global::Sequence ug;
-    public global::Sequence uh;
-    public global::Sequence ui;
-    public global::Sequence uj;
-    public global::Sequence uk;
-    public global::Sequence ul;
-    public global::Sequence um;
-    public global::Sequence un;
-    public global::Sequence uo;
-    public global::Sequence up;
     /// <summary>
     /// This is the only power-off mesh field, separate from the ten digital button meshes.
     /// </summary>
     public UnityEngine.GameObject sceneVar_TablePowerOff_mesh01;
-    public global::Sequence uq;
-    public global::Sequence ur;
-    public global::Sequence us;
     public global::Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_04_CogOnMap;
     public global::Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_05_SolveMap;
     public global::Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap;
     public global::Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants;
     public global::Sequence sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_16_Projection;
     public global::Sequence sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_15_HaveErica;
-    public UnityEngine.GameObject ut;
-    public UnityEngine.GameObject uu;
-    public global::Sequence uv;
-    public global::Sequence uw;
-    public global::Sequence ux;
-    public global::Sequence uy;
-    public global::Sequence uz;
-    public global::Sequence va;
-    public global::Sequence vb;
-    public global::Sequence vc;
     /// <summary>
     /// These are twelve QuickPlace sequences, each a separate field, so any one of them can be null
     /// while the others are set.
@@ -833,18 +544,6 @@ namespace Melnoro.Script.Generated {
     public global::Sequence sceneVar_LakeHouse_Basement_GeorgeSiblingsTrap_QuickPlace;
     public global::Sequence sceneVar_LakeHouse_Basement_GlassShardWheelTrap_QuickPlace;
     public global::Sequence sceneVar_LakeHouse_Basement_YourBloodWillSaveHim_QuickPlace;
-    public UnityEngine.GameObject vd;
-    public global::Sequence ve;
-    public global::Sequence vf;
-    public global::Sequence vg;
-    public global::Sequence vh;
-    public global::Sequence vi;
-    public global::Sequence vj;
-    public global::Sequence vk;
-    public global::Sequence vl;
-    public global::Sequence vm;
-    public global::Sequence vn;
-    public global::Sequence vo;
     /// <summary>
     /// The slider audio sequences are numbered 1 to 4. The figurine audio set below is numbered 1
     /// to 5, so the two groups are not the same size.
