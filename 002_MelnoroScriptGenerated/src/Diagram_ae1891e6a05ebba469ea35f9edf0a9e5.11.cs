@@ -21,14 +21,14 @@ namespace Melnoro.Script.Generated
                 // The Look sequence's After callback continues the Cordelia path. If it is
                 // missing, sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines plays as a fallback with no callback, so nothing further follows.
                 if( (object)this.sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look != null )
-                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look).Play( this.point_f1b11efe_d5f1_430e_86cf_b950d9f56de6_After );
+                    this.sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look.Play( this.point_f1b11efe_d5f1_430e_86cf_b950d9f56de6_After );
                 else
                 {
                     Debug.Log( "Play Sequence: null sequence" );
                     // sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines is only a fallback. When both sequences are null, the press just logs
                     // twice and changes no state.
                     if( (object)this.sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null )
-                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines).Play( null );
+                        this.sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play( null );
                     else
                         Debug.Log( "Play Sequence: null sequence" );
                 }
@@ -44,7 +44,7 @@ namespace Melnoro.Script.Generated
                     // sequences find the mesh of this button already set when they start.
                     this._GlobalVariables_.EventArg8 = "digital_button03_mesh";
                     if( (object)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null )
-                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play( null );
+                        this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play( null );
                     else
                         Debug.Log( "Play Sequence: null sequence" );
                 }
@@ -55,7 +55,7 @@ namespace Melnoro.Script.Generated
                     this.localVar_Button3Pressed = true;
                     this._GlobalVariables_.EventArg8 = "digital_button03_mesh";
                     if( (object)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null )
-                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play( this.point_4d282984_21d4_4f3c_8ff8_7cca4c040004_After );
+                        this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play( this.point_4d282984_21d4_4f3c_8ff8_7cca4c040004_After );
                     else
                     {
                         // With sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On missing, no callback will ever fire, so the solve check that
@@ -78,11 +78,11 @@ namespace Melnoro.Script.Generated
                                         {
                                             if( (object)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null )
                                             {
-                                                ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play( this.point_10f413a7_9687_4064_91f3_23195c39f312_After );
+                                                this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play( this.point_10f413a7_9687_4064_91f3_23195c39f312_After );
                                                 this.localVar_TableIsMap = false;
                                                 self.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In( sender, null );
                                                 if( (object)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null )
-                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play( this.point_4bd1db93_d05c_4692_9643_8f0266952608_After );
+                                                    this.sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play( this.point_4bd1db93_d05c_4692_9643_8f0266952608_After );
                                                 else
                                                 {
                                                     Debug.Log( "Play Sequence: null sequence" );
@@ -97,7 +97,7 @@ namespace Melnoro.Script.Generated
                                                 this.localVar_TableIsMap = false;
                                                 self.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In( sender, null );
                                                 if( (object)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null )
-                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play( this.point_4bd1db93_d05c_4692_9643_8f0266952608_After );
+                                                    this.sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play( this.point_4bd1db93_d05c_4692_9643_8f0266952608_After );
                                                 else
                                                 {
                                                     Debug.Log( "Play Sequence: null sequence" );
@@ -106,18 +106,18 @@ namespace Melnoro.Script.Generated
                                                     self.point_38f11362_d4fb_4115_95d3_a2908ea8c1ae_In( sender, null );
                                                 }
                                                 if( (object)this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null )
-                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play( this.point_e59863a9_c752_4556_98a6_87653e5c29db_After );
+                                                    this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play( this.point_e59863a9_c752_4556_98a6_87653e5c29db_After );
                                                 else
                                                 {
                                                     Debug.Log( "Play Sequence: null sequence" );
                                                     if( (object)this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null )
                                                     {
-                                                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play( this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After );
+                                                        this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play( this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After );
                                                         if( (object)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null )
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play( null );
+                                                            this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play( null );
                                                             if( (object)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null )
-                                                                ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play( null );
+                                                                this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play( null );
                                                             else
                                                                 Debug.Log( "Play Sequence: null sequence" );
                                                         }
@@ -125,7 +125,7 @@ namespace Melnoro.Script.Generated
                                                         {
                                                             Debug.Log( "Play Sequence: null sequence" );
                                                             if( (object)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null )
-                                                                ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play( null );
+                                                                this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play( null );
                                                             else
                                                                 Debug.Log( "Play Sequence: null sequence" );
                                                         }
@@ -135,9 +135,9 @@ namespace Melnoro.Script.Generated
                                                         Debug.Log( "Play Sequence: null sequence" );
                                                         if( (object)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null )
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play( null );
+                                                            this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play( null );
                                                             if( (object)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null )
-                                                                ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play( null );
+                                                                this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play( null );
                                                             else
                                                                 Debug.Log( "Play Sequence: null sequence" );
                                                         }
@@ -145,7 +145,7 @@ namespace Melnoro.Script.Generated
                                                         {
                                                             Debug.Log( "Play Sequence: null sequence" );
                                                             if( (object)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null )
-                                                                ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play( null );
+                                                                this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play( null );
                                                             else
                                                                 Debug.Log( "Play Sequence: null sequence" );
                                                         }
@@ -163,7 +163,7 @@ namespace Melnoro.Script.Generated
             }
             else if( (object)this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand != null )
             {
-                ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand).Play( null );
+                this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand.Play( null );
                 // Buttons are enabled right after sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand starts. Play(null) does not wait for it to
                 // finish, so this first press toggles button 3 in the same call. Later presses
                 // take the CanPushButtons branch above.
@@ -175,7 +175,7 @@ namespace Melnoro.Script.Generated
                     this.localVar_Button3Pressed = false;
                     this._GlobalVariables_.EventArg8 = "digital_button03_mesh";
                     if( (object)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null )
-                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play( null );
+                        this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play( null );
                     else
                         Debug.Log( "Play Sequence: null sequence" );
                 }
@@ -184,7 +184,7 @@ namespace Melnoro.Script.Generated
                     this.localVar_Button3Pressed = true;
                     this._GlobalVariables_.EventArg8 = "digital_button03_mesh";
                     if( (object)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null )
-                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play( this.point_4d282984_21d4_4f3c_8ff8_7cca4c040004_After );
+                        this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play( this.point_4d282984_21d4_4f3c_8ff8_7cca4c040004_After );
                     else
                     {
                         Debug.Log( "Play Sequence: null sequence" );
@@ -203,11 +203,11 @@ namespace Melnoro.Script.Generated
                                         {
                                             if( (object)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null )
                                             {
-                                                ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play( this.point_10f413a7_9687_4064_91f3_23195c39f312_After );
+                                                this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play( this.point_10f413a7_9687_4064_91f3_23195c39f312_After );
                                                 this.localVar_TableIsMap = false;
                                                 self.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In( sender, null );
                                                 if( (object)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null )
-                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play( this.point_4bd1db93_d05c_4692_9643_8f0266952608_After );
+                                                    this.sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play( this.point_4bd1db93_d05c_4692_9643_8f0266952608_After );
                                                 else
                                                 {
                                                     Debug.Log( "Play Sequence: null sequence" );
@@ -222,7 +222,7 @@ namespace Melnoro.Script.Generated
                                                 this.localVar_TableIsMap = false;
                                                 self.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In( sender, null );
                                                 if( (object)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null )
-                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play( this.point_4bd1db93_d05c_4692_9643_8f0266952608_After );
+                                                    this.sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play( this.point_4bd1db93_d05c_4692_9643_8f0266952608_After );
                                                 else
                                                 {
                                                     Debug.Log( "Play Sequence: null sequence" );
@@ -231,18 +231,18 @@ namespace Melnoro.Script.Generated
                                                     self.point_38f11362_d4fb_4115_95d3_a2908ea8c1ae_In( sender, null );
                                                 }
                                                 if( (object)this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null )
-                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play( this.point_e59863a9_c752_4556_98a6_87653e5c29db_After );
+                                                    this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play( this.point_e59863a9_c752_4556_98a6_87653e5c29db_After );
                                                 else
                                                 {
                                                     Debug.Log( "Play Sequence: null sequence" );
                                                     if( (object)this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null )
                                                     {
-                                                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play( this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After );
+                                                        this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play( this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After );
                                                         if( (object)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null )
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play( null );
+                                                            this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play( null );
                                                             if( (object)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null )
-                                                                ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play( null );
+                                                                this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play( null );
                                                             else
                                                                 Debug.Log( "Play Sequence: null sequence" );
                                                         }
@@ -250,7 +250,7 @@ namespace Melnoro.Script.Generated
                                                         {
                                                             Debug.Log( "Play Sequence: null sequence" );
                                                             if( (object)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null )
-                                                                ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play( null );
+                                                                this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play( null );
                                                             else
                                                                 Debug.Log( "Play Sequence: null sequence" );
                                                         }
@@ -260,9 +260,9 @@ namespace Melnoro.Script.Generated
                                                         Debug.Log( "Play Sequence: null sequence" );
                                                         if( (object)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null )
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play( null );
+                                                            this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play( null );
                                                             if( (object)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null )
-                                                                ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play( null );
+                                                                this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play( null );
                                                             else
                                                                 Debug.Log( "Play Sequence: null sequence" );
                                                         }
@@ -270,7 +270,7 @@ namespace Melnoro.Script.Generated
                                                         {
                                                             Debug.Log( "Play Sequence: null sequence" );
                                                             if( (object)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null )
-                                                                ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play( null );
+                                                                this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play( null );
                                                             else
                                                                 Debug.Log( "Play Sequence: null sequence" );
                                                         }
@@ -297,7 +297,7 @@ namespace Melnoro.Script.Generated
                     this.localVar_Button3Pressed = false;
                     this._GlobalVariables_.EventArg8 = "digital_button03_mesh";
                     if( (object)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null )
-                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play( null );
+                        this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play( null );
                     else
                         Debug.Log( "Play Sequence: null sequence" );
                 }
@@ -306,7 +306,7 @@ namespace Melnoro.Script.Generated
                     this.localVar_Button3Pressed = true;
                     this._GlobalVariables_.EventArg8 = "digital_button03_mesh";
                     if( (object)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null )
-                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play( this.point_4d282984_21d4_4f3c_8ff8_7cca4c040004_After );
+                        this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play( this.point_4d282984_21d4_4f3c_8ff8_7cca4c040004_After );
                     else
                     {
                         Debug.Log( "Play Sequence: null sequence" );
@@ -325,11 +325,11 @@ namespace Melnoro.Script.Generated
                                         {
                                             if( (object)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null )
                                             {
-                                                ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play( this.point_10f413a7_9687_4064_91f3_23195c39f312_After );
+                                                this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play( this.point_10f413a7_9687_4064_91f3_23195c39f312_After );
                                                 this.localVar_TableIsMap = false;
                                                 self.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In( sender, null );
                                                 if( (object)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null )
-                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play( this.point_4bd1db93_d05c_4692_9643_8f0266952608_After );
+                                                    this.sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play( this.point_4bd1db93_d05c_4692_9643_8f0266952608_After );
                                                 else
                                                 {
                                                     Debug.Log( "Play Sequence: null sequence" );
@@ -344,7 +344,7 @@ namespace Melnoro.Script.Generated
                                                 this.localVar_TableIsMap = false;
                                                 self.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In( sender, null );
                                                 if( (object)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null )
-                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play( this.point_4bd1db93_d05c_4692_9643_8f0266952608_After );
+                                                    this.sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play( this.point_4bd1db93_d05c_4692_9643_8f0266952608_After );
                                                 else
                                                 {
                                                     Debug.Log( "Play Sequence: null sequence" );
@@ -353,18 +353,18 @@ namespace Melnoro.Script.Generated
                                                     self.point_38f11362_d4fb_4115_95d3_a2908ea8c1ae_In( sender, null );
                                                 }
                                                 if( (object)this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null )
-                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play( this.point_e59863a9_c752_4556_98a6_87653e5c29db_After );
+                                                    this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play( this.point_e59863a9_c752_4556_98a6_87653e5c29db_After );
                                                 else
                                                 {
                                                     Debug.Log( "Play Sequence: null sequence" );
                                                     if( (object)this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null )
                                                     {
-                                                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play( this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After );
+                                                        this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play( this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After );
                                                         if( (object)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null )
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play( null );
+                                                            this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play( null );
                                                             if( (object)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null )
-                                                                ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play( null );
+                                                                this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play( null );
                                                             else
                                                                 Debug.Log( "Play Sequence: null sequence" );
                                                         }
@@ -372,7 +372,7 @@ namespace Melnoro.Script.Generated
                                                         {
                                                             Debug.Log( "Play Sequence: null sequence" );
                                                             if( (object)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null )
-                                                                ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play( null );
+                                                                this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play( null );
                                                             else
                                                                 Debug.Log( "Play Sequence: null sequence" );
                                                         }
@@ -382,9 +382,9 @@ namespace Melnoro.Script.Generated
                                                         Debug.Log( "Play Sequence: null sequence" );
                                                         if( (object)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null )
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play( null );
+                                                            this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play( null );
                                                             if( (object)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null )
-                                                                ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play( null );
+                                                                this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play( null );
                                                             else
                                                                 Debug.Log( "Play Sequence: null sequence" );
                                                         }
@@ -392,7 +392,7 @@ namespace Melnoro.Script.Generated
                                                         {
                                                             Debug.Log( "Play Sequence: null sequence" );
                                                             if( (object)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null )
-                                                                ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play( null );
+                                                                this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play( null );
                                                             else
                                                                 Debug.Log( "Play Sequence: null sequence" );
                                                         }
@@ -443,7 +443,7 @@ namespace Melnoro.Script.Generated
                                 // page changes appear only in the branch where sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff is null.
                                 if( (object)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null )
                                 {
-                                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play( this.point_10f413a7_9687_4064_91f3_23195c39f312_After );
+                                    this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play( this.point_10f413a7_9687_4064_91f3_23195c39f312_After );
                                     // TableIsMap is cleared as soon as the solution is detected,
                                     // before the follow-up sequences run. Code that reads it
                                     // during those sequences already sees the table as no longer a
@@ -455,7 +455,7 @@ namespace Melnoro.Script.Generated
                                     // point_38f11362 is called inline, so that step is never
                                     // skipped.
                                     if( (object)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null )
-                                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play( this.point_4bd1db93_d05c_4692_9643_8f0266952608_After );
+                                        this.sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play( this.point_4bd1db93_d05c_4692_9643_8f0266952608_After );
                                     else
                                     {
                                         Debug.Log( "Play Sequence: null sequence" );
@@ -476,7 +476,7 @@ namespace Melnoro.Script.Generated
                                     this.localVar_TableIsMap = false;
                                     self.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In( sender, null );
                                     if( (object)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null )
-                                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play( this.point_4bd1db93_d05c_4692_9643_8f0266952608_After );
+                                        this.sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play( this.point_4bd1db93_d05c_4692_9643_8f0266952608_After );
                                     else
                                     {
                                         Debug.Log( "Play Sequence: null sequence" );
@@ -488,7 +488,7 @@ namespace Melnoro.Script.Generated
                                     // are not run here. Its After callback takes over, so they
                                     // happen only after the teleport plays.
                                     if( (object)this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null )
-                                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play( this.point_e59863a9_c752_4556_98a6_87653e5c29db_After );
+                                        this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play( this.point_e59863a9_c752_4556_98a6_87653e5c29db_After );
                                     else
                                     {
                                         Debug.Log( "Play Sequence: null sequence" );
@@ -496,16 +496,16 @@ namespace Melnoro.Script.Generated
                                         // swapped without waiting for it to end.
                                         if( (object)this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null )
                                         {
-                                            ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play( this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After );
+                                            this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play( this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After );
                                             // The old hint page 05 is removed before page 06 is
                                             // added. Page 06 is added whether or not the remove
                                             // sequence exists, so the book always ends up with the
                                             // cog hint when that sequence is present.
                                             if( (object)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null )
                                             {
-                                                ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play( null );
+                                                this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play( null );
                                                 if( (object)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null )
-                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play( null );
+                                                    this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play( null );
                                                 else
                                                     Debug.Log( "Play Sequence: null sequence" );
                                             }
@@ -513,7 +513,7 @@ namespace Melnoro.Script.Generated
                                             {
                                                 Debug.Log( "Play Sequence: null sequence" );
                                                 if( (object)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null )
-                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play( null );
+                                                    this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play( null );
                                                 else
                                                     Debug.Log( "Play Sequence: null sequence" );
                                             }
@@ -523,9 +523,9 @@ namespace Melnoro.Script.Generated
                                             Debug.Log( "Play Sequence: null sequence" );
                                             if( (object)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null )
                                             {
-                                                ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play( null );
+                                                this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play( null );
                                                 if( (object)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null )
-                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play( null );
+                                                    this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play( null );
                                                 else
                                                     Debug.Log( "Play Sequence: null sequence" );
                                             }
@@ -533,7 +533,7 @@ namespace Melnoro.Script.Generated
                                             {
                                                 Debug.Log( "Play Sequence: null sequence" );
                                                 if( (object)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null )
-                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play( null );
+                                                    this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play( null );
                                                 else
                                                     Debug.Log( "Play Sequence: null sequence" );
                                             }

@@ -22,7 +22,7 @@ namespace Melnoro.Script.Generated
             // callback and not from here.
             if ((object) sceneVar_LakeHouse_Basement_EricaWalkSarcophagus_PuzzleSolved != null)
             {
-                ((Melnoro.Sequence.ISequence) sceneVar_LakeHouse_Basement_EricaWalkSarcophagus_PuzzleSolved).Play(point_1f391c26_9dd4_4d98_9711_fea5ebd67742_After);
+                sceneVar_LakeHouse_Basement_EricaWalkSarcophagus_PuzzleSolved.Play(point_1f391c26_9dd4_4d98_9711_fea5ebd67742_After);
             }
             else
             {
@@ -33,7 +33,7 @@ namespace Melnoro.Script.Generated
                 // final branch are skipped, and so is the In point call further down.
                 if ((object) sceneVar_LakeHouse_Basement_SarcophagusInset_ZoomIn != null)
                 {
-                    ((Melnoro.Sequence.ISequence) sceneVar_LakeHouse_Basement_SarcophagusInset_ZoomIn).Play(point_dba5abea_4291_4551_827f_1391e38c2c79_After);
+                    sceneVar_LakeHouse_Basement_SarcophagusInset_ZoomIn.Play(point_dba5abea_4291_4551_827f_1391e38c2c79_After);
                 }
                 else
                 {
@@ -46,7 +46,7 @@ namespace Melnoro.Script.Generated
                     // still runs.
                     if ((object) sceneVar_LakeHouse_Basement_SarcophagusInset_LidOpen != null)
                     {
-                        ((Melnoro.Sequence.ISequence) sceneVar_LakeHouse_Basement_SarcophagusInset_LidOpen).Play(point_243e1021_9b09_4ad5_a295_f0a484b3a755_After);
+                        sceneVar_LakeHouse_Basement_SarcophagusInset_LidOpen.Play(point_243e1021_9b09_4ad5_a295_f0a484b3a755_After);
                     }
                     else
                     {
@@ -64,7 +64,7 @@ namespace Melnoro.Script.Generated
                         // the same on both sides.
                         if ((object) sceneVar_LakeHouse_Basement_TalkEricaCordelia_Sarcophagus_Solved != null)
                         {
-                            ((Melnoro.Sequence.ISequence) sceneVar_LakeHouse_Basement_TalkEricaCordelia_Sarcophagus_Solved).Play(point_c65486a3_2912_415f_a5ba_50ed57e43840_After);
+                            sceneVar_LakeHouse_Basement_TalkEricaCordelia_Sarcophagus_Solved.Play(point_c65486a3_2912_415f_a5ba_50ed57e43840_After);
                             // The flag is set right after Play is called, without waiting for the
                             // conversation to finish. Code that runs later in this call, or in the
                             // same frame, already sees the inset as zoomed in.
@@ -75,19 +75,19 @@ namespace Melnoro.Script.Generated
                             // later steps.
                             if ((object) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision != null)
                             {
-                                ((Melnoro.Sequence.ISequence) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision).Play(null);
+                                sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision.Play(null);
                                 // Removing page 02 and removing page 07 are independent. Any mix
                                 // of present and absent page sequences still reaches the figurine
                                 // check, so the new hint does not depend on either removal.
                                 if ((object) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus != null)
                                 {
-                                    ((Melnoro.Sequence.ISequence) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus).Play(null);
+                                    sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play(null);
                                     // The page removals come before the add. When every sequence
                                     // is present, the order started is: remove 02, remove 07, then
                                     // add 08.
                                     if ((object) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                     {
-                                        ((Melnoro.Sequence.ISequence) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus).Play(null);
+                                        sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
                                         // The status is read after the removal sequences have been
                                         // started. Any change they make to it by then is seen
                                         // here.
@@ -100,7 +100,7 @@ namespace Melnoro.Script.Generated
                                             // of the figurine checks in this branch runs.
                                             if ((object) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                             {
-                                                ((Melnoro.Sequence.ISequence) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                                sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                             }
                                             else
                                             {
@@ -126,7 +126,7 @@ namespace Melnoro.Script.Generated
                                         {
                                             if ((object) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                             {
-                                                ((Melnoro.Sequence.ISequence) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                                sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                             }
                                             else
                                             {
@@ -145,13 +145,13 @@ namespace Melnoro.Script.Generated
                                     Debug.Log("Play Sequence: null sequence");
                                     if ((object) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                     {
-                                        ((Melnoro.Sequence.ISequence) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus).Play(null);
+                                        sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
                                         figurineStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
                                         if ((figurineStatus == Melnoro.Gameplay.InventoryItemStatus.ActiveInInventory || figurineStatus == Melnoro.Gameplay.InventoryItemStatus.Examined))
                                         {
                                             if ((object) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                             {
-                                                ((Melnoro.Sequence.ISequence) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                                sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                             }
                                             else
                                             {
@@ -169,7 +169,7 @@ namespace Melnoro.Script.Generated
                                         {
                                             if ((object) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                             {
-                                                ((Melnoro.Sequence.ISequence) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                                sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                             }
                                             else
                                             {
@@ -191,16 +191,16 @@ namespace Melnoro.Script.Generated
                                 Debug.Log("Play Sequence: null sequence");
                                 if ((object) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus != null)
                                 {
-                                    ((Melnoro.Sequence.ISequence) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus).Play(null);
+                                    sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play(null);
                                     if ((object) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                     {
-                                        ((Melnoro.Sequence.ISequence) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus).Play(null);
+                                        sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
                                         figurineStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
                                         if ((figurineStatus == Melnoro.Gameplay.InventoryItemStatus.ActiveInInventory || figurineStatus == Melnoro.Gameplay.InventoryItemStatus.Examined))
                                         {
                                             if ((object) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                             {
-                                                ((Melnoro.Sequence.ISequence) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                                sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                             }
                                             else
                                             {
@@ -218,7 +218,7 @@ namespace Melnoro.Script.Generated
                                         {
                                             if ((object) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                             {
-                                                ((Melnoro.Sequence.ISequence) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                                sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                             }
                                             else
                                             {
@@ -235,13 +235,13 @@ namespace Melnoro.Script.Generated
                                     Debug.Log("Play Sequence: null sequence");
                                     if ((object) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                     {
-                                        ((Melnoro.Sequence.ISequence) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus).Play(null);
+                                        sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
                                         figurineStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
                                         if ((figurineStatus == Melnoro.Gameplay.InventoryItemStatus.ActiveInInventory || figurineStatus == Melnoro.Gameplay.InventoryItemStatus.Examined))
                                         {
                                             if ((object) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                             {
-                                                ((Melnoro.Sequence.ISequence) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                                sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                             }
                                             else
                                             {
@@ -259,7 +259,7 @@ namespace Melnoro.Script.Generated
                                         {
                                             if ((object) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                             {
-                                                ((Melnoro.Sequence.ISequence) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                                sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                             }
                                             else
                                             {
@@ -289,19 +289,19 @@ namespace Melnoro.Script.Generated
                             // conversation is present.
                             if ((object) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision != null)
                             {
-                                ((Melnoro.Sequence.ISequence) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision).Play(null);
+                                sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision.Play(null);
                                 if ((object) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus != null)
                                 {
-                                    ((Melnoro.Sequence.ISequence) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus).Play(null);
+                                    sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play(null);
                                     if ((object) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                     {
-                                        ((Melnoro.Sequence.ISequence) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus).Play(null);
+                                        sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
                                         figurineStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
                                         if ((figurineStatus == Melnoro.Gameplay.InventoryItemStatus.ActiveInInventory || figurineStatus == Melnoro.Gameplay.InventoryItemStatus.Examined))
                                         {
                                             if ((object) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                             {
-                                                ((Melnoro.Sequence.ISequence) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                                sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                             }
                                             else
                                             {
@@ -319,7 +319,7 @@ namespace Melnoro.Script.Generated
                                         {
                                             if ((object) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                             {
-                                                ((Melnoro.Sequence.ISequence) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                                sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                             }
                                             else
                                             {
@@ -336,13 +336,13 @@ namespace Melnoro.Script.Generated
                                     Debug.Log("Play Sequence: null sequence");
                                     if ((object) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                     {
-                                        ((Melnoro.Sequence.ISequence) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus).Play(null);
+                                        sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
                                         figurineStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
                                         if ((figurineStatus == Melnoro.Gameplay.InventoryItemStatus.ActiveInInventory || figurineStatus == Melnoro.Gameplay.InventoryItemStatus.Examined))
                                         {
                                             if ((object) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                             {
-                                                ((Melnoro.Sequence.ISequence) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                                sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                             }
                                             else
                                             {
@@ -360,7 +360,7 @@ namespace Melnoro.Script.Generated
                                         {
                                             if ((object) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                             {
-                                                ((Melnoro.Sequence.ISequence) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                                sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                             }
                                             else
                                             {
@@ -379,16 +379,16 @@ namespace Melnoro.Script.Generated
                                 Debug.Log("Play Sequence: null sequence");
                                 if ((object) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus != null)
                                 {
-                                    ((Melnoro.Sequence.ISequence) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus).Play(null);
+                                    sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play(null);
                                     if ((object) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                     {
-                                        ((Melnoro.Sequence.ISequence) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus).Play(null);
+                                        sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
                                         figurineStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
                                         if ((figurineStatus == Melnoro.Gameplay.InventoryItemStatus.ActiveInInventory || figurineStatus == Melnoro.Gameplay.InventoryItemStatus.Examined))
                                         {
                                             if ((object) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                             {
-                                                ((Melnoro.Sequence.ISequence) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                                sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                             }
                                             else
                                             {
@@ -406,7 +406,7 @@ namespace Melnoro.Script.Generated
                                         {
                                             if ((object) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                             {
-                                                ((Melnoro.Sequence.ISequence) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                                sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                             }
                                             else
                                             {
@@ -423,13 +423,13 @@ namespace Melnoro.Script.Generated
                                     Debug.Log("Play Sequence: null sequence");
                                     if ((object) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                     {
-                                        ((Melnoro.Sequence.ISequence) sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus).Play(null);
+                                        sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
                                         figurineStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
                                         if ((figurineStatus == Melnoro.Gameplay.InventoryItemStatus.ActiveInInventory || figurineStatus == Melnoro.Gameplay.InventoryItemStatus.Examined))
                                         {
                                             if ((object) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                             {
-                                                ((Melnoro.Sequence.ISequence) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                                sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                             }
                                             else
                                             {
@@ -447,7 +447,7 @@ namespace Melnoro.Script.Generated
                                         {
                                             if ((object) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                             {
-                                                ((Melnoro.Sequence.ISequence) sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                                sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                             }
                                             else
                                             {

@@ -24,7 +24,7 @@ namespace Melnoro.Script.Generated
             // callback.
             if ((object)sceneVar_LakeHouse_Basement_SarcophagusInset_ZoomIn != null)
             {
-                ((ISequence)sceneVar_LakeHouse_Basement_SarcophagusInset_ZoomIn).Play(point_dba5abea_4291_4551_827f_1391e38c2c79_After);
+                sceneVar_LakeHouse_Basement_SarcophagusInset_ZoomIn.Play(point_dba5abea_4291_4551_827f_1391e38c2c79_After);
             }
             else
             {
@@ -35,7 +35,7 @@ namespace Melnoro.Script.Generated
                 // waits for its completion callback.
                 if ((object)sceneVar_LakeHouse_Basement_SarcophagusInset_LidOpen != null)
                 {
-                    ((ISequence)sceneVar_LakeHouse_Basement_SarcophagusInset_LidOpen).Play(point_243e1021_9b09_4ad5_a295_f0a484b3a755_After);
+                    sceneVar_LakeHouse_Basement_SarcophagusInset_LidOpen.Play(point_243e1021_9b09_4ad5_a295_f0a484b3a755_After);
                 }
                 else
                 {
@@ -50,7 +50,7 @@ namespace Melnoro.Script.Generated
                     // without waiting for the dialogue to end.
                     if ((object)sceneVar_LakeHouse_Basement_TalkEricaCordelia_Sarcophagus_Solved != null)
                     {
-                        ((ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_Sarcophagus_Solved).Play(point_c65486a3_2912_415f_a5ba_50ed57e43840_After);
+                        sceneVar_LakeHouse_Basement_TalkEricaCordelia_Sarcophagus_Solved.Play(point_c65486a3_2912_415f_a5ba_50ed57e43840_After);
                         // The inset is marked as zoomed in on both sides of the dialogue check, so
                         // the flag is set whether or not the dialogue exists. It is set before the
                         // hint book sequences start.
@@ -59,19 +59,19 @@ namespace Melnoro.Script.Generated
                         // sequence. Each later step starts straight after the call returns.
                         if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision != null)
                         {
-                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision).Play(null);
+                            sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision.Play(null);
                             // The nesting below only makes every combination of present and
                             // missing hint sequences explicit. In each branch, each sequence that
                             // exists is played once, in the same order: remove page 02, remove
                             // page 07, then maybe add page 08.
                             if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus != null)
                             {
-                                ((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus).Play(null);
+                                sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play(null);
                                 // Page 07 is removed whether page 02 existed or not. A missing
                                 // sequence never cuts the rest of the hint book update short.
                                 if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                 {
-                                    ((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus).Play(null);
+                                    sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
                                     // The status is read only after both removals, and it is read
                                     // again in each branch rather than kept from earlier.
                                     status = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
@@ -84,7 +84,7 @@ namespace Melnoro.Script.Generated
                                         // page sequence only logs and the method ends.
                                         if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                         {
-                                            ((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                            sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                         }
                                         else
                                         {
@@ -102,7 +102,7 @@ namespace Melnoro.Script.Generated
                                     {
                                         if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                         {
-                                            ((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                            sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                         }
                                         else
                                         {
@@ -118,13 +118,13 @@ namespace Melnoro.Script.Generated
                                 global::UnityEngine.Debug.Log(@"Play Sequence: null sequence");
                                 if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                 {
-                                    ((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus).Play(null);
+                                    sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
                                     status = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
                                     if (status == global::Melnoro.Gameplay.InventoryItemStatus.InUse || status == global::Melnoro.Gameplay.InventoryItemStatus.PreviouslyUsed)
                                     {
                                         if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                         {
-                                            ((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                            sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                         }
                                         else
                                         {
@@ -140,7 +140,7 @@ namespace Melnoro.Script.Generated
                                     {
                                         if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                         {
-                                            ((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                            sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                         }
                                         else
                                         {
@@ -160,10 +160,10 @@ namespace Melnoro.Script.Generated
                             // has to be copied into every branch.
                             if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus != null)
                             {
-                                ((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus).Play(null);
+                                sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play(null);
                                 if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                 {
-                                    ((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus).Play(null);
+                                    sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
                                     // Same rule as above: in use or previously used adds page 08,
                                     // and any other status skips it.
                                     status = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
@@ -171,7 +171,7 @@ namespace Melnoro.Script.Generated
                                     {
                                         if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                         {
-                                            ((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                            sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                         }
                                         else
                                         {
@@ -187,7 +187,7 @@ namespace Melnoro.Script.Generated
                                     {
                                         if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                         {
-                                            ((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                            sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                         }
                                         else
                                         {
@@ -201,13 +201,13 @@ namespace Melnoro.Script.Generated
                                 global::UnityEngine.Debug.Log(@"Play Sequence: null sequence");
                                 if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                 {
-                                    ((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus).Play(null);
+                                    sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
                                     status = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
                                     if (status == global::Melnoro.Gameplay.InventoryItemStatus.InUse || status == global::Melnoro.Gameplay.InventoryItemStatus.PreviouslyUsed)
                                     {
                                         if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                         {
-                                            ((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                            sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                         }
                                         else
                                         {
@@ -223,7 +223,7 @@ namespace Melnoro.Script.Generated
                                     {
                                         if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                         {
-                                            ((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                            sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                         }
                                         else
                                         {
@@ -247,13 +247,13 @@ namespace Melnoro.Script.Generated
                         // exists, repeated so this path matches it.
                         if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision != null)
                         {
-                            ((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision).Play(null);
+                            sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision.Play(null);
                             if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus != null)
                             {
-                                ((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus).Play(null);
+                                sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play(null);
                                 if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                 {
-                                    ((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus).Play(null);
+                                    sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
                                     // The figurine status is read after the page removals in this
                                     // branch too.
                                     status = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
@@ -261,7 +261,7 @@ namespace Melnoro.Script.Generated
                                     {
                                         if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                         {
-                                            ((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                            sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                         }
                                         else
                                         {
@@ -277,7 +277,7 @@ namespace Melnoro.Script.Generated
                                     {
                                         if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                         {
-                                            ((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                            sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                         }
                                         else
                                         {
@@ -291,13 +291,13 @@ namespace Melnoro.Script.Generated
                                 global::UnityEngine.Debug.Log(@"Play Sequence: null sequence");
                                 if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                 {
-                                    ((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus).Play(null);
+                                    sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
                                     status = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
                                     if (status == global::Melnoro.Gameplay.InventoryItemStatus.InUse || status == global::Melnoro.Gameplay.InventoryItemStatus.PreviouslyUsed)
                                     {
                                         if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                         {
-                                            ((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                            sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                         }
                                         else
                                         {
@@ -313,7 +313,7 @@ namespace Melnoro.Script.Generated
                                     {
                                         if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                         {
-                                            ((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                            sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                         }
                                         else
                                         {
@@ -330,16 +330,16 @@ namespace Melnoro.Script.Generated
                             global::UnityEngine.Debug.Log(@"Play Sequence: null sequence");
                             if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus != null)
                             {
-                                ((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus).Play(null);
+                                sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play(null);
                                 if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                 {
-                                    ((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus).Play(null);
+                                    sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
                                     status = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
                                     if (status == global::Melnoro.Gameplay.InventoryItemStatus.InUse || status == global::Melnoro.Gameplay.InventoryItemStatus.PreviouslyUsed)
                                     {
                                         if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                         {
-                                            ((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                            sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                         }
                                         else
                                         {
@@ -355,7 +355,7 @@ namespace Melnoro.Script.Generated
                                     {
                                         if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                         {
-                                            ((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                            sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                         }
                                         else
                                         {
@@ -369,13 +369,13 @@ namespace Melnoro.Script.Generated
                                 global::UnityEngine.Debug.Log(@"Play Sequence: null sequence");
                                 if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                 {
-                                    ((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus).Play(null);
+                                    sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
                                     status = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
                                     if (status == global::Melnoro.Gameplay.InventoryItemStatus.InUse || status == global::Melnoro.Gameplay.InventoryItemStatus.PreviouslyUsed)
                                     {
                                         if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                         {
-                                            ((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                            sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                         }
                                         else
                                         {
@@ -391,7 +391,7 @@ namespace Melnoro.Script.Generated
                                     {
                                         if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                         {
-                                            ((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                                            sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                                         }
                                         else
                                         {

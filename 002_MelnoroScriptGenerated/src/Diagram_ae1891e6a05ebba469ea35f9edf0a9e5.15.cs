@@ -11,33 +11,33 @@ namespace Melnoro.Script.Generated {
             // When the lid-open sequence exists, only it plays, and every fallback step below is
             // skipped.
             if ((object)sceneVar_LakeHouse_Basement_SarcophagusInset_LidOpen != null) {
-                ((ISequence)sceneVar_LakeHouse_Basement_SarcophagusInset_LidOpen).Play(point_243e1021_9b09_4ad5_a295_f0a484b3a755_After);
+                sceneVar_LakeHouse_Basement_SarcophagusInset_LidOpen.Play(point_243e1021_9b09_4ad5_a295_f0a484b3a755_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
                 // This flag is true when the talk sequence exists, whether or not it has finished
                 // playing.
                 bool talkSequencePlayed = (object)sceneVar_LakeHouse_Basement_TalkEricaCordelia_Sarcophagus_Solved != null;
                 if (talkSequencePlayed) {
-                    ((ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_Sarcophagus_Solved).Play(point_c65486a3_2912_415f_a5ba_50ed57e43840_After);
+                    sceneVar_LakeHouse_Basement_TalkEricaCordelia_Sarcophagus_Solved.Play(point_c65486a3_2912_415f_a5ba_50ed57e43840_After);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
                 // The inset is marked zoomed only on the fallback path.
                 localVar_InsetZoomedIn = true;
                 if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision != null) {
-                    ((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision).Play(null);
+                    sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
                 // Both hint pages for opening the sarcophagus are removed, each only if its
                 // sequence exists.
                 if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus != null) {
-                    ((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus).Play(null);
+                    sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
                 if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null) {
-                    ((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus).Play(null);
+                    sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
@@ -45,7 +45,7 @@ namespace Melnoro.Script.Generated {
                 // A figurine counts as held when it is either Present or Collected.
                 if (figurineStatus == InventoryItemStatus.Present || figurineStatus == InventoryItemStatus.Collected) {
                     if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null) {
-                        ((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets).Play(null);
+                        sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
                     }

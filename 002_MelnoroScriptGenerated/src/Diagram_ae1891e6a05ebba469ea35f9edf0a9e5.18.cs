@@ -25,13 +25,13 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look != null) 
 					{
-					((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look).Play(new global::Melnoro.Sequence.SequenceEnded(point_2e591c01_b66c_4b25_8568_7ed2b7ff4549_After)); }
+					sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look.Play(new global::Melnoro.Sequence.SequenceEnded(point_2e591c01_b66c_4b25_8568_7ed2b7ff4549_After)); }
 				else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 					// Here sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look is null, so no completion callback will fire. sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines is played directly
 					// so the follow-up still happens.
 					if (sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null) 
 					{
-					((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines).Play(null); }
+					sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play(null); }
 				else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 					}
 			}
@@ -54,7 +54,7 @@ namespace Melnoro.Script.Generated
 						_GlobalVariables_.EventArg8 = "digital_button08_mesh";
 						if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null) 
 							{
-							((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(null); }
+							sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play(null); }
 						else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 					}
 					else
@@ -66,7 +66,7 @@ namespace Melnoro.Script.Generated
 						// when sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On is null. Either way the check runs once per press.
 						if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) 
 						{
-						((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(new global::Melnoro.Sequence.SequenceEnded(point_61ac1204_2752_4c15_8b5b_0e2c3ca32ec5_After)); }
+						sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(new global::Melnoro.Sequence.SequenceEnded(point_61ac1204_2752_4c15_8b5b_0e2c3ca32ec5_After)); }
 					else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 						// Runs the CheckTableMapSolved flow before the button comparisons. It is
 						// called on every press attempt, whether or not the layout is correct.
@@ -94,7 +94,7 @@ namespace Melnoro.Script.Generated
 											// instead.
 											if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null) 
 												{
-												((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new global::Melnoro.Sequence.SequenceEnded(point_10f413a7_9687_4064_91f3_23195c39f312_After));
+												sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(new global::Melnoro.Sequence.SequenceEnded(point_10f413a7_9687_4064_91f3_23195c39f312_After));
 												// The table stops acting as a map as soon as the
 												// layout is accepted, before any follow-up sequence
 												// finishes.
@@ -106,7 +106,7 @@ namespace Melnoro.Script.Generated
 												// completion callback is used instead.
 												if (sceneVar_LakeHouse_Basement_SolvedMap_Disable != null) 
 													{
-													((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(point_4bd1db93_d05c_4692_9643_8f0266952608_After)); }
+													sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new global::Melnoro.Sequence.SequenceEnded(point_4bd1db93_d05c_4692_9643_8f0266952608_After)); }
 												else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 													// Both memory flags go false together. Keep them
 													// paired so the memory state stays consistent.
@@ -122,7 +122,7 @@ namespace Melnoro.Script.Generated
 												This.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
 												if (sceneVar_LakeHouse_Basement_SolvedMap_Disable != null) 
 													{
-													((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(point_4bd1db93_d05c_4692_9643_8f0266952608_After)); }
+													sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new global::Melnoro.Sequence.SequenceEnded(point_4bd1db93_d05c_4692_9643_8f0266952608_After)); }
 												else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 													_GlobalVariables_.Unlocked_Memories = false; /* Instruction: Assign */ 
 													_GlobalVariables_.Memory_LakeHouse_Available = false; /* Instruction: Assign */ 
@@ -133,28 +133,28 @@ namespace Melnoro.Script.Generated
 												// updates below run inline only when it is null.
 												if (sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null) 
 													{
-													((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(new global::Melnoro.Sequence.SequenceEnded(point_e59863a9_c752_4556_98a6_87653e5c29db_After)); }
+													sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play(new global::Melnoro.Sequence.SequenceEnded(point_e59863a9_c752_4556_98a6_87653e5c29db_After)); }
 												else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 													// The hint-book swap happens whether or not the
 													// dialogue sequence exists. Page 05 is removed
 													// first, then page 06 is added.
 													if (sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null) 
 														{
-														((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(new global::Melnoro.Sequence.SequenceEnded(point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
+														sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play(new global::Melnoro.Sequence.SequenceEnded(point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
 														if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null) 
 														{
-														((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+														sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
 															// Page 06 is added even when the remove sequence for
 															// page 05 is null, so the next hint always appears.
 															if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null) 
 															{
-															((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null); }
+															sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null); }
 														else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 														}
 													else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 															if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null) 
 															{
-															((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null); }
+															sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null); }
 														else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 														}
 														}
@@ -163,16 +163,16 @@ namespace Melnoro.Script.Generated
 															UnityEngine.Debug.Log("Play Sequence: null sequence");
 															if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null) 
 															{
-															((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+															sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
 																if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null) 
 																{
-																((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null); }
+																sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null); }
 															else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 															}
 														else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 																if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null) 
 																{
-																((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null); }
+																sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null); }
 															else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 															}
 															// This point is reached only when the dialogue
@@ -197,7 +197,7 @@ namespace Melnoro.Script.Generated
 					// sequence to end.
 					if (sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand != null) 
 						{
-						((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand).Play(null);
+						sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand.Play(null);
 						// Set before the toggle so later presses skip this branch. Both the
 						// sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand-present and sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand-null paths set it.
 						localVar_CanPushButtons = true; /* Instruction: Assign */ 
@@ -207,7 +207,7 @@ namespace Melnoro.Script.Generated
 							_GlobalVariables_.EventArg8 = "digital_button08_mesh";
 							if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null) 
 								{
-								((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(null); }
+								sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play(null); }
 							else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 						}
 						else
@@ -216,7 +216,7 @@ namespace Melnoro.Script.Generated
 							_GlobalVariables_.EventArg8 = "digital_button08_mesh";
 							if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) 
 							{
-							((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(new global::Melnoro.Sequence.SequenceEnded(point_61ac1204_2752_4c15_8b5b_0e2c3ca32ec5_After)); }
+							sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(new global::Melnoro.Sequence.SequenceEnded(point_61ac1204_2752_4c15_8b5b_0e2c3ca32ec5_After)); }
 						else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 							// Same inline solve check as the enabled path. It runs only when sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On is
 							// null, otherwise the sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On callback performs it.
@@ -235,12 +235,12 @@ namespace Melnoro.Script.Generated
 											{
 												if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null) 
 													{
-													((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new global::Melnoro.Sequence.SequenceEnded(point_10f413a7_9687_4064_91f3_23195c39f312_After));
+													sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(new global::Melnoro.Sequence.SequenceEnded(point_10f413a7_9687_4064_91f3_23195c39f312_After));
 													localVar_TableIsMap = false; /* Instruction: Assign */ 
 													This.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
 													if (sceneVar_LakeHouse_Basement_SolvedMap_Disable != null) 
 														{
-														((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(point_4bd1db93_d05c_4692_9643_8f0266952608_After)); }
+														sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new global::Melnoro.Sequence.SequenceEnded(point_4bd1db93_d05c_4692_9643_8f0266952608_After)); }
 													else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 														_GlobalVariables_.Unlocked_Memories = false; /* Instruction: Assign */ 
 														_GlobalVariables_.Memory_LakeHouse_Available = false; /* Instruction: Assign */ 
@@ -254,7 +254,7 @@ namespace Melnoro.Script.Generated
 													This.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
 													if (sceneVar_LakeHouse_Basement_SolvedMap_Disable != null) 
 														{
-														((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(point_4bd1db93_d05c_4692_9643_8f0266952608_After)); }
+														sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new global::Melnoro.Sequence.SequenceEnded(point_4bd1db93_d05c_4692_9643_8f0266952608_After)); }
 													else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 														_GlobalVariables_.Unlocked_Memories = false; /* Instruction: Assign */ 
 														_GlobalVariables_.Memory_LakeHouse_Available = false; /* Instruction: Assign */ 
@@ -262,23 +262,23 @@ namespace Melnoro.Script.Generated
 														}
 													if (sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null) 
 														{
-														((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(new global::Melnoro.Sequence.SequenceEnded(point_e59863a9_c752_4556_98a6_87653e5c29db_After)); }
+														sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play(new global::Melnoro.Sequence.SequenceEnded(point_e59863a9_c752_4556_98a6_87653e5c29db_After)); }
 													else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 														if (sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null) 
 															{
-															((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(new global::Melnoro.Sequence.SequenceEnded(point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
+															sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play(new global::Melnoro.Sequence.SequenceEnded(point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
 															if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null) 
 															{
-															((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+															sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
 																if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null) 
 																{
-																((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null); }
+																sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null); }
 															else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 															}
 														else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 																if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null) 
 																{
-																((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null); }
+																sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null); }
 															else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 															}
 															}
@@ -287,16 +287,16 @@ namespace Melnoro.Script.Generated
 																UnityEngine.Debug.Log("Play Sequence: null sequence");
 																if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null) 
 																{
-																((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+																sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null) 
 																	{
-																	((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null); }
+																	sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null); }
 																else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 																}
 															else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null) 
 																	{
-																	((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null); }
+																	sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null); }
 																else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 																}
 																This.point_165781a9_e0d8_48f0_b786_69aaae58d6a6_In(sender, null);
@@ -325,7 +325,7 @@ namespace Melnoro.Script.Generated
 							_GlobalVariables_.EventArg8 = "digital_button08_mesh";
 							if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null) 
 								{
-								((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(null); }
+								sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play(null); }
 							else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 						}
 						else
@@ -334,7 +334,7 @@ namespace Melnoro.Script.Generated
 							_GlobalVariables_.EventArg8 = "digital_button08_mesh";
 							if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null) 
 							{
-							((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(new global::Melnoro.Sequence.SequenceEnded(point_61ac1204_2752_4c15_8b5b_0e2c3ca32ec5_After)); }
+							sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(new global::Melnoro.Sequence.SequenceEnded(point_61ac1204_2752_4c15_8b5b_0e2c3ca32ec5_After)); }
 						else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 							This.point_3b2da10f_a71c_4f65_82c6_325a363c88e7_In(sender, null);
 							if ( localVar_Button7Pressed)
@@ -351,12 +351,12 @@ namespace Melnoro.Script.Generated
 											{
 												if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null) 
 													{
-													((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new global::Melnoro.Sequence.SequenceEnded(point_10f413a7_9687_4064_91f3_23195c39f312_After));
+													sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(new global::Melnoro.Sequence.SequenceEnded(point_10f413a7_9687_4064_91f3_23195c39f312_After));
 													localVar_TableIsMap = false; /* Instruction: Assign */ 
 													This.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
 													if (sceneVar_LakeHouse_Basement_SolvedMap_Disable != null) 
 														{
-														((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(point_4bd1db93_d05c_4692_9643_8f0266952608_After)); }
+														sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new global::Melnoro.Sequence.SequenceEnded(point_4bd1db93_d05c_4692_9643_8f0266952608_After)); }
 													else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 														_GlobalVariables_.Unlocked_Memories = false; /* Instruction: Assign */ 
 														_GlobalVariables_.Memory_LakeHouse_Available = false; /* Instruction: Assign */ 
@@ -370,7 +370,7 @@ namespace Melnoro.Script.Generated
 													This.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
 													if (sceneVar_LakeHouse_Basement_SolvedMap_Disable != null) 
 														{
-														((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(point_4bd1db93_d05c_4692_9643_8f0266952608_After)); }
+														sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new global::Melnoro.Sequence.SequenceEnded(point_4bd1db93_d05c_4692_9643_8f0266952608_After)); }
 													else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 														_GlobalVariables_.Unlocked_Memories = false; /* Instruction: Assign */ 
 														_GlobalVariables_.Memory_LakeHouse_Available = false; /* Instruction: Assign */ 
@@ -378,23 +378,23 @@ namespace Melnoro.Script.Generated
 														}
 													if (sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null) 
 														{
-														((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(new global::Melnoro.Sequence.SequenceEnded(point_e59863a9_c752_4556_98a6_87653e5c29db_After)); }
+														sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play(new global::Melnoro.Sequence.SequenceEnded(point_e59863a9_c752_4556_98a6_87653e5c29db_After)); }
 													else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 														if (sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null) 
 															{
-															((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(new global::Melnoro.Sequence.SequenceEnded(point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
+															sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play(new global::Melnoro.Sequence.SequenceEnded(point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
 															if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null) 
 															{
-															((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+															sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
 																if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null) 
 																{
-																((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null); }
+																sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null); }
 															else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 															}
 														else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 																if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null) 
 																{
-																((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null); }
+																sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null); }
 															else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 															}
 															}
@@ -403,16 +403,16 @@ namespace Melnoro.Script.Generated
 																UnityEngine.Debug.Log("Play Sequence: null sequence");
 																if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null) 
 																{
-																((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+																sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null) 
 																	{
-																	((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null); }
+																	sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null); }
 																else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 																}
 															else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null) 
 																	{
-																	((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null); }
+																	sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null); }
 																else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 																}
 																This.point_165781a9_e0d8_48f0_b786_69aaae58d6a6_In(sender, null);
@@ -439,7 +439,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null) 
 				{
-				((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines).Play(null); }
+				sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play(null); }
 			else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 
 		}
@@ -472,12 +472,12 @@ namespace Melnoro.Script.Generated
 								// follow-up steps run here, so the puzzle can still be completed.
 								if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null) 
 									{
-									((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new global::Melnoro.Sequence.SequenceEnded(point_10f413a7_9687_4064_91f3_23195c39f312_After));
+									sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(new global::Melnoro.Sequence.SequenceEnded(point_10f413a7_9687_4064_91f3_23195c39f312_After));
 									localVar_TableIsMap = false; /* Instruction: Assign */ 
 									This.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
 									if (sceneVar_LakeHouse_Basement_SolvedMap_Disable != null) 
 										{
-										((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(point_4bd1db93_d05c_4692_9643_8f0266952608_After)); }
+										sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new global::Melnoro.Sequence.SequenceEnded(point_4bd1db93_d05c_4692_9643_8f0266952608_After)); }
 									else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 										_GlobalVariables_.Unlocked_Memories = false; /* Instruction: Assign */ 
 										_GlobalVariables_.Memory_LakeHouse_Available = false; /* Instruction: Assign */ 
@@ -491,7 +491,7 @@ namespace Melnoro.Script.Generated
 									This.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
 									if (sceneVar_LakeHouse_Basement_SolvedMap_Disable != null) 
 										{
-										((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(point_4bd1db93_d05c_4692_9643_8f0266952608_After)); }
+										sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new global::Melnoro.Sequence.SequenceEnded(point_4bd1db93_d05c_4692_9643_8f0266952608_After)); }
 									else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 										_GlobalVariables_.Unlocked_Memories = false; /* Instruction: Assign */ 
 										_GlobalVariables_.Memory_LakeHouse_Available = false; /* Instruction: Assign */ 
@@ -501,25 +501,25 @@ namespace Melnoro.Script.Generated
 									// not started in this method.
 									if (sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null) 
 										{
-										((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(new global::Melnoro.Sequence.SequenceEnded(point_e59863a9_c752_4556_98a6_87653e5c29db_After)); }
+										sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play(new global::Melnoro.Sequence.SequenceEnded(point_e59863a9_c752_4556_98a6_87653e5c29db_After)); }
 									else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 										if (sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null) 
 											{
-											((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(new global::Melnoro.Sequence.SequenceEnded(point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
+											sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play(new global::Melnoro.Sequence.SequenceEnded(point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
 											// Page 05 is removed before page 06 is added, so the
 											// book never shows both hints from this path.
 											if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null) 
 											{
-											((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+											sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
 												if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null) 
 												{
-												((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null); }
+												sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null); }
 											else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 											}
 										else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 												if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null) 
 												{
-												((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null); }
+												sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null); }
 											else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 											}
 											}
@@ -528,16 +528,16 @@ namespace Melnoro.Script.Generated
 												UnityEngine.Debug.Log("Play Sequence: null sequence");
 												if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null) 
 												{
-												((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+												sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
 													if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null) 
 													{
-													((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null); }
+													sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null); }
 												else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 												}
 											else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 													if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null) 
 													{
-													((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null); }
+													sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null); }
 												else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 												}
 												// Called only when the dialogue sequence is null, in

@@ -44,7 +44,7 @@ namespace Melnoro.Script.Generated
         {
             if ((object)sceneVar_LakeHouse_Basement_RandomFigurineAudio2 != null)
             {
-                ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_RandomFigurineAudio2).Play(null);
+                sceneVar_LakeHouse_Basement_RandomFigurineAudio2.Play(null);
                 // Play does not block. The return is issued right after starting the sequence, not
                 // when it ends.
                 if (((object)global::Melnoro.LogicManager.LogicManager.InterfaceManager != null))
@@ -91,7 +91,7 @@ namespace Melnoro.Script.Generated
                 _GlobalVariables_.EventArg10 = localVar_GeorgeSiblingsTrap_Location;
                 if ((object)sceneVar_LakeHouse_Basement_GeorgeSiblingsTrap_QuickPlace != null)
                 {
-                    ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_GeorgeSiblingsTrap_QuickPlace).Play(null);
+                    sceneVar_LakeHouse_Basement_GeorgeSiblingsTrap_QuickPlace.Play(null);
                 }
                 else
                 {
@@ -111,7 +111,7 @@ namespace Melnoro.Script.Generated
             {
                 if ((object)sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look != null)
                 {
-                    ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_2e591c01_b66c_4b25_8568_7ed2b7ff4549_After));
+                    sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_2e591c01_b66c_4b25_8568_7ed2b7ff4549_After));
                 }
                 else
                 {
@@ -120,7 +120,7 @@ namespace Melnoro.Script.Generated
                     // continuation goes through sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look's end callback.
                     if ((object)sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null)
                     {
-                        ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines).Play(null);
+                        sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play(null);
                     }
                     else
                     {
@@ -139,7 +139,7 @@ namespace Melnoro.Script.Generated
                     _GlobalVariables_.EventArg8 = "digital_button07_mesh";
                     if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
                     {
-                        ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(null);
+                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play(null);
                     }
                     else
                     {
@@ -156,7 +156,7 @@ namespace Melnoro.Script.Generated
                     // not inline.
                     if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                     {
-                        ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_551fe2f8_0360_4ee4_bdfb_926d5c66d6cc_After));
+                        sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_551fe2f8_0360_4ee4_bdfb_926d5c66d6cc_After));
                     }
                     else
                     {
@@ -178,14 +178,14 @@ namespace Melnoro.Script.Generated
                                         {
                                             if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
                                             {
-                                                ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+                                                sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
                                                 // Map state is cleared right after sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff starts, not
                                                 // when it ends.
                                                 localVar_TableIsMap=false;
                                                 _context.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                                 if ((object)sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
                                                 {
-                                                    ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+                                                    sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
                                                 }
                                                 else
                                                 {
@@ -205,7 +205,7 @@ namespace Melnoro.Script.Generated
                                                 _context.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                                 if ((object)sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
                                                 {
-                                                    ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+                                                    sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
                                                 }
                                                 else
                                                 {
@@ -219,23 +219,23 @@ namespace Melnoro.Script.Generated
                                                 // callbacks.
                                                 if ((object)sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null)
                                                 {
-                                                    ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
+                                                    sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
                                                 }
                                                 else
                                                 {
                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                     if ((object)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null)
                                                     {
-                                                        ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
+                                                        sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
                                                         // The hint page swap runs whether or not each page
                                                         // sequence exists. Page 06 is added even if removing
                                                         // page 05 fails.
                                                         if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
                                                         {
-                                                            ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                            sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                             if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                             {
-                                                                ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                             }
                                                             else
                                                             {
@@ -247,7 +247,7 @@ namespace Melnoro.Script.Generated
                                                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                             if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                             {
-                                                                ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                             }
                                                             else
                                                             {
@@ -260,10 +260,10 @@ namespace Melnoro.Script.Generated
                                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                         if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
                                                         {
-                                                            ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                            sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                             if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                             {
-                                                                ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                             }
                                                             else
                                                             {
@@ -275,7 +275,7 @@ namespace Melnoro.Script.Generated
                                                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                             if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                             {
-                                                                ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                             }
                                                             else
                                                             {
@@ -303,7 +303,7 @@ namespace Melnoro.Script.Generated
                 // same press also counts as a button 7 toggle.
                 if ((object)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand != null)
                 {
-                    ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand).Play(null);
+                    sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand.Play(null);
                     // Set right after Play starts, so a second press during sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand toggles normally.
                     localVar_CanPushButtons=true;
                     // The same toggle and solution logic as the already-enabled branch. Changes
@@ -314,7 +314,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg8 = "digital_button07_mesh";
                         if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
                         {
-                            ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(null);
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play(null);
                         }
                         else
                         {
@@ -327,7 +327,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg8 = "digital_button07_mesh";
                         if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                         {
-                            ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_551fe2f8_0360_4ee4_bdfb_926d5c66d6cc_After));
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_551fe2f8_0360_4ee4_bdfb_926d5c66d6cc_After));
                         }
                         else
                         {
@@ -345,12 +345,12 @@ namespace Melnoro.Script.Generated
                                             {
                                                 if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
                                                 {
-                                                    ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+                                                    sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
                                                     localVar_TableIsMap=false;
                                                     _context.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                                     if ((object)sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
                                                     {
-                                                        ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+                                                        sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
                                                     }
                                                     else
                                                     {
@@ -367,7 +367,7 @@ namespace Melnoro.Script.Generated
                                                     _context.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                                     if ((object)sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
                                                     {
-                                                        ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+                                                        sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
                                                     }
                                                     else
                                                     {
@@ -378,20 +378,20 @@ namespace Melnoro.Script.Generated
                                                     }
                                                     if ((object)sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null)
                                                     {
-                                                        ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
+                                                        sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
                                                     }
                                                     else
                                                     {
                                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                         if ((object)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null)
                                                         {
-                                                            ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
+                                                            sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
                                                             if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
                                                             {
-                                                                ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                                sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                                 if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                                 {
-                                                                    ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                    sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                 }
                                                                 else
                                                                 {
@@ -403,7 +403,7 @@ namespace Melnoro.Script.Generated
                                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                                 if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                                 {
-                                                                    ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                    sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                 }
                                                                 else
                                                                 {
@@ -416,10 +416,10 @@ namespace Melnoro.Script.Generated
                                                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                             if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
                                                             {
-                                                                ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                                sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                                 if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                                 {
-                                                                    ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                    sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                 }
                                                                 else
                                                                 {
@@ -431,7 +431,7 @@ namespace Melnoro.Script.Generated
                                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                                 if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                                 {
-                                                                    ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                    sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                 }
                                                                 else
                                                                 {
@@ -463,7 +463,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg8 = "digital_button07_mesh";
                         if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
                         {
-                            ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(null);
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play(null);
                         }
                         else
                         {
@@ -476,7 +476,7 @@ namespace Melnoro.Script.Generated
                         _GlobalVariables_.EventArg8 = "digital_button07_mesh";
                         if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
                         {
-                            ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_551fe2f8_0360_4ee4_bdfb_926d5c66d6cc_After));
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_551fe2f8_0360_4ee4_bdfb_926d5c66d6cc_After));
                         }
                         else
                         {
@@ -496,12 +496,12 @@ namespace Melnoro.Script.Generated
                                             {
                                                 if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
                                                 {
-                                                    ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+                                                    sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
                                                     localVar_TableIsMap=false;
                                                     _context.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                                     if ((object)sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
                                                     {
-                                                        ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+                                                        sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
                                                     }
                                                     else
                                                     {
@@ -518,7 +518,7 @@ namespace Melnoro.Script.Generated
                                                     _context.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                                     if ((object)sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
                                                     {
-                                                        ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+                                                        sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
                                                     }
                                                     else
                                                     {
@@ -529,20 +529,20 @@ namespace Melnoro.Script.Generated
                                                     }
                                                     if ((object)sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null)
                                                     {
-                                                        ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
+                                                        sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
                                                     }
                                                     else
                                                     {
                                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                         if ((object)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null)
                                                         {
-                                                            ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
+                                                            sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
                                                             if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
                                                             {
-                                                                ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                                sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                                 if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                                 {
-                                                                    ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                    sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                 }
                                                                 else
                                                                 {
@@ -554,7 +554,7 @@ namespace Melnoro.Script.Generated
                                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                                 if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                                 {
-                                                                    ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                    sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                 }
                                                                 else
                                                                 {
@@ -567,10 +567,10 @@ namespace Melnoro.Script.Generated
                                                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                             if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
                                                             {
-                                                                ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                                sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                                 if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                                 {
-                                                                    ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                    sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                 }
                                                                 else
                                                                 {
@@ -582,7 +582,7 @@ namespace Melnoro.Script.Generated
                                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                                 if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                                 {
-                                                                    ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                    sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                 }
                                                                 else
                                                                 {

@@ -24,14 +24,14 @@ namespace Melnoro.Script.Generated
                 // sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines. When sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look exists, sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines plays from sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look's completion callback.
                 if ((this.sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look != null))
                 {
-                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look).Play(new Melnoro.Sequence.SequenceEnded(__as.point_a43c1e28_9ac8_4243_98fc_697b31cb8040_After));
+                    this.sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look.Play(new Melnoro.Sequence.SequenceEnded(__as.point_a43c1e28_9ac8_4243_98fc_697b31cb8040_After));
                 }
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if ((this.sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null))
                     {
-                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines).Play(null);
+                        this.sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play(null);
                     }
                     else
                     {
@@ -58,7 +58,7 @@ namespace Melnoro.Script.Generated
                         // callback. When sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off is null, the same check runs inline in the code below.
                         if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null))
                         {
-                            ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(new Melnoro.Sequence.SequenceEnded(__as.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
+                            this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play(new Melnoro.Sequence.SequenceEnded(__as.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
                         }
                         else
                         {
@@ -82,12 +82,12 @@ namespace Melnoro.Script.Generated
                                             {
                                                 if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null))
                                                 {
-                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new Melnoro.Sequence.SequenceEnded(__as.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+                                                    this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(new Melnoro.Sequence.SequenceEnded(__as.point_10f413a7_9687_4064_91f3_23195c39f312_After));
                                                     this.localVar_TableIsMap = false;
                                                     __as.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                                     if ((this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null))
                                                     {
-                                                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new Melnoro.Sequence.SequenceEnded(__as.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+                                                        this.sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new Melnoro.Sequence.SequenceEnded(__as.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
                                                     }
                                                     else
                                                     {
@@ -104,7 +104,7 @@ namespace Melnoro.Script.Generated
                                                     __as.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                                     if ((this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null))
                                                     {
-                                                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new Melnoro.Sequence.SequenceEnded(__as.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+                                                        this.sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new Melnoro.Sequence.SequenceEnded(__as.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
                                                     }
                                                     else
                                                     {
@@ -115,20 +115,20 @@ namespace Melnoro.Script.Generated
                                                     }
                                                     if ((this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null))
                                                     {
-                                                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(new Melnoro.Sequence.SequenceEnded(__as.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
+                                                        this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play(new Melnoro.Sequence.SequenceEnded(__as.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
                                                     }
                                                     else
                                                     {
                                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                         if ((this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null))
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(new Melnoro.Sequence.SequenceEnded(__as.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
+                                                            this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play(new Melnoro.Sequence.SequenceEnded(__as.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
                                                             if ((this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null))
                                                             {
-                                                                ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                                this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                                 if ((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null))
                                                                 {
-                                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                    this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                 }
                                                                 else
                                                                 {
@@ -141,7 +141,7 @@ namespace Melnoro.Script.Generated
                                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                                 if ((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null))
                                                                 {
-                                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                    this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                 }
                                                                 else
                                                                 {
@@ -156,10 +156,10 @@ namespace Melnoro.Script.Generated
                                                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                             if ((this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null))
                                                             {
-                                                                ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                                this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                                 if ((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null))
                                                                 {
-                                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                    this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                 }
                                                                 else
                                                                 {
@@ -172,7 +172,7 @@ namespace Melnoro.Script.Generated
                                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                                 if ((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null))
                                                                 {
-                                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                    this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                 }
                                                                 else
                                                                 {
@@ -209,7 +209,7 @@ namespace Melnoro.Script.Generated
                         this._GlobalVariables_.EventArg8 = "digital_button02_mesh";
                         if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null))
                         {
-                            ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(null);
+                            this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                         }
                         else
                         {
@@ -226,7 +226,7 @@ namespace Melnoro.Script.Generated
                     // runs inline below.
                     if ((this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand != null))
                     {
-                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand).Play(new Melnoro.Sequence.SequenceEnded(__as.point_baed04d7_a688_4222_b18a_9a73478ae51a_After));
+                        this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand.Play(new Melnoro.Sequence.SequenceEnded(__as.point_baed04d7_a688_4222_b18a_9a73478ae51a_After));
                     }
                     else
                     {
@@ -240,7 +240,7 @@ namespace Melnoro.Script.Generated
                             this._GlobalVariables_.EventArg8 = "digital_button02_mesh";
                             if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null))
                             {
-                                ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(new Melnoro.Sequence.SequenceEnded(__as.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
+                                this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play(new Melnoro.Sequence.SequenceEnded(__as.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
                             }
                             else
                             {
@@ -261,12 +261,12 @@ namespace Melnoro.Script.Generated
                                                 {
                                                     if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null))
                                                     {
-                                                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new Melnoro.Sequence.SequenceEnded(__as.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+                                                        this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(new Melnoro.Sequence.SequenceEnded(__as.point_10f413a7_9687_4064_91f3_23195c39f312_After));
                                                         this.localVar_TableIsMap = false;
                                                         __as.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                                         if ((this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null))
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new Melnoro.Sequence.SequenceEnded(__as.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+                                                            this.sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new Melnoro.Sequence.SequenceEnded(__as.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
                                                         }
                                                         else
                                                         {
@@ -283,7 +283,7 @@ namespace Melnoro.Script.Generated
                                                         __as.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                                         if ((this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null))
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new Melnoro.Sequence.SequenceEnded(__as.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+                                                            this.sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new Melnoro.Sequence.SequenceEnded(__as.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
                                                         }
                                                         else
                                                         {
@@ -294,20 +294,20 @@ namespace Melnoro.Script.Generated
                                                         }
                                                         if ((this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null))
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(new Melnoro.Sequence.SequenceEnded(__as.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
+                                                            this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play(new Melnoro.Sequence.SequenceEnded(__as.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
                                                         }
                                                         else
                                                         {
                                                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                             if ((this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null))
                                                             {
-                                                                ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(new Melnoro.Sequence.SequenceEnded(__as.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
+                                                                this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play(new Melnoro.Sequence.SequenceEnded(__as.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
                                                                 if ((this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null))
                                                                 {
-                                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                                    this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                                     if ((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null))
                                                                     {
-                                                                        ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                        this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                     }
                                                                     else
                                                                     {
@@ -320,7 +320,7 @@ namespace Melnoro.Script.Generated
                                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                                     if ((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null))
                                                                     {
-                                                                        ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                        this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                     }
                                                                     else
                                                                     {
@@ -335,10 +335,10 @@ namespace Melnoro.Script.Generated
                                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                                 if ((this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null))
                                                                 {
-                                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                                    this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                                     if ((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null))
                                                                     {
-                                                                        ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                        this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                     }
                                                                     else
                                                                     {
@@ -351,7 +351,7 @@ namespace Melnoro.Script.Generated
                                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                                     if ((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null))
                                                                     {
-                                                                        ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                        this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                     }
                                                                     else
                                                                     {
@@ -386,7 +386,7 @@ namespace Melnoro.Script.Generated
                             this._GlobalVariables_.EventArg8 = "digital_button02_mesh";
                             if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null))
                             {
-                                ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(null);
+                                this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                             }
                             else
                             {
@@ -412,7 +412,7 @@ namespace Melnoro.Script.Generated
         {
             if ((this.sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null))
             {
-                ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines).Play(null);
+                this.sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play(null);
             }
             else
             {
@@ -452,7 +452,7 @@ namespace Melnoro.Script.Generated
                                 // null. Otherwise they are left to the sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff completion callback.
                                 if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null))
                                 {
-                                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new Melnoro.Sequence.SequenceEnded(__as.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+                                    this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(new Melnoro.Sequence.SequenceEnded(__as.point_10f413a7_9687_4064_91f3_23195c39f312_After));
                                     // localVar_TableIsMap is cleared before any follow-up scene
                                     // runs, so any code reading it during those scenes already
                                     // sees the table as no longer a map.
@@ -460,7 +460,7 @@ namespace Melnoro.Script.Generated
                                     __as.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                     if ((this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null))
                                     {
-                                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new Melnoro.Sequence.SequenceEnded(__as.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+                                        this.sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new Melnoro.Sequence.SequenceEnded(__as.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
                                     }
                                     else
                                     {
@@ -481,7 +481,7 @@ namespace Melnoro.Script.Generated
                                     __as.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                     if ((this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null))
                                     {
-                                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new Melnoro.Sequence.SequenceEnded(__as.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+                                        this.sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new Melnoro.Sequence.SequenceEnded(__as.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
                                     }
                                     else
                                     {
@@ -495,7 +495,7 @@ namespace Melnoro.Script.Generated
                                     // the branch where sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff is null.
                                     if ((this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null))
                                     {
-                                        ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(new Melnoro.Sequence.SequenceEnded(__as.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
+                                        this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play(new Melnoro.Sequence.SequenceEnded(__as.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
                                     }
                                     else
                                     {
@@ -506,13 +506,13 @@ namespace Melnoro.Script.Generated
                                         // still added when the removal sequence is null.
                                         if ((this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null))
                                         {
-                                            ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(new Melnoro.Sequence.SequenceEnded(__as.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
+                                            this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play(new Melnoro.Sequence.SequenceEnded(__as.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
                                             if ((this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null))
                                             {
-                                                ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                 if ((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null))
                                                 {
-                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                    this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                 }
                                                 else
                                                 {
@@ -525,7 +525,7 @@ namespace Melnoro.Script.Generated
                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                 if ((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null))
                                                 {
-                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                    this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                 }
                                                 else
                                                 {
@@ -540,10 +540,10 @@ namespace Melnoro.Script.Generated
                                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                                             if ((this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null))
                                             {
-                                                ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                 if ((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null))
                                                 {
-                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                    this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                 }
                                                 else
                                                 {
@@ -556,7 +556,7 @@ namespace Melnoro.Script.Generated
                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                 if ((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null))
                                                 {
-                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                    this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                 }
                                                 else
                                                 {
@@ -616,7 +616,7 @@ namespace Melnoro.Script.Generated
                 this._GlobalVariables_.EventArg8 = "digital_button02_mesh";
                 if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null))
                 {
-                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(new Melnoro.Sequence.SequenceEnded(__as.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
+                    this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play(new Melnoro.Sequence.SequenceEnded(__as.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
                 }
                 else
                 {
@@ -638,12 +638,12 @@ namespace Melnoro.Script.Generated
                                         // steps run here only when sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff is null.
                                         if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null))
                                         {
-                                            ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new Melnoro.Sequence.SequenceEnded(__as.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+                                            this.sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(new Melnoro.Sequence.SequenceEnded(__as.point_10f413a7_9687_4064_91f3_23195c39f312_After));
                                             this.localVar_TableIsMap = false;
                                             __as.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                             if ((this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null))
                                             {
-                                                ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new Melnoro.Sequence.SequenceEnded(__as.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+                                                this.sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new Melnoro.Sequence.SequenceEnded(__as.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
                                             }
                                             else
                                             {
@@ -660,7 +660,7 @@ namespace Melnoro.Script.Generated
                                             __as.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                             if ((this.sceneVar_LakeHouse_Basement_SolvedMap_Disable != null))
                                             {
-                                                ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new Melnoro.Sequence.SequenceEnded(__as.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+                                                this.sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new Melnoro.Sequence.SequenceEnded(__as.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
                                             }
                                             else
                                             {
@@ -672,20 +672,20 @@ namespace Melnoro.Script.Generated
 
                                             if ((this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null))
                                             {
-                                                ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(new Melnoro.Sequence.SequenceEnded(__as.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
+                                                this.sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play(new Melnoro.Sequence.SequenceEnded(__as.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
                                             }
                                             else
                                             {
                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                 if ((this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null))
                                                 {
-                                                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(new Melnoro.Sequence.SequenceEnded(__as.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
+                                                    this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play(new Melnoro.Sequence.SequenceEnded(__as.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
                                                     if ((this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null))
                                                     {
-                                                        ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                        this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                         if ((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null))
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                            this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                         }
                                                         else
                                                         {
@@ -698,7 +698,7 @@ namespace Melnoro.Script.Generated
                                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                         if ((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null))
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                            this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                         }
                                                         else
                                                         {
@@ -713,10 +713,10 @@ namespace Melnoro.Script.Generated
                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                     if ((this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null))
                                                     {
-                                                        ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                        this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                         if ((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null))
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                            this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                         }
                                                         else
                                                         {
@@ -729,7 +729,7 @@ namespace Melnoro.Script.Generated
                                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                         if ((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null))
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                            this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                         }
                                                         else
                                                         {
@@ -766,7 +766,7 @@ namespace Melnoro.Script.Generated
                 this._GlobalVariables_.EventArg8 = "digital_button02_mesh";
                 if ((this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null))
                 {
-                    ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(null);
+                    this.sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                 }
                 else
                 {

@@ -16,7 +16,7 @@ namespace Melnoro.Script.Generated
 				if (localVar_TableIsMap)
 				{
 					if (sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicMap != null)
-						((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicMap).Play(null);
+						sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicMap.Play(null);
 					else
 						global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 				}
@@ -32,7 +32,7 @@ namespace Melnoro.Script.Generated
 						if (compareValue == global::Melnoro.Gameplay.InventoryItemStatus.Collectible || compareValue == global::Melnoro.Gameplay.InventoryItemStatus.Has)
 						{
 							if (sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicHaveAllFigurines != null)
-								((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicHaveAllFigurines).Play(null);
+								sceneVar_LakeHouse_LivingRoom_TalkEricaCordelia_TopicHaveAllFigurines.Play(null);
 							else
 								global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 						}
@@ -41,7 +41,7 @@ namespace Melnoro.Script.Generated
 						if (compareValue == global::Melnoro.Gameplay.InventoryItemStatus.NotCollected)
 						{
 							if (sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicHaveFigurines != null)
-								((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicHaveFigurines).Play(null);
+								sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicHaveFigurines.Play(null);
 							else
 								global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 						}
@@ -49,7 +49,7 @@ namespace Melnoro.Script.Generated
 					else
 					{
 						if (sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicFigurines != null)
-							((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicFigurines).Play(null);
+							sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicFigurines.Play(null);
 						else
 							global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 					}
@@ -58,7 +58,7 @@ namespace Melnoro.Script.Generated
 			else
 			{
 				if (sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicSarcophagus != null)
-					((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicSarcophagus).Play(null);
+					sceneVar_LakeHouse_Basement_TalkEricaCordelia_TopicSarcophagus.Play(null);
 				else
 					global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 			}
@@ -134,14 +134,14 @@ namespace Melnoro.Script.Generated
 			if (_GlobalVariables_.Global_PlayerIsCordelia)
 			{
 				if (sceneVar_LakeHouse_Basement_TalkCordelia_OtherTraps_Look != null)
-					((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_OtherTraps_Look).Play(null);
+					sceneVar_LakeHouse_Basement_TalkCordelia_OtherTraps_Look.Play(null);
 				else
 					global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 			}
 			else
 			{
 				if (sceneVar_LakeHouse_Basement_TalkErica_GeorgeTrap_Look != null)
-					((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkErica_GeorgeTrap_Look).Play(null);
+					sceneVar_LakeHouse_Basement_TalkErica_GeorgeTrap_Look.Play(null);
 				else
 					global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 			}
@@ -186,7 +186,7 @@ namespace Melnoro.Script.Generated
 				{
 					localVar_CordeliaComment1 = false;
 					if (sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark != null)
-						((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark).Play(null);
+						sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusRemark.Play(null);
 					else
 						global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 				}
@@ -194,7 +194,7 @@ namespace Melnoro.Script.Generated
 				{
 					localVar_CordeliaComment1 = true;
 					if (sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusHandle_Hand != null)
-						((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusHandle_Hand).Play(null);
+						sceneVar_LakeHouse_Basement_TalkCordelia_SarcophagusHandle_Hand.Play(null);
 					else
 						global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 				}
@@ -203,7 +203,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_LakeHouse_Basement_Erica_TeleportToSarcophagus != null)
 				{
-					((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_Erica_TeleportToSarcophagus).Play(null);
+					sceneVar_LakeHouse_Basement_Erica_TeleportToSarcophagus.Play(null);
 					// The handle advances whether or not sceneVar_LakeHouse_Basement_Erica_TeleportToSarcophagus exists, so a missing sequence never
 					// stalls the position cycle.
 					_this.point_deea0b6b_a606_4d77_b1c2_2c720c8a6731_Add(sender,null);
@@ -261,12 +261,12 @@ namespace Melnoro.Script.Generated
 				// The follow-up sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines plays inline only when sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look is missing. Otherwise sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look's end
 				// callback continues the chain.
 				if (sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look != null)
-					((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_a43c1e28_9ac8_4243_98fc_697b31cb8040_After));
+					sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look.Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_a43c1e28_9ac8_4243_98fc_697b31cb8040_After));
 				else
 				{
 					global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 					if (sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null)
-						((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines).Play(null);
+						sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play(null);
 					else
 						global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 				}
@@ -288,7 +288,7 @@ namespace Melnoro.Script.Generated
 						// When sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off exists, its end callback takes over and nothing below runs in
 						// this call. The combination is checked inline only when sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off is null.
 						if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
-							((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
+							sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
 						else
 						{
 							global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -313,14 +313,14 @@ namespace Melnoro.Script.Generated
 												// this same call.
 												if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
 												{
-													((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+													sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
 													// TableIsMap is cleared before the follow-up calls
 													// so that any dialogue chosen afterwards already
 													// sees the solved state.
 													localVar_TableIsMap = false;
 													_this.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender,null);
 													if (sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
-														((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+														sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
 													else
 													{
 														global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -335,7 +335,7 @@ namespace Melnoro.Script.Generated
 													localVar_TableIsMap = false;
 													_this.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender,null);
 													if (sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
-														((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+														sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
 													else
 													{
 														global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -348,7 +348,7 @@ namespace Melnoro.Script.Generated
 													// it is missing, and otherwise they are left to its
 													// end callback.
 													if (sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null)
-														((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
+														sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
 													else
 													{
 														global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -358,12 +358,12 @@ namespace Melnoro.Script.Generated
 														// solved dialogue's end callback differs.
 														if (sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null)
 														{
-															((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
+															sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
 															if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
 															{
-																((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+																sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
 																if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
-																	((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+																	sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
 																else
 																	global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 															}
@@ -371,7 +371,7 @@ namespace Melnoro.Script.Generated
 															{
 																global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 																if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
-																	((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+																	sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
 																else
 																	global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 															}
@@ -381,9 +381,9 @@ namespace Melnoro.Script.Generated
 															global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 															if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
 															{
-																((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+																sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
 																if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
-																	((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+																	sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
 																else
 																	global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 															}
@@ -391,7 +391,7 @@ namespace Melnoro.Script.Generated
 															{
 																global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 																if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
-																	((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+																	sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
 																else
 																	global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 															}
@@ -416,7 +416,7 @@ namespace Melnoro.Script.Generated
 						localVar_Button4Pressed = true;
 						_GlobalVariables_.EventArg8 = "digital_button04_mesh";
 						if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
-							((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(null);
+							sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
 						else
 							global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 					}
@@ -428,7 +428,7 @@ namespace Melnoro.Script.Generated
 					// mirrors the enabled branch step for step, so any change to one must be made
 					// to both.
 					if (sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand != null)
-						((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_0cee7b1e_43eb_4a25_aacc_a35ffd1c65fb_After));
+						sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand.Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_0cee7b1e_43eb_4a25_aacc_a35ffd1c65fb_After));
 					else
 					{
 						global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -439,7 +439,7 @@ namespace Melnoro.Script.Generated
 							localVar_Button4Pressed = false;
 							_GlobalVariables_.EventArg8 = "digital_button04_mesh";
 							if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
-								((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
+								sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_7386099c_6dd2_40d3_9860_44d3246705a1_After));
 							else
 							{
 								global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -458,11 +458,11 @@ namespace Melnoro.Script.Generated
 												{
 													if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
 													{
-														((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+														sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
 														localVar_TableIsMap = false;
 														_this.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender,null);
 														if (sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
-															((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+															sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
 														else
 														{
 															global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -477,7 +477,7 @@ namespace Melnoro.Script.Generated
 														localVar_TableIsMap = false;
 														_this.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender,null);
 														if (sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
-															((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+															sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
 														else
 														{
 															global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
@@ -489,18 +489,18 @@ namespace Melnoro.Script.Generated
 														// dialogue and hint steps when the teleport sequence
 														// exists.
 														if (sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null)
-															((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
+															sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
 														else
 														{
 															global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 															if (sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null)
 															{
-																((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
+																sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play(new global::Melnoro.Sequence.SequenceEnded(_this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
 																if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
 																{
-																	((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+																	sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
-																		((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
 																	else
 																		global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 																}
@@ -508,7 +508,7 @@ namespace Melnoro.Script.Generated
 																{
 																	global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
-																		((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
 																	else
 																		global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 																}
@@ -518,9 +518,9 @@ namespace Melnoro.Script.Generated
 																global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 																if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
 																{
-																	((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+																	sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
-																		((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
 																	else
 																		global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 																}
@@ -528,7 +528,7 @@ namespace Melnoro.Script.Generated
 																{
 																	global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
-																		((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
 																	else
 																		global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 																}
@@ -550,7 +550,7 @@ namespace Melnoro.Script.Generated
 							localVar_Button4Pressed = true;
 							_GlobalVariables_.EventArg8 = "digital_button04_mesh";
 							if (sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
-								((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(null);
+								sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
 							else
 								global::UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 						}

@@ -25,12 +25,12 @@ namespace Melnoro.Script.Generated
                 // sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines is chained through sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look's completion, so it plays only after sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look ends. The null
                 // branch plays sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines directly so the reaction is not skipped.
                 if ((object)sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look != null)
-                    ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look).Play(point_149a45cc_6f8e_43d6_8b47_9459adb2498c_After);
+                    sceneVar_LakeHouse_Basement_TalkCordelia_TableButtons_Look.Play(point_149a45cc_6f8e_43d6_8b47_9459adb2498c_After);
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if ((object)sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null)
-                        ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines).Play(null);
+                        sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play(null);
                     else
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
@@ -53,7 +53,7 @@ namespace Melnoro.Script.Generated
                         // buttons overwrite it.
                         _GlobalVariables_.EventArg8 = "digital_button05_mesh";
                         if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
-                            ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
                         else
                         {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -84,7 +84,7 @@ namespace Melnoro.Script.Generated
                                                 // branch; they happen only when sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff is missing.
                                                 if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
                                                 {
-                                                    ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
+                                                    sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
                                                     // The flag is cleared right after sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff starts, not
                                                     // when it ends. Code that reads localVar_TableIsMap
                                                     // during sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff already sees false.
@@ -95,7 +95,7 @@ namespace Melnoro.Script.Generated
                                                     // in the null branch below.
                                                     if ((object)sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
                                                     {
-                                                        ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(point_4bd1db93_d05c_4692_9643_8f0266952608_After);
+                                                        sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(point_4bd1db93_d05c_4692_9643_8f0266952608_After);
                                                     }
                                                     else
                                                     {
@@ -119,7 +119,7 @@ namespace Melnoro.Script.Generated
                                                     _self_.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender,  null);
                                                     if ((object)sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
                                                     {
-                                                        ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(point_4bd1db93_d05c_4692_9643_8f0266952608_After);
+                                                        sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(point_4bd1db93_d05c_4692_9643_8f0266952608_After);
                                                     }
                                                     else
                                                     {
@@ -133,7 +133,7 @@ namespace Melnoro.Script.Generated
                                                     // steps below run only when it is null.
                                                     if ((object)sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null)
                                                     {
-                                                        ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(point_e59863a9_c752_4556_98a6_87653e5c29db_After);
+                                                        sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play(point_e59863a9_c752_4556_98a6_87653e5c29db_After);
                                                     }
                                                     else
                                                     {
@@ -143,16 +143,16 @@ namespace Melnoro.Script.Generated
                                                         // once, without waiting for the dialogue to finish.
                                                         if ((object)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null)
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After);
+                                                            sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play(point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After);
                                                             // Removing hint page 05 and adding page 06 are
                                                             // separate steps. A missing remove sequence is
                                                             // logged, but page 06 is still added.
                                                             if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
                                                             {
-                                                                ((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                                sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                                 if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                                 {
-                                                                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                    sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                 }
                                                                 else
                                                                 {
@@ -164,7 +164,7 @@ namespace Melnoro.Script.Generated
                                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                                 if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                                 {
-                                                                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                    sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                 }
                                                                 else
                                                                 {
@@ -180,10 +180,10 @@ namespace Melnoro.Script.Generated
                                                             // each independently.
                                                             if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
                                                             {
-                                                                ((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                                sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                                 if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                                 {
-                                                                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                    sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                 }
                                                                 else
                                                                 {
@@ -195,7 +195,7 @@ namespace Melnoro.Script.Generated
                                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                                 if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                                 {
-                                                                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                    sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                 }
                                                                 else
                                                                 {
@@ -225,7 +225,7 @@ namespace Melnoro.Script.Generated
                         // not one left by another button.
                         _GlobalVariables_.EventArg8 = "digital_button05_mesh";
                         if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
-                            ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(null);
+                            sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                         else
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                     }
@@ -235,7 +235,7 @@ namespace Melnoro.Script.Generated
                     // The press is deferred: 7e8c363b enables buttons and then applies this same
                     // button-5 toggle once sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand ends. The player's press is not lost, only delayed.
                     if ((object)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand != null)
-                        ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand).Play(point_7e8c363b_58a7_4253_9094_685441c8d425_After);
+                        sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand.Play(point_7e8c363b_58a7_4253_9094_685441c8d425_After);
                     else
                     {
                         // sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_Hand is missing, so buttons are enabled and the toggle runs at once. This
@@ -247,7 +247,7 @@ namespace Melnoro.Script.Generated
                             localVar_Button5Pressed = false;
                             _GlobalVariables_.EventArg8 = "digital_button05_mesh";
                             if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
-                                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
+                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
                             else
                             {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -269,12 +269,12 @@ namespace Melnoro.Script.Generated
                                                 {
                                                     if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
                                                     {
-                                                        ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
+                                                        sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
                                                         localVar_TableIsMap = false;
                                                         _self_.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender,  null);
                                                         if ((object)sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(point_4bd1db93_d05c_4692_9643_8f0266952608_After);
+                                                            sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(point_4bd1db93_d05c_4692_9643_8f0266952608_After);
                                                         }
                                                         else
                                                         {
@@ -295,7 +295,7 @@ namespace Melnoro.Script.Generated
                                                         _self_.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender,  null);
                                                         if ((object)sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(point_4bd1db93_d05c_4692_9643_8f0266952608_After);
+                                                            sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(point_4bd1db93_d05c_4692_9643_8f0266952608_After);
                                                         }
                                                         else
                                                         {
@@ -309,20 +309,20 @@ namespace Melnoro.Script.Generated
                                                         // here only when it is null.
                                                         if ((object)sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null)
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(point_e59863a9_c752_4556_98a6_87653e5c29db_After);
+                                                            sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play(point_e59863a9_c752_4556_98a6_87653e5c29db_After);
                                                         }
                                                         else
                                                         {
                                                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                             if ((object)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null)
                                                             {
-                                                                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After);
+                                                                sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play(point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After);
                                                                 if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
                                                                 {
-                                                                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                                    sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                                     if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                                     {
-                                                                        ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                        sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                     }
                                                                     else
                                                                     {
@@ -334,7 +334,7 @@ namespace Melnoro.Script.Generated
                                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                                     if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                                     {
-                                                                        ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                        sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                     }
                                                                     else
                                                                     {
@@ -350,10 +350,10 @@ namespace Melnoro.Script.Generated
                                                                 // block adding page 06.
                                                                 if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
                                                                 {
-                                                                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                                    sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                                     if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                                     {
-                                                                        ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                        sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                     }
                                                                     else
                                                                     {
@@ -365,7 +365,7 @@ namespace Melnoro.Script.Generated
                                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                                     if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                                     {
-                                                                        ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                                        sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                                     }
                                                                     else
                                                                     {
@@ -392,7 +392,7 @@ namespace Melnoro.Script.Generated
                             localVar_Button5Pressed = true;
                             _GlobalVariables_.EventArg8 = "digital_button05_mesh";
                             if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
-                                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(null);
+                                sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                             else
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                         }
@@ -408,7 +408,7 @@ namespace Melnoro.Script.Generated
         public void point_149a45cc_6f8e_43d6_8b47_9459adb2498c_After([In] object sender, [In] global::System.EventArgs args)
         {
             if ((object)sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines != null)
-                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines).Play(null);
+                sceneVar_LakeHouse_Basement_TalkCordelia_TakeFigurines.Play(null);
             else
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
         }
@@ -428,7 +428,7 @@ namespace Melnoro.Script.Generated
                 localVar_Button5Pressed = false;
                 _GlobalVariables_.EventArg8 = "digital_button05_mesh";
                 if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off != null)
-                    ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off).Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_Off.Play(point_7386099c_6dd2_40d3_9860_44d3246705a1_After);
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -449,12 +449,12 @@ namespace Melnoro.Script.Generated
                                     {
                                         if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
                                         {
-                                            ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
+                                            sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
                                             localVar_TableIsMap = false;
                                             _self_.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender,  null);
                                             if ((object)sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
                                             {
-                                                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(point_4bd1db93_d05c_4692_9643_8f0266952608_After);
+                                                sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(point_4bd1db93_d05c_4692_9643_8f0266952608_After);
                                             }
                                             else
                                             {
@@ -474,7 +474,7 @@ namespace Melnoro.Script.Generated
                                             _self_.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender,  null);
                                             if ((object)sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
                                             {
-                                                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(point_4bd1db93_d05c_4692_9643_8f0266952608_After);
+                                                sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(point_4bd1db93_d05c_4692_9643_8f0266952608_After);
                                             }
                                             else
                                             {
@@ -488,20 +488,20 @@ namespace Melnoro.Script.Generated
                                             // when it is missing.
                                             if ((object)sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null)
                                             {
-                                                ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(point_e59863a9_c752_4556_98a6_87653e5c29db_After);
+                                                sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play(point_e59863a9_c752_4556_98a6_87653e5c29db_After);
                                             }
                                             else
                                             {
                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                 if ((object)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null)
                                                 {
-                                                    ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After);
+                                                    sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play(point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After);
                                                     if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
                                                     {
-                                                        ((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                        sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                         if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                            sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                         }
                                                         else
                                                         {
@@ -513,7 +513,7 @@ namespace Melnoro.Script.Generated
                                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                         if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                            sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                         }
                                                         else
                                                         {
@@ -528,10 +528,10 @@ namespace Melnoro.Script.Generated
                                                     // update independently, and then 165781a9 runs.
                                                     if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
                                                     {
-                                                        ((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                        sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                         if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                            sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                         }
                                                         else
                                                         {
@@ -543,7 +543,7 @@ namespace Melnoro.Script.Generated
                                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                         if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                         {
-                                                            ((Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                            sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                         }
                                                         else
                                                         {
@@ -570,7 +570,7 @@ namespace Melnoro.Script.Generated
                 localVar_Button5Pressed = true;
                 _GlobalVariables_.EventArg8 = "digital_button05_mesh";
                 if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On != null)
-                    ((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On).Play(null);
+                    sceneVar_LakeHouse_Basement_WheelTableTop_DigitalButton_On.Play(null);
                 else
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
             }

@@ -108,7 +108,7 @@ namespace Melnoro.Script.Generated
 			// method; what follows is left to sceneVar_LakeHouse_Basement_HideCordyPostcogInt's SequenceEnded callback.
 			if (((object)self.sceneVar_LakeHouse_Basement_HideCordyPostcogInt != null))
 			{
-				((global::Melnoro.Sequence.ISequence)(self.sceneVar_LakeHouse_Basement_HideCordyPostcogInt)).Play(new global::Melnoro.Sequence.SequenceEnded(self.point_7ac87407_a93b_44e9_99f0_7f4ae4a53f23_After));
+				self.sceneVar_LakeHouse_Basement_HideCordyPostcogInt.Play(new global::Melnoro.Sequence.SequenceEnded(self.point_7ac87407_a93b_44e9_99f0_7f4ae4a53f23_After));
 			}
 			else
 			{
@@ -117,7 +117,7 @@ namespace Melnoro.Script.Generated
 				global::UnityEngine.Debug.Log("Play Sequence: null sequence");
 				if (((object)self.sceneVar_LakeHouse_Basement_HideCordyProjectionInt != null))
 				{
-					((global::Melnoro.Sequence.ISequence)(self.sceneVar_LakeHouse_Basement_HideCordyProjectionInt)).Play(new global::Melnoro.Sequence.SequenceEnded(self.point_b3be4a57_dc0a_4374_9a35_b72796aefe5f_After));
+					self.sceneVar_LakeHouse_Basement_HideCordyProjectionInt.Play(new global::Melnoro.Sequence.SequenceEnded(self.point_b3be4a57_dc0a_4374_9a35_b72796aefe5f_After));
 				}
 				else
 				{

@@ -16,13 +16,13 @@ namespace Melnoro.Script.Generated
             // sequence is logged and skipped so the chain still reaches that point.
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 fsm = this;
             if ((sceneVar_LakeHouse_Basement_TalkEricaCordelia_TablePins_SolveQuadrant != null)) {
-                ((Melnoro.Sequence.ISequence)(sceneVar_LakeHouse_Basement_TalkEricaCordelia_TablePins_SolveQuadrant)).Play(point_1f7290ea_9bc0_47fe_a647_372e759fe03e_After);
+                sceneVar_LakeHouse_Basement_TalkEricaCordelia_TablePins_SolveQuadrant.Play(point_1f7290ea_9bc0_47fe_a647_372e759fe03e_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
                 // With the first sequence missing, sceneVar_LakeHouse_Basement_Hide_QuadCoga starts directly instead of waiting for a
                 // completion callback.
                 if ((sceneVar_LakeHouse_Basement_Hide_QuadCoga != null)) {
-                    ((Melnoro.Sequence.ISequence)(sceneVar_LakeHouse_Basement_Hide_QuadCoga)).Play(point_821e7fb4_f5ff_4859_acd2_adc09820ae6e_After);
+                    sceneVar_LakeHouse_Basement_Hide_QuadCoga.Play(point_821e7fb4_f5ff_4859_acd2_adc09820ae6e_After);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                     // Passes null args, so the next point never receives the original event
@@ -38,7 +38,7 @@ namespace Melnoro.Script.Generated
         public void point_1f7290ea_9bc0_47fe_a647_372e759fe03e_After([In()] System.Object sender, [In()] EventArgs args) {
             Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 fsm = this;
             if ((sceneVar_LakeHouse_Basement_Hide_QuadCoga != null)) {
-                ((Melnoro.Sequence.ISequence)(sceneVar_LakeHouse_Basement_Hide_QuadCoga)).Play(point_821e7fb4_f5ff_4859_acd2_adc09820ae6e_After);
+                sceneVar_LakeHouse_Basement_Hide_QuadCoga.Play(point_821e7fb4_f5ff_4859_acd2_adc09820ae6e_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
                 fsm.point_eeaad746_5d20_47cd_be71_713cbf78480e_In(sender, null);
@@ -54,7 +54,7 @@ namespace Melnoro.Script.Generated
             // The sequence is played without a completion callback, so the flag is set as soon as
             // playback starts, not when it ends.
             if ((sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_Look != null)) {
-                ((Melnoro.Sequence.ISequence)(sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_Look)).Play(((Melnoro.Sequence.SequenceEnded)(null)));
+                sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_Look.Play(((Melnoro.Sequence.SequenceEnded)(null)));
                 localVar_EricaLeverLook = true;
             } else {
                 Debug.Log("Play Sequence: null sequence");

@@ -21,7 +21,7 @@ if (this.localVar_Fig1Down)
   // missing sequence still leaves the slot written.
   if ((System.Object)this.sceneVar_LakeHouse_Basement_IronMaiden_QuickPlace != null)
  {
- ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_IronMaiden_QuickPlace).Play(null);
+ this.sceneVar_LakeHouse_Basement_IronMaiden_QuickPlace.Play(null);
  }
  else UnityEngine.Debug.Log("Play Sequence: null sequence");
 }
@@ -30,7 +30,7 @@ if (this.localVar_Fig2Down)
  _GlobalVariables_.EventArg2 = localVar_BarsAndMoon_Location;
   if ((System.Object)this.sceneVar_LakeHouse_Basement_BarsAndMoon_QuickPlace != null)
  {
- ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_BarsAndMoon_QuickPlace).Play(null);
+ this.sceneVar_LakeHouse_Basement_BarsAndMoon_QuickPlace.Play(null);
  }
  else UnityEngine.Debug.Log("Play Sequence: null sequence");
 }
@@ -39,7 +39,7 @@ if (this.localVar_Fig3Down)
  _GlobalVariables_.EventArg3 = localVar_BloodBuysHimTime_Location;
   if ((System.Object)this.sceneVar_LakeHouse_Basement_BloodBuysHimTime_QuickPlace != null)
  {
- ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_BloodBuysHimTime_QuickPlace).Play(null);
+ this.sceneVar_LakeHouse_Basement_BloodBuysHimTime_QuickPlace.Play(null);
  }
  else UnityEngine.Debug.Log("Play Sequence: null sequence");
 }
@@ -48,7 +48,7 @@ if (this.localVar_Fig4Down)
  _GlobalVariables_.EventArg4 = localVar_CoffinTrap_Location;
   if ((System.Object)this.sceneVar_LakeHouse_Basement_CoffinTrap_QuickPlace != null)
  {
- ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_CoffinTrap_QuickPlace).Play(null);
+ this.sceneVar_LakeHouse_Basement_CoffinTrap_QuickPlace.Play(null);
  }
  else UnityEngine.Debug.Log("Play Sequence: null sequence");
 }
@@ -57,7 +57,7 @@ if (this.localVar_Fig5Down)
  _GlobalVariables_.EventArg5 = localVar_SpikesStripe_Location;
   if ((System.Object)this.sceneVar_LakeHouse_Basement_SpikesStripe_QuickPlace != null)
  {
- ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_SpikesStripe_QuickPlace).Play(null);
+ this.sceneVar_LakeHouse_Basement_SpikesStripe_QuickPlace.Play(null);
  }
  else UnityEngine.Debug.Log("Play Sequence: null sequence");
 }
@@ -66,7 +66,7 @@ if (this.localVar_Fig6Down)
  _GlobalVariables_.EventArg6 = localVar_YouBleedHeBreathes_Location;
   if ((System.Object)this.sceneVar_LakeHouse_Basement_YouBleedHeBreathes_QuickPlace != null)
  {
- ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_YouBleedHeBreathes_QuickPlace).Play(null);
+ this.sceneVar_LakeHouse_Basement_YouBleedHeBreathes_QuickPlace.Play(null);
  }
  else UnityEngine.Debug.Log("Play Sequence: null sequence");
 }
@@ -75,7 +75,7 @@ if (this.localVar_Fig7Down)
  _GlobalVariables_.EventArg7 = localVar_ScottTrap_Location;
   if ((System.Object)this.sceneVar_LakeHouse_Basement_ScottTrap_QuickPlace != null)
  {
- ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_ScottTrap_QuickPlace).Play(null);
+ this.sceneVar_LakeHouse_Basement_ScottTrap_QuickPlace.Play(null);
  }
  else UnityEngine.Debug.Log("Play Sequence: null sequence");
 }
@@ -84,7 +84,7 @@ if (this.localVar_Fig8Down)
  _GlobalVariables_.EventArg8 = localVar_EricaWheelTrap_Location;
   if ((System.Object)this.sceneVar_LakeHouse_Basement_EricaWheelTrap_QuickPlace != null)
  {
- ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_EricaWheelTrap_QuickPlace).Play(null);
+ this.sceneVar_LakeHouse_Basement_EricaWheelTrap_QuickPlace.Play(null);
  }
  else UnityEngine.Debug.Log("Play Sequence: null sequence");
 }
@@ -93,7 +93,7 @@ if (this.localVar_Fig9Down)
  _GlobalVariables_.EventArg9 = localVar_OnlyReedBlood_Location;
   if ((System.Object)this.sceneVar_LakeHouse_Basement_OnlyReedBlood_QuickPlace != null)
  {
- ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_OnlyReedBlood_QuickPlace).Play(null);
+ this.sceneVar_LakeHouse_Basement_OnlyReedBlood_QuickPlace.Play(null);
  }
  else UnityEngine.Debug.Log("Play Sequence: null sequence");
 }
@@ -102,7 +102,7 @@ if (this.localVar_Fig10Down)
  _GlobalVariables_.EventArg10 = localVar_GeorgeSiblingsTrap_Location;
   if ((System.Object)this.sceneVar_LakeHouse_Basement_GeorgeSiblingsTrap_QuickPlace != null)
  {
- ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_GeorgeSiblingsTrap_QuickPlace).Play(null);
+ this.sceneVar_LakeHouse_Basement_GeorgeSiblingsTrap_QuickPlace.Play(null);
  }
  else UnityEngine.Debug.Log("Play Sequence: null sequence");
 }
@@ -111,7 +111,7 @@ if (this.localVar_Fig11Down)
  _GlobalVariables_.EventArg11 = localVar_GlassShardWheelTrap_Location;
   if ((System.Object)this.sceneVar_LakeHouse_Basement_GlassShardWheelTrap_QuickPlace != null)
  {
- ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_GlassShardWheelTrap_QuickPlace).Play(null);
+ this.sceneVar_LakeHouse_Basement_GlassShardWheelTrap_QuickPlace.Play(null);
  }
  else UnityEngine.Debug.Log("Play Sequence: null sequence");
 }
@@ -120,7 +120,7 @@ if (this.localVar_Fig12Down)
  _GlobalVariables_.EventArg12 = localVar_YourBloodWillSaveHim_Location;
   if ((System.Object)this.sceneVar_LakeHouse_Basement_YourBloodWillSaveHim_QuickPlace != null)
  {
- ((Melnoro.Sequence.ISequence)this.sceneVar_LakeHouse_Basement_YourBloodWillSaveHim_QuickPlace).Play(null);
+ this.sceneVar_LakeHouse_Basement_YourBloodWillSaveHim_QuickPlace.Play(null);
  }
  else UnityEngine.Debug.Log("Play Sequence: null sequence");
 }

@@ -129,12 +129,12 @@ namespace Melnoro.Script.Generated
 			flow_8b6c0f3e_262e_4a84_879d_50c5ddb48d93_.In(sceneVar_CubeWatch_Interaction);
 			if(sceneVar_LakeHouse_Basement_Take_YouBleedHeBreathes_Figurine != null)
 			{
-				((ISequence)sceneVar_LakeHouse_Basement_Take_YouBleedHeBreathes_Figurine).Play(null);
+				sceneVar_LakeHouse_Basement_Take_YouBleedHeBreathes_Figurine.Play(null);
 				// When the second sequence is null there is no completion callback to wait for, so
 				// the save step runs at once to keep the chain from stalling.
 				if(sceneVar_LakeHouse_Basement_Take_YourBloodWillSaveHim_Figurine != null)
 				{
-					((ISequence)sceneVar_LakeHouse_Basement_Take_YourBloodWillSaveHim_Figurine).Play(point_11ef4f81_b002_45be_86cd_e3b267553a7c_After);
+					sceneVar_LakeHouse_Basement_Take_YourBloodWillSaveHim_Figurine.Play(point_11ef4f81_b002_45be_86cd_e3b267553a7c_After);
 				}
 				else
 				{
@@ -149,7 +149,7 @@ namespace Melnoro.Script.Generated
 				Debug.Log("Play Sequence: null sequence");
 				if(sceneVar_LakeHouse_Basement_Take_YourBloodWillSaveHim_Figurine != null)
 				{
-					((ISequence)sceneVar_LakeHouse_Basement_Take_YourBloodWillSaveHim_Figurine).Play(point_11ef4f81_b002_45be_86cd_e3b267553a7c_After);
+					sceneVar_LakeHouse_Basement_Take_YourBloodWillSaveHim_Figurine.Play(point_11ef4f81_b002_45be_86cd_e3b267553a7c_After);
 				}
 				else
 				{

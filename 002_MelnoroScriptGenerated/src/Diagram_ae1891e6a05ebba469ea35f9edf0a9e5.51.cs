@@ -16,7 +16,7 @@ namespace Melnoro.Script.Generated
 			// The same pattern is used in every Play call in this file.
 			if (sceneVar_LakeHouse_Basement_FigurineTakeSFX != null)
 			{
-				((ISequence)sceneVar_LakeHouse_Basement_FigurineTakeSFX).Play(null);
+				sceneVar_LakeHouse_Basement_FigurineTakeSFX.Play(null);
 			}
 			else
 			{
@@ -32,7 +32,7 @@ namespace Melnoro.Script.Generated
 			flow_84741036_3690_4282_8ffb_77246213bc25_.In(sceneVar_FigurinesGroupInteraction);
 			if (sceneVar_LakeHouse_Basement_HideCenterAndFigurinesInteractions != null)
 			{
-				((ISequence)sceneVar_LakeHouse_Basement_HideCenterAndFigurinesInteractions).Play(null);
+				sceneVar_LakeHouse_Basement_HideCenterAndFigurinesInteractions.Play(null);
 			}
 			else
 			{
@@ -52,7 +52,7 @@ namespace Melnoro.Script.Generated
 		{
 			if (sceneVar_LakeHouse_Basement_ShowCordyPostcogInt != null)
 			{
-				((ISequence)sceneVar_LakeHouse_Basement_ShowCordyPostcogInt).Play(null);
+				sceneVar_LakeHouse_Basement_ShowCordyPostcogInt.Play(null);
 			}
 			else
 			{
@@ -69,7 +69,7 @@ namespace Melnoro.Script.Generated
 			// step always run.
 			if (sceneVar_Global_FadeIn != null)
 			{
-				((ISequence)sceneVar_Global_FadeIn).Play(null);
+				sceneVar_Global_FadeIn.Play(null);
 				// Friend_Hide and Friend_Current are set before the point below is entered, so
 				// anything that point reads sees the new companion as hidden and named.
 				_GlobalVariables_.Friend_Hide = true;
@@ -145,7 +145,7 @@ namespace Melnoro.Script.Generated
 				{
 					if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
 					{
-						((ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(null);
+						sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(null);
 					}
 					else
 					{
@@ -164,7 +164,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_LakeHouse_Basement_WheelTop_FigurineHolesOn != null)
 				{
-					((ISequence)sceneVar_LakeHouse_Basement_WheelTop_FigurineHolesOn).Play(null);
+					sceneVar_LakeHouse_Basement_WheelTop_FigurineHolesOn.Play(null);
 				}
 				else
 				{
@@ -207,7 +207,7 @@ namespace Melnoro.Script.Generated
 				_GlobalVariables_.EventArg1 = localVar_RobertTrap_Location;
 				if (sceneVar_LakeHouse_Basement_IronMaiden_QuickPlace != null)
 				{
-					((ISequence)sceneVar_LakeHouse_Basement_IronMaiden_QuickPlace).Play(null);
+					sceneVar_LakeHouse_Basement_IronMaiden_QuickPlace.Play(null);
 				}
 				else
 				{
@@ -219,7 +219,7 @@ namespace Melnoro.Script.Generated
 				_GlobalVariables_.EventArg2 = localVar_BarsAndMoon_Location;
 				if (sceneVar_LakeHouse_Basement_BarsAndMoon_QuickPlace != null)
 				{
-					((ISequence)sceneVar_LakeHouse_Basement_BarsAndMoon_QuickPlace).Play(null);
+					sceneVar_LakeHouse_Basement_BarsAndMoon_QuickPlace.Play(null);
 				}
 				else
 				{
@@ -231,7 +231,7 @@ namespace Melnoro.Script.Generated
 				_GlobalVariables_.EventArg3 = localVar_BloodBuysHimTime_Location;
 				if (sceneVar_LakeHouse_Basement_BloodBuysHimTime_QuickPlace != null)
 				{
-					((ISequence)sceneVar_LakeHouse_Basement_BloodBuysHimTime_QuickPlace).Play(null);
+					sceneVar_LakeHouse_Basement_BloodBuysHimTime_QuickPlace.Play(null);
 				}
 				else
 				{
@@ -243,7 +243,7 @@ namespace Melnoro.Script.Generated
 				_GlobalVariables_.EventArg4 = localVar_CoffinTrap_Location;
 				if (sceneVar_LakeHouse_Basement_CoffinTrap_QuickPlace != null)
 				{
-					((ISequence)sceneVar_LakeHouse_Basement_CoffinTrap_QuickPlace).Play(null);
+					sceneVar_LakeHouse_Basement_CoffinTrap_QuickPlace.Play(null);
 				}
 				else
 				{
@@ -255,7 +255,7 @@ namespace Melnoro.Script.Generated
 				_GlobalVariables_.EventArg5 = localVar_SpikesStripe_Location;
 				if (sceneVar_LakeHouse_Basement_SpikesStripe_QuickPlace != null)
 				{
-					((ISequence)sceneVar_LakeHouse_Basement_SpikesStripe_QuickPlace).Play(null);
+					sceneVar_LakeHouse_Basement_SpikesStripe_QuickPlace.Play(null);
 				}
 				else
 				{
@@ -267,7 +267,7 @@ namespace Melnoro.Script.Generated
 				_GlobalVariables_.EventArg6 = localVar_YouBleedHeBreathes_Location;
 				if (sceneVar_LakeHouse_Basement_YouBleedHeBreathes_QuickPlace != null)
 				{
-					((ISequence)sceneVar_LakeHouse_Basement_YouBleedHeBreathes_QuickPlace).Play(null);
+					sceneVar_LakeHouse_Basement_YouBleedHeBreathes_QuickPlace.Play(null);
 				}
 				else
 				{
@@ -279,7 +279,7 @@ namespace Melnoro.Script.Generated
 				_GlobalVariables_.EventArg7 = localVar_ScottTrap_Location;
 				if (sceneVar_LakeHouse_Basement_ScottTrap_QuickPlace != null)
 				{
-					((ISequence)sceneVar_LakeHouse_Basement_ScottTrap_QuickPlace).Play(null);
+					sceneVar_LakeHouse_Basement_ScottTrap_QuickPlace.Play(null);
 				}
 				else
 				{
@@ -291,7 +291,7 @@ namespace Melnoro.Script.Generated
 				_GlobalVariables_.EventArg8 = localVar_EricaWheelTrap_Location;
 				if (sceneVar_LakeHouse_Basement_EricaWheelTrap_QuickPlace != null)
 				{
-					((ISequence)sceneVar_LakeHouse_Basement_EricaWheelTrap_QuickPlace).Play(null);
+					sceneVar_LakeHouse_Basement_EricaWheelTrap_QuickPlace.Play(null);
 				}
 				else
 				{
@@ -303,7 +303,7 @@ namespace Melnoro.Script.Generated
 				_GlobalVariables_.EventArg9 = localVar_OnlyReedBlood_Location;
 				if (sceneVar_LakeHouse_Basement_OnlyReedBlood_QuickPlace != null)
 				{
-					((ISequence)sceneVar_LakeHouse_Basement_OnlyReedBlood_QuickPlace).Play(null);
+					sceneVar_LakeHouse_Basement_OnlyReedBlood_QuickPlace.Play(null);
 				}
 				else
 				{
@@ -315,7 +315,7 @@ namespace Melnoro.Script.Generated
 				_GlobalVariables_.EventArg10 = localVar_GeorgeSiblingsTrap_Location;
 				if (sceneVar_LakeHouse_Basement_GeorgeSiblingsTrap_QuickPlace != null)
 				{
-					((ISequence)sceneVar_LakeHouse_Basement_GeorgeSiblingsTrap_QuickPlace).Play(null);
+					sceneVar_LakeHouse_Basement_GeorgeSiblingsTrap_QuickPlace.Play(null);
 				}
 				else
 				{
@@ -327,7 +327,7 @@ namespace Melnoro.Script.Generated
 				_GlobalVariables_.EventArg11 = localVar_GlassShardWheelTrap_Location;
 				if (sceneVar_LakeHouse_Basement_GlassShardWheelTrap_QuickPlace != null)
 				{
-					((ISequence)sceneVar_LakeHouse_Basement_GlassShardWheelTrap_QuickPlace).Play(null);
+					sceneVar_LakeHouse_Basement_GlassShardWheelTrap_QuickPlace.Play(null);
 				}
 				else
 				{
@@ -339,7 +339,7 @@ namespace Melnoro.Script.Generated
 				_GlobalVariables_.EventArg12 = localVar_YourBloodWillSaveHim_Location;
 				if (sceneVar_LakeHouse_Basement_YourBloodWillSaveHim_QuickPlace != null)
 				{
-					((ISequence)sceneVar_LakeHouse_Basement_YourBloodWillSaveHim_QuickPlace).Play(null);
+					sceneVar_LakeHouse_Basement_YourBloodWillSaveHim_QuickPlace.Play(null);
 				}
 				else
 				{

@@ -38,14 +38,14 @@ namespace Melnoro.Script.Generated
 			if (localVar_EricaFigurinePlaced)
 			{
 				if (sceneVar_LakeHouse_Basement_FigurinePuzzle_solved_Erica != null)
-					((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_FigurinePuzzle_solved_Erica).Play(null);
+					sceneVar_LakeHouse_Basement_FigurinePuzzle_solved_Erica.Play(null);
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
 			if (localVar_MaxFigurinePlaced)
 			{
 				if (sceneVar_LakeHouse_Basement_FigurinePuzzle_Solves_Max != null)
-					((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_FigurinePuzzle_Solves_Max).Play(null);
+					sceneVar_LakeHouse_Basement_FigurinePuzzle_Solves_Max.Play(null);
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -134,23 +134,23 @@ namespace Melnoro.Script.Generated
 					// If sceneVar_LakeHouse_Basement_HideCordyPostcogInt is missing, sceneVar_LakeHouse_Basement_ShowCordyProjectionInt plays as a fallback with no completion callback, so the
 					// step after sceneVar_LakeHouse_Basement_HideCordyPostcogInt never runs on that path.
 					if (sceneVar_LakeHouse_Basement_HideCordyPostcogInt != null)
-						((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_HideCordyPostcogInt).Play(point_ba038e9d_233e_411b_b905_12ddd6a526db_After);
+						sceneVar_LakeHouse_Basement_HideCordyPostcogInt.Play(point_ba038e9d_233e_411b_b905_12ddd6a526db_After);
 					else
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						if (sceneVar_LakeHouse_Basement_ShowCordyProjectionInt != null)
-							((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_ShowCordyProjectionInt).Play(null);
+							sceneVar_LakeHouse_Basement_ShowCordyProjectionInt.Play(null);
 						else
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 					}
 				}
 				else if (sceneVar_LakeHouse_Basement_HideCordyProjectionInt != null)
-					((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_HideCordyProjectionInt).Play(point_5dcac21e_c6dc_4655_a610_0cb41a6a4dad_After);
+					sceneVar_LakeHouse_Basement_HideCordyProjectionInt.Play(point_5dcac21e_c6dc_4655_a610_0cb41a6a4dad_After);
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					if (sceneVar_LakeHouse_Basement_ShowCordyPostcogInt != null)
-						((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_ShowCordyPostcogInt).Play(null);
+						sceneVar_LakeHouse_Basement_ShowCordyPostcogInt.Play(null);
 					else
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 				}
@@ -172,7 +172,7 @@ namespace Melnoro.Script.Generated
 				// wait for this sequence to end.
 				if (sceneVar_LakeHouse_Basement_PlaceCordeliaFigurineOnTable != null)
 				{
-					((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_PlaceCordeliaFigurineOnTable).Play(null);
+					sceneVar_LakeHouse_Basement_PlaceCordeliaFigurineOnTable.Play(null);
 					// The wait point is reached whether or not the sequence exists, so a missing
 					// sequence only logs and does not stall the flow.
 					point_4707ce56_6323_4b05_abbb_d096c37fe56b_Wait(sender, null);
@@ -193,14 +193,14 @@ namespace Melnoro.Script.Generated
 			if (localVar_TableIsMap)
 			{
 				if (sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink != null)
-					((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink).Play(null);
+					sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink.Play(null);
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
 			else
 			{
 				if (sceneVar_LakeHouse_Basement_HideTablePrePostZooms != null)
-					((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_HideTablePrePostZooms).Play(null);
+					sceneVar_LakeHouse_Basement_HideTablePrePostZooms.Play(null);
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -237,7 +237,7 @@ namespace Melnoro.Script.Generated
 				case Melnoro.Gameplay.InventoryItemStatus.Reserved:
 				{
 					if (sceneVar_LakeHouse_Basement_HideMaxFigurine != null)
-						((Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_HideMaxFigurine).Play(null);
+						sceneVar_LakeHouse_Basement_HideMaxFigurine.Play(null);
 					else
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 					break;

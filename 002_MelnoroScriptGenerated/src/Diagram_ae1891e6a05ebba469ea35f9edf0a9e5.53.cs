@@ -80,14 +80,14 @@ namespace Melnoro.Script.Generated
                             {
                                 if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
                                 {
-                                    ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
+                                    sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_10f413a7_9687_4064_91f3_23195c39f312_After));
                                     // Map state is cleared right after sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff starts, not
                                     // when it ends.
                                     localVar_TableIsMap=false;
                                     _context.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                     if ((object)sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
                                     {
-                                        ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+                                        sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
                                     }
                                     else
                                     {
@@ -107,7 +107,7 @@ namespace Melnoro.Script.Generated
                                     _context.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
                                     if ((object)sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
                                     {
-                                        ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
+                                        sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_4bd1db93_d05c_4692_9643_8f0266952608_After));
                                     }
                                     else
                                     {
@@ -121,23 +121,23 @@ namespace Melnoro.Script.Generated
                                     // callbacks.
                                     if ((object)sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null)
                                     {
-                                        ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
+                                        sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_e59863a9_c752_4556_98a6_87653e5c29db_After));
                                     }
                                     else
                                     {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                                         if ((object)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null)
                                         {
-                                            ((global::Melnoro.Sequence.ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(new global::Melnoro.Sequence.SequenceEnded(this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
+                                            sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play(new global::Melnoro.Sequence.SequenceEnded(this.point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After));
                                             // The hint page swap runs whether or not each page
                                             // sequence exists. Page 06 is added even if removing
                                             // page 05 fails.
                                             if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
                                             {
-                                                ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                 if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                 {
-                                                    ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                    sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                 }
                                                 else
                                                 {
@@ -149,7 +149,7 @@ namespace Melnoro.Script.Generated
                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                 if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                 {
-                                                    ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                    sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                 }
                                                 else
                                                 {
@@ -162,10 +162,10 @@ namespace Melnoro.Script.Generated
                                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                                             if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
                                             {
-                                                ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+                                                sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
                                                 if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                 {
-                                                    ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                    sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                 }
                                                 else
                                                 {
@@ -177,7 +177,7 @@ namespace Melnoro.Script.Generated
                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                 if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
                                                 {
-                                                    ((global::Melnoro.Sequence.ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+                                                    sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
                                                 }
                                                 else
                                                 {

@@ -56,7 +56,7 @@ namespace Melnoro.Script.Generated
             										// any cutscene.
             										if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff != null)
             										{
-            											((ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff).Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
+            											sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableOff.Play(point_10f413a7_9687_4064_91f3_23195c39f312_After);
             											// This runs right after the sequence is started, not
             											// when it finishes, so the table stops being a map
             											// while the first cutscene is still playing.
@@ -67,7 +67,7 @@ namespace Melnoro.Script.Generated
             											// at once.
             											if ((object)sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
             											{
-            												((ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(point_4bd1db93_d05c_4692_9643_8f0266952608_After);
+            												sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(point_4bd1db93_d05c_4692_9643_8f0266952608_After);
             											}
             											else
             											{
@@ -91,7 +91,7 @@ namespace Melnoro.Script.Generated
             											localVar_TableIsMap = false; self.point_98cd87ae_4a64_4a44_b6c8_7547b0125b7f_In(sender, null);
             											if ((object)sceneVar_LakeHouse_Basement_SolvedMap_Disable != null)
             											{
-            												((ISequence)sceneVar_LakeHouse_Basement_SolvedMap_Disable).Play(point_4bd1db93_d05c_4692_9643_8f0266952608_After);
+            												sceneVar_LakeHouse_Basement_SolvedMap_Disable.Play(point_4bd1db93_d05c_4692_9643_8f0266952608_After);
             											}
             											else
             											{
@@ -106,23 +106,23 @@ namespace Melnoro.Script.Generated
             											// on whether that cutscene exists.
             											if ((object)sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null)
             											{
-            												((ISequence)sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(point_e59863a9_c752_4556_98a6_87653e5c29db_After);
+            												sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play(point_e59863a9_c752_4556_98a6_87653e5c29db_After);
             											}
             											else
             											{
             												Debug.Log("Play Sequence: null sequence");
             												if ((object)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null)
             												{
-            													((ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After);
+            													sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play(point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After);
             													// Hint pages are played with no callback and do not
             													// hold up the chain. Page 06 is added even if
             													// removing page 05 cannot run.
             													if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
             													{
-            														((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+            														sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
             														if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
             														{
-            															((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+            															sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
             														}
             														else
             														{
@@ -134,7 +134,7 @@ namespace Melnoro.Script.Generated
             														Debug.Log("Play Sequence: null sequence");
             														if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
             														{
-            															((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+            															sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
             														}
             														else
             														{
@@ -147,10 +147,10 @@ namespace Melnoro.Script.Generated
             													Debug.Log("Play Sequence: null sequence");
             													if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
             													{
-            														((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+            														sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
             														if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
             														{
-            															((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+            															sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
             														}
             														else
             														{
@@ -162,7 +162,7 @@ namespace Melnoro.Script.Generated
             														Debug.Log("Play Sequence: null sequence");
             														if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
             														{
-            															((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+            															sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
             														}
             														else
             														{
@@ -208,20 +208,20 @@ namespace Melnoro.Script.Generated
             var self = this;
             if ((object)sceneVar_LakeHouse_Basement_Teleport_QuadCogs != null)
             {
-            	((ISequence)sceneVar_LakeHouse_Basement_Teleport_QuadCogs).Play(point_e59863a9_c752_4556_98a6_87653e5c29db_After);
+            	sceneVar_LakeHouse_Basement_Teleport_QuadCogs.Play(point_e59863a9_c752_4556_98a6_87653e5c29db_After);
             }
             else
             {
             	Debug.Log("Play Sequence: null sequence");
             	if ((object)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null)
             	{
-            		((ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After);
+            		sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play(point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After);
             		if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
             		{
-            			((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+            			sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
             			if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
             			{
-            				((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+            				sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
             			}
             			else
             			{
@@ -233,7 +233,7 @@ namespace Melnoro.Script.Generated
             			Debug.Log("Play Sequence: null sequence");
             			if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
             			{
-            				((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+            				sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
             			}
             			else
             			{
@@ -246,10 +246,10 @@ namespace Melnoro.Script.Generated
             		Debug.Log("Play Sequence: null sequence");
             		if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
             		{
-            			((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+            			sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
             			if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
             			{
-            				((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+            				sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
             			}
             			else
             			{
@@ -261,7 +261,7 @@ namespace Melnoro.Script.Generated
             			Debug.Log("Play Sequence: null sequence");
             			if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
             			{
-            				((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+            				sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
             			}
             			else
             			{
@@ -284,13 +284,13 @@ namespace Melnoro.Script.Generated
             var self = this;
             if ((object)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved != null)
             {
-            	((ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved).Play(point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After);
+            	sceneVar_LakeHouse_Basement_TalkEricaCordelia_TableButtons_PuzzleSolved.Play(point_ed06dbdb_8a81_453c_89df_910ba4f2ab58_After);
             	if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
             	{
-            		((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+            		sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
             		if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
             		{
-            			((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+            			sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
             		}
             		else
             		{
@@ -302,7 +302,7 @@ namespace Melnoro.Script.Generated
             		Debug.Log("Play Sequence: null sequence");
             		if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
             		{
-            			((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+            			sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
             		}
             		else
             		{
@@ -315,10 +315,10 @@ namespace Melnoro.Script.Generated
             	Debug.Log("Play Sequence: null sequence");
             	if ((object)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap != null)
             	{
-            		((ISequence)sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap).Play(null);
+            		sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_05_SolveMap.Play(null);
             		if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
             		{
-            			((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+            			sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
             		}
             		else
             		{
@@ -330,7 +330,7 @@ namespace Melnoro.Script.Generated
             		Debug.Log("Play Sequence: null sequence");
             		if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null)
             		{
-            			((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants).Play(null);
+            			sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
             		}
             		else
             		{
@@ -408,7 +408,7 @@ namespace Melnoro.Script.Generated
             {
             	if ((object)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_04_CogOnMap != null)
             	{
-            		((ISequence)sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_04_CogOnMap).Play(null);
+            		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_04_CogOnMap.Play(null);
             	}
             	else
             	{
@@ -455,7 +455,7 @@ namespace Melnoro.Script.Generated
             var self = this;
             if ((object)sceneVar_LakeHouse_Basement_EricaCordelia_WalktoTable != null)
             {
-            	((ISequence)sceneVar_LakeHouse_Basement_EricaCordelia_WalktoTable).Play(point_77b04060_e09a_4eab_916d_7aa3459aee07_After);
+            	sceneVar_LakeHouse_Basement_EricaCordelia_WalktoTable.Play(point_77b04060_e09a_4eab_916d_7aa3459aee07_After);
             }
             else
             {
@@ -466,7 +466,7 @@ namespace Melnoro.Script.Generated
             	{
             		if ((object)sceneVar_LakeHouse_Basement_CameraSwitch_WheelTable != null)
             		{
-            			((ISequence)sceneVar_LakeHouse_Basement_CameraSwitch_WheelTable).Play(point_0da13a04_2d21_4f52_8d78_0727e556025a_After);
+            			sceneVar_LakeHouse_Basement_CameraSwitch_WheelTable.Play(point_0da13a04_2d21_4f52_8d78_0727e556025a_After);
             		}
             		else
             		{
@@ -478,14 +478,14 @@ namespace Melnoro.Script.Generated
             			{
             				if ((object)sceneVar_LakeHouse_Basement_HideCordyPostcogInt != null)
             				{
-            					((ISequence)sceneVar_LakeHouse_Basement_HideCordyPostcogInt).Play(point_ba038e9d_233e_411b_b905_12ddd6a526db_After);
+            					sceneVar_LakeHouse_Basement_HideCordyPostcogInt.Play(point_ba038e9d_233e_411b_b905_12ddd6a526db_After);
             				}
             				else
             				{
             					Debug.Log("Play Sequence: null sequence");
             					if ((object)sceneVar_LakeHouse_Basement_ShowCordyProjectionInt != null)
             					{
-            						((ISequence)sceneVar_LakeHouse_Basement_ShowCordyProjectionInt).Play(null);
+            						sceneVar_LakeHouse_Basement_ShowCordyProjectionInt.Play(null);
             					}
             					else
             					{
@@ -497,14 +497,14 @@ namespace Melnoro.Script.Generated
             			{
             				if ((object)sceneVar_LakeHouse_Basement_HideCordyProjectionInt != null)
             				{
-            					((ISequence)sceneVar_LakeHouse_Basement_HideCordyProjectionInt).Play(point_5dcac21e_c6dc_4655_a610_0cb41a6a4dad_After);
+            					sceneVar_LakeHouse_Basement_HideCordyProjectionInt.Play(point_5dcac21e_c6dc_4655_a610_0cb41a6a4dad_After);
             				}
             				else
             				{
             					Debug.Log("Play Sequence: null sequence");
             					if ((object)sceneVar_LakeHouse_Basement_ShowCordyPostcogInt != null)
             					{
-            						((ISequence)sceneVar_LakeHouse_Basement_ShowCordyPostcogInt).Play(null);
+            						sceneVar_LakeHouse_Basement_ShowCordyPostcogInt.Play(null);
             					}
             					else
             					{
@@ -526,7 +526,7 @@ namespace Melnoro.Script.Generated
             		{
             			if ((object)sceneVar_LakeHouse_Basement_TalkEricaCordelia_Table_Zoom_FirstTime != null)
             			{
-            				((ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_Table_Zoom_FirstTime).Play(point_6f3ce493_1c60_418f_af23_e6749a923193_After);
+            				sceneVar_LakeHouse_Basement_TalkEricaCordelia_Table_Zoom_FirstTime.Play(point_6f3ce493_1c60_418f_af23_e6749a923193_After);
             				// These two steps run right after the talk starts and do not wait for
             				// it to finish. When the talk exists, the road map is not shown here;
             				// the rest is left to the talk's completion callback.
@@ -540,14 +540,14 @@ namespace Melnoro.Script.Generated
             				self.point_12da24c3_8a74_4e2d_a340_489e1d15fa72_In(sender, null);
             				if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableRoadMapOn != null)
             				{
-            					((ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableRoadMapOn).Play(point_12772956_e40c_43ac_8c08_a6bf83eba788_After);
+            					sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableRoadMapOn.Play(point_12772956_e40c_43ac_8c08_a6bf83eba788_After);
             				}
             				else
             				{
             					Debug.Log("Play Sequence: null sequence");
             					if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink != null)
             					{
-            						((ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink).Play(point_ad1e59b4_9f1f_4d03_80ce_0f7af31c17ab_After);
+            						sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink.Play(point_ad1e59b4_9f1f_4d03_80ce_0f7af31c17ab_After);
             					}
             					else
             					{
@@ -578,7 +578,7 @@ namespace Melnoro.Script.Generated
             {
             	if ((object)sceneVar_LakeHouse_Basement_CameraSwitch_WheelTable != null)
             	{
-            		((ISequence)sceneVar_LakeHouse_Basement_CameraSwitch_WheelTable).Play(point_0da13a04_2d21_4f52_8d78_0727e556025a_After);
+            		sceneVar_LakeHouse_Basement_CameraSwitch_WheelTable.Play(point_0da13a04_2d21_4f52_8d78_0727e556025a_After);
             	}
             	else
             	{
@@ -588,14 +588,14 @@ namespace Melnoro.Script.Generated
             		{
             			if ((object)sceneVar_LakeHouse_Basement_HideCordyPostcogInt != null)
             			{
-            				((ISequence)sceneVar_LakeHouse_Basement_HideCordyPostcogInt).Play(point_ba038e9d_233e_411b_b905_12ddd6a526db_After);
+            				sceneVar_LakeHouse_Basement_HideCordyPostcogInt.Play(point_ba038e9d_233e_411b_b905_12ddd6a526db_After);
             			}
             			else
             			{
             				Debug.Log("Play Sequence: null sequence");
             				if ((object)sceneVar_LakeHouse_Basement_ShowCordyProjectionInt != null)
             				{
-            					((ISequence)sceneVar_LakeHouse_Basement_ShowCordyProjectionInt).Play(null);
+            					sceneVar_LakeHouse_Basement_ShowCordyProjectionInt.Play(null);
             				}
             				else
             				{
@@ -607,14 +607,14 @@ namespace Melnoro.Script.Generated
             		{
             			if ((object)sceneVar_LakeHouse_Basement_HideCordyProjectionInt != null)
             			{
-            				((ISequence)sceneVar_LakeHouse_Basement_HideCordyProjectionInt).Play(point_5dcac21e_c6dc_4655_a610_0cb41a6a4dad_After);
+            				sceneVar_LakeHouse_Basement_HideCordyProjectionInt.Play(point_5dcac21e_c6dc_4655_a610_0cb41a6a4dad_After);
             			}
             			else
             			{
             				Debug.Log("Play Sequence: null sequence");
             				if ((object)sceneVar_LakeHouse_Basement_ShowCordyPostcogInt != null)
             				{
-            					((ISequence)sceneVar_LakeHouse_Basement_ShowCordyPostcogInt).Play(null);
+            					sceneVar_LakeHouse_Basement_ShowCordyPostcogInt.Play(null);
             				}
             				else
             				{
@@ -634,7 +634,7 @@ namespace Melnoro.Script.Generated
             	{
             		if ((object)sceneVar_LakeHouse_Basement_TalkEricaCordelia_Table_Zoom_FirstTime != null)
             		{
-            			((ISequence)sceneVar_LakeHouse_Basement_TalkEricaCordelia_Table_Zoom_FirstTime).Play(point_6f3ce493_1c60_418f_af23_e6749a923193_After);
+            			sceneVar_LakeHouse_Basement_TalkEricaCordelia_Table_Zoom_FirstTime.Play(point_6f3ce493_1c60_418f_af23_e6749a923193_After);
             			self.point_5166affd_e5bc_4fb2_aa4c_65e2f99816e4_In(sender, null);
             			self.point_12da24c3_8a74_4e2d_a340_489e1d15fa72_In(sender, null);
             		}
@@ -645,14 +645,14 @@ namespace Melnoro.Script.Generated
             			self.point_12da24c3_8a74_4e2d_a340_489e1d15fa72_In(sender, null);
             			if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableRoadMapOn != null)
             			{
-            				((ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableRoadMapOn).Play(point_12772956_e40c_43ac_8c08_a6bf83eba788_After);
+            				sceneVar_LakeHouse_Basement_WheelTableTop_ShowTableRoadMapOn.Play(point_12772956_e40c_43ac_8c08_a6bf83eba788_After);
             			}
             			else
             			{
             				Debug.Log("Play Sequence: null sequence");
             				if ((object)sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink != null)
             				{
-            					((ISequence)sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink).Play(point_ad1e59b4_9f1f_4d03_80ce_0f7af31c17ab_After);
+            					sceneVar_LakeHouse_Basement_WheelTableTop_ShowRoadPathPink.Play(point_ad1e59b4_9f1f_4d03_80ce_0f7af31c17ab_After);
             				}
             				else
             				{
@@ -679,14 +679,14 @@ namespace Melnoro.Script.Generated
             {
             	if ((object)sceneVar_LakeHouse_Basement_HideCordyPostcogInt != null)
             	{
-            		((ISequence)sceneVar_LakeHouse_Basement_HideCordyPostcogInt).Play(point_ba038e9d_233e_411b_b905_12ddd6a526db_After);
+            		sceneVar_LakeHouse_Basement_HideCordyPostcogInt.Play(point_ba038e9d_233e_411b_b905_12ddd6a526db_After);
             	}
             	else
             	{
             		Debug.Log("Play Sequence: null sequence");
             		if ((object)sceneVar_LakeHouse_Basement_ShowCordyProjectionInt != null)
             		{
-            			((ISequence)sceneVar_LakeHouse_Basement_ShowCordyProjectionInt).Play(null);
+            			sceneVar_LakeHouse_Basement_ShowCordyProjectionInt.Play(null);
             		}
             		else
             		{
@@ -698,14 +698,14 @@ namespace Melnoro.Script.Generated
             {
             	if ((object)sceneVar_LakeHouse_Basement_HideCordyProjectionInt != null)
             	{
-            		((ISequence)sceneVar_LakeHouse_Basement_HideCordyProjectionInt).Play(point_5dcac21e_c6dc_4655_a610_0cb41a6a4dad_After);
+            		sceneVar_LakeHouse_Basement_HideCordyProjectionInt.Play(point_5dcac21e_c6dc_4655_a610_0cb41a6a4dad_After);
             	}
             	else
             	{
             		Debug.Log("Play Sequence: null sequence");
             		if ((object)sceneVar_LakeHouse_Basement_ShowCordyPostcogInt != null)
             		{
-            			((ISequence)sceneVar_LakeHouse_Basement_ShowCordyPostcogInt).Play(null);
+            			sceneVar_LakeHouse_Basement_ShowCordyPostcogInt.Play(null);
             		}
             		else
             		{
@@ -722,7 +722,7 @@ namespace Melnoro.Script.Generated
         {
             if ((object)sceneVar_LakeHouse_Basement_ShowCordyProjectionInt != null)
             {
-            	((ISequence)sceneVar_LakeHouse_Basement_ShowCordyProjectionInt).Play(null);
+            	sceneVar_LakeHouse_Basement_ShowCordyProjectionInt.Play(null);
             }
             else
             {
@@ -737,7 +737,7 @@ namespace Melnoro.Script.Generated
         {
             if ((object)sceneVar_LakeHouse_Basement_ShowCordyPostcogInt != null)
             {
-            	((ISequence)sceneVar_LakeHouse_Basement_ShowCordyPostcogInt).Play(null);
+            	sceneVar_LakeHouse_Basement_ShowCordyPostcogInt.Play(null);
             }
             else
             {
@@ -757,7 +757,7 @@ namespace Melnoro.Script.Generated
             {
             	if ((object)sceneVar_LakeHouse_Basement_TalkErica_Table_Zoom_OtherTimes != null)
             	{
-            		((ISequence)sceneVar_LakeHouse_Basement_TalkErica_Table_Zoom_OtherTimes).Play(null);
+            		sceneVar_LakeHouse_Basement_TalkErica_Table_Zoom_OtherTimes.Play(null);
             	}
             	else
             	{
@@ -770,7 +770,7 @@ namespace Melnoro.Script.Generated
             {
             	if ((object)sceneVar_LakeHouse_Basement_Camera_TableZoom != null)
             	{
-            		((ISequence)sceneVar_LakeHouse_Basement_Camera_TableZoom).Play(null);
+            		sceneVar_LakeHouse_Basement_Camera_TableZoom.Play(null);
             	}
             	else
             	{
