@@ -40,8 +40,8 @@ namespace Melnoro.Script.Generated
 						if((object)sceneVar_McAdams_Car_TalkEricaMcAdams_WindowOpen_UseItem_Caltrop_RadioOff_PartTwo != null) 
 					{ sceneVar_McAdams_Car_TalkEricaMcAdams_WindowOpen_UseItem_Caltrop_RadioOff_PartTwo.Play(point_16745a51_7e35_409b_b824_b60a3009cff9_After); 
 						// play line
-				if((object)sceneVar_HintBook_ExtraSequence1 != null) 
-					{ sceneVar_HintBook_ExtraSequence1.Play(); }
+				if((object)sceneVar_HintBook_AddPage_Hint_McAdams_Car_03_NeedRadio != null) 
+					{ sceneVar_HintBook_AddPage_Hint_McAdams_Car_03_NeedRadio.Play(); }
 						else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 						// play line child 0
 
@@ -49,8 +49,8 @@ namespace Melnoro.Script.Generated
 				else
 					{ UnityEngine.Debug.Log("Play Sequence: null sequence"); 
 						// play line
-				if((object)sceneVar_HintBook_ExtraSequence1 != null) 
-					{ sceneVar_HintBook_ExtraSequence1.Play(); }
+				if((object)sceneVar_HintBook_AddPage_Hint_McAdams_Car_03_NeedRadio != null) 
+					{ sceneVar_HintBook_AddPage_Hint_McAdams_Car_03_NeedRadio.Play(); }
 						else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 						// play line child 0
 
@@ -66,8 +66,8 @@ namespace Melnoro.Script.Generated
 			// condition
 			if(flow_4eaccd6a_9496_4bc1_99f8_45a1ccf7394b_.Otherwise)
 			{
-				if((object)sceneVar_McAdams_Car_RadioSequence != null) 
-					{ sceneVar_McAdams_Car_RadioSequence.Play(); 
+				if((object)sceneVar_McAdams_Car_TalkEricaMcAdams_WindowOpen_UseItem_Caltrop_RadioOff_PartTwo != null) 
+					{ sceneVar_McAdams_Car_TalkEricaMcAdams_WindowOpen_UseItem_Caltrop_RadioOff_PartTwo.Play(); 
 						// play line
 				if((object)sceneVar_HintBook_AddPage_Hint_McAdams_Car_03_NeedRadio != null) 
 					{ sceneVar_HintBook_AddPage_Hint_McAdams_Car_03_NeedRadio.Play(); }
@@ -98,8 +98,8 @@ namespace Melnoro.Script.Generated
 			if((object)sceneVar_McAdams_Car_TalkEricaMcAdams_WindowOpen_UseItem_Caltrop_RadioOff_PartTwo != null) 
 			{ sceneVar_McAdams_Car_TalkEricaMcAdams_WindowOpen_UseItem_Caltrop_RadioOff_PartTwo.Play(point_16745a51_7e35_409b_b824_b60a3009cff9_After); 
 				// play line
-				if((object)sceneVar_HintBook_ExtraSequence1 != null) 
-			{ sceneVar_HintBook_ExtraSequence1.Play(); }
+				if((object)sceneVar_HintBook_AddPage_Hint_McAdams_Car_03_NeedRadio != null) 
+			{ sceneVar_HintBook_AddPage_Hint_McAdams_Car_03_NeedRadio.Play(); }
 				else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 				// play line child 0
 
@@ -107,8 +107,8 @@ namespace Melnoro.Script.Generated
 			else
 			{ UnityEngine.Debug.Log("Play Sequence: null sequence"); 
 				// play line
-				if((object)sceneVar_HintBook_ExtraSequence1 != null) 
-			{ sceneVar_HintBook_ExtraSequence1.Play(); }
+				if((object)sceneVar_HintBook_AddPage_Hint_McAdams_Car_03_NeedRadio != null) 
+			{ sceneVar_HintBook_AddPage_Hint_McAdams_Car_03_NeedRadio.Play(); }
 				else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 				// play line child 0
 
@@ -153,8 +153,8 @@ namespace Melnoro.Script.Generated
 				if((object)sceneVar_McAdams_Car_TalkErica_McAdamsGetsOut != null) 
 					{ sceneVar_McAdams_Car_TalkErica_McAdamsGetsOut.Play(point_a89d8700_4f70_4625_94f9_50b013a5d3fb_After); 
 						// play line
-				if((object)sceneVar_HintBook_ExtraSequence2 != null) 
-					{ sceneVar_HintBook_ExtraSequence2.Play(); }
+				if((object)sceneVar_HintBook_RemovePage_Hint_McAdams_Car_05_CaltropUsed != null) 
+					{ sceneVar_HintBook_RemovePage_Hint_McAdams_Car_05_CaltropUsed.Play(); }
 						else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 						// play line child 0
 
@@ -162,8 +162,8 @@ namespace Melnoro.Script.Generated
 				else
 					{ UnityEngine.Debug.Log("Play Sequence: null sequence"); 
 						// play line
-				if((object)sceneVar_HintBook_ExtraSequence2 != null) 
-					{ sceneVar_HintBook_ExtraSequence2.Play(); }
+				if((object)sceneVar_HintBook_RemovePage_Hint_McAdams_Car_05_CaltropUsed != null) 
+					{ sceneVar_HintBook_RemovePage_Hint_McAdams_Car_05_CaltropUsed.Play(); }
 						else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 						// play line child 0
 

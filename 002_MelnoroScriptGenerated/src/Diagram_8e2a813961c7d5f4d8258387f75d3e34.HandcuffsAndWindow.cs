@@ -501,7 +501,7 @@ namespace Melnoro.Script.Generated {
 		public void point_3a06f768_bf75_4793_be44_9b7564bed38b_In(
 				[In]object sender,
 				[In]EventArgs args) {
-			flow_3a06f768_bf75_4793_be44_9b7564bed38b_.In(sceneVar_InteractionObject1);
+			flow_3a06f768_bf75_4793_be44_9b7564bed38b_.In(sceneVar_Radio_Interaction);
 		}
 
 		/// <summary>

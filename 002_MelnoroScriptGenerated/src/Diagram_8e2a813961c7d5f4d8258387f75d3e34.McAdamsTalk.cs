@@ -146,7 +146,7 @@ namespace Melnoro.Script.Generated
 		public void point_057cfb85_5454_4eb4_9e2e_1c03d48581d9_In([In] object sender, [In] EventArgs args)
 		{
 
-			flow_057cfb85_5454_4eb4_9e2e_1c03d48581d9_.In(sceneVar_InteractionObject2);
+			flow_057cfb85_5454_4eb4_9e2e_1c03d48581d9_.In(sceneVar_Radio_Interaction);
 			// The main track is started with no callback. Nothing here waits for it, and the flow
 			// node above has already been entered.
 			if (sceneVar_McAdams_Car_PlayMainTrack != null)
@@ -282,7 +282,7 @@ namespace Melnoro.Script.Generated
 		public void point_5c92cbbf_1991_45be_a6a7_a43fd6af993a_In([In] object sender, [In] EventArgs args)
 		{
 
-			flow_5c92cbbf_1991_45be_a6a7_a43fd6af993a_.In(sceneVar_InteractionObject2);
+			flow_5c92cbbf_1991_45be_a6a7_a43fd6af993a_.In(sceneVar_Radio_Interaction);
 		}
 
 		public void point_bfca9f7f_3dc5_4647_ae7b_9976ae5a74b8_In([In] object sender, [In] EventArgs args)

@@ -58,9 +58,6 @@ namespace Melnoro.Script.Generated
 			sceneVar_McAdams_Car_TalkEricaMcAdams_WindowOpen_UseItem_Caltrop_RadioOff_PartOne = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("McAdams_Car_TalkEricaMcAdams_WindowOpen_UseItem_Caltrop_RadioOff_PartOne");
 			sceneVar_McAdams_Car_TalkEricaMcAdams_WindowOpen_UseItem_Caltrop_RadioOff_PartTwo = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("McAdams_Car_TalkEricaMcAdams_WindowOpen_UseItem_Caltrop_RadioOff_PartTwo");
 			localVar_RadioOn = (bool)false;
-			// This looks up the same name as the PartTwo field above, so both fields resolve to
-			// the same sequence.
-			sceneVar_McAdams_Car_RadioSequence = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("McAdams_Car_TalkEricaMcAdams_WindowOpen_UseItem_Caltrop_RadioOff_PartTwo");
 			sceneVar_Radio_Interaction = FindSceneObject("Radio_Interaction");
 			sceneVar_McAdams_Car_TalkErica_Radio_Look = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("McAdams_Car_TalkErica_Radio_Look");
 			sceneVar_McAdams_Car_TalkMcAdams_WindowOpen_UseItem_Caltrop = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("McAdams_Car_TalkMcAdams_WindowOpen_UseItem_Caltrop");
@@ -116,18 +113,9 @@ namespace Melnoro.Script.Generated
 			sceneVar_HintBook_RemovePage_Hint_McAdams_Car_05_CaltropUsed = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_McAdams_Car_05_CaltropUsed");
 			sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams");
 			sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams");
-			// This field and the _1 field below repeat the lookups of the NeedRadio add page and
-			// the CaltropUsed remove page, so each pair names the same sequence.
-			sceneVar_HintBook_ExtraSequence1 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_McAdams_Car_03_NeedRadio");
-			sceneVar_HintBook_ExtraSequence2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_McAdams_Car_05_CaltropUsed");
 			sceneVar_HintBook_AddPage_Hint_McAdams_Car_07_CaltropReady = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Hint_McAdams_Car_07_CaltropReady");
 			sceneVar_HintBook_RemovePage_Hint_McAdams_Car_07_CaltropReady = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Hint_McAdams_Car_07_CaltropReady");
 			sceneVar_CarDoor_Interaction = FindSceneObject("CarDoor_Interaction");
-			// These three fields repeat the Radio_Interaction lookup and hold the same object as
-			// sceneVar_Radio_Interaction. The radio flow points use the _3 copy.
-			sceneVar_InteractionObject1 = FindSceneObject("Radio_Interaction");
-			sceneVar_InteractionObject2 = FindSceneObject("Radio_Interaction");
-			sceneVar_InteractionObject3 = FindSceneObject("Radio_Interaction");
 			sceneVar_McAdams_Car_RollWindowDown = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("McAdams_Car_RollWindowDown");
 			sceneVar_McAdams_Car_PlayMainTrack = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("McAdams_Car_PlayMainTrack");
 			sceneVar_McAdams_Car_McAdams_InHandcuffs = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("McAdams_Car_McAdams_InHandcuffs");
@@ -348,7 +336,7 @@ namespace Melnoro.Script.Generated
 		public void point_5e5336e5_ddb5_40da_8d64_9f68f294ce65_In(object sender, EventArgs args)
 		{
 			Diagram_8e2a813961c7d5f4d8258387f75d3e34 diagram = this;
-			flow_5e5336e5_ddb5_40da_8d64_9f68f294ce65_.In(sceneVar_InteractionObject3);
+			flow_5e5336e5_ddb5_40da_8d64_9f68f294ce65_.In(sceneVar_Radio_Interaction);
 			diagram.point_9bd1197c_c6b1_4f0d_aad1_2b8001b5b854_In(flow_5e5336e5_ddb5_40da_8d64_9f68f294ce65_, null);
 		}
 
@@ -373,9 +361,9 @@ namespace Melnoro.Script.Generated
 		}
 
 		/// <summary>
-		/// The flow is told true before the branch. Both branches then hand Radio_Interaction_3 to
-		/// a flow and continue into the gun hand-off, differing only in which flow node receives
-		/// it, chosen by RadioOn.
+		/// The flow is told true before the branch. Both branches then hand
+		/// sceneVar_Radio_Interaction to a flow and continue into the gun hand-off, differing only
+		/// in which flow node receives it, chosen by RadioOn.
 		/// </summary>
 		public void point_d2a91697_f96e_4c52_a3c4_0349a288efa3_In(object sender, EventArgs args)
 		{
@@ -398,7 +386,7 @@ namespace Melnoro.Script.Generated
 		public void point_9ea63c53_233f_4b0f_ad6c_0a522b05e237_In(object sender, EventArgs args)
 		{
 			Diagram_8e2a813961c7d5f4d8258387f75d3e34 diagram = this;
-			flow_9ea63c53_233f_4b0f_ad6c_0a522b05e237_.In(sceneVar_InteractionObject3);
+			flow_9ea63c53_233f_4b0f_ad6c_0a522b05e237_.In(sceneVar_Radio_Interaction);
 			diagram.point_9bd1197c_c6b1_4f0d_aad1_2b8001b5b854_In(flow_9ea63c53_233f_4b0f_ad6c_0a522b05e237_, null);
 		}
 

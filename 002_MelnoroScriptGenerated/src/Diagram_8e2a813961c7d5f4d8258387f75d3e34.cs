@@ -37,7 +37,6 @@ namespace Melnoro.Script.Generated
 		public Sequence sceneVar_McAdams_Car_TalkEricaMcAdams_WindowOpen_UseItem_Caltrop_RadioOff_PartOne;
 		public Sequence sceneVar_McAdams_Car_TalkEricaMcAdams_WindowOpen_UseItem_Caltrop_RadioOff_PartTwo;
 		public bool localVar_RadioOn;
-		public Sequence sceneVar_McAdams_Car_RadioSequence;
 		public GameObject sceneVar_Radio_Interaction;
 		public Sequence sceneVar_McAdams_Car_TalkErica_Radio_Look;
 		public Sequence sceneVar_McAdams_Car_TalkMcAdams_WindowOpen_UseItem_Caltrop;
@@ -82,9 +81,8 @@ namespace Melnoro.Script.Generated
 		public Sequence sceneVar_McAdams_Car_DestroyRadioInteraction;
 		public Sequence sceneVar_McAdams_Car_SwitchToMainBackseatCam;
 		/// <summary>
-		/// Hint pages come in Add/Remove pairs numbered 01 to 07, and pair 07 sits after the two
-		/// extra sequences. Keep both halves of a pair together, so any page that can be added also
-		/// has a matching removal.
+		/// Hint pages come in Add/Remove pairs numbered 01 to 07. Keep both halves of a pair
+		/// together, so any page that can be added also has a matching removal.
 		/// </summary>
 		public Sequence sceneVar_HintBook_AddPage_Hint_McAdams_Car_01_NeedToEscape;
 		public Sequence sceneVar_HintBook_RemovePage_Hint_McAdams_Car_01_NeedToEscape;
@@ -98,14 +96,9 @@ namespace Melnoro.Script.Generated
 		public Sequence sceneVar_HintBook_RemovePage_Hint_McAdams_Car_05_CaltropUsed;
 		public Sequence sceneVar_HintBook_AddPage_Hint_McAdams_Car_06_TalkToMcAdams;
 		public Sequence sceneVar_HintBook_RemovePage_Hint_McAdams_Car_06_TalkToMcAdams;
-		public Sequence sceneVar_HintBook_ExtraSequence1;
-		public Sequence sceneVar_HintBook_ExtraSequence2;
 		public Sequence sceneVar_HintBook_AddPage_Hint_McAdams_Car_07_CaltropReady;
 		public Sequence sceneVar_HintBook_RemovePage_Hint_McAdams_Car_07_CaltropReady;
 		public GameObject sceneVar_CarDoor_Interaction;
-		public GameObject sceneVar_InteractionObject1;
-		public GameObject sceneVar_InteractionObject2;
-		public GameObject sceneVar_InteractionObject3;
 		public Sequence sceneVar_McAdams_Car_RollWindowDown;
 		public Sequence sceneVar_McAdams_Car_PlayMainTrack;
 		public Sequence sceneVar_McAdams_Car_McAdams_InHandcuffs;
