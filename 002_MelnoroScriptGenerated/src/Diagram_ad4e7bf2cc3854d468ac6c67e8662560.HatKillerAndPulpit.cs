@@ -12,12 +12,12 @@ namespace Melnoro.Script.Generated
         public void point_5b82b0d2_573b_4d00_926b_5403fb539470_After([In] object sender, [In] EventArgs args)
         {
             Diagram_ad4e7bf2cc3854d468ac6c67e8662560 context = this;
-            // The value is read once into t, so only one of the two branches below runs even
-            // though the first one changes the field: 5 or more wraps to 1, anything below 5 goes
-            // up by one, giving 1,2,3,4,5,1.
-            int t = localVar_OSMH_Interior_HatKillerLocation;
+            // The value is read once into hatKillerLocation, so only one of the two branches below
+            // runs even though the first one changes the field: 5 or more wraps to 1, anything
+            // below 5 goes up by one, giving 1,2,3,4,5,1.
+            int hatKillerLocation = localVar_OSMH_Interior_HatKillerLocation;
             // Increment Hat Killer Location
-            if ((t >= 5))
+            if ((hatKillerLocation >= 5))
             {
                 // Any value of 5 or higher, including one set elsewhere beyond the range, restarts
                 // the cycle at spot 1.
@@ -28,7 +28,7 @@ namespace Melnoro.Script.Generated
                 context.point_635efb18_096b_46aa_8b7e_c50dadc76827_Set(sender, null);
             }
             // Increment Hat Killer Location
-            if ((t < 5))
+            if ((hatKillerLocation < 5))
             {
                 // A value of 0 or below also just goes up by one, so it takes several calls to
                 // reach spot 1. For example, 0 becomes 1 and 4 becomes 5.
