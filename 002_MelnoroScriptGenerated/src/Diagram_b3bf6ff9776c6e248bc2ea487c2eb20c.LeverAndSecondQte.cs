@@ -128,9 +128,9 @@ namespace Melnoro.Script.Generated
 			// The position is captured before the decrement, so a move from 2 down to 1 does not
 			// also trigger the can't-move line in the same call. For example, 2 becomes 1 here and
 			// only the move event fires.
-			int __temp1 = localVar_TrapCranePosition;
+			int cranePosition = localVar_TrapCranePosition;
 			// Position 1 is the leftmost stop. Values below 1 do nothing at all.
-			if (__temp1 > 1)
+			if (cranePosition > 1)
 			{
 				if (localVar_AnyPlatformRaised)
 				{
@@ -146,7 +146,7 @@ __local__.point_ee1263ce_d128_49c0_bece_395b1709a493_Set(sender, null);} else { 
 __local__.point_ee1263ce_d128_49c0_bece_395b1709a493_Set(sender, null);}
 				}
 			}
-			if (__temp1 == 1)
+			if (cranePosition == 1)
 			{
 				if (sceneVar_Catacomb_Lair_TalkCordelia_Lever_CantMove != null) {sceneVar_Catacomb_Lair_TalkCordelia_Lever_CantMove.Play(null); } else { Debug.Log("Play Sequence: null sequence");}
 			}

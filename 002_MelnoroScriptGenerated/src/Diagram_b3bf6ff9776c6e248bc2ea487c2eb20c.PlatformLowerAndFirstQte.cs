@@ -17,10 +17,10 @@ namespace Melnoro.Script.Generated {
 			// SUBTRACT InputA resultvar_TrapCranePosition subtract InputB localvar_CurrentPlatformPosition put resultvar_tempInt1
 			flow_3544081f_53cc_4ea6_b5ca_aae1fb313f24_.Subtract(localVar_TrapCranePosition,localVar_CurrentPlatformPosition,ref localVar_tempInt1);
 			// SWITCH localvar_tempInt1
-			int switch_as = ((int)localVar_tempInt1);
-			// The value is read once into switch_as, so the "== 1" and "!= 1" blocks below are
+			int difference = ((int)localVar_tempInt1);
+			// The value is read once into difference, so the "== 1" and "!= 1" blocks below are
 			// mutually exclusive and exactly one of them runs per call.
-			if ((((int)switch_as) == 1))
+			if ((((int)difference) == 1))
 			{
 				// IF localvar_ChainLocked
 				if (localVar_ChainLocked)
@@ -60,7 +60,7 @@ namespace Melnoro.Script.Generated {
 			// END SWITCH
 			// CASE 1
 			// CASE OTHERWISE
-			if ((((int)switch_as) != 1))
+			if ((((int)difference) != 1))
 			{
 				// PLAY sceneVar_Catacomb_Lair_Platform_Lower
 				if((object)sceneVar_Catacomb_Lair_Platform_Lower != null){
@@ -652,11 +652,11 @@ namespace Melnoro.Script.Generated {
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				// SWITCH localvar_TrapCranePosition
-				int switch_as = ((int)localVar_TrapCranePosition);
-				int switch_by = ((int)localVar_CurrentPlatformPosition);
+				int cranePosition = ((int)localVar_TrapCranePosition);
+				int platformPosition = ((int)localVar_CurrentPlatformPosition);
 				// If the crane is past the platform, the Subtract handler at line 15 chooses
 				// between the left-side lowering and the generic lowering.
-				if ((((int)switch_as) > ((int)switch_by)))
+				if ((((int)cranePosition) > ((int)platformPosition)))
 				{
 					// DISPATCH point_3544081f_53cc_4ea6_b5ca_aae1fb313f24_Subtract
 					point_3544081f_53cc_4ea6_b5ca_aae1fb313f24_Subtract(sender, null);
@@ -664,7 +664,7 @@ namespace Melnoro.Script.Generated {
 				// END SWITCH
 				// CASE GREATERTHAN
 				// CASE EQUAL
-				if ((((int)switch_as) == ((int)switch_by)))
+				if ((((int)cranePosition) == ((int)platformPosition)))
 				{
 					// PLAY sceneVar_Catacomb_Lair_Platform_LowerCentered
 					if((object)sceneVar_Catacomb_Lair_Platform_LowerCentered != null){
@@ -688,7 +688,7 @@ namespace Melnoro.Script.Generated {
 					}
 				}
 				// CASE LESSTHAN
-				if ((((int)switch_as) < ((int)switch_by)))
+				if ((((int)cranePosition) < ((int)platformPosition)))
 				{
 					// DISPATCH point_cf755dd1_dc38_4e50_9fa1_7809ec5d173e_Subtract
 					point_cf755dd1_dc38_4e50_9fa1_7809ec5d173e_Subtract(sender, null);

@@ -22,17 +22,17 @@ namespace Melnoro.Script.Generated
             
             // Both positions are copied once at the start. If the Subtract step called below
             // changes either local, that change cannot send control into a second branch here.
-            int _1 = localVar_TrapCranePosition;
-            int _2 = localVar_CurrentPlatformPosition;
+            int cranePosition = localVar_TrapCranePosition;
+            int platformPosition = localVar_CurrentPlatformPosition;
             
             // The three comparisons are mutually exclusive, so exactly one path runs. A crane
             // above the platform and a crane below it each go to their own Subtract point.
-            if (_1 > _2)
+            if (cranePosition > platformPosition)
             {
                 _this.point_3544081f_53cc_4ea6_b5ca_aae1fb313f24_Subtract(sender, null);
             }
             
-            if (_1 == _2)
+            if (cranePosition == platformPosition)
             {
                 // A scene sequence missing from the scene never stalls the script. The sequence's
                 // ended handler would have cleared the raised flag and returned from the
@@ -61,7 +61,7 @@ namespace Melnoro.Script.Generated
                 }
             }
             
-            if (_1 < _2)
+            if (cranePosition < platformPosition)
             {
                 _this.point_cf755dd1_dc38_4e50_9fa1_7809ec5d173e_Subtract(sender, null);
             }
@@ -101,12 +101,12 @@ namespace Melnoro.Script.Generated
             // Subtract receives the platform position first and the crane position second. Its
             // result goes into localVar_tempInt1, which is read straight back on the next line.
             flow_cf755dd1_dc38_4e50_9fa1_7809ec5d173e_.Subtract(localVar_CurrentPlatformPosition,localVar_TrapCranePosition,ref localVar_tempInt1);
-            int _1 = localVar_tempInt1;
+            int difference = localVar_tempInt1;
             
             // This branch is for a result of exactly 1. The shown code does not say what sign or
             // order Subtract uses, so a mirrored offset on the other side takes the plain Lower
             // sequence below.
-            if (_1 == 1)
+            if (difference == 1)
             {
                 // A locked chain keeps the current orientation flags and plays the clamp-engaged
                 // variant. Only the unlocked path changes the character's pose.
@@ -171,7 +171,7 @@ namespace Melnoro.Script.Generated
             
             // Any result other than 1 plays the plain lowering sequence. The two tests are
             // exclusive, so exactly one branch runs.
-            if (_1 != 1)
+            if (difference != 1)
             {
                 if (sceneVar_Catacomb_Lair_Platform_Lower != null)
                 {

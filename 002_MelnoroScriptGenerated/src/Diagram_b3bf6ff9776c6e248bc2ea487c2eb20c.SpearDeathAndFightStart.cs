@@ -312,16 +312,16 @@ namespace Melnoro.Script.Generated
 		else
 		{
 			Debug.Log("Play Sequence: null sequence");
-			var tempVar0 = localVar_TrapCranePosition;
-			var tempVar1 = localVar_CurrentPlatformPosition;
+			var cranePosition = localVar_TrapCranePosition;
+			var platformPosition = localVar_CurrentPlatformPosition;
 			// These are three separate ifs, not an else chain. The positions are copied first, so
 			// exactly one branch fires even if a Subtract path changes the live fields.
-			if ( tempVar0 > tempVar1 )
+			if ( cranePosition > platformPosition )
 			{
 				__this.point_b470006c_7f39_4d2a_bba4_27871c975069_Subtract(sender, null);
 			}
 			
-			if ( tempVar0 == tempVar1 )
+			if ( cranePosition == platformPosition )
 			{
 				if ( sceneVar_Catacomb_Lair_Platform_RaiseCentered != null )
 				{
@@ -339,7 +339,7 @@ namespace Melnoro.Script.Generated
 				
 			}
 			
-			if ( tempVar0 < tempVar1 )
+			if ( cranePosition < platformPosition )
 			{
 				__this.point_6f95a44b_bb0f_4183_9a7f_94e23e2f1812_Subtract(sender, null);
 				
@@ -352,14 +352,14 @@ namespace Melnoro.Script.Generated
 	public void point_5e441e5c_9087_4623_94cf_3b3e84b0683f_After( [In] object sender, [In] EventArgs args )
 	{
 		var __this = this;
-		var tempVar2 = localVar_TrapCranePosition;
-		var tempVar3 = localVar_CurrentPlatformPosition;
-		if ( tempVar2 > tempVar3 )
+		var cranePosition = localVar_TrapCranePosition;
+		var platformPosition = localVar_CurrentPlatformPosition;
+		if ( cranePosition > platformPosition )
 		{
 			__this.point_b470006c_7f39_4d2a_bba4_27871c975069_Subtract(sender, null);
 		}
 		
-		if ( tempVar2 == tempVar3 )
+		if ( cranePosition == platformPosition )
 		{
 			if ( sceneVar_Catacomb_Lair_Platform_RaiseCentered != null )
 			{
@@ -375,7 +375,7 @@ namespace Melnoro.Script.Generated
 			
 		}
 		
-		if ( tempVar2 < tempVar3 )
+		if ( cranePosition < platformPosition )
 		{
 			__this.point_6f95a44b_bb0f_4183_9a7f_94e23e2f1812_Subtract(sender, null);
 			
@@ -397,8 +397,8 @@ namespace Melnoro.Script.Generated
 		// localVar_tempInt1 is written by the flow. Only 1 takes the right-side raise; any other
 		// value, including zero or negative, goes to sceneVar_Catacomb_Lair_Platform_Raise.
 		flow_6f95a44b_bb0f_4183_9a7f_94e23e2f1812_.Subtract(localVar_CurrentPlatformPosition, localVar_TrapCranePosition, ref localVar_tempInt1);
-		var tempVar4 = localVar_tempInt1;
-		if ( tempVar4 == 1 )
+		var difference = localVar_tempInt1;
+		if ( difference == 1 )
 		{
 			localVar_EricaLyingFlat = false;
 			localVar_EricaRightSideways = true;
@@ -426,7 +426,7 @@ namespace Melnoro.Script.Generated
 		
 		// This tests the copied result rather than using else, so the branch taken depends only on
 		// the Subtract output.
-		if ( tempVar4 != 1 )
+		if ( difference != 1 )
 		{
 			if ( sceneVar_Catacomb_Lair_Platform_Raise != null )
 			{
