@@ -54,7 +54,7 @@ namespace Melnoro.Script.Generated
             // The sequence is played without a completion callback, so the flag is set as soon as
             // playback starts, not when it ends.
             if ((sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_Look != null)) {
-                sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_Look.Play(((Melnoro.Sequence.SequenceEnded)(null)));
+                sceneVar_LakeHouse_Basement_TalkErica_SarcophagusHandle_Look.Play(null);
                 localVar_EricaLeverLook = true;
             } else {
                 Debug.Log("Play Sequence: null sequence");

@@ -19,7 +19,7 @@ namespace Melnoro.Script.Generated {
     // A missing sequence is only logged. The location is still recorded and the remaining
     // figurines are still handled, so one unassigned cutscene does not stop the rest.
     if (@this.sceneVar_LakeHouse_Basement_IronMaiden_QuickPlace != null) {
-      @this.sceneVar_LakeHouse_Basement_IronMaiden_QuickPlace.Play(((global::Melnoro.Sequence.SequenceEnded)(null)));
+      @this.sceneVar_LakeHouse_Basement_IronMaiden_QuickPlace.Play(null);
     } else {
       global::UnityEngine.Debug.Log(("Play Sequence: null sequence"));
     }
@@ -32,7 +32,7 @@ namespace Melnoro.Script.Generated {
   if (@this.localVar_Fig2Down) {
     @this._GlobalVariables_.EventArg2 = @this.localVar_BarsAndMoon_Location;
     if (@this.sceneVar_LakeHouse_Basement_BarsAndMoon_QuickPlace != null) {
-      @this.sceneVar_LakeHouse_Basement_BarsAndMoon_QuickPlace.Play(((global::Melnoro.Sequence.SequenceEnded)(null)));
+      @this.sceneVar_LakeHouse_Basement_BarsAndMoon_QuickPlace.Play(null);
     } else {
       global::UnityEngine.Debug.Log(("Play Sequence: null sequence"));
     }
@@ -42,7 +42,7 @@ namespace Melnoro.Script.Generated {
   if (@this.localVar_Fig3Down) {
     @this._GlobalVariables_.EventArg3 = @this.localVar_BloodBuysHimTime_Location;
     if (@this.sceneVar_LakeHouse_Basement_BloodBuysHimTime_QuickPlace != null) {
-      @this.sceneVar_LakeHouse_Basement_BloodBuysHimTime_QuickPlace.Play(((global::Melnoro.Sequence.SequenceEnded)(null)));
+      @this.sceneVar_LakeHouse_Basement_BloodBuysHimTime_QuickPlace.Play(null);
     } else {
       global::UnityEngine.Debug.Log(("Play Sequence: null sequence"));
     }
@@ -52,7 +52,7 @@ namespace Melnoro.Script.Generated {
   if (@this.localVar_Fig4Down) {
     @this._GlobalVariables_.EventArg4 = @this.localVar_CoffinTrap_Location;
     if (@this.sceneVar_LakeHouse_Basement_CoffinTrap_QuickPlace != null) {
-      @this.sceneVar_LakeHouse_Basement_CoffinTrap_QuickPlace.Play(((global::Melnoro.Sequence.SequenceEnded)(null)));
+      @this.sceneVar_LakeHouse_Basement_CoffinTrap_QuickPlace.Play(null);
     } else {
       global::UnityEngine.Debug.Log(("Play Sequence: null sequence"));
     }
@@ -62,7 +62,7 @@ namespace Melnoro.Script.Generated {
   if (@this.localVar_Fig5Down) {
     @this._GlobalVariables_.EventArg5 = @this.localVar_SpikesStripe_Location;
     if (@this.sceneVar_LakeHouse_Basement_SpikesStripe_QuickPlace != null) {
-      @this.sceneVar_LakeHouse_Basement_SpikesStripe_QuickPlace.Play(((global::Melnoro.Sequence.SequenceEnded)(null)));
+      @this.sceneVar_LakeHouse_Basement_SpikesStripe_QuickPlace.Play(null);
     } else {
       global::UnityEngine.Debug.Log(("Play Sequence: null sequence"));
     }
@@ -72,7 +72,7 @@ namespace Melnoro.Script.Generated {
   if (@this.localVar_Fig6Down) {
     @this._GlobalVariables_.EventArg6 = @this.localVar_YouBleedHeBreathes_Location;
     if (@this.sceneVar_LakeHouse_Basement_YouBleedHeBreathes_QuickPlace != null) {
-      @this.sceneVar_LakeHouse_Basement_YouBleedHeBreathes_QuickPlace.Play(((global::Melnoro.Sequence.SequenceEnded)(null)));
+      @this.sceneVar_LakeHouse_Basement_YouBleedHeBreathes_QuickPlace.Play(null);
     } else {
       global::UnityEngine.Debug.Log(("Play Sequence: null sequence"));
     }
@@ -82,7 +82,7 @@ namespace Melnoro.Script.Generated {
   if (@this.localVar_Fig7Down) {
     @this._GlobalVariables_.EventArg7 = @this.localVar_ScottTrap_Location;
     if (@this.sceneVar_LakeHouse_Basement_ScottTrap_QuickPlace != null) {
-      @this.sceneVar_LakeHouse_Basement_ScottTrap_QuickPlace.Play(((global::Melnoro.Sequence.SequenceEnded)(null)));
+      @this.sceneVar_LakeHouse_Basement_ScottTrap_QuickPlace.Play(null);
     } else {
       global::UnityEngine.Debug.Log(("Play Sequence: null sequence"));
     }
@@ -92,7 +92,7 @@ namespace Melnoro.Script.Generated {
   if (@this.localVar_Fig8Down) {
     @this._GlobalVariables_.EventArg8 = @this.localVar_EricaWheelTrap_Location;
     if (@this.sceneVar_LakeHouse_Basement_EricaWheelTrap_QuickPlace != null) {
-      @this.sceneVar_LakeHouse_Basement_EricaWheelTrap_QuickPlace.Play(((global::Melnoro.Sequence.SequenceEnded)(null)));
+      @this.sceneVar_LakeHouse_Basement_EricaWheelTrap_QuickPlace.Play(null);
     } else {
       global::UnityEngine.Debug.Log(("Play Sequence: null sequence"));
     }
@@ -102,7 +102,7 @@ namespace Melnoro.Script.Generated {
   if (@this.localVar_Fig9Down) {
     @this._GlobalVariables_.EventArg9 = @this.localVar_OnlyReedBlood_Location;
     if (@this.sceneVar_LakeHouse_Basement_OnlyReedBlood_QuickPlace != null) {
-      @this.sceneVar_LakeHouse_Basement_OnlyReedBlood_QuickPlace.Play(((global::Melnoro.Sequence.SequenceEnded)(null)));
+      @this.sceneVar_LakeHouse_Basement_OnlyReedBlood_QuickPlace.Play(null);
     } else {
       global::UnityEngine.Debug.Log(("Play Sequence: null sequence"));
     }
@@ -112,7 +112,7 @@ namespace Melnoro.Script.Generated {
   if (@this.localVar_Fig10Down) {
     @this._GlobalVariables_.EventArg10 = @this.localVar_GeorgeSiblingsTrap_Location;
     if (@this.sceneVar_LakeHouse_Basement_GeorgeSiblingsTrap_QuickPlace != null) {
-      @this.sceneVar_LakeHouse_Basement_GeorgeSiblingsTrap_QuickPlace.Play(((global::Melnoro.Sequence.SequenceEnded)(null)));
+      @this.sceneVar_LakeHouse_Basement_GeorgeSiblingsTrap_QuickPlace.Play(null);
     } else {
       global::UnityEngine.Debug.Log(("Play Sequence: null sequence"));
     }
@@ -122,7 +122,7 @@ namespace Melnoro.Script.Generated {
   if (@this.localVar_Fig11Down) {
     @this._GlobalVariables_.EventArg11 = @this.localVar_GlassShardWheelTrap_Location;
     if (@this.sceneVar_LakeHouse_Basement_GlassShardWheelTrap_QuickPlace != null) {
-      @this.sceneVar_LakeHouse_Basement_GlassShardWheelTrap_QuickPlace.Play(((global::Melnoro.Sequence.SequenceEnded)(null)));
+      @this.sceneVar_LakeHouse_Basement_GlassShardWheelTrap_QuickPlace.Play(null);
     } else {
       global::UnityEngine.Debug.Log(("Play Sequence: null sequence"));
     }
@@ -132,7 +132,7 @@ namespace Melnoro.Script.Generated {
   if (@this.localVar_Fig12Down) {
     @this._GlobalVariables_.EventArg12 = @this.localVar_YourBloodWillSaveHim_Location;
     if (@this.sceneVar_LakeHouse_Basement_YourBloodWillSaveHim_QuickPlace != null) {
-      @this.sceneVar_LakeHouse_Basement_YourBloodWillSaveHim_QuickPlace.Play(((global::Melnoro.Sequence.SequenceEnded)(null)));
+      @this.sceneVar_LakeHouse_Basement_YourBloodWillSaveHim_QuickPlace.Play(null);
     } else {
       global::UnityEngine.Debug.Log(("Play Sequence: null sequence"));
     }
@@ -173,7 +173,7 @@ namespace Melnoro.Script.Generated {
         // A missing removal sequence is only logged. The first pass is still used up, so the page
         // removal is not tried again on a later call.
         if (@this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants != null) {
-          @this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(((global::Melnoro.Sequence.SequenceEnded)(null)));
+          @this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_06_UseCogOnQuadrants.Play(null);
         } else {
           global::UnityEngine.Debug.Log(("Play Sequence: null sequence"));
         }

@@ -4,7 +4,6 @@ using Melnoro.LogicManager;
 using Melnoro.Sequence;
 using Melnoro.Script;
 using Melnoro.Gameplay;
-using EventArgsNone = System.EventArgs;
 
 namespace Melnoro.Script.Generated
 {
@@ -29,7 +28,7 @@ namespace Melnoro.Script.Generated
 				// CheckSarcophagusPuzzle is entered before the player check, so it runs for
 				// Cordelia too. Only the position evaluation below is limited to the other
 				// character.
-				__scriptInstance__.point_494222af_69e0_4150_8aaf_621becddf3ad_In (sender, (EventArgsNone) null);
+				__scriptInstance__.point_494222af_69e0_4150_8aaf_621becddf3ad_In (sender, null);
 				// When the player is Cordelia, nothing else happens after the check flow.
 				if (_GlobalVariables_.Global_PlayerIsCordelia) {
 				} else {
@@ -82,11 +81,11 @@ namespace Melnoro.Script.Generated
 														// does not stop the ones after it. The nesting
 														// repeats the same steps for each null combination.
 														if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision!=null) {
-															sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision.Play ((Melnoro.Sequence.SequenceEnded)null);
+															sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision.Play (null);
 															if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus!=null) {
-																sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play ((Melnoro.Sequence.SequenceEnded)null);
+																sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play (null);
 																if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus!=null) {
-																	sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play ((Melnoro.Sequence.SequenceEnded)null);
+																	sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play (null);
 																	// Hint page 08 is added only while the figurine is
 																	// Selected or InInventory. Any other status adds no
 																	// page.
@@ -94,7 +93,7 @@ namespace Melnoro.Script.Generated
 																	case Melnoro.Gameplay.InventoryItemStatus.Selected:
 																	case Melnoro.Gameplay.InventoryItemStatus.InInventory:
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets!=null) {
-																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play ((Melnoro.Sequence.SequenceEnded)null);
+																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play (null);
 																	} else {
 																		UnityEngine.Debug.Log("Play Sequence: null sequence");
 																	}
@@ -106,7 +105,7 @@ namespace Melnoro.Script.Generated
 																	case Melnoro.Gameplay.InventoryItemStatus.Selected:
 																	case Melnoro.Gameplay.InventoryItemStatus.InInventory:
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets!=null) {
-																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play ((Melnoro.Sequence.SequenceEnded)null);
+																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play (null);
 																	} else {
 																		UnityEngine.Debug.Log("Play Sequence: null sequence");
 																	}
@@ -116,12 +115,12 @@ namespace Melnoro.Script.Generated
 															} else {
 																UnityEngine.Debug.Log("Play Sequence: null sequence");
 																if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus!=null) {
-																	sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play ((Melnoro.Sequence.SequenceEnded)null);
+																	sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play (null);
 																	switch (_GlobalVariables_.GeorgeSiblingsTrapFigurine.Status) {
 																	case Melnoro.Gameplay.InventoryItemStatus.Selected:
 																	case Melnoro.Gameplay.InventoryItemStatus.InInventory:
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets!=null) {
-																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play ((Melnoro.Sequence.SequenceEnded)null);
+																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play (null);
 																	} else {
 																		UnityEngine.Debug.Log("Play Sequence: null sequence");
 																	}
@@ -133,7 +132,7 @@ namespace Melnoro.Script.Generated
 																	case Melnoro.Gameplay.InventoryItemStatus.Selected:
 																	case Melnoro.Gameplay.InventoryItemStatus.InInventory:
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets!=null) {
-																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play ((Melnoro.Sequence.SequenceEnded)null);
+																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play (null);
 																	} else {
 																		UnityEngine.Debug.Log("Play Sequence: null sequence");
 																	}
@@ -144,14 +143,14 @@ namespace Melnoro.Script.Generated
 														} else {
 															UnityEngine.Debug.Log("Play Sequence: null sequence");
 															if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus!=null) {
-																sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play ((Melnoro.Sequence.SequenceEnded)null);
+																sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play (null);
 																if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus!=null) {
-																	sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play ((Melnoro.Sequence.SequenceEnded)null);
+																	sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play (null);
 																	switch (_GlobalVariables_.GeorgeSiblingsTrapFigurine.Status) {
 																	case Melnoro.Gameplay.InventoryItemStatus.Selected:
 																	case Melnoro.Gameplay.InventoryItemStatus.InInventory:
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets!=null) {
-																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play ((Melnoro.Sequence.SequenceEnded)null);
+																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play (null);
 																	} else {
 																		UnityEngine.Debug.Log("Play Sequence: null sequence");
 																	}
@@ -163,7 +162,7 @@ namespace Melnoro.Script.Generated
 																	case Melnoro.Gameplay.InventoryItemStatus.Selected:
 																	case Melnoro.Gameplay.InventoryItemStatus.InInventory:
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets!=null) {
-																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play ((Melnoro.Sequence.SequenceEnded)null);
+																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play (null);
 																	} else {
 																		UnityEngine.Debug.Log("Play Sequence: null sequence");
 																	}
@@ -173,12 +172,12 @@ namespace Melnoro.Script.Generated
 															} else {
 																UnityEngine.Debug.Log("Play Sequence: null sequence");
 																if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus!=null) {
-																	sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play ((Melnoro.Sequence.SequenceEnded)null);
+																	sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play (null);
 																	switch (_GlobalVariables_.GeorgeSiblingsTrapFigurine.Status) {
 																	case Melnoro.Gameplay.InventoryItemStatus.Selected:
 																	case Melnoro.Gameplay.InventoryItemStatus.InInventory:
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets!=null) {
-																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play ((Melnoro.Sequence.SequenceEnded)null);
+																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play (null);
 																	} else {
 																		UnityEngine.Debug.Log("Play Sequence: null sequence");
 																	}
@@ -190,7 +189,7 @@ namespace Melnoro.Script.Generated
 																	case Melnoro.Gameplay.InventoryItemStatus.Selected:
 																	case Melnoro.Gameplay.InventoryItemStatus.InInventory:
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets!=null) {
-																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play ((Melnoro.Sequence.SequenceEnded)null);
+																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play (null);
 																	} else {
 																		UnityEngine.Debug.Log("Play Sequence: null sequence");
 																	}
@@ -206,16 +205,16 @@ namespace Melnoro.Script.Generated
 														// and hint-book updates run directly instead.
 														this.localVar_InsetZoomedIn = true;
 														if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision!=null) {
-															sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision.Play ((Melnoro.Sequence.SequenceEnded)null);
+															sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_01_SarcophagusVision.Play (null);
 															if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus!=null) {
-																sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play ((Melnoro.Sequence.SequenceEnded)null);
+																sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play (null);
 																if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus!=null) {
-																	sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play ((Melnoro.Sequence.SequenceEnded)null);
+																	sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play (null);
 																	switch (_GlobalVariables_.GeorgeSiblingsTrapFigurine.Status) {
 																	case Melnoro.Gameplay.InventoryItemStatus.Selected:
 																	case Melnoro.Gameplay.InventoryItemStatus.InInventory:
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets!=null) {
-																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play ((Melnoro.Sequence.SequenceEnded)null);
+																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play (null);
 																	} else {
 																		UnityEngine.Debug.Log("Play Sequence: null sequence");
 																	}
@@ -227,7 +226,7 @@ namespace Melnoro.Script.Generated
 																	case Melnoro.Gameplay.InventoryItemStatus.Selected:
 																	case Melnoro.Gameplay.InventoryItemStatus.InInventory:
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets!=null) {
-																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play ((Melnoro.Sequence.SequenceEnded)null);
+																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play (null);
 																	} else {
 																		UnityEngine.Debug.Log("Play Sequence: null sequence");
 																	}
@@ -237,12 +236,12 @@ namespace Melnoro.Script.Generated
 															} else {
 																UnityEngine.Debug.Log("Play Sequence: null sequence");
 																if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus!=null) {
-																	sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play ((Melnoro.Sequence.SequenceEnded)null);
+																	sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play (null);
 																	switch (_GlobalVariables_.GeorgeSiblingsTrapFigurine.Status) {
 																	case Melnoro.Gameplay.InventoryItemStatus.Selected:
 																	case Melnoro.Gameplay.InventoryItemStatus.InInventory:
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets!=null) {
-																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play ((Melnoro.Sequence.SequenceEnded)null);
+																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play (null);
 																	} else {
 																		UnityEngine.Debug.Log("Play Sequence: null sequence");
 																	}
@@ -254,7 +253,7 @@ namespace Melnoro.Script.Generated
 																	case Melnoro.Gameplay.InventoryItemStatus.Selected:
 																	case Melnoro.Gameplay.InventoryItemStatus.InInventory:
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets!=null) {
-																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play ((Melnoro.Sequence.SequenceEnded)null);
+																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play (null);
 																	} else {
 																		UnityEngine.Debug.Log("Play Sequence: null sequence");
 																	}
@@ -265,14 +264,14 @@ namespace Melnoro.Script.Generated
 														} else {
 															UnityEngine.Debug.Log("Play Sequence: null sequence");
 															if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus!=null) {
-																sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play ((Melnoro.Sequence.SequenceEnded)null);
+																sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_02_OpenSarcophagus.Play (null);
 																if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus!=null) {
-																	sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play ((Melnoro.Sequence.SequenceEnded)null);
+																	sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play (null);
 																	switch (_GlobalVariables_.GeorgeSiblingsTrapFigurine.Status) {
 																	case Melnoro.Gameplay.InventoryItemStatus.Selected:
 																	case Melnoro.Gameplay.InventoryItemStatus.InInventory:
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets!=null) {
-																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play ((Melnoro.Sequence.SequenceEnded)null);
+																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play (null);
 																	} else {
 																		UnityEngine.Debug.Log("Play Sequence: null sequence");
 																	}
@@ -284,7 +283,7 @@ namespace Melnoro.Script.Generated
 																	case Melnoro.Gameplay.InventoryItemStatus.Selected:
 																	case Melnoro.Gameplay.InventoryItemStatus.InInventory:
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets!=null) {
-																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play ((Melnoro.Sequence.SequenceEnded)null);
+																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play (null);
 																	} else {
 																		UnityEngine.Debug.Log("Play Sequence: null sequence");
 																	}
@@ -294,12 +293,12 @@ namespace Melnoro.Script.Generated
 															} else {
 																UnityEngine.Debug.Log("Play Sequence: null sequence");
 																if (sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus!=null) {
-																	sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play ((Melnoro.Sequence.SequenceEnded)null);
+																	sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play (null);
 																	switch (_GlobalVariables_.GeorgeSiblingsTrapFigurine.Status) {
 																	case Melnoro.Gameplay.InventoryItemStatus.Selected:
 																	case Melnoro.Gameplay.InventoryItemStatus.InInventory:
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets!=null) {
-																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play ((Melnoro.Sequence.SequenceEnded)null);
+																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play (null);
 																	} else {
 																		UnityEngine.Debug.Log("Play Sequence: null sequence");
 																	}
@@ -311,7 +310,7 @@ namespace Melnoro.Script.Generated
 																	case Melnoro.Gameplay.InventoryItemStatus.Selected:
 																	case Melnoro.Gameplay.InventoryItemStatus.InInventory:
 																	if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets!=null) {
-																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play ((Melnoro.Sequence.SequenceEnded)null);
+																		sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play (null);
 																	} else {
 																		UnityEngine.Debug.Log("Play Sequence: null sequence");
 																	}
@@ -323,13 +322,13 @@ namespace Melnoro.Script.Generated
 														// Subtract runs only on this path, where the Solved
 														// sequence is null, and only after the hint-book
 														// updates.
-														__scriptInstance__.point_df052a84_891f_47da_9375_41dd11b38e21_Subtract (sender, (EventArgsNone) null);
+														__scriptInstance__.point_df052a84_891f_47da_9375_41dd11b38e21_Subtract (sender, null);
 													}
 												}
 												// This runs only when the ZoomIn sequence is null,
 												// after the LidOpen and Solved fallbacks have been
 												// handled.
-												__scriptInstance__.point_2ca4f80d_393e_490e_af1b_d8a6dc3e9204_In (sender, (EventArgsNone) null);
+												__scriptInstance__.point_2ca4f80d_393e_490e_af1b_d8a6dc3e9204_In (sender, null);
 											}
 										}
 									}
@@ -338,40 +337,40 @@ namespace Melnoro.Script.Generated
 									// Failed attempt. If EricaLeverLook is set, only the Add point
 									// runs. Otherwise the two In points run in this order.
 									if (this.localVar_EricaLeverLook) {
-										__scriptInstance__.point_34d9ed0b_d5f1_4a7f_b30c_17c0eb60d6ed_Add (sender, (EventArgsNone) null);
+										__scriptInstance__.point_34d9ed0b_d5f1_4a7f_b30c_17c0eb60d6ed_Add (sender, null);
 									} else {
-										__scriptInstance__.point_9d0e5ec7_945d_4156_a62b_0aa4a2841316_In (sender, (EventArgsNone) null);
-										__scriptInstance__.point_c1b62198_b782_499d_897c_c29b6fa417f3_In (sender, (EventArgsNone) null);
+										__scriptInstance__.point_9d0e5ec7_945d_4156_a62b_0aa4a2841316_In (sender, null);
+										__scriptInstance__.point_c1b62198_b782_499d_897c_c29b6fa417f3_In (sender, null);
 									}
 									break;
 								}
 								break;
 							default:
 								if (this.localVar_EricaLeverLook) {
-									__scriptInstance__.point_34d9ed0b_d5f1_4a7f_b30c_17c0eb60d6ed_Add (sender, (EventArgsNone) null);
+									__scriptInstance__.point_34d9ed0b_d5f1_4a7f_b30c_17c0eb60d6ed_Add (sender, null);
 								} else {
-									__scriptInstance__.point_9d0e5ec7_945d_4156_a62b_0aa4a2841316_In (sender, (EventArgsNone) null);
-									__scriptInstance__.point_c1b62198_b782_499d_897c_c29b6fa417f3_In (sender, (EventArgsNone) null);
+									__scriptInstance__.point_9d0e5ec7_945d_4156_a62b_0aa4a2841316_In (sender, null);
+									__scriptInstance__.point_c1b62198_b782_499d_897c_c29b6fa417f3_In (sender, null);
 								}
 								break;
 							}
 							break;
 						default:
 							if (this.localVar_EricaLeverLook) {
-								__scriptInstance__.point_34d9ed0b_d5f1_4a7f_b30c_17c0eb60d6ed_Add (sender, (EventArgsNone) null);
+								__scriptInstance__.point_34d9ed0b_d5f1_4a7f_b30c_17c0eb60d6ed_Add (sender, null);
 							} else {
-								__scriptInstance__.point_9d0e5ec7_945d_4156_a62b_0aa4a2841316_In (sender, (EventArgsNone) null);
-								__scriptInstance__.point_c1b62198_b782_499d_897c_c29b6fa417f3_In (sender, (EventArgsNone) null);
+								__scriptInstance__.point_9d0e5ec7_945d_4156_a62b_0aa4a2841316_In (sender, null);
+								__scriptInstance__.point_c1b62198_b782_499d_897c_c29b6fa417f3_In (sender, null);
 							}
 							break;
 						}
 						break;
 					default:
 						if (this.localVar_EricaLeverLook) {
-							__scriptInstance__.point_34d9ed0b_d5f1_4a7f_b30c_17c0eb60d6ed_Add (sender, (EventArgsNone) null);
+							__scriptInstance__.point_34d9ed0b_d5f1_4a7f_b30c_17c0eb60d6ed_Add (sender, null);
 						} else {
-							__scriptInstance__.point_9d0e5ec7_945d_4156_a62b_0aa4a2841316_In (sender, (EventArgsNone) null);
-							__scriptInstance__.point_c1b62198_b782_499d_897c_c29b6fa417f3_In (sender, (EventArgsNone) null);
+							__scriptInstance__.point_9d0e5ec7_945d_4156_a62b_0aa4a2841316_In (sender, null);
+							__scriptInstance__.point_c1b62198_b782_499d_897c_c29b6fa417f3_In (sender, null);
 						}
 						break;
 					}
@@ -392,13 +391,13 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_f73f388a_72c5_4345_a8cc_4ba9b036c5b8_In ([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 		{
-			switch ((bool)this.localVar_Fig8Down ? 1 : 0) {
+			switch (this.localVar_Fig8Down ? 1 : 0) {
 			case 1:
 			// EventArg8 is assigned before Play, so the location is already in place when the
 			// quick-place sequence starts.
 			_GlobalVariables_.EventArg8 = localVar_EricaWheelTrap_Location;
 			if (sceneVar_LakeHouse_Basement_EricaWheelTrap_QuickPlace!=null) {
-				sceneVar_LakeHouse_Basement_EricaWheelTrap_QuickPlace.Play ((Melnoro.Sequence.SequenceEnded)null);
+				sceneVar_LakeHouse_Basement_EricaWheelTrap_QuickPlace.Play (null);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -408,7 +407,7 @@ namespace Melnoro.Script.Generated
 		public void point_a4c49c75_ddeb_44c7_ba42_82178058940a_In ([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 		{
 			if (sceneVar_LakeHouse_Basement_TalkCordelia_Erica_Look!=null) {
-				sceneVar_LakeHouse_Basement_TalkCordelia_Erica_Look.Play ((Melnoro.Sequence.SequenceEnded)null);
+				sceneVar_LakeHouse_Basement_TalkCordelia_Erica_Look.Play (null);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -433,7 +432,7 @@ namespace Melnoro.Script.Generated
 		public void point_5106645e_bf7f_4fb8_b831_c449a2e25820_In ([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 		{
 			if (sceneVar_LakeHouse_Basement_RandomFigurineAudio1!=null) {
-				sceneVar_LakeHouse_Basement_RandomFigurineAudio1.Play ((Melnoro.Sequence.SequenceEnded)null);
+				sceneVar_LakeHouse_Basement_RandomFigurineAudio1.Play (null);
 				{
 				// The return comes right after Play, without waiting for the audio to end, because
 				// the callback is null.
@@ -462,11 +461,11 @@ namespace Melnoro.Script.Generated
 		/// </summary>
 		public void point_eb1dd4d9_88be_40a1_a40b_60b54578873c_In ([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 		{
-			switch ((bool)this.localVar_Fig9Down ? 1 : 0) {
+			switch (this.localVar_Fig9Down ? 1 : 0) {
 			case 1:
 			_GlobalVariables_.EventArg9 = localVar_OnlyReedBlood_Location;
 			if (sceneVar_LakeHouse_Basement_OnlyReedBlood_QuickPlace!=null) {
-				sceneVar_LakeHouse_Basement_OnlyReedBlood_QuickPlace.Play ((Melnoro.Sequence.SequenceEnded)null);
+				sceneVar_LakeHouse_Basement_OnlyReedBlood_QuickPlace.Play (null);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -478,7 +477,7 @@ namespace Melnoro.Script.Generated
 			Diagram_ae1891e6a05ebba469ea35f9edf0a9e5 __scriptInstance__ = this;
 			// Only Erica gets the look reaction. For any other player this does nothing.
 			if (_GlobalVariables_.Global_PlayerIsErica) {
-				__scriptInstance__.point_fec133de_3849_4cea_be66_3b5ec1d5570f_In (sender, (EventArgsNone) null);
+				__scriptInstance__.point_fec133de_3849_4cea_be66_3b5ec1d5570f_In (sender, null);
 			} else {
 			}
 		}
@@ -490,8 +489,8 @@ namespace Melnoro.Script.Generated
 			flow_fec133de_3849_4cea_be66_3b5ec1d5570f_.In (
 			true
 			);
-			__scriptInstance__.point_2eedece0_98fc_477b_afdc_1c826fc74f1a_In (flow_fec133de_3849_4cea_be66_3b5ec1d5570f_, (EventArgsNone) null);
-			__scriptInstance__.point_b3d0ecf4_16e4_4d74_bc9a_9e2b4e5a6b13_In (flow_fec133de_3849_4cea_be66_3b5ec1d5570f_, (EventArgsNone) null);
+			__scriptInstance__.point_2eedece0_98fc_477b_afdc_1c826fc74f1a_In (flow_fec133de_3849_4cea_be66_3b5ec1d5570f_, null);
+			__scriptInstance__.point_b3d0ecf4_16e4_4d74_bc9a_9e2b4e5a6b13_In (flow_fec133de_3849_4cea_be66_3b5ec1d5570f_, null);
 		}
 		/// <summary>
 		/// Marks the iron maiden figurine as the correct placement and starts the figurine flow.
@@ -511,8 +510,8 @@ namespace Melnoro.Script.Generated
 			this.localVar_Square = false;
 			this.localVar_L = false;
 			// The Figurines flow is entered before point_12c6df42 runs.
-			this.point_d93c92de_5c02_454a_b77c_8e1b48ee0a39_In (sender, (EventArgsNone) null);
-			__scriptInstance__.point_12c6df42_4748_47e1_9926_548e1925c9f9_In (sender, (EventArgsNone) null);
+			this.point_d93c92de_5c02_454a_b77c_8e1b48ee0a39_In (sender, null);
+			__scriptInstance__.point_12c6df42_4748_47e1_9926_548e1925c9f9_In (sender, null);
 			}
 		}
 		public void point_d93c92de_5c02_454a_b77c_8e1b48ee0a39_In ([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)

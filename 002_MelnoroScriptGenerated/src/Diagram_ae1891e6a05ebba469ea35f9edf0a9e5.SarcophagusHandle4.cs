@@ -55,7 +55,7 @@ namespace Melnoro.Script.Generated {
 									if (tempBool122) {
 										global::Sequence tempSeq18 = this.sceneVar_General_ReturnToMainCamera;
 										global::Melnoro.Sequence.ISequence tempSeqRef17 = tempSeq18;
-										Melnoro.Sequence.SequenceEnded tempDel17 = (Melnoro.Sequence.SequenceEnded) point_1390065a_089e_40f5_8d65_e141cefa7478_After;
+										Melnoro.Sequence.SequenceEnded tempDel17 = point_1390065a_089e_40f5_8d65_e141cefa7478_After;
 										// Play receives a completion delegate, so whatever follows
 										// this sequence happens when it ends, not inside this
 										// method.
@@ -68,7 +68,7 @@ namespace Melnoro.Script.Generated {
 										if (tempBool123) {
 											global::Sequence tempSeq20 = this.sceneVar_LakeHouse_Basement_EricaWalkSarcophagus_PuzzleSolved;
 											global::Melnoro.Sequence.ISequence tempSeqRef18 = tempSeq20;
-											Melnoro.Sequence.SequenceEnded tempDel18 = (Melnoro.Sequence.SequenceEnded) point_1f391c26_9dd4_4d98_9711_fea5ebd67742_After;
+											Melnoro.Sequence.SequenceEnded tempDel18 = point_1f391c26_9dd4_4d98_9711_fea5ebd67742_After;
 											tempSeqRef18.Play(tempDel18);
 										}
 										else {
@@ -78,7 +78,7 @@ namespace Melnoro.Script.Generated {
 											if (tempBool124) {
 												global::Sequence tempSeq22 = this.sceneVar_LakeHouse_Basement_SarcophagusInset_ZoomIn;
 												global::Melnoro.Sequence.ISequence tempSeqRef19 = tempSeq22;
-												Melnoro.Sequence.SequenceEnded tempDel19 = (Melnoro.Sequence.SequenceEnded) point_dba5abea_4291_4551_827f_1391e38c2c79_After;
+												Melnoro.Sequence.SequenceEnded tempDel19 = point_dba5abea_4291_4551_827f_1391e38c2c79_After;
 												tempSeqRef19.Play(tempDel19);
 											}
 											else {
@@ -88,7 +88,7 @@ namespace Melnoro.Script.Generated {
 												if (tempBool125) {
 													global::Sequence tempSeq24 = this.sceneVar_LakeHouse_Basement_SarcophagusInset_LidOpen;
 													global::Melnoro.Sequence.ISequence tempSeqRef20 = tempSeq24;
-													Melnoro.Sequence.SequenceEnded tempDel20 = (Melnoro.Sequence.SequenceEnded) point_243e1021_9b09_4ad5_a295_f0a484b3a755_After;
+													Melnoro.Sequence.SequenceEnded tempDel20 = point_243e1021_9b09_4ad5_a295_f0a484b3a755_After;
 													tempSeqRef20.Play(tempDel20);
 												}
 												else {
@@ -98,7 +98,7 @@ namespace Melnoro.Script.Generated {
 													if (tempBool126) {
 														global::Sequence tempSeq26 = this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_Sarcophagus_Solved;
 														global::Melnoro.Sequence.ISequence tempSeqRef21 = tempSeq26;
-														Melnoro.Sequence.SequenceEnded tempDel21 = (Melnoro.Sequence.SequenceEnded) point_c65486a3_2912_415f_a5ba_50ed57e43840_After;
+														Melnoro.Sequence.SequenceEnded tempDel21 = point_c65486a3_2912_415f_a5ba_50ed57e43840_After;
 														tempSeqRef21.Play(tempDel21);
 														// InsetZoomedIn is set to true only at this depth:
 														// when the last sequence in the chain plays, or when
