@@ -46,8 +46,8 @@ namespace Melnoro.Script.Generated
                             // Hint page 08 is added only while the figurine is in the scenery or
                             // out of it. Any other status, such as being in the inventory, skips
                             // the page with no log.
-                            InventoryItemStatus tempItemStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                            if (tempItemStatus == InventoryItemStatus.OUTOFSCENERY || tempItemStatus == InventoryItemStatus.INSCENERY)
+                            InventoryItemStatus georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                            if (georgeSiblingsTrapStatus == InventoryItemStatus.OUTOFSCENERY || georgeSiblingsTrapStatus == InventoryItemStatus.INSCENERY)
                             {
                                 if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                 {
@@ -63,8 +63,8 @@ namespace Melnoro.Script.Generated
                         {
                             Debug.Log("Play Sequence: null sequence");
 
-                            InventoryItemStatus tempItemStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                            if (tempItemStatus == InventoryItemStatus.OUTOFSCENERY || tempItemStatus == InventoryItemStatus.INSCENERY)
+                            InventoryItemStatus georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                            if (georgeSiblingsTrapStatus == InventoryItemStatus.OUTOFSCENERY || georgeSiblingsTrapStatus == InventoryItemStatus.INSCENERY)
                             {
                                 if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                 {
@@ -85,8 +85,8 @@ namespace Melnoro.Script.Generated
                         {
                             sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play();
 
-                            InventoryItemStatus tempItemStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                            if (tempItemStatus == InventoryItemStatus.OUTOFSCENERY || tempItemStatus == InventoryItemStatus.INSCENERY)
+                            InventoryItemStatus georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                            if (georgeSiblingsTrapStatus == InventoryItemStatus.OUTOFSCENERY || georgeSiblingsTrapStatus == InventoryItemStatus.INSCENERY)
                             {
                                 if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                 {
@@ -102,8 +102,8 @@ namespace Melnoro.Script.Generated
                         {
                             Debug.Log("Play Sequence: null sequence");
 
-                            InventoryItemStatus tempItemStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                            if (tempItemStatus == InventoryItemStatus.OUTOFSCENERY || tempItemStatus == InventoryItemStatus.INSCENERY)
+                            InventoryItemStatus georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                            if (georgeSiblingsTrapStatus == InventoryItemStatus.OUTOFSCENERY || georgeSiblingsTrapStatus == InventoryItemStatus.INSCENERY)
                             {
                                 if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                 {
@@ -129,8 +129,8 @@ namespace Melnoro.Script.Generated
                         {
                             sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play();
 
-                            InventoryItemStatus tempItemStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                            if (tempItemStatus == InventoryItemStatus.OUTOFSCENERY || tempItemStatus == InventoryItemStatus.INSCENERY)
+                            InventoryItemStatus georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                            if (georgeSiblingsTrapStatus == InventoryItemStatus.OUTOFSCENERY || georgeSiblingsTrapStatus == InventoryItemStatus.INSCENERY)
                             {
                                 if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                 {
@@ -146,8 +146,8 @@ namespace Melnoro.Script.Generated
                         {
                             Debug.Log("Play Sequence: null sequence");
 
-                            InventoryItemStatus tempItemStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                            if (tempItemStatus == InventoryItemStatus.OUTOFSCENERY || tempItemStatus == InventoryItemStatus.INSCENERY)
+                            InventoryItemStatus georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                            if (georgeSiblingsTrapStatus == InventoryItemStatus.OUTOFSCENERY || georgeSiblingsTrapStatus == InventoryItemStatus.INSCENERY)
                             {
                                 if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                 {
@@ -168,8 +168,8 @@ namespace Melnoro.Script.Generated
                         {
                             sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play();
 
-                            InventoryItemStatus tempItemStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                            if (tempItemStatus == InventoryItemStatus.OUTOFSCENERY || tempItemStatus == InventoryItemStatus.INSCENERY)
+                            InventoryItemStatus georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                            if (georgeSiblingsTrapStatus == InventoryItemStatus.OUTOFSCENERY || georgeSiblingsTrapStatus == InventoryItemStatus.INSCENERY)
                             {
                                 if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                 {
@@ -185,8 +185,8 @@ namespace Melnoro.Script.Generated
                         {
                             Debug.Log("Play Sequence: null sequence");
 
-                            InventoryItemStatus tempItemStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                            if (tempItemStatus == InventoryItemStatus.OUTOFSCENERY || tempItemStatus == InventoryItemStatus.INSCENERY)
+                            InventoryItemStatus georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                            if (georgeSiblingsTrapStatus == InventoryItemStatus.OUTOFSCENERY || georgeSiblingsTrapStatus == InventoryItemStatus.INSCENERY)
                             {
                                 if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                 {
@@ -221,8 +221,8 @@ namespace Melnoro.Script.Generated
                         {
                             sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play();
 
-                            InventoryItemStatus tempItemStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                            if (tempItemStatus == InventoryItemStatus.OUTOFSCENERY || tempItemStatus == InventoryItemStatus.INSCENERY)
+                            InventoryItemStatus georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                            if (georgeSiblingsTrapStatus == InventoryItemStatus.OUTOFSCENERY || georgeSiblingsTrapStatus == InventoryItemStatus.INSCENERY)
                             {
                                 if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                 {
@@ -238,8 +238,8 @@ namespace Melnoro.Script.Generated
                         {
                             Debug.Log("Play Sequence: null sequence");
 
-                            InventoryItemStatus tempItemStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                            if (tempItemStatus == InventoryItemStatus.OUTOFSCENERY || tempItemStatus == InventoryItemStatus.INSCENERY)
+                            InventoryItemStatus georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                            if (georgeSiblingsTrapStatus == InventoryItemStatus.OUTOFSCENERY || georgeSiblingsTrapStatus == InventoryItemStatus.INSCENERY)
                             {
                                 if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                 {
@@ -260,8 +260,8 @@ namespace Melnoro.Script.Generated
                         {
                             sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play();
 
-                            InventoryItemStatus tempItemStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                            if (tempItemStatus == InventoryItemStatus.OUTOFSCENERY || tempItemStatus == InventoryItemStatus.INSCENERY)
+                            InventoryItemStatus georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                            if (georgeSiblingsTrapStatus == InventoryItemStatus.OUTOFSCENERY || georgeSiblingsTrapStatus == InventoryItemStatus.INSCENERY)
                             {
                                 if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                 {
@@ -277,8 +277,8 @@ namespace Melnoro.Script.Generated
                         {
                             Debug.Log("Play Sequence: null sequence");
 
-                            InventoryItemStatus tempItemStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                            if (tempItemStatus == InventoryItemStatus.OUTOFSCENERY || tempItemStatus == InventoryItemStatus.INSCENERY)
+                            InventoryItemStatus georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                            if (georgeSiblingsTrapStatus == InventoryItemStatus.OUTOFSCENERY || georgeSiblingsTrapStatus == InventoryItemStatus.INSCENERY)
                             {
                                 if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                 {
@@ -304,8 +304,8 @@ namespace Melnoro.Script.Generated
                         {
                             sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play();
 
-                            InventoryItemStatus tempItemStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                            if (tempItemStatus == InventoryItemStatus.OUTOFSCENERY || tempItemStatus == InventoryItemStatus.INSCENERY)
+                            InventoryItemStatus georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                            if (georgeSiblingsTrapStatus == InventoryItemStatus.OUTOFSCENERY || georgeSiblingsTrapStatus == InventoryItemStatus.INSCENERY)
                             {
                                 if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                 {
@@ -321,8 +321,8 @@ namespace Melnoro.Script.Generated
                         {
                             Debug.Log("Play Sequence: null sequence");
 
-                            InventoryItemStatus tempItemStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                            if (tempItemStatus == InventoryItemStatus.OUTOFSCENERY || tempItemStatus == InventoryItemStatus.INSCENERY)
+                            InventoryItemStatus georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                            if (georgeSiblingsTrapStatus == InventoryItemStatus.OUTOFSCENERY || georgeSiblingsTrapStatus == InventoryItemStatus.INSCENERY)
                             {
                                 if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                 {
@@ -343,8 +343,8 @@ namespace Melnoro.Script.Generated
                         {
                             sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play();
 
-                            InventoryItemStatus tempItemStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                            if (tempItemStatus == InventoryItemStatus.OUTOFSCENERY || tempItemStatus == InventoryItemStatus.INSCENERY)
+                            InventoryItemStatus georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                            if (georgeSiblingsTrapStatus == InventoryItemStatus.OUTOFSCENERY || georgeSiblingsTrapStatus == InventoryItemStatus.INSCENERY)
                             {
                                 if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                 {
@@ -360,8 +360,8 @@ namespace Melnoro.Script.Generated
                         {
                             Debug.Log("Play Sequence: null sequence");
 
-                            InventoryItemStatus tempItemStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                            if (tempItemStatus == InventoryItemStatus.OUTOFSCENERY || tempItemStatus == InventoryItemStatus.INSCENERY)
+                            InventoryItemStatus georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                            if (georgeSiblingsTrapStatus == InventoryItemStatus.OUTOFSCENERY || georgeSiblingsTrapStatus == InventoryItemStatus.INSCENERY)
                             {
                                 if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                 {
@@ -445,16 +445,16 @@ namespace Melnoro.Script.Generated
             flow_34d9ed0b_d5f1_4a7f_b30c_17c0eb60d6ed_.Add(localVar_LeversMoved, 1, ref localVar_LeversMoved);
 
             // Stored once so both checks below test the same value.
-            int temp0 = localVar_LeversMoved;
+            int leversMoved = localVar_LeversMoved;
     
             // Only an exact match of 5 triggers. A counter that skips past 5 never triggers again,
             // so 6, 7 and so on each just play sceneVar_LakeHouse_Basement_Sarcophagus_HandleResponse.
-            if (temp0 == 5)
+            if (leversMoved == 5)
             {	
                 diagram.point_9faeff54_e54d_4364_96b4_8cdb291137aa_In(sender, null);
             }
         
-            if (temp0 != 5)
+            if (leversMoved != 5)
             {	
                 if (sceneVar_LakeHouse_Basement_Sarcophagus_HandleResponse != null)
                 {	

@@ -35,14 +35,14 @@ namespace Melnoro.Script.Generated {
                     // The solving combination for handles one to four is 2, 4, 4, 3. Each position
                     // is read once into a local, and the failure tests below reuse that local
                     // rather than reading the field again.
-                    int temp_Variable0 = localVar_SarcophagusHandle1Pos;
-                    if ((temp_Variable0 == 2)) {
-                        int temp_Variable1 = localVar_SarcophagusHandle2Pos;
-                        if ((temp_Variable1 == 4)) {
-                            int temp_Variable2 = localVar_SarcophagusHandle3Pos;
-                            if ((temp_Variable2 == 4)) {
-                                int temp_Variable3 = localVar_SarcophagusHandle4Pos;
-                                if ((temp_Variable3 == 3)) {
+                    int handle1Pos = localVar_SarcophagusHandle1Pos;
+                    if ((handle1Pos == 2)) {
+                        int handle2Pos = localVar_SarcophagusHandle2Pos;
+                        if ((handle2Pos == 4)) {
+                            int handle3Pos = localVar_SarcophagusHandle3Pos;
+                            if ((handle3Pos == 4)) {
+                                int handle4Pos = localVar_SarcophagusHandle4Pos;
+                                if ((handle4Pos == 3)) {
                                     // The solve steps form a fallback chain. Each sequence is
                                     // tried only if the one before it was null or already running.
                                     // The first one that can start is the only one this method
@@ -77,7 +77,7 @@ namespace Melnoro.Script.Generated {
                                                 }
                                                 else {
                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                                    Melnoro.Gameplay.InventoryItemStatus temp_Variable4;
+                                                    Melnoro.Gameplay.InventoryItemStatus georgeSiblingsTrapStatus;
                                                     if (((this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_Sarcophagus_Solved != null)
                                                                 && (this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_Sarcophagus_Solved.Running == false))) {
                                                         this.sceneVar_LakeHouse_Basement_TalkEricaCordelia_Sarcophagus_Solved.Play(new Melnoro.Sequence.SequenceEnded(this.point_c65486a3_2912_415f_a5ba_50ed57e43840_After));
@@ -111,12 +111,12 @@ namespace Melnoro.Script.Generated {
                                                                     // while the figurine is Potential or Active. For any
                                                                     // other status, no page is added and nothing is
                                                                     // logged.
-                                                                    temp_Variable4 = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                                                                    georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
                                                                     // The two statuses are joined with OR. A figurine in
                                                                     // either state gets page 08, and every other state
                                                                     // is skipped silently.
-                                                                    if (((temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Potential)
-                                                                                || (temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Active))) {
+                                                                    if (((georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Potential)
+                                                                                || (georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Active))) {
                                                                         if (((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                                                                     && (this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Running == false))) {
                                                                             this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
@@ -128,9 +128,9 @@ namespace Melnoro.Script.Generated {
                                                                 }
                                                                 else {
                                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                                                    temp_Variable4 = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                                                                    if (((temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Potential)
-                                                                                || (temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Active))) {
+                                                                    georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                                                                    if (((georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Potential)
+                                                                                || (georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Active))) {
                                                                         if (((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                                                                     && (this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Running == false))) {
                                                                             this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
@@ -146,9 +146,9 @@ namespace Melnoro.Script.Generated {
                                                                 if (((this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                                                             && (this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Running == false))) {
                                                                     this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
-                                                                    temp_Variable4 = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                                                                    if (((temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Potential)
-                                                                                || (temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Active))) {
+                                                                    georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                                                                    if (((georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Potential)
+                                                                                || (georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Active))) {
                                                                         if (((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                                                                     && (this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Running == false))) {
                                                                             this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
@@ -160,9 +160,9 @@ namespace Melnoro.Script.Generated {
                                                                 }
                                                                 else {
                                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                                                    temp_Variable4 = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                                                                    if (((temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Potential)
-                                                                                || (temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Active))) {
+                                                                    georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                                                                    if (((georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Potential)
+                                                                                || (georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Active))) {
                                                                         if (((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                                                                     && (this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Running == false))) {
                                                                             this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
@@ -185,9 +185,9 @@ namespace Melnoro.Script.Generated {
                                                                 if (((this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                                                             && (this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Running == false))) {
                                                                     this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
-                                                                    temp_Variable4 = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                                                                    if (((temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Potential)
-                                                                                || (temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Active))) {
+                                                                    georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                                                                    if (((georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Potential)
+                                                                                || (georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Active))) {
                                                                         if (((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                                                                     && (this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Running == false))) {
                                                                             this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
@@ -199,9 +199,9 @@ namespace Melnoro.Script.Generated {
                                                                 }
                                                                 else {
                                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                                                    temp_Variable4 = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                                                                    if (((temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Potential)
-                                                                                || (temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Active))) {
+                                                                    georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                                                                    if (((georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Potential)
+                                                                                || (georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Active))) {
                                                                         if (((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                                                                     && (this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Running == false))) {
                                                                             this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
@@ -217,9 +217,9 @@ namespace Melnoro.Script.Generated {
                                                                 if (((this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                                                             && (this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Running == false))) {
                                                                     this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
-                                                                    temp_Variable4 = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                                                                    if (((temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Potential)
-                                                                                || (temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Active))) {
+                                                                    georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                                                                    if (((georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Potential)
+                                                                                || (georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Active))) {
                                                                         if (((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                                                                     && (this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Running == false))) {
                                                                             this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
@@ -231,9 +231,9 @@ namespace Melnoro.Script.Generated {
                                                                 }
                                                                 else {
                                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                                                    temp_Variable4 = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                                                                    if (((temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Potential)
-                                                                                || (temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Active))) {
+                                                                    georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                                                                    if (((georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Potential)
+                                                                                || (georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Active))) {
                                                                         if (((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                                                                     && (this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Running == false))) {
                                                                             this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
@@ -262,9 +262,9 @@ namespace Melnoro.Script.Generated {
                                                                 if (((this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                                                             && (this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Running == false))) {
                                                                     this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
-                                                                    temp_Variable4 = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                                                                    if (((temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Potential)
-                                                                                || (temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Active))) {
+                                                                    georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                                                                    if (((georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Potential)
+                                                                                || (georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Active))) {
                                                                         if (((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                                                                     && (this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Running == false))) {
                                                                             this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
@@ -276,9 +276,9 @@ namespace Melnoro.Script.Generated {
                                                                 }
                                                                 else {
                                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                                                    temp_Variable4 = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                                                                    if (((temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Potential)
-                                                                                || (temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Active))) {
+                                                                    georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                                                                    if (((georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Potential)
+                                                                                || (georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Active))) {
                                                                         if (((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                                                                     && (this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Running == false))) {
                                                                             this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
@@ -294,9 +294,9 @@ namespace Melnoro.Script.Generated {
                                                                 if (((this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                                                             && (this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Running == false))) {
                                                                     this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
-                                                                    temp_Variable4 = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                                                                    if (((temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Potential)
-                                                                                || (temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Active))) {
+                                                                    georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                                                                    if (((georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Potential)
+                                                                                || (georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Active))) {
                                                                         if (((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                                                                     && (this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Running == false))) {
                                                                             this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
@@ -308,9 +308,9 @@ namespace Melnoro.Script.Generated {
                                                                 }
                                                                 else {
                                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                                                    temp_Variable4 = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                                                                    if (((temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Potential)
-                                                                                || (temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Active))) {
+                                                                    georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                                                                    if (((georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Potential)
+                                                                                || (georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Active))) {
                                                                         if (((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                                                                     && (this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Running == false))) {
                                                                             this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
@@ -330,9 +330,9 @@ namespace Melnoro.Script.Generated {
                                                                 if (((this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                                                             && (this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Running == false))) {
                                                                     this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
-                                                                    temp_Variable4 = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                                                                    if (((temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Potential)
-                                                                                || (temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Active))) {
+                                                                    georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                                                                    if (((georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Potential)
+                                                                                || (georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Active))) {
                                                                         if (((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                                                                     && (this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Running == false))) {
                                                                             this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
@@ -344,9 +344,9 @@ namespace Melnoro.Script.Generated {
                                                                 }
                                                                 else {
                                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                                                    temp_Variable4 = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                                                                    if (((temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Potential)
-                                                                                || (temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Active))) {
+                                                                    georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                                                                    if (((georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Potential)
+                                                                                || (georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Active))) {
                                                                         if (((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                                                                     && (this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Running == false))) {
                                                                             this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
@@ -362,9 +362,9 @@ namespace Melnoro.Script.Generated {
                                                                 if (((this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus != null)
                                                                             && (this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Running == false))) {
                                                                     this.sceneVar_HintBook_RemovePage_Hint_Lakehouse_Basement_07_OpenSarcophagus.Play(null);
-                                                                    temp_Variable4 = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                                                                    if (((temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Potential)
-                                                                                || (temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Active))) {
+                                                                    georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                                                                    if (((georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Potential)
+                                                                                || (georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Active))) {
                                                                         if (((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                                                                     && (this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Running == false))) {
                                                                             this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
@@ -376,9 +376,9 @@ namespace Melnoro.Script.Generated {
                                                                 }
                                                                 else {
                                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                                                    temp_Variable4 = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
-                                                                    if (((temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Potential)
-                                                                                || (temp_Variable4 == Melnoro.Gameplay.InventoryItemStatus.Active))) {
+                                                                    georgeSiblingsTrapStatus = _GlobalVariables_.GeorgeSiblingsTrapFigurine.Status;
+                                                                    if (((georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Potential)
+                                                                                || (georgeSiblingsTrapStatus == Melnoro.Gameplay.InventoryItemStatus.Active))) {
                                                                         if (((this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets != null)
                                                                                     && (this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Running == false))) {
                                                                             this.sceneVar_HintBook_AddPage_Hint_Lakehouse_Basement_08_UseTrinkets.Play(null);
@@ -412,7 +412,7 @@ namespace Melnoro.Script.Generated {
                                 // and the test at 376 does not fire because handle one was 2. If
                                 // the nesting or the order of these tests changes, one move could
                                 // trigger several reactions or none.
-                                if ((temp_Variable3 != 3)) {
+                                if ((handle4Pos != 3)) {
                                     // The failure reaction depends on localVar_EricaLeverLook.
                                     // When it is set, one point is added. Otherwise two points are
                                     // fired in sequence. The same pair of choices repeats for each
@@ -428,7 +428,7 @@ namespace Melnoro.Script.Generated {
                             }
                             // Reached only when handles one and two were right and handle three
                             // was not 4.
-                            if ((temp_Variable2 != 4)) {
+                            if ((handle3Pos != 4)) {
                                 if (this.localVar_EricaLeverLook) {
                                     this.point_34d9ed0b_d5f1_4a7f_b30c_17c0eb60d6ed_Add(sender, null);
                                 }
@@ -439,7 +439,7 @@ namespace Melnoro.Script.Generated {
                             }
                         }
                         // Reached only when handle one was 2 and handle two was not 4.
-                        if ((temp_Variable1 != 4)) {
+                        if ((handle2Pos != 4)) {
                             if (this.localVar_EricaLeverLook) {
                                 this.point_34d9ed0b_d5f1_4a7f_b30c_17c0eb60d6ed_Add(sender, null);
                             }
@@ -450,7 +450,7 @@ namespace Melnoro.Script.Generated {
                         }
                     }
                     // Reached whenever handle one is not 2, whatever the other handles are.
-                    if ((temp_Variable0 != 2)) {
+                    if ((handle1Pos != 2)) {
                         if (this.localVar_EricaLeverLook) {
                             this.point_34d9ed0b_d5f1_4a7f_b30c_17c0eb60d6ed_Add(sender, null);
                         }

@@ -28,21 +28,21 @@ namespace Melnoro.Script.Generated {
 					// The solution is handle 1 = 2, handle 2 = 4, handle 3 = 4 and handle 4 = 3,
 					// tested in that order. For example, the positions 2,4,4,3 solve the puzzle,
 					// while 2,4,1,3 fails at handle 3.
-					int tempInt50 = this.localVar_SarcophagusHandle1Pos;
+					int handle1Pos = this.localVar_SarcophagusHandle1Pos;
 					int tempInt51 = 2;
-					bool tempBool118 = (tempInt50 == tempInt51);
+					bool tempBool118 = (handle1Pos == tempInt51);
 					if (tempBool118) {
-						int tempInt52 = this.localVar_SarcophagusHandle2Pos;
+						int handle2Pos = this.localVar_SarcophagusHandle2Pos;
 						int tempInt53 = 4;
-						bool tempBool119 = (tempInt52 == tempInt53);
+						bool tempBool119 = (handle2Pos == tempInt53);
 						if (tempBool119) {
-							int tempInt54 = this.localVar_SarcophagusHandle3Pos;
+							int handle3Pos = this.localVar_SarcophagusHandle3Pos;
 							int tempInt55 = 4;
-							bool tempBool120 = (tempInt54 == tempInt55);
+							bool tempBool120 = (handle3Pos == tempInt55);
 							if (tempBool120) {
-								int tempInt56 = this.localVar_SarcophagusHandle4Pos;
+								int handle4Pos = this.localVar_SarcophagusHandle4Pos;
 								int tempInt57 = 3;
-								bool tempBool121 = (tempInt56 == tempInt57);
+								bool tempBool121 = (handle4Pos == tempInt57);
 								if (tempBool121) {
 									// This is a fallback chain. Only the first non-null sequence
 									// among sceneVar_General_ReturnToMainCamera, PuzzleSolved, ZoomIn, LidOpen and
@@ -778,7 +778,7 @@ namespace Melnoro.Script.Generated {
 								// The mismatch tests reuse the values read before any sequence was
 								// played, not the current fields. A sequence that moves a handle
 								// therefore cannot trigger a second outcome in the same event.
-								int tempInt58 = tempInt56;
+								int tempInt58 = handle4Pos;
 								int tempInt59 = 3;
 								// Each level tests its own handle for a mismatch after the nested
 								// check. Only the first wrong handle in the order 1, 2, 3, 4
@@ -801,7 +801,7 @@ namespace Melnoro.Script.Generated {
 								}
 							}
 							// This is the same wrong-answer reaction, for a mismatch on handle 3.
-							int tempInt60 = tempInt54;
+							int tempInt60 = handle3Pos;
 							int tempInt61 = 4;
 							bool tempBool232 = (tempInt60 != tempInt61);
 							if (tempBool232) {
@@ -816,7 +816,7 @@ namespace Melnoro.Script.Generated {
 							}
 						}
 						// This is the same wrong-answer reaction, for a mismatch on handle 2.
-						int tempInt62 = tempInt52;
+						int tempInt62 = handle2Pos;
 						int tempInt63 = 4;
 						bool tempBool234 = (tempInt62 != tempInt63);
 						if (tempBool234) {
@@ -832,7 +832,7 @@ namespace Melnoro.Script.Generated {
 					}
 					// This is the same wrong-answer reaction, for a mismatch on handle 1. It runs
 					// only after all of the nested checks for handles 2 to 4 have been skipped.
-					int tempInt64 = tempInt50;
+					int tempInt64 = handle1Pos;
 					int tempInt65 = 2;
 					bool tempBool236 = (tempInt64 != tempInt65);
 					if (tempBool236) {
