@@ -146,7 +146,7 @@ namespace Melnoro.Script.Generated
 			{
 				// No callback is given here, so the next step starts at once and does not wait for
 				// this sequence to end.
-				sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
+				sceneVar_General_Walking_Disable.Play(null);
 				if (sceneVar_LakeHouse_Ext_Intro_EricaEnter != null)
 				{
 					sceneVar_LakeHouse_Ext_Intro_EricaEnter.Play(point_88d5aa8e_43cc_4ca6_bc27_9bcce9964914_After);
@@ -156,7 +156,7 @@ namespace Melnoro.Script.Generated
 					UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 					if (sceneVar_LakeHouse_Ext_TalkEricaCordelia_FirstTime_Intro_B != null)
 					{
-						sceneVar_LakeHouse_Ext_TalkEricaCordelia_FirstTime_Intro_B.Play((SequenceEnded)null);
+						sceneVar_LakeHouse_Ext_TalkEricaCordelia_FirstTime_Intro_B.Play(null);
 						if (sceneVar_LakeHouse_Ext_TalkEricaCordelia_FirstTime_Intro != null)
 						{
 							sceneVar_LakeHouse_Ext_TalkEricaCordelia_FirstTime_Intro.Play(point_8fce48af_6794_47f5_9296_259888f092a5_After);
@@ -180,7 +180,7 @@ namespace Melnoro.Script.Generated
 									UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 									if (sceneVar_General_Walking_Disable != null)
 									{
-										sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
+										sceneVar_General_Walking_Disable.Play(null);
 									}
 									else
 									{
@@ -220,7 +220,7 @@ namespace Melnoro.Script.Generated
 									UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 									if (sceneVar_General_Walking_Disable != null)
 									{
-										sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
+										sceneVar_General_Walking_Disable.Play(null);
 									}
 									else
 									{
@@ -245,7 +245,7 @@ namespace Melnoro.Script.Generated
 					UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 					if (sceneVar_LakeHouse_Ext_TalkEricaCordelia_FirstTime_Intro_B != null)
 					{
-						sceneVar_LakeHouse_Ext_TalkEricaCordelia_FirstTime_Intro_B.Play((SequenceEnded)null);
+						sceneVar_LakeHouse_Ext_TalkEricaCordelia_FirstTime_Intro_B.Play(null);
 						if (sceneVar_LakeHouse_Ext_TalkEricaCordelia_FirstTime_Intro != null)
 						{
 							sceneVar_LakeHouse_Ext_TalkEricaCordelia_FirstTime_Intro.Play(point_8fce48af_6794_47f5_9296_259888f092a5_After);
@@ -269,7 +269,7 @@ namespace Melnoro.Script.Generated
 									UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 									if (sceneVar_General_Walking_Disable != null)
 									{
-										sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
+										sceneVar_General_Walking_Disable.Play(null);
 									}
 									else
 									{
@@ -306,7 +306,7 @@ namespace Melnoro.Script.Generated
 									UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 									if (sceneVar_General_Walking_Disable != null)
 									{
-										sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
+										sceneVar_General_Walking_Disable.Play(null);
 									}
 									else
 									{
@@ -329,7 +329,7 @@ namespace Melnoro.Script.Generated
 			if (sceneVar_LakeHouse_Ext_TalkEricaCordelia_FirstTime_Intro_B != null)
 			{
 				// Intro_B is fire-and-forget. FirstTime_Intro starts alongside it, not after it.
-				sceneVar_LakeHouse_Ext_TalkEricaCordelia_FirstTime_Intro_B.Play((SequenceEnded)null);
+				sceneVar_LakeHouse_Ext_TalkEricaCordelia_FirstTime_Intro_B.Play(null);
 				if (sceneVar_LakeHouse_Ext_TalkEricaCordelia_FirstTime_Intro != null)
 				{
 					sceneVar_LakeHouse_Ext_TalkEricaCordelia_FirstTime_Intro.Play(point_8fce48af_6794_47f5_9296_259888f092a5_After);
@@ -353,7 +353,7 @@ namespace Melnoro.Script.Generated
 							UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 							if (sceneVar_General_Walking_Disable != null)
 							{
-								sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
+								sceneVar_General_Walking_Disable.Play(null);
 							}
 							else
 							{
@@ -390,7 +390,7 @@ namespace Melnoro.Script.Generated
 							UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 							if (sceneVar_General_Walking_Disable != null)
 							{
-								sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
+								sceneVar_General_Walking_Disable.Play(null);
 							}
 							else
 							{
@@ -422,7 +422,7 @@ namespace Melnoro.Script.Generated
 					UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 					if (sceneVar_General_Walking_Disable != null)
 					{
-						sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
+						sceneVar_General_Walking_Disable.Play(null);
 					}
 					else
 					{
@@ -448,7 +448,7 @@ namespace Melnoro.Script.Generated
 				UnityEngine.Debug.Log((object)"Play Sequence: null sequence");
 				if (sceneVar_General_Walking_Disable != null)
 				{
-					sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
+					sceneVar_General_Walking_Disable.Play(null);
 				}
 				else
 				{
@@ -465,7 +465,7 @@ namespace Melnoro.Script.Generated
 			// callback.
 			if (sceneVar_General_Walking_Disable != null)
 			{
-				sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
+				sceneVar_General_Walking_Disable.Play(null);
 			}
 			else
 			{
@@ -569,7 +569,7 @@ namespace Melnoro.Script.Generated
 			{
 				if (sceneVar_HintBook_AddPage_Hint_Lakehouse_Ext_01_EnterHouse != null)
 				{
-					sceneVar_HintBook_AddPage_Hint_Lakehouse_Ext_01_EnterHouse.Play((SequenceEnded)null);
+					sceneVar_HintBook_AddPage_Hint_Lakehouse_Ext_01_EnterHouse.Play(null);
 				}
 				else
 				{
@@ -600,7 +600,7 @@ namespace Melnoro.Script.Generated
 				_GlobalVariables_.Friend_Hide = false;
 				if (sceneVar_General_Walking_Disable != null)
 				{
-					sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
+					sceneVar_General_Walking_Disable.Play(null);
 				}
 				else
 				{
@@ -615,7 +615,7 @@ namespace Melnoro.Script.Generated
 			_GlobalVariables_.Friend_Hide = false;
 			if (sceneVar_General_Walking_Disable != null)
 			{
-				sceneVar_General_Walking_Disable.Play((SequenceEnded)null);
+				sceneVar_General_Walking_Disable.Play(null);
 			}
 			else
 			{
@@ -638,7 +638,7 @@ namespace Melnoro.Script.Generated
 				{
 					// There is no callback here, so the caller is released at once, while the
 					// put-down sequence is still playing.
-					sceneVar_LakeHouse_Ext_Newspaper_PutDown.Play((SequenceEnded)null);
+					sceneVar_LakeHouse_Ext_Newspaper_PutDown.Play(null);
 					if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
 					{
 						Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("NewsPaperPutDown");
