@@ -102,6 +102,36 @@ public class CommonTests
     }
 
     [Fact]
+    public void AVec3fArrayReadsBackItsFourthComponent()
+    {
+        // writeArray stores x, y, z and w per element; ReadDataVec4f must hand all four back.
+        var written = new[] { new Vec3f(1, 2, 3), new Vec3f(-4, 5.5f, 6) };
+        written[0].W = 7;
+        written[1].W = -0.25f;
+        var stream = new MemoryStream();
+        var writer = new BinarySerializeStorage(SerializeStorage.SerializeMode.SMODE_OUTPUT, Endiness.EndianLittle);
+        Assert.True(writer.open(stream));
+        writer.writeArray("vertices", written);
+        writer.close();
+
+        stream.Position = 0;
+        var reader = new BinarySerializeStorage(SerializeStorage.SerializeMode.SMODE_INPUT, Endiness.EndianLittle);
+        Assert.True(reader.open(stream));
+        string name = "";
+        var read = new Vec3f[2];
+        reader.readArray(ref name, read, 2);
+
+        Assert.Equal("vertices", name);
+        for (int i = 0; i < 2; i++)
+        {
+            Assert.Equal(written[i].X, read[i].X);
+            Assert.Equal(written[i].Y, read[i].Y);
+            Assert.Equal(written[i].Z, read[i].Z);
+            Assert.Equal(written[i].W, read[i].W);
+        }
+    }
+
+    [Fact]
     public void ASectionSeeksAndReadsWithinItsRange()
     {
         var section = new SectionedStream("second", new MemoryStream(new byte[] { 1, 2, 3, 9, 8 }), 3, 5, true);

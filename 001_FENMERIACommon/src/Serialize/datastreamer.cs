@@ -156,7 +156,8 @@ namespace FENMERIA.Common.Serialize {
       return new Vec3f        (ref x, ref y, ref z);
     }
     internal static Vec3f  ReadDataVec4f (Stream inStream) {
-      // This reads four 4-byte floats, 16 bytes in all.
+      // This reads four 4-byte floats, 16 bytes in all, in order x, y, z, w. The result is a Vec3f,
+      // which carries the fourth component in W (as BinarySerializeStorage.writeArray writes mW).
       byte[]           b        = ReadBytesInSystemEndian (inStream, 4);
       float            x        = BitConverter.ToSingle (b, 0);
                        b        = ReadBytesInSystemEndian (inStream, 4);
@@ -165,7 +166,9 @@ namespace FENMERIA.Common.Serialize {
       float            z        = BitConverter.ToSingle (b, 0);
                        b        = ReadBytesInSystemEndian (inStream, 4);
       float            w        = BitConverter.ToSingle (b, 0);
-      return new Vec3f         (ref x, ref y, ref z);
+      Vec3f            v        = new Vec3f (ref x, ref y, ref z);
+      v.mW                      = w;
+      return                        v;
     }
 
     static byte ReadByteFromStream (Stream inStream) {
