@@ -78,6 +78,77 @@ public class CommonTests
         Assert.Throws<TypeMismatchException>(() => reader.readValue(ref name, ref wrong));
     }
 
+    // writeArray puts the stream ID and name before the array only, never before each element.
+    [Fact]
+    public void ArraysReadBackWhatWriteArrayWrote()
+    {
+        var bytesIn = new byte[] { 0, 1, 0x80, 0xFF };
+        var intsIn = new[] { 1, -1, 258 };
+        var floatsIn = new[] { 1.5f, -2.25f };
+        var stream = new MemoryStream();
+        var writer = new BinarySerializeStorage(SerializeStorage.SerializeMode.SMODE_OUTPUT, Endiness.EndianLittle);
+        writer.setSerializerFeatures(Feature.SFEAT_ALL);
+        Assert.True(writer.open(stream));
+        writer.writeArray("bytes", bytesIn);
+        writer.writeArray("ints", intsIn);
+        writer.writeArray("floats", floatsIn);
+        writer.writeValue("after", 77);
+        writer.close();
+
+        stream.Position = 0;
+        var reader = new BinarySerializeStorage(SerializeStorage.SerializeMode.SMODE_INPUT, Endiness.EndianLittle);
+        Assert.True(reader.open(stream));
+        string name = "";
+        var bytesOut = new byte[bytesIn.Length];
+        var intsOut = new int[intsIn.Length];
+        var floatsOut = new float[floatsIn.Length];
+        int after = 0;
+        reader.readArray(ref name, bytesOut, (uint)bytesOut.Length);
+        reader.readArray(ref name, intsOut, (uint)intsOut.Length);
+        reader.readArray(ref name, floatsOut, (uint)floatsOut.Length);
+        reader.readValue(ref name, ref after);
+
+        Assert.Equal(bytesIn, bytesOut);
+        Assert.Equal(intsIn, intsOut);
+        Assert.Equal(floatsIn, floatsOut);
+        Assert.Equal(77, after);
+    }
+
+    [Fact]
+    public void SkippingEachKindOfItemReportsItAndMovesPastIt()
+    {
+        var stream = new MemoryStream();
+        var writer = new BinarySerializeStorage(SerializeStorage.SerializeMode.SMODE_OUTPUT, Endiness.EndianLittle);
+        writer.open(stream);
+        writer.writeValue("type", typeof(string));
+        writer.writeValue("blob", new MemoryStream(new byte[] { 1, 2 }));
+        writer.writeValue("xy", new Vec2f(1, 2));
+        writer.writeValue("xyz", new Vec3f(3, 4, 5));
+        writer.writeValue("after", 7);
+        writer.writeArray("ints", new[] { 1, 2, 3 });
+        writer.close();
+
+        stream.Position = 0;
+        var reader = new BinarySerializeStorage(SerializeStorage.SerializeMode.SMODE_INPUT, Endiness.EndianLittle);
+        reader.open(stream);
+        string name = "";
+        var streamID = SerializeStorage.StreamID.SID_BOOL;
+        foreach (var (id, itemName) in new[] {
+            (SerializeStorage.StreamID.SID_TYPE, "type"), (SerializeStorage.StreamID.SID_STREAM, "blob"),
+            (SerializeStorage.StreamID.SID_VEC2F, "xy"), (SerializeStorage.StreamID.SID_VEC3F, "xyz") })
+        {
+            reader.readSkipValue(ref name, ref streamID);
+            Assert.Equal(id, streamID);
+            Assert.Equal(itemName, name);
+        }
+        int after = 0;
+        reader.readValue(ref name, ref after);
+        Assert.Equal(7, after);
+        // an array stores no element count: its skip throws, where a caller looping to the
+        // record's exit would otherwise spin on it
+        Assert.ThrowsAny<System.Exception>(() => reader.readSkipValue(ref name, ref streamID));
+    }
+
     [Fact]
     public void PackedStreamsReadBackByName()
     {

@@ -242,8 +242,8 @@ namespace FENMERIA.Common.Serialize
             mStream.Seek((long)((BinaryPosition)storagePos).getStreamPos(), SeekOrigin.Begin);
         }
         /// <summary>
-        /// This consumes one complete item of any kind. Its stream ID is returned so callers can
-        /// loop until they reach SID_CLASS_EXIT.
+        /// This consumes one complete item of any kind but an array, which stores no element count
+        /// and throws. Its stream ID is returned so callers can loop until they reach SID_CLASS_EXIT.
         /// </summary>
         internal override void readSkipValue(ref string name, ref SerializeStorage.StreamID streamID)
         {
@@ -322,6 +322,39 @@ namespace FENMERIA.Common.Serialize
                         readValue(ref name, ref val);
                     }
                     break;
+                case SerializeStorage.StreamID.SID_VEC2F:
+                    {
+                        Vec2f val = new Vec2f();
+                        readValue(ref name, ref val);
+                    }
+                    break;
+                case SerializeStorage.StreamID.SID_VEC3F:
+                    {
+                        Vec3f val = new Vec3f();
+                        readValue(ref name, ref val);
+                    }
+                    break;
+                // A type is read as its name only: Type.GetType gives null for a name it cannot
+                // resolve, and the bytes consumed are the same either way.
+                case SerializeStorage.StreamID.SID_TYPE:
+                    {
+                        Type val = null;
+                        readValue(ref name, ref val);
+                    }
+                    break;
+                case SerializeStorage.StreamID.SID_STREAM:
+                    {
+                        Stream val = null;
+                        readValue(ref name, ref val);
+                    }
+                    break;
+                // Arrays store no element count (readArray is given the length by its caller), so
+                // the end of one cannot be found from the stream.
+                case SerializeStorage.StreamID.SID_ARRAY_INT08:
+                case SerializeStorage.StreamID.SID_ARRAY_INT32:
+                case SerializeStorage.StreamID.SID_ARRAY_FLOAT32:
+                case SerializeStorage.StreamID.SID_ARRAY_VEC3F:
+                    throw new System.Exception("Cannot skip an item of type '" + getStreamIDName(streamID) + "': arrays store no element count");
                 // A nested record is skipped by consuming its enter header and then recursing item
                 // by item until its matching exit has been read. Records nested inside it are
                 // consumed whole by the inner recursion, so only this level's exit ends the loop.
@@ -618,16 +651,18 @@ namespace FENMERIA.Common.Serialize
                 buffer[i] = (char)tempVal;
             }
         }
+        /// <summary>
+        /// writeArray puts one stream ID and one name ID before the whole array and then the
+        /// elements bare, so the elements are read bare too, whatever the features are.
+        /// </summary>
         internal override void readArray(ref string name, byte[] buffer, uint bufferLen)
         {
             readStreamID(SerializeStorage.StreamID.SID_ARRAY_INT08);
             readInstanceName(ref name);
 
-            byte tempVal = 0;
             for (uint i = 0; i < bufferLen; i++)
             {
-                readValue(ref name, ref tempVal);
-                buffer[i] = (byte)tempVal;
+                buffer[i] = DataStreamer.ReadDataUInt08(mStream);
             }
         }
         internal override void readArray(ref string name, int[] buffer, uint bufferLen)
@@ -635,11 +670,9 @@ namespace FENMERIA.Common.Serialize
             readStreamID(SerializeStorage.StreamID.SID_ARRAY_INT32);
             readInstanceName(ref name);
 
-            int tempVal = 0;
             for (uint i = 0; i < bufferLen; i++)
             {
-                readValue(ref name, ref tempVal);
-                buffer[i] = tempVal;
+                buffer[i] = DataStreamer.ReadDataInt32(mStream);
             }
         }
         internal override void readArray(ref string name, float[] buffer, uint bufferLen)
@@ -647,11 +680,9 @@ namespace FENMERIA.Common.Serialize
             readStreamID(SerializeStorage.StreamID.SID_ARRAY_FLOAT32);
             readInstanceName(ref name);
 
-            float tempVal = 0;
             for (uint i = 0; i < bufferLen; i++)
             {
-                readValue(ref name, ref tempVal);
-                buffer[i] = tempVal;
+                buffer[i] = DataStreamer.ReadDataFloat(mStream);
             }
         }
         /// <summary>
