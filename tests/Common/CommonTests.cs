@@ -110,6 +110,46 @@ public class CommonTests
         Assert.Equal(9, section.ReadByte());
     }
 
+    [Theory]
+    [InlineData(true)]
+    [InlineData(false)]
+    public void NonAsciiTextAndCharsReadBackWithoutShiftingLaterItems(bool streamIDs)
+    {
+        const string text = "gr\u00fc\u00dfe \u4e16\u754c";
+        var stream = new MemoryStream();
+        var writer = new BinarySerializeStorage(SerializeStorage.SerializeMode.SMODE_OUTPUT, Endiness.EndianLittle);
+        writer.setSerializerFeatures(streamIDs ? Feature.SFEAT_ALL : Feature.SFEAT_NONE);
+        Assert.True(writer.open(stream));
+        writer.writeEnterClassTree("wurzel_\u00e9", "Typ\u00fc", "", 2);
+        writer.writeValue("text", text);
+        writer.writeValue("c", '\u4e2d');
+        writer.writeValue("oc", (object)'\u00e9', typeof(char));
+        writer.writeValue("after", 1234567);
+        writer.writeExitClassTree();
+        writer.close();
+
+        stream.Position = 0;
+        var reader = new BinarySerializeStorage(SerializeStorage.SerializeMode.SMODE_INPUT, Endiness.EndianLittle);
+        Assert.True(reader.open(stream));
+        string name = "", typeName = "", subTypeName = "", readText = "";
+        int version = 0, after = 0;
+        char c = '\0';
+        object oc = null;
+        reader.readEnterClassTree(ref name, ref typeName, ref subTypeName, ref version);
+        Assert.Equal(streamIDs ? "wurzel_\u00e9" : null, name);
+        Assert.Equal("Typ\u00fc", typeName);
+        reader.readValue(ref name, ref readText);
+        reader.readValueNameCheck(streamIDs ? "c" : null, ref c);
+        reader.readValue(ref name, ref oc, typeof(char));
+        reader.readValue(ref name, ref after);
+        reader.readExitClassTree();
+
+        Assert.Equal(text, readText);
+        Assert.Equal('\u4e2d', c);
+        Assert.Equal('\u00e9', oc);
+        Assert.Equal(1234567, after);
+    }
+
     [Fact]
     public void MD5SumReadFromAStorageEqualsTheSumOfItsHex()
     {

@@ -184,9 +184,9 @@ namespace FENMERIA.Common.Serialize
 
             uint count = DataStreamer.ReadDataUInt32(mStream);
             ushort srcWCHARLen = 0;
-            // Table entries carry a uint16 length, so 65536 chars is enough for any entry. The
+            // Table entries carry a uint16 length, so 65536 bytes is enough for any entry. The
             // buffer is reused for every name.
-            char[] srcWCHARBuffer = new char[65536];
+            byte[] srcWCHARBuffer = new byte[65536];
             mInstanceNames.Clear();
             mInstanceNameToID.Clear();
             for (uint i = 0; i < count; i++)
@@ -194,10 +194,10 @@ namespace FENMERIA.Common.Serialize
                 srcWCHARLen = DataStreamer.ReadDataUInt16(mStream);
                 for (int ii = 0; ii < srcWCHARLen; ii++)
                 {
-                    // One byte is taken per char, matching the length prefix, which counts chars.
-                    srcWCHARBuffer[ii] = (char)mStream.ReadByte();
+                    // The length prefix counts the name's UTF-8 bytes.
+                    srcWCHARBuffer[ii] = (byte)mStream.ReadByte();
                 }
-                String str = new String(srcWCHARBuffer, 0, srcWCHARLen);
+                String str = Encoding.UTF8.GetString(srcWCHARBuffer, 0, srcWCHARLen);
                 mInstanceNames.Add(str);
                 // Dictionary.Add throws if the table holds the same name twice. The writer never
                 // produces duplicates because it assigns each distinct name a single ID.
@@ -212,9 +212,9 @@ namespace FENMERIA.Common.Serialize
                 srcWCHARLen = DataStreamer.ReadDataUInt16(mStream);
                 for (int ii = 0; ii < srcWCHARLen; ii++)
                 {
-                    srcWCHARBuffer[ii] = (char)mStream.ReadByte();
+                    srcWCHARBuffer[ii] = (byte)mStream.ReadByte();
                 }
-                String str = new String(srcWCHARBuffer, 0, srcWCHARLen);
+                String str = Encoding.UTF8.GetString(srcWCHARBuffer, 0, srcWCHARLen);
                 mTypeNames.Add(str);
                 mTypeNameToID.Add(str, i);
             }
@@ -480,7 +480,7 @@ namespace FENMERIA.Common.Serialize
             value = DataStreamer.ReadDataVec3f(mStream);
         }
         /// <summary>
-        /// The string is a uint16 char count followed by one byte per char. The count is at most
+        /// The string is a uint16 byte count followed by its UTF-8 bytes. The count is at most
         /// 65535.
         /// </summary>
         internal override void readValue(ref string name, ref string value)
@@ -488,12 +488,12 @@ namespace FENMERIA.Common.Serialize
             readStreamID(SerializeStorage.StreamID.SID_BSTRING);
             readInstanceName(ref name);
             ushort len = DataStreamer.ReadDataUInt16(mStream);
-            char[] wbuf = new char[len + 1];
+            byte[] wbuf = new byte[len + 1];
 
             for (int i = 0; i < len; i++)
-                wbuf[i] = (char)mStream.ReadByte();
+                wbuf[i] = (byte)mStream.ReadByte();
 
-            value = new String(wbuf, 0, len);
+            value = Encoding.UTF8.GetString(wbuf, 0, len);
         }
 
         internal override void readValue(ref string name, ref Type value)
@@ -533,7 +533,7 @@ namespace FENMERIA.Common.Serialize
             }
             else if (type == typeof(char))
             {
-                sbyte char_value = 0;
+                ushort char_value = 0;
                 readValue(ref name, ref char_value);
                 value = (char)char_value;
             }
@@ -690,13 +690,12 @@ namespace FENMERIA.Common.Serialize
 
         }
         /// <summary>
-        /// This reads an SID_INT08 byte and widens it to char, which mirrors how writeValue for a
-        /// char through an object stores a narrowed value.
+        /// This reads the SID_UINT16 code unit that writeValue for a char stores.
         /// </summary>
         internal override void readValueNameCheck(string expectedname, ref char value)
         {
             string name = "";
-            sbyte temp = 0;
+            ushort temp = 0;
             readValue(ref name, ref temp);
             value = (char)temp;
             Debug.Assert(name == expectedname, "Read " + name + " from stream, but expected " + expectedname + "!");
@@ -897,12 +896,12 @@ namespace FENMERIA.Common.Serialize
         }
 
         /// <summary>
-        /// The prefix is the char count, but the payload is UTF-8. For non-ASCII text the byte
-        /// count is larger, for example "é" gives a prefix of 1 followed by 2 bytes.
+        /// The prefix is the byte count of the UTF-8 payload, for example "é" gives a prefix of 2
+        /// followed by 2 bytes.
         /// </summary>
         internal void writeToStream(string val)
         {
-            int len = val.Length;
+            int len = Encoding.UTF8.GetByteCount(val);
             writeToStream(len);
             byte[] byteArray = Encoding.UTF8.GetBytes(val);
             mStream.Write(byteArray, 0, byteArray.Length);
@@ -1255,7 +1254,7 @@ namespace FENMERIA.Common.Serialize
         /// <summary>
         /// Appends the name tables at the current end of the stream and then patches their start
         /// offset into the header slot at markerPos. Table layout: a uint32 instance-name count,
-        /// then for each name a uint16 char count followed by its UTF-8 bytes, then the same again
+        /// then for each name a uint16 byte count followed by its UTF-8 bytes, then the same again
         /// for type names. IDs are list indices, so the order of the lists must be kept exactly.
         /// </summary>
         private void writeNameLookupTable(ulong markerPos)
@@ -1267,7 +1266,7 @@ namespace FENMERIA.Common.Serialize
             writeToStream(count);
             foreach (string entry in mInstanceNames)
             {
-                ushort stringLen = (ushort)entry.Length;
+                ushort stringLen = (ushort)Encoding.UTF8.GetByteCount(entry);
                 writeToStream(stringLen);
                 System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding();
                 byte[] byteArray = encoding.GetBytes(entry);
@@ -1278,7 +1277,7 @@ namespace FENMERIA.Common.Serialize
             writeToStream(count);
             foreach (string entry in mTypeNames)
             {
-                ushort stringLen = (ushort)entry.Length;
+                ushort stringLen = (ushort)Encoding.UTF8.GetByteCount(entry);
                 writeToStream(stringLen);
                 System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding();
                 byte[] byteArray = encoding.GetBytes(entry);
@@ -1334,12 +1333,12 @@ namespace FENMERIA.Common.Serialize
         }
 
         /// <summary>
-        /// Although it is tagged SID_INT08, the char overload of writeToStream writes 2 bytes.
+        /// A char is written as its 2-byte code unit, tagged SID_UINT16.
         /// </summary>
         internal override void writeValue(string name, char value)
         {
 
-            writeStreamID(SerializeStorage.StreamID.SID_INT08);
+            writeStreamID(SerializeStorage.StreamID.SID_UINT16);
             writeInstanceName(name);
             writeToStream(value);
         }
@@ -1435,16 +1434,16 @@ namespace FENMERIA.Common.Serialize
             writeToStream(value.mZ);
         }
         /// <summary>
-        /// The length written is the char count truncated to uint16, while the bytes written are
-        /// UTF-8. The reader in readValue consumes one byte per counted char.
+        /// The length written is the UTF-8 byte count truncated to uint16, followed by those bytes,
+        /// which the reader in readValue decodes.
         /// </summary>
         internal override void writeValue(string name, string value)
         {
 
             writeStreamID(SerializeStorage.StreamID.SID_BSTRING);
             writeInstanceName(name);
-            // A string longer than 65535 chars wraps. For example, 65536 chars gives a count of 0.
-            ushort len = (ushort)value.Length;
+            // A string longer than 65535 UTF-8 bytes wraps. For example, 65536 bytes gives a count of 0.
+            ushort len = (ushort)Encoding.UTF8.GetByteCount(value);
             writeToStream(len);
             UTF8Encoding utf8 = new UTF8Encoding();
             byte[] byteChars = utf8.GetBytes(value);
@@ -1466,7 +1465,7 @@ namespace FENMERIA.Common.Serialize
             else if (type == typeof(char))
             {
                 char char_value = (char)value;
-                writeValue(name, (short)(sbyte)char_value);
+                writeValue(name, char_value);
             }
             else if (type == typeof(float))
             {
