@@ -87,6 +87,28 @@ namespace Map
         }
 
         [Fact]
+        public void RayTracedPathKeepsTheGoalWhenNoRayReachesIt()
+        {
+            NavMeshContainer nav = MapSupport.LoadDemo();
+            Vec3f end = new Vec3f(17, 0, 10);
+            PathResult raw = MapSupport.Search(nav, new Vec3f(3, 0, 10), end, SearchRequest.PathSmoothing.PATH_UNMODIFIED).Path;
+            int n = (int)raw.GetNumSegments();
+            // the goal costs nothing past the point before it, (17, 0, 11): every straight ray to
+            // the goal then costs more than the original route, and the last cut starts there
+            raw[n].mCosts = raw[n - 1].mCosts;
+            Assert.Equal(new Vec3f(17, 0, 11), raw[n - 1].mStartPos);
+
+            PathResult ray = new PathOptimizer(new SearchConfig().compile(nav)).computeRayTracedPath(raw);
+
+            // that cut takes the original last step, not a step from its start to itself
+            int m = (int)ray.GetNumSegments();
+            Assert.Equal(end, ray[m].mStartPos);
+            Assert.Equal(raw[n].mStartNodeID, ray[m].mStartNodeID);
+            Assert.Equal(uint.MaxValue, ray[m].mPolygonEdgeID);
+            Assert.Equal(new Vec3f(17, 0, 11), ray[m - 1].mStartPos);
+        }
+
+        [Fact]
         public void OpenListPopsTheCheapestAfterRefillingItsSortedPart()
         {
             // more nodes than the sorted part holds (120): the dearest comes first, the 150 last

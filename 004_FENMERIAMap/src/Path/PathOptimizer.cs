@@ -437,6 +437,12 @@ namespace FENMERIA.Map.Path
                 if(mid == lastIdx - 1)
                     prevLast = lastIdx;
                 mid = (lastIdx + prevLast) / 2;
+                // mid reaches startIdx only when no point past it was accepted and startIdx + 1 is
+                // refused or, one before the end, the only point left. The start is no step, and a
+                // zero-length ray would only repeat the trace's previous answer: the cut falls
+                // back to startIdx + 1, which curLast still holds.
+                if (mid == startIdx)
+                    break;
                 midPos = mOriginalPath.getSegment((int)mid).mStartPos;
                 trace.TraceRay(
                     ref startPos, tmp, ref midPos, height);
@@ -495,11 +501,7 @@ namespace FENMERIA.Map.Path
                 mOptimizedPath.addSegment(mOriginalPath.getSegment((int)curLast));
             }
 
-            // Guarantees progress when no further point was reachable, so the caller's loop cannot
-            // stall.
-            if (curLast == startIdx)
-                ++curLast;
-
+            // curLast is startIdx + 1 or a later point, so the caller's loop always moves on.
             return curLast;
 
         }
