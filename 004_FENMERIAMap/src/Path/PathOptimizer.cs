@@ -437,10 +437,8 @@ namespace FENMERIA.Map.Path
                 if(mid == lastIdx - 1)
                     prevLast = lastIdx;
                 mid = (lastIdx + prevLast) / 2;
-                // mid reaches startIdx only when no point past it was accepted and startIdx + 1 is
-                // refused or, one before the end, the only point left. The start is no step, and a
-                // zero-length ray would only repeat the trace's previous answer: the cut falls
-                // back to startIdx + 1, which curLast still holds.
+                // The start is no step: with no point past it accepted, the cut falls back to
+                // startIdx + 1, which curLast still holds.
                 if (mid == startIdx)
                     break;
                 midPos = mOriginalPath.getSegment((int)mid).mStartPos;
@@ -501,7 +499,11 @@ namespace FENMERIA.Map.Path
                 mOptimizedPath.addSegment(mOriginalPath.getSegment((int)curLast));
             }
 
-            // curLast is startIdx + 1 or a later point, so the caller's loop always moves on.
+            // Guarantees progress when no further point was reachable, so the caller's loop cannot
+            // stall.
+            if (curLast == startIdx)
+                ++curLast;
+
             return curLast;
 
         }
