@@ -437,6 +437,10 @@ namespace FENMERIA.Map.Path
                 if(mid == lastIdx - 1)
                     prevLast = lastIdx;
                 mid = (lastIdx + prevLast) / 2;
+                // The start is no step: with no point past it accepted, the cut falls back to
+                // startIdx + 1, which curLast still holds.
+                if (mid == startIdx)
+                    break;
                 midPos = mOriginalPath.getSegment((int)mid).mStartPos;
                 trace.TraceRay(
                     ref startPos, tmp, ref midPos, height);
