@@ -144,6 +144,22 @@ namespace FENMERIA.Map.Build
 
         }
 
+        /// <summary>
+        /// The sectors that lose no node but hold a node whose link the edit rewrites: a removed
+        /// node's neighbour across a sector border. Their blocking links change as well.
+        /// </summary>
+        private List< NavMeshSector > GetNeighbourSectors()
+        {
+            List< NavMeshSector > lSectors = new List< NavMeshSector >();
+            foreach( GlobalNodeIDConnection lConnection in mChangedConnection)
+            {
+                NavMeshSector lSector = mNavmesh.getSector( lConnection.mSrcNodeID.getSectorID());
+                if( !mDeletedNodesPerSector.ContainsKey( lSector) && !lSectors.Contains( lSector))
+                    lSectors.Add( lSector);
+            }
+            return lSectors;
+        }
+
         void ApplyChangesToPathObjects()
         {
             int lPathObjectSize = mNavmesh.GetPathObjectNum();
@@ -182,6 +198,8 @@ namespace FENMERIA.Map.Build
                                 }
                                 lBlockinBoxPathObject.ApplyChangedNodes(this, lSector, lSectorID, lNodePairList, lNewNodesList, mNavmesh);
                             }
+                            foreach( NavMeshSector lSector in GetNeighbourSectors())
+                                lBlockinBoxPathObject.ApplyChangedNodes(this, lSector, lSector.getID(), null, null, mNavmesh);
                         }
                         break;
                     case PathObject.PathObjectType.PO_BLOCKINGPLANE:
@@ -206,6 +224,8 @@ namespace FENMERIA.Map.Build
                                 }
                                 lBlPlaneObject.ApplyChangedNodes(this, lSector, lSectorID, lNodePairList, lNewNodesList);
                             }
+                            foreach( NavMeshSector lSector in GetNeighbourSectors())
+                                lBlPlaneObject.ApplyChangedNodes(this, lSector, lSector.getID(), null, null);
                         }
                         break;
                     default:
@@ -217,17 +237,18 @@ namespace FENMERIA.Map.Build
         }
 
         /// <summary>
-        /// The order matters. Removed nodes are restored first so that the connection rewrite and
-        /// the path objects can find them again. Added nodes go next, and added vertices go last,
-        /// because added nodes index vertices beyond the sector's original count.
+        /// The order matters. Removed nodes are restored first so that the connection rewrite can
+        /// find them again. Added nodes go next, and added vertices after them, because added nodes
+        /// index vertices beyond the sector's original count. The path objects go last, so they
+        /// find their links again on the restored nodes alone and keep none to an added node.
         /// </summary>
         internal void RevertChanges()
         {
             RevertChangesRemovedNodes();
             RevertChangesConnections();
-            RevertChangesFromPathObjects();
             RevertChangesAddedNodes();
             RevertChangesAddedVertices();
+            RevertChangesFromPathObjects();
         }
 
         private void RevertChangesRemovedNodes()
@@ -319,9 +340,11 @@ namespace FENMERIA.Map.Build
                                 if( mNewNodesPerSector.ContainsKey( lSector))
                                 {
                                     mNewNodesPerSector.TryGetValue( lSector, out lNewNodesList);
-                                    lBlockinBoxPathObject.RevertChangedNodes(this, lSector, lSectorID);
                                 }
+                                lBlockinBoxPathObject.RevertChangedNodes(this, lSector, lSectorID);
                             }
+                            foreach( NavMeshSector lSector in GetNeighbourSectors())
+                                lBlockinBoxPathObject.RevertChangedNodes(this, lSector, lSector.getID());
                         }
                         break;
                     case PathObject.PathObjectType.PO_BLOCKINGPLANE:
@@ -343,9 +366,11 @@ namespace FENMERIA.Map.Build
                                 if( mNewNodesPerSector.ContainsKey( lSector))
                                 {
                                     mNewNodesPerSector.TryGetValue( lSector, out lNewNodesList);
-                                    lBlPlaneObject.RevertChangedNodes(this, lSector, lSectorID);
                                 }
+                                lBlPlaneObject.RevertChangedNodes(this, lSector, lSectorID);
                             }
+                            foreach( NavMeshSector lSector in GetNeighbourSectors())
+                                lBlPlaneObject.RevertChangedNodes(this, lSector, lSector.getID());
                         }
                         break;
                     default:
